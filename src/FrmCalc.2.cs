@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System;
-using Common;
 using System.Data;
 using Microsoft.Win32;
 using System.Collections.Generic;

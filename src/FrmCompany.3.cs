@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Velvirel.Classes;
-using FendaNex.Classes;
 
 namespace ObnoRia
 {

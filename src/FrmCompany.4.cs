@@ -559,7 +559,7 @@ namespace ObnoRia
                 return;
             }
 
-            FrmAreaNew Frm = new FrmAreaNew();
+            FrmArea Frm = new FrmArea();
             Frm.p_Brancd = T_BRAN_CD.Text;
             Frm.ShowDialog();
         }

@@ -12,7 +12,6 @@ using NATION_IVR;
 using Hiworks;
 using System.Diagnostics;
 using System.Drawing.Printing;
-using Common;
 using ObnoRia;
 using System.Drawing.Imaging;
 

@@ -11,7 +11,6 @@ using System.Net.NetworkInformation;
 using System.Runtime.InteropServices.ComTypes;
 using AxLGUBASEOPENAPILib;
 
-using Common;
 using CIC.Win;
 
 
@@ -793,7 +792,7 @@ namespace ObnoRia
 
 
                 // The edit-lock step runs only when OrderPop() has left a non-empty G_DAY_SEQ.
-                if (order_global.G_DAY_SEQ != "")
+                if (Common.order_global.G_DAY_SEQ != "")
                 {
                     string strSql = "";
                     string f_userprsnm = "";

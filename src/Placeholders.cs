@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+
+namespace ObnoRia
+{
+    // One-line stand-ins for the screens whose designer code is not written yet; the issue that
+    // brings each screen into the build deletes its line, and the last one deletes this file.
+    public class frmOrder : Form { public Panel panel4 = new Panel(); public static string v_bonsacd = ""; }
+
+    public class FrmOrderPop : Form { }
+
+    public class FrmCustomer : Form { }
+
+    public class FrmCalc : Form { }
+
+    public class FrmKisa : Form { }
+
+    public class FrmAcc : Form { }
+
+    public class FrmAmt : Form { }
+
+    public partial class DBCONN { public void RegisterCompany(params string[] values) { throw new System.NotImplementedException("member companies come with their own issue"); } }
+}

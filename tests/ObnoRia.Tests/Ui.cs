@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using ObnoRia;
+
+namespace ObnoRia.Tests
+{
+    // Runs a test's screens the way a user would: on one UI thread, message boxes answered and
+    // their texts recorded, controls found by their designer names.
+    public static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            Messages.Clear();
+            Answer = DialogResult.OK;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerMessageBoxes();
+                timer.Start();
+                try
+                {
+                    body();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                finally
+                {
+                    timer.Dispose();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Dispose();
+                    }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromMinutes(3)))
+            {
+                throw new TimeoutException("the screen did not come back; messages: " + string.Join(" | ", Messages));
+            }
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        private static void AnswerMessageBoxes()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form.GetType().Name != "MessageBoxForm")
+                {
+                    continue;
+                }
+                FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                form.DialogResult = Answer;
+            }
+        }
+
+        // Lets the screen handle what is queued (Shown, BeginInvoke, timers).
+        public static void Pump(int milliseconds = 200)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            } while (DateTime.Now < end);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            Control[] found = parent.Controls.Find(name, true);
+            if (found.Length == 0)
+            {
+                throw new ArgumentException("no control " + name + " on " + parent.Name);
+            }
+            return (T)found[0];
+        }
+
+        public static void Click(Control parent, string button)
+        {
+            Find<Button>(parent, button).PerformClick();
+        }
+
+        // Logs in through the program's own login screen.
+        public static frmlogin Login(string id = "admin", string password = "1234")
+        {
+            frmlogin login = new frmlogin();
+            login.Show();
+            Pump(50);
+            Find<TextBox>(login, "T_ID").Text = id;
+            Find<TextBox>(login, "T_PWD").Text = password;
+            Click(login, "btnLogin");
+            return login;
+        }
+
+        public static DataTable Query(string sql, params object[] values)
+        {
+            DBCONN db = new DBCONN();
+            try
+            {
+                return db.GetDataSet(sql, values).Tables[0];
+            }
+            finally
+            {
+                db.Close();
+            }
+        }
+    }
+}
