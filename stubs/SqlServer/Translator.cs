@@ -1063,6 +1063,9 @@ namespace SqlServerStandIn
                 string v = expr[0].S.Trim();
                 if (to == Ty.Num && v == "") return "0";
                 if (to == Ty.Date && v == "") return "'1900-01-01'";
+                // PostgreSQL types a union pairwise, so a literal meets the other parts' type only when cast
+                if (to == Ty.Num) return "tsql_num(" + sql + ")";
+                if (to == Ty.Date) return "tsql_datetime(" + sql + ")";
                 return sql;
             }
             if (from == Ty.Text && to == Ty.Num) return "tsql_num(" + sql + ")";
