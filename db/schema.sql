@@ -174,3 +174,205 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Order popup ===============================================================================
+
+-- N_ORDER: until the order screen's section lands
+CREATE TABLE N_ORDER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    CARD_NUM varchar(50) NULL,
+    CARD_NUM1 varchar(50) NULL,
+    F_BLD nvarchar(200) NULL,
+    F_BRAN_CD varchar(50) NULL,
+    F_BUNGI varchar(50) NULL,
+    F_CARDAMT numeric(18,0) NULL,
+    F_CREDIT varchar(50) NULL,
+    F_CUSTOMER_SEQ varchar(50) NULL,
+    F_CUSTOMER_SEQ1 varchar(50) NULL,
+    F_CUSTOMER_SEQ2 varchar(50) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_ADDR1 nvarchar(200) NULL,
+    F_CUST_ADDR1_DETAIL nvarchar(200) NULL,
+    F_CUST_ADDR2 nvarchar(200) NULL,
+    F_CUST_ADDR2_DETAIL nvarchar(200) NULL,
+    F_CUST_ADDRDONG nvarchar(200) NULL,
+    F_CUST_ADDRDONG1 nvarchar(200) NULL,
+    F_CUST_ADDRDONG2 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM2 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O1 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O2 nvarchar(200) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL,
+    F_CUST_B_GBN varchar(50) NULL,
+    F_CUST_COMPNM nvarchar(200) NULL,
+    F_CUST_COMPNM1 nvarchar(200) NULL,
+    F_CUST_COMPNM2 nvarchar(200) NULL,
+    F_CUST_DEPT nvarchar(200) NULL,
+    F_CUST_DEPT1 nvarchar(200) NULL,
+    F_CUST_DEPT2 nvarchar(200) NULL,
+    F_CUST_E_GBN varchar(50) NULL,
+    F_CUST_FARE numeric(18,0) NULL,
+    F_CUST_HPNO varchar(50) NULL,
+    F_CUST_HPNO1 varchar(50) NULL,
+    F_CUST_HPNO2 varchar(50) NULL,
+    F_CUST_MILEAGE numeric(18,0) NULL,
+    F_CUST_POSTNO varchar(50) NULL,
+    F_CUST_POSTNO1 varchar(50) NULL,
+    F_CUST_POSTNO2 varchar(50) NULL,
+    F_CUST_PRS nvarchar(200) NULL,
+    F_CUST_PRS1 nvarchar(200) NULL,
+    F_CUST_PRS2 nvarchar(200) NULL,
+    F_CUST_TELNO varchar(50) NULL,
+    F_CUST_TELNO1 varchar(50) NULL,
+    F_CUST_TELNO2 varchar(50) NULL,
+    F_CUST_YAKDO nvarchar(200) NULL,
+    F_CUST_YAKDO1 nvarchar(200) NULL,
+    F_CUST_YAKDO2 nvarchar(200) NULL,
+    F_DAY_SEQ varchar(50) NULL,
+    F_DELV_GBN varchar(50) NULL,
+    F_DISTANCE varchar(50) NULL,
+    F_DISTANCEK varchar(50) NULL,
+    F_DONGHO varchar(50) NULL,
+    F_END_TIME varchar(4) NULL,
+    F_ETC1 varchar(50) NULL,
+    F_ETC2 varchar(50) NULL,
+    F_ETC3 varchar(50) NULL,
+    F_ETC4 varchar(50) NULL,
+    F_FOOD_AMT numeric(18,0) NULL,
+    F_FOOD_NM nvarchar(200) NULL,
+    F_FOOD_PRICE numeric(18,0) NULL,
+    F_INPUTDTE datetime NULL,
+    F_KISA_FEE numeric(18,0) NULL,
+    F_KISA_GROUPCD varchar(50) NULL,
+    F_KISA_SEQ varchar(50) NULL,
+    F_KISA_TAXYN1 varchar(50) NULL,
+    F_LAT varchar(50) NULL,
+    F_LNG varchar(50) NULL,
+    F_ORDER_ADDFEE numeric(18,0) NULL,
+    F_ORDER_BARCODE varchar(50) NULL,
+    F_ORDER_BIGO nvarchar(200) NULL,
+    F_ORDER_BUNGI varchar(50) NULL,
+    F_ORDER_BUNGI1 varchar(50) NULL,
+    F_ORDER_BUNGI2 varchar(50) NULL,
+    F_ORDER_CARDFEE numeric(18,0) NULL,
+    F_ORDER_DELV varchar(50) NULL,
+    F_ORDER_DISFEE numeric(18,0) NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_ORDER_FEE numeric(18,0) NULL,
+    F_ORDER_FEETYPE varchar(50) NULL,
+    F_ORDER_GBN varchar(50) NULL,
+    F_ORDER_HALFEE numeric(18,0) NULL,
+    F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_RSVCHK varchar(50) NULL,
+    F_ORDER_RSVDTE varchar(8) NULL,
+    F_ORDER_RSVMINUTE varchar(50) NULL,
+    F_ORDER_RSVTIME varchar(4) NULL,
+    F_ORDER_TFEE numeric(18,0) NULL,
+    F_ORDER_TIME varchar(4) NULL,
+    F_ORDER_TONGB varchar(50) NULL,
+    F_ORDER_TOTFEE numeric(18,0) NULL,
+    F_PICK_TIME varchar(4) NULL,
+    F_RECV_NM1 nvarchar(200) NULL,
+    F_RECV_SEQ varchar(50) NULL,
+    F_RECV_SEQ1 varchar(50) NULL,
+    F_REGDTE datetime NULL,
+    F_REQ_TIME varchar(4) NULL,
+    F_SELECT_TIME varchar(4) NULL,
+    F_SIGN varchar(50) NULL,
+    F_STATUS varchar(50) NULL,
+    G_LAT varchar(50) NULL,
+    G_LNG varchar(50) NULL,
+    OK_NUM varchar(50) NULL,
+    OK_NUM1 varchar(50) NULL,
+    O_BRAN_CD varchar(50) NULL
+)
+GO
+
+-- N_CUSTOMER: until the customers' section lands
+CREATE TABLE N_CUSTOMER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_CUST_PRS nvarchar(50) NULL,
+    F_CUST_DEPT nvarchar(50) NULL,
+    F_CUST_HPNO varchar(20) NULL,
+    F_CUST_TELNO varchar(20) NULL,
+    F_CUST_ADDRDONG varchar(20) NULL,
+    F_CUST_ADDRDONGNM nvarchar(50) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(50) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL,
+    F_CUST_YAKDO nvarchar(200) NULL,
+    F_CUST_POSTNO varchar(10) NULL,
+    F_CUST_BUNGI nvarchar(50) NULL,
+    F_CUST_BIGO nvarchar(200) NULL,
+    F_CUST_COUPON numeric(18,0) NULL,
+    F_CUST_COUPON_STD numeric(18,0) NULL,
+    F_CUST_B_GBN varchar(1) NULL,
+    F_CUST_E_GBN varchar(1) NULL,
+    F_CUST_AMT numeric(18,0) NULL,
+    F_PAY_GBN varchar(2) NULL,
+    F_REQ_TIME varchar(2) NULL,
+    F_ADJUST_AMT numeric(18,0) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_DELYN varchar(1) NULL
+)
+GO
+
+-- N_CUSTOMER_DTS: until the customers' section lands (a store's distance fares)
+CREATE TABLE N_CUSTOMER_DTS (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+-- n_addr_code_2, n_area_code: until the main window's section lands (dong addresses, a branch's areas)
+CREATE TABLE n_addr_code_2 (
+    f_buildingbun varchar(30) NULL,
+    f_dong_name nvarchar(50) NULL,
+    f_addr_name_2 nvarchar(200) NULL,
+    f_zip_code varchar(10) NULL,
+    f_area_cd varchar(10) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL,
+    f_test varchar(10) NULL
+)
+GO
+
+CREATE TABLE n_area_code (
+    f_bran_cd varchar(10) NULL,
+    f_area_cd varchar(10) NULL,
+    f_seq int NULL
+)
+GO
+
+-- N_BRAN_dts, N_BRAN_AMTMILE: until the main window's section lands (FrmDistancefare's distance and amount bands)
+CREATE TABLE N_BRAN_dts (
+    seq int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_ETC1 varchar(10) NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_AMTMILE (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_S_AMT numeric(18,0) NULL,
+    F_E_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+-- The driver's commission columns set_rate reads.
+ALTER TABLE N_KISA ADD F_KISA_JFEE numeric(18,0) NULL, F_KISA_JFEE1 numeric(18,0) NULL, f_one varchar(10) NULL, f_one1 varchar(10) NULL, F_KISA_JFEEYN varchar(1) NULL
+GO

@@ -295,7 +295,7 @@ namespace ObnoRia
                 button23.Visible = true;
                 button23.BringToFront();
             }
-
+            count = 1;
         }
 
         void set_rate()
@@ -456,4 +456,7 @@ namespace ObnoRia
             if (Convert.ToDouble(KISA_FEE - ORDER_TFEE) > 0) { T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble((KISA_FEE - ORDER_TFEE) * v_rate)); }
         }
     }
+
+    // frmOrder's multi-order window is this popup.
+    public class FrmOrderPops : FrmOrderPop { }
 }
