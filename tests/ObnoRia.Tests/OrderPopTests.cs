@@ -1,0 +1,254 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    // The order popup (FrmOrderPop / FrmOrderPops) as frmOrder opens it, on the seed customer 한빛상사
+    // (at 강남역) and the seed addresses and fare bands of branch 00001.
+    public class OrderPopTests
+    {
+        private static T Open<T>(T pop) where T : FrmOrderPop
+        {
+            Ui.Login();
+            pop.Show();
+            Ui.Pump(50);
+            return pop;
+        }
+
+        private static void Enter(TextBox box)
+        {
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+        }
+
+        // Runs button on the first dialog of type T that the next action opens.
+        private static void OnDialog<T>(string button) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) { return; }
+                timer.Dispose();
+                if (button == null) { dialog.Close(); } else { Ui.Click(dialog, button); }
+            };
+            timer.Start();
+        }
+
+        private static void PickCustomer(FrmOrderPop pop)
+        {
+            Ui.Find<TextBox>(pop, "s_comp_nm").Text = "한빛";
+            OnDialog<FrmCustPop>("cmdSelect");
+            Enter(Ui.Find<TextBox>(pop, "s_comp_nm"));
+        }
+
+        private static void LookUp(FrmOrderPop pop, string dong)
+        {
+            Ui.Find<TextBox>(pop, "T_CUST_ADDRDONGNM1").Text = dong;
+            Enter(Ui.Find<TextBox>(pop, "T_CUST_ADDRDONGNM1"));
+        }
+
+        private static string Text(FrmOrderPop pop, string name)
+        {
+            return Ui.Find<Control>(pop, name).Text;
+        }
+
+        [Fact]
+        public void CustomerPickFillsBothBlocksPaymentTypeAndBalance()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                PickCustomer(pop);
+
+                string seq = Ui.Query("select F_SEQ from N_CUSTOMER where F_CUST_COMPNM = N'한빛상사'").Rows[0][0].ToString();
+                Assert.Equal(seq, Text(pop, "T_CUSTOMER_SEQ"));
+                Assert.Equal(seq, Text(pop, "T_CUSTOMER_SEQ1"));
+                Assert.Equal("한빛상사", Text(pop, "T_CUST_COMPNM1"));
+                Assert.Equal("5층", Text(pop, "T_CUST_YAKDO1"));
+                Assert.Equal("역삼1동", Text(pop, "T_CUST_ADDRDONGNM_O1"));
+                Assert.Equal("30분", Text(pop, "T_REQ_TIME"));
+                Assert.Equal("1000", Text(pop, "T_ORDER_ADDFEE"));
+                Assert.Equal("15,000", Text(pop, "txt_amt"));
+                Assert.Equal("본사", Text(pop, "s_company"));
+                Assert.True(Ui.Find<CheckBox>(pop, "checkBox1").Checked);
+                Assert.Equal(Color.Yellow, Ui.Find<Button>(pop, "cmddelv4b").BackColor);
+                Assert.Equal(Color.White, Ui.Find<Button>(pop, "cmddelv4").BackColor);
+                Assert.Equal(Color.Yellow, Ui.Find<Button>(pop, "cmdMap1").BackColor);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void AddressLookupFillsTheOriginAndPricesTheDistanceBand()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                PickCustomer(pop);
+                LookUp(pop, "잠실");
+
+                // 강남역 -> 잠실동 is 5.2 km: the motorbike band 5~10 km, 8,000, plus the customer's 1,000.
+                Assert.Equal("잠실동", Text(pop, "T_CUST_ADDRDONGNM1"));
+                Assert.Equal("서울 송파구 잠실동 ", Text(pop, "T_CUST_ADDR1"));
+                Assert.Equal("1171010100", Text(pop, "T_CUST_ADDRDONG1"));
+                Assert.Equal(1, Ui.Find<ComboBox>(pop, "T_ORDER_FEETYPE").SelectedIndex);
+                Assert.Equal("8,000", Text(pop, "T_ORDER_FEE"));
+                Assert.Equal("9,000", Text(pop, "T_ORDER_TOTFEE"));
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void AddressNotFoundOpensTheAddressSearchAndLeavesTheFare()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                OnDialog<FrmPost>(null);
+                LookUp(pop, "없는동");
+
+                Assert.Equal("", Text(pop, "T_CUST_ADDR1"));
+                Assert.Equal("", Text(pop, "T_ORDER_FEE"));
+            });
+        }
+
+        [Fact]
+        public void MileageFollowsTheAmountBandAndPrepaidLowersTheDriverShare()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                Ui.Find<TextBox>(pop, "T_ORDER_TFEE").Text = "500";
+
+                Ui.Find<TextBox>(pop, "T_ORDER_FEE").Text = "7,000";
+                Ui.Click(pop, "cmddelv4");
+                Assert.Equal("200", Text(pop, "T_MILEAGE"));
+                Assert.Equal("7,500", Text(pop, "T_ORDER_TOTFEE"));
+                Assert.Equal("6,800", Text(pop, "T_KISA_FEE"));
+
+                Ui.Find<TextBox>(pop, "T_ORDER_FEE").Text = "25,000";
+                Ui.Click(pop, "cmddelv4a");
+                Assert.Equal("0", Text(pop, "T_MILEAGE"));
+                Assert.Equal("25,500", Text(pop, "T_KISA_FEE"));
+            });
+        }
+
+        [Fact]
+        public void NewOrderIsSavedToNOrderAndTheOrderScreenIsTold()
+        {
+            Ui.Run(() =>
+            {
+                int told = 0;
+                FrmOrderPop.toform1Handler refresh = () => told++;
+                FrmOrderPop.toform1 += refresh;
+                try
+                {
+                    FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                    pop.FormSendEvent += obj => told++;
+                    PickCustomer(pop);
+                    LookUp(pop, "잠실");
+                    Ui.Find<TextBox>(pop, "T_CUST_ADDRDONGNM2").Text = "삼성동";
+                    string memo = Guid.NewGuid().ToString("N");
+                    Ui.Find<TextBox>(pop, "textBox1").Text = memo;
+                    Ui.Click(pop, "cmdOrder1");
+
+                    DataTable rows = Ui.Query("select * from N_ORDER where F_ORDER_BIGO = @p0", memo);
+                    Assert.Single(rows.Rows);
+                    DataRow r = rows.Rows[0];
+                    Assert.Equal("00001", r["F_BRAN_CD"].ToString());
+                    Assert.Equal("한빛상사", r["F_CUST_COMPNM"].ToString());
+                    Assert.Equal("잠실동", r["F_CUST_ADDRDONGNM1"].ToString());
+                    Assert.Equal("삼성동", r["F_CUST_ADDRDONGNM2"].ToString());
+                    Assert.Equal(8000m, Convert.ToDecimal(r["F_ORDER_FEE"]));
+                    Assert.Equal(9000m, Convert.ToDecimal(r["F_ORDER_TOTFEE"]));
+                    Assert.Equal("3", r["F_ETC4"].ToString());
+                    Assert.Equal("02", r["F_REQ_TIME"].ToString());
+                    Assert.Equal("01", r["F_STATUS"].ToString());
+                    Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), r["F_ORDER_DTE"].ToString());
+                    Assert.Equal(2, told);
+                    Assert.False(pop.Visible);
+                }
+                finally
+                {
+                    FrmOrderPop.toform1 -= refresh;
+                }
+            });
+        }
+
+        // A new order of the seed customer taken in the popup; its seq.
+        private static string SaveNewOrder(string memo)
+        {
+            FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+            PickCustomer(pop);
+            Ui.Find<TextBox>(pop, "textBox1").Text = memo;
+            Ui.Click(pop, "cmdOrder1");
+            return Ui.Query("select F_SEQ from N_ORDER where F_ORDER_BIGO = @p0", memo).Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void OpenOrderIsLoadedAndItsChangesSaved()
+        {
+            Ui.Run(() =>
+            {
+                string memo = Guid.NewGuid().ToString("N");
+                string seq = SaveNewOrder(memo);
+
+                FrmOrderPops edit = new FrmOrderPops { pf_seq = seq };
+                edit.Show();
+                Ui.Pump(50);
+                Assert.Equal("한빛상사", Text(edit, "T_CUST_COMPNM"));
+                Assert.Equal(Color.Yellow, Ui.Find<Button>(edit, "cmddelv4b").BackColor);
+                string memo2 = Guid.NewGuid().ToString("N");
+                Ui.Find<TextBox>(edit, "textBox1").Text = memo2;
+                Ui.Click(edit, "cmdOrder1");
+
+                Assert.Equal(memo2, Ui.Query("select F_ORDER_BIGO from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0][0].ToString());
+                Assert.Empty(Ui.Query("select F_SEQ from N_ORDER where F_ORDER_BIGO = @p0", memo).Rows);
+            });
+        }
+
+        [Fact]
+        public void CardPaymentOpensForTheOpenOrder()
+        {
+            Ui.Run(() =>
+            {
+                string seq = SaveNewOrder(Guid.NewGuid().ToString("N"));
+                Common.order_global.G_ORDER_SEQ = seq;
+                try
+                {
+                    FrmOrderPop pop = new FrmOrderPop();
+                    pop.Show();
+                    Ui.Pump(50);
+                    Ui.Click(pop, "cmdCard");
+
+                    Assert.Equal(seq, Application.OpenForms.OfType<FrmCardpay>().Single().p_seq);
+                }
+                finally
+                {
+                    Common.order_global.G_ORDER_SEQ = "";
+                }
+            });
+        }
+
+        [Fact]
+        public void OrderWithoutCustomerIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                string memo = Guid.NewGuid().ToString("N");
+                Ui.Find<TextBox>(pop, "textBox1").Text = memo;
+                Ui.Click(pop, "cmdOrder1");
+
+                Assert.Equal(new[] { "고객을 선택하세요" }, Ui.Messages);
+                Assert.True(pop.Visible);
+                Assert.Empty(Ui.Query("select F_SEQ from N_ORDER where F_ORDER_BIGO = @p0", memo).Rows);
+            });
+        }
+    }
+}
