@@ -22,11 +22,16 @@ namespace ObnoRia.Tests
 
         private static void Enter(TextBox box)
         {
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+            Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
-        // Runs button on the first dialog of type T that the next action opens.
-        private static void OnDialog<T>(string button) where T : Form
+        private static void Raise(Control control, string on, EventArgs e)
+        {
+            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        // Does answer on the first dialog of type T that the next action opens.
+        private static void OnDialog<T>(Action<T> answer) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -34,7 +39,7 @@ namespace ObnoRia.Tests
                 T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (dialog == null) { return; }
                 timer.Dispose();
-                if (button == null) { dialog.Close(); } else { Ui.Click(dialog, button); }
+                answer(dialog);
             };
             timer.Start();
         }
@@ -42,7 +47,7 @@ namespace ObnoRia.Tests
         private static void PickCustomer(FrmOrderPop pop)
         {
             Ui.Find<TextBox>(pop, "s_comp_nm").Text = "한빛";
-            OnDialog<FrmCustPop>("cmdSelect");
+            OnDialog<FrmCustPop>(d => Ui.Click(d, "cmdSelect"));
             Enter(Ui.Find<TextBox>(pop, "s_comp_nm"));
         }
 
@@ -104,16 +109,23 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void AddressNotFoundOpensTheAddressSearchAndLeavesTheFare()
+        public void AddressWithSeveralMatchesIsPickedInTheAddressSearchAndPriced()
         {
             Ui.Run(() =>
             {
                 FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
-                OnDialog<FrmPost>(null);
-                LookUp(pop, "없는동");
+                PickCustomer(pop);
+                OnDialog<FrmPost>(d =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(d, "dataGridView1");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_dong_name"].Value.ToString() == "잠실동").Cells["f_dong_name"];
+                    Raise(grid, "OnDoubleClick", EventArgs.Empty);
+                });
+                LookUp(pop, "동");
 
-                Assert.Equal("", Text(pop, "T_CUST_ADDR1"));
-                Assert.Equal("", Text(pop, "T_ORDER_FEE"));
+                Assert.Equal("잠실동", Text(pop, "T_CUST_ADDRDONGNM1"));
+                Assert.Equal("서울 송파구 잠실동 ", Text(pop, "T_CUST_ADDR1"));
+                Assert.Equal("8,000", Text(pop, "T_ORDER_FEE"));
             });
         }
 
