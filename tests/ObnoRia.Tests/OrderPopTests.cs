@@ -130,6 +130,22 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void CouponAtItsStandardTakesTheFareOff()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                PickCustomer(pop);
+                LookUp(pop, "잠실");
+                Ui.Click(pop, "cmddelv1a");
+
+                Assert.Equal(Color.Yellow, Ui.Find<Button>(pop, "cmddelv1a").BackColor);
+                Assert.Equal("-8,000", Text(pop, "T_ORDER_DISFEE"));
+                Assert.Equal("1,000", Text(pop, "T_ORDER_TOTFEE"));
+            });
+        }
+
+        [Fact]
         public void MileageFollowsTheAmountBandAndPrepaidLowersTheDriverShare()
         {
             Ui.Run(() =>
