@@ -89,6 +89,35 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void NewCustomerOpensTheCustomerFormWithTheTypedNameAndCancelLeavesTheOrder()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                Ui.Find<TextBox>(pop, "s_comp_nm").Text = "새고객";
+                FrmCustInfo asked = null;
+                OnDialog<FrmCustPop>(d => { OnDialog<FrmCustInfo>(c => { asked = c; c.Close(); }); Ui.Click(d, "cmdNew"); });
+                Enter(Ui.Find<TextBox>(pop, "s_comp_nm"));
+
+                Assert.Equal("새고객", asked.Order_custnm);
+                Assert.Equal("본사", asked.Order_company);
+                Assert.Equal("", Text(pop, "T_CUST_COMPNM"));
+            });
+        }
+
+        [Fact]
+        public void ReservationModeShowsTheReservationButton()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "R" });
+
+                Assert.True(Ui.Find<Button>(pop, "button23").Visible);
+                Assert.False(Ui.Find<CheckBox>(pop, "T_ORDER_RSVCHK").Visible);
+            });
+        }
+
+        [Fact]
         public void AddressLookupFillsTheOriginAndPricesTheDistanceBand()
         {
             Ui.Run(() =>
