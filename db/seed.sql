@@ -44,9 +44,8 @@ INSERT INTO n_area_code (f_bran_cd, f_area_cd, f_seq) VALUES ('00001', '1168', 1
 INSERT INTO n_area_code (f_bran_cd, f_area_cd, f_seq) VALUES ('00001', '1171', 2)
 GO
 
--- Branch 00001: distance fares on; motorbike (03) 0~5 km 5,000 and 5~10 km 8,000, 1-ton (08) 0~5 km 30,000;
+-- Branch 00001 (they apply while its N_COMPANY.F_YN is 'Y'): motorbike (03) 0~5 km 5,000 and 5~10 km 8,000, 1-ton (08) 0~5 km 30,000;
 -- mileage 200 for fares of 5,000~7,999 and 500 for 8,000~19,999.
-UPDATE N_COMPANY SET F_YN = 'Y' WHERE F_BRAN_CD = '00001'
 INSERT INTO N_BRAN_dts (F_BRAN_CD, F_ETC1, F_S_KM, F_E_KM, F_AMT, F_MILE) VALUES ('00001', '03', 0, 5, 5000, 0)
 INSERT INTO N_BRAN_dts (F_BRAN_CD, F_ETC1, F_S_KM, F_E_KM, F_AMT, F_MILE) VALUES ('00001', '03', 5.001, 10, 8000, 0)
 INSERT INTO N_BRAN_dts (F_BRAN_CD, F_ETC1, F_S_KM, F_E_KM, F_AMT, F_MILE) VALUES ('00001', '08', 0, 5, 30000, 0)

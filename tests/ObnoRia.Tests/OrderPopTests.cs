@@ -25,6 +25,23 @@ namespace ObnoRia.Tests
             Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
+        // Runs body with branch 00001's distance fares switched on (FrmDistancefare's 거리별요금적용).
+        private static void WithDistanceFares(Action body)
+        {
+            string was = Ui.Query("select isnull(F_YN,'N') from N_COMPANY where F_BRAN_CD = '00001'").Rows[0][0].ToString();
+            DBCONN db = new DBCONN();
+            db.ExecuteSQL("update N_COMPANY set F_YN = 'Y' where F_BRAN_CD = '00001'");
+            try
+            {
+                Ui.Run(body);
+            }
+            finally
+            {
+                db.ExecuteSQL("update N_COMPANY set F_YN = @p0 where F_BRAN_CD = '00001'", was);
+                db.Close();
+            }
+        }
+
         private static void Raise(Control control, string on, EventArgs e)
         {
             typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
@@ -120,7 +137,7 @@ namespace ObnoRia.Tests
         [Fact]
         public void AddressLookupFillsTheOriginAndPricesTheDistanceBand()
         {
-            Ui.Run(() =>
+            WithDistanceFares(() =>
             {
                 FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
                 PickCustomer(pop);
@@ -140,7 +157,7 @@ namespace ObnoRia.Tests
         [Fact]
         public void AddressWithSeveralMatchesIsPickedInTheAddressSearchAndPriced()
         {
-            Ui.Run(() =>
+            WithDistanceFares(() =>
             {
                 FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
                 PickCustomer(pop);
@@ -161,7 +178,7 @@ namespace ObnoRia.Tests
         [Fact]
         public void CouponAtItsStandardTakesTheFareOff()
         {
-            Ui.Run(() =>
+            WithDistanceFares(() =>
             {
                 FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
                 PickCustomer(pop);
@@ -198,7 +215,7 @@ namespace ObnoRia.Tests
         [Fact]
         public void NewOrderIsSavedToNOrderAndTheOrderScreenIsTold()
         {
-            Ui.Run(() =>
+            WithDistanceFares(() =>
             {
                 int told = 0;
                 FrmOrderPop.toform1Handler refresh = () => told++;
