@@ -38,39 +38,41 @@ namespace ObnoRia
             InitializeComponent();
         }
 
-        // Branch combo, then the open order (if any) into the boxes and its customer's orders into the grid.
+        // The popup's combos: the branches, on the caller's branch or the login's; a store order's name.
         private void dataview()
         {
             DBCONN DB = new DBCONN();
-            DB.Open();
             DataSet ds = DB.GetDataSet("select F_BRAN_CD, F_BRAN_COMPNM from N_COMPANY where F_BRAN_DELYN = '1' order by F_BRAN_CD");
+            DB.Close();
             s_company.DataSource = ds.Tables[0];
             s_company.DisplayMember = "F_BRAN_COMPNM";
             s_company.ValueMember = "F_BRAN_CD";
             s_company.SelectedValue = p_brancd != "" ? p_brancd : frmlogin.global.o_bran_cd;
             s_comp_nm.Text = p_seqnm;
+        }
 
+        // The open order (pf_seq, or the one frmOrder copied to Common.order_global) into the boxes, and
+        // its customer's orders into the grid.
+        private void dataview_order()
+        {
             v_order_seq = pf_seq != "" ? pf_seq : Common.order_global.G_ORDER_SEQ;
-            if (v_order_seq != "")
-            {
-                DataSet dso = DB.GetDataSet("select * from N_ORDER where F_SEQ = @p0", Convert.ToInt32(v_order_seq));
-                if (dso.Tables[0].Rows.Count > 0)
-                {
-                    DataRow r = dso.Tables[0].Rows[0];
-                    Control[] boxes = orderboxes();
-                    for (int i = 0; i < boxes.Length; i++) { boxes[i].Text = r[ordercols[i]].ToString(); }
-                    T_ORDER_FEETYPE.SelectedIndex = r["F_ORDER_FEETYPE"].ToString() == "0" ? 0 : 1;
-                    setyellow(r["F_ETC3"].ToString(), cmddelv2, cmddelv2a, cmddelv2b, cmddelv2c, cmddelv2d);
-                    setyellow(r["F_ETC4"].ToString(), cmddelv4, cmddelv4a, cmddelv4b, cmddelv4c, cmddelv4d, cmddelv4e);
-                    s_company.SelectedValue = r["F_BRAN_CD"].ToString();
-                    s_lat = r["F_LAT"].ToString(); s_lng = r["F_LNG"].ToString();
-                }
-                else
-                {
-                    v_order_seq = "";
-                }
-            }
+            if (v_order_seq == "") { return; }
+            DBCONN DB = new DBCONN();
+            DataSet dso = DB.GetDataSet("select * from N_ORDER where F_SEQ = @p0", Convert.ToInt32(v_order_seq));
             DB.Close();
+            if (dso.Tables[0].Rows.Count == 0) { v_order_seq = ""; return; }
+            DataRow r = dso.Tables[0].Rows[0];
+            Control[] boxes = orderboxes();
+            for (int i = 0; i < boxes.Length; i++) { boxes[i].Text = r[ordercols[i]].ToString(); }
+            s_company.SelectedValue = r["F_BRAN_CD"].ToString();
+            T_ORDER_FEETYPE.SelectedIndex = r["F_ORDER_FEETYPE"].ToString() == "0" ? 0 : 1;
+            setyellow(r["F_ETC3"].ToString(), cmddelv2, cmddelv2a, cmddelv2b, cmddelv2c, cmddelv2d);
+            setyellow(r["F_ETC4"].ToString(), cmddelv4, cmddelv4a, cmddelv4b, cmddelv4c, cmddelv4d, cmddelv4e);
+            T_REQ_TIME.SelectedIndex = Math.Max(0, Convert.ToInt32(new Common().amtfn(r["F_REQ_TIME"].ToString())) - 1);
+            T_ORDER_RSVCHK.Checked = r["F_ORDER_RSVCHK"].ToString() == "1";
+            checkBox1.Checked = r["F_CUST_B_GBN"].ToString() == "1";
+            checkBox2.Checked = r["F_CUST_E_GBN"].ToString() == "1";
+            s_lat = r["F_LAT"].ToString(); s_lng = r["F_LNG"].ToString();
             databottom("2", T_CUSTOMER_SEQ.Text);
         }
 

@@ -295,6 +295,7 @@ namespace ObnoRia
                 button23.Visible = true;
                 button23.BringToFront();
             }
+            dataview_order();
             count = 1;
         }
 

@@ -277,6 +277,7 @@ namespace ObnoRia.Tests
                 Ui.Pump(50);
                 Assert.Equal("한빛상사", Text(edit, "T_CUST_COMPNM"));
                 Assert.Equal(Color.Yellow, Ui.Find<Button>(edit, "cmddelv4b").BackColor);
+                Assert.Equal("30분", Text(edit, "T_REQ_TIME"));
                 string memo2 = Guid.NewGuid().ToString("N");
                 Ui.Find<TextBox>(edit, "textBox1").Text = memo2;
                 Ui.Click(edit, "cmdOrder1");
