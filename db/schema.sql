@@ -174,3 +174,172 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Member companies ==========================================================================
+
+-- The member editor's fields (FrmCompany, frmcomp): contact, address, accounts, tax-invoice data,
+-- options and fees. Amounts are numeric; codes, flags and yyyyMMdd dates are text.
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ID varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_PWD varchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_HPNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_TELNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_FAXNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_EMAIL varchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_HOMEPAGE varchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONG varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONGNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONGNM1 nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_POSTNO varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDR nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDR_DETAIL nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_YAKDO nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_BIGO nvarchar(500) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MEMO nvarchar(1000) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_BANKCD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO_NAME nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO1 varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_BANKCD1 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO_NAME1 nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_OUTMONEYGB varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MANAGEGB varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_FEE varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CALL_CD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CALL_FEE varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_FEEOPT varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_KONGYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CARDGB varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_DOMAIN_CD varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_PRGDTE varchar(8) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_DEPNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNM nvarchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_ADDR nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_BANKCD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_DEPNO varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_DEPNO_NAME nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNO varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNO1 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNO2 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_CORPNO varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_CORPNO1 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_CORPNO2 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_UPT nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_MOK nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER1 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER2 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER3 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER4 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER5 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER6 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER7 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER8 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER9 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER10 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_DELV_FEE numeric(18,0) NULL
+ALTER TABLE N_COMPANY ADD F_KISA_CANCELYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_KISA_CANCELYN1 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_KISA_CARDYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_TOTAL_FEE numeric(18,0) NULL
+ALTER TABLE N_COMPANY ADD F_TOTAL_FEEW varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_FEE numeric(18,0) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_FEEW varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_KISACENTERCD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_MAMTYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_DEPNO_YN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_CUSTOMER_LIMITAMT numeric(18,0) NULL DEFAULT 0
+ALTER TABLE N_COMPANY ADD F_STORE_AREA nvarchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_LOGIN_YN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_ORDERYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_IDLOGIN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_VIEW varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_STORECAC_VIEWYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_compv varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_custv varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_kisav varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_kisa_outchkyn varchar(1) NULL
+GO
+
+CREATE TABLE N_BANK (
+    f_bankcd varchar(10) NOT NULL PRIMARY KEY,
+    f_banknm nvarchar(50) NULL
+)
+GO
+
+-- A branch's sales areas (addresses it serves).
+CREATE TABLE N_COMPANY_AREA (
+    f_bran_cd varchar(10) NOT NULL,
+    f_addr_code varchar(30) NOT NULL,
+    f_dong_name nvarchar(100) NULL
+)
+GO
+
+-- Reserve (적립금) ledger: F_GBN '3' = member company, F_SEQ its code; F_REGDTE yyyyMMdd.
+CREATE TABLE N_ALLOWANCE (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_GBN varchar(1) NULL,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_REGDTE varchar(8) NULL,
+    F_REG_DTE datetime NULL DEFAULT getdate(),
+    F_RECVSEQ varchar(10) NULL,
+    F_RECVNM nvarchar(50) NULL
+)
+GO
+
+-- A member company's withdrawal requests and their fees.
+CREATE TABLE N_COMPANYAMT_OUT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(100) NULL,
+    F_YN varchar(1) NULL
+)
+GO
+
+-- Withdrawals waiting to be paid out: F_GBN 'C' = member company (F_SEQ its code).
+CREATE TABLE N_KISAAMT_OUT_W (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_GBN varchar(1) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+
+CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select f_banknm from N_BANK where f_bankcd = @bankcd) END
+GO
+
+CREATE FUNCTION dbo.FN_BRANNM(@brancd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @brancd) END
+GO
+
+-- 01012345678 -> 010-1234-5678, 0212345678 -> 02-1234-5678; other text as it is.
+CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@hpno) = 11 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 4) + '-' + substring(@hpno, 8, 4) when len(@hpno) = 10 and substring(@hpno, 1, 2) = '02' then substring(@hpno, 1, 2) + '-' + substring(@hpno, 3, 4) + '-' + substring(@hpno, 7, 4) when len(@hpno) = 10 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 3) + '-' + substring(@hpno, 7, 4) else @hpno end) END
+GO
+
+-- yyyyMMdd -> yyyy-MM-dd.
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(8)) RETURNS varchar(10) AS BEGIN RETURN (select case when len(@dte) = 8 then substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2) else @dte end) END
+GO
+
+-- Driver-limit sync: every member company takes the head office's driver reserve limit.
+CREATE PROCEDURE pr_kisalimit_equal
+AS
+    update N_COMPANY set F_SAVE_KISAAMT = (select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = '00001')
+    where F_BRAN_CD <> '00001'
+GO
+
+-- The members a branch may transfer reserve to: itself and the members under it (N_COMPANY_DP).
+CREATE PROCEDURE pr_call_bran
+    @bran_cd varchar(10)
+AS
+    select F_BRAN_CD, F_BRAN_COMPNM, F_REGDTE from N_COMPANY where F_BRAN_CD = @bran_cd
+    union all
+    select b.F_BRAN_CD, b.F_BRAN_COMPNM, b.F_REGDTE from N_COMPANY_DP a join N_COMPANY b on a.F_BRAN_BDCD = b.F_BRAN_CD
+    where a.F_BRAN_DPCD = @bran_cd
+    order by 3
+GO

@@ -389,7 +389,7 @@ namespace ObnoRia
             T_STORE_AREA.Text = "";
             T_BRAN_TELNO.Text = "";
             T_BRAN_FAXNO.Text = "";
-            T_PRGDTE.Text = "2015-01-01";
+            T_PRGDTE.Value = DateTime.Parse("2015-01-01");
             T_BRAN_EMAIL.Text = "";
             T_BRAN_HOMEPAGE.Text = "";
             T_BRAN_ADDRDONG.Text = "";
@@ -658,7 +658,7 @@ namespace ObnoRia
             }
            
             //업체현황 날짜 세팅
-            T_PRGDTE.Text = "2015-01-01";
+            T_PRGDTE.Value = DateTime.Parse("2015-01-01");
 
             // This block and the next are complementary for "02" logins. v_F_B_CHK "1" shows the
             // fee, area and limit fields, and any other value hides them and locks T_BRAN_GB.

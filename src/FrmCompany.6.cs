@@ -463,7 +463,7 @@ namespace ObnoRia
                     break;
             }
 
-            T_PRGDTE.Text = F_PRGDTE;
+            T_PRGDTE.Value = DateTime.Parse(F_PRGDTE);
             T_BRAN_COMPGB.SelectedIndex = RetNum;
             T_BRAN_ID.Text = F_BRAN_ID;
             T_BRAN_PWD.Text = F_BRAN_PWD;
@@ -546,7 +546,7 @@ namespace ObnoRia
                     break;
             }
             T_BRAN_DELYN.SelectedIndex = RetNum;
-            T_REGDTE.Text = F_REGDTE;
+            T_REGDTE.Value = DateTime.Parse(F_REGDTE);
             if (frmlogin.global.o_bran_cd == "00001")
             {
                 T_BRAN_ID.Enabled = true;

@@ -17,6 +17,4 @@ namespace ObnoRia
     public class FrmAcc : Form { }
 
     public class FrmAmt : Form { }
-
-    public partial class DBCONN { public void RegisterCompany(params string[] values) { throw new System.NotImplementedException("member companies come with their own issue"); } }
 }

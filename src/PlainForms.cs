@@ -65,13 +65,6 @@ namespace ObnoRia
         public frmNote() { Text = "메모"; }
     }
 
-    public class FrmBran : Form
-    {
-        public string p_brancd = "";
-        public string p_brannm = "";
-        public FrmBran() { Text = "지사찾기"; }
-    }
-
     public class FrmBranchset : Form
     {
         public FrmBranchset() { Text = "본사-지점"; }

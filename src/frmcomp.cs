@@ -275,7 +275,7 @@ namespace ObnoRia
                     T_BRAN_KONGYN.SelectedIndex = 1;
                 }
 
-                T_PRGDTE.Text = ls_PRGDTE;
+                T_PRGDTE.Value = DateTime.Parse(ls_PRGDTE);
 
                 Int32 i = 0;
                 switch (ls_BRAN_GB)
