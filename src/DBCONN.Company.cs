@@ -150,9 +150,13 @@ namespace ObnoRia
                 string p = "@p" + i;
                 if (column == "F_BRAN_AMT1" || column == "F_DELV_FEE" || column == "F_TOTAL_FEE" || column == "F_STORE_FEE" || column == "F_CUSTOMER_LIMITAMT")
                 {
-                    expressions[i] = "isnull(nullif(" + p + ",''),0)";
+                    expressions[i] = "isnull(convert(numeric(18,0),nullif(" + p + ",'')),0)";
                 }
-                else if (column == "F_REGDTE" || (column != null && column.StartsWith("F_TAXBRAN_")))
+                else if (column == "F_REGDTE")
+                {
+                    expressions[i] = "isnull(convert(datetime,nullif(" + p + ",''))," + column + ")";
+                }
+                else if (column != null && column.StartsWith("F_TAXBRAN_"))
                 {
                     expressions[i] = "isnull(nullif(" + p + ",'')," + column + ")";
                 }

@@ -114,7 +114,8 @@ namespace ObnoRia
 			// With no rows, both company boxes keep whatever source they had before.
 			if (set.Tables[7].Rows.Count > 0)
 			{
-				if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+				// With v_BRAN_CALLGB "1" the query's own first row is '전체' already.
+				if ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03") && frmlogin.global.v_BRAN_CALLGB != "1")
 				{
 					dictionary.Add("", "전체");
 				}

@@ -124,9 +124,9 @@ namespace ObnoRia
             // when left blank.
             string _tax_fee = T_DELV_FEE.Text.Replace(",", "");
             string _total_fee = T_TOTAL_FEE.Text.Replace(",", "");
-            string _total_feew = T_TOTAL_FEEW.SelectedValue.ToString();
+            string _total_feew = T_TOTAL_FEEW.SelectedIndex.ToString();
             string _store_fee = T_STORE_FEE.Text.Replace(",", "");
-            string _store_feew = T_STORE_FEEW.SelectedValue.ToString();
+            string _store_feew = T_STORE_FEEW.SelectedIndex.ToString();
             string _customer_limitamt = T_CUSTOMER_LIMITAMT.Text.Replace(",", "");
             string _store_area = T_STORE_AREA.Text;
             string _login_yn = T_LOGIN_YN.Text;
@@ -581,11 +581,9 @@ namespace ObnoRia
                     if (dgv.Columns[h].Visible == true)
                     {
                         j++;
-                        // In the first data row, the third grid column is written from grid cell 4
-                        // instead of its own cell. This applies only when that column is visible.
                         if (i == 0 && h == 2)
                         {
-                            sheet1.Cells[i + 2, j] = dgv.Rows[0].Cells[4].Value != null ? dgv.Rows[0].Cells[4].Value.ToString() ?? "" : "";
+                            sheet1.Cells[i + 2, j] = dgv.Rows[0].Cells[h].Value != null ? dgv.Rows[0].Cells[h].Value.ToString() ?? "" : "";
                         }
                         else
                         {
@@ -628,8 +626,11 @@ namespace ObnoRia
 
             // Releasing the reference lets this process drop its hold on Excel. The workbook stays
             // open because Excel was made visible.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(excel))
+            {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+            }
         }
 
 

@@ -432,7 +432,7 @@ namespace SqlServerStandIn
             }
             catch (Exception e)
             {
-                Log("ERROR translating: " + e.Message);
+                Log("ERROR translating: " + e.Message + "\n    batch: " + tsql);
                 Error(e.Message, doneToken);
                 return false;
             }
@@ -445,7 +445,7 @@ namespace SqlServerStandIn
                 catch (Exception e)
                 {
                     string message = Program.ErrorText(e);
-                    Log("ERROR: " + message + "\n    PostgreSQL statement: " + Program.Short(statement.Sql));
+                    Log("ERROR: " + message + "\n    batch: " + tsql + "\n    PostgreSQL statement: " + statement.Sql);
                     if (pg != null && pg.State != System.Data.ConnectionState.Open)
                     {
                         pg.Dispose();
