@@ -532,6 +532,10 @@ namespace ObnoRia
             f.p_Text = T_BRAN_ADDRDONGNM.Text;
             f.ShowDialog();
 
+            if (f.p_Post == null || f.p_Post == "")
+            {
+                return;
+            }
 
             T_BRAN_POSTNO.Text = f.p_Post.Trim();
             T_BRAN_ADDR.Text = f.p_Addr.Trim();
