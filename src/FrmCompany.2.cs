@@ -8,13 +8,6 @@ namespace ObnoRia
 {
 	public partial class FrmCompany : Form
 	{
-		private static string SqlText(string value)
-		{
-			// Doubles each single quote so the value stays inside one quoted SQL literal, e.g.
-			// O'Neil becomes O''Neil; null becomes an empty string.
-			return value == null ? "" : value.Replace("'", "''");
-		}
-
 		private void dataview()
 		{
 			DBCONN dBCONN = new DBCONN();
