@@ -10,15 +10,15 @@ namespace ObnoRia.Tests
 {
     public class FrmCompanyTests
     {
-        // A member of its own (random five-digit code, the code in its name) so its balance is the test's.
-        internal static string NewMember(string name, int amount, string branch = "05")
+        // A member of its own (random code T######, the code in its name) so its balance is the test's.
+        internal static string NewMember(string name, int amount)
         {
-            string code = new Random(Guid.NewGuid().GetHashCode()).Next(70000, 99999).ToString();
+            string code = "T" + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999);
             Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_STATUS, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_AMT1, F_CARGB, F_B_CHK, F_BRAN_COMPGB,"
                 + " F_SAVE_COMPAMT, F_BRAN_ID, F_BRAN_PWD, F_BRAN_BANKCD, F_BRAN_OUTMONEYGB, F_BRAN_MANAGEGB, F_BRAN_FEE, F_BRAN_CALL_FEE, F_BRAN_KONGYN, F_PRGDTE, F_DELV_FEE,"
                 + " F_CUSTOMER_LIMITAMT, F_TOTAL_FEEW, F_STORE_FEEW, F_REGDTE)"
-                + " values (@p0, @p1, @p2, '2', '1', '1', @p3, 0, '01', '0', '4', 0, @p4, '1234', '003', '1', '2', '0', '0', '2', '20150101', 0, 0, '0', '0', getdate())",
-                code, name + code, branch, amount, "id" + code);
+                + " values (@p0, @p1, '05', '2', '1', '1', @p2, 0, '01', '0', '4', 0, @p3, '1234', '003', '1', '2', '0', '0', '2', '20150101', 0, 0, '0', '0', getdate())",
+                code, name + code, amount, "id" + code);
             return code;
         }
 
@@ -112,21 +112,21 @@ namespace ObnoRia.Tests
                 FrmCompany form = Open<FrmCompany>("admin");
                 Assert.Equal(new[] { "00001" }, Codes(Search(form, "", "00001")));
                 string[] all = Codes(Search(form, "", ""));
-                Assert.Contains("00002", all);
-                Assert.Equal("00006", all.Last());
+                Assert.Contains("05002", all);
+                Assert.Equal("05006", all.Last());
                 form.Close();
 
                 // A branch (지사): itself and its members (N_COMPANY_DP).
-                form = Open<FrmCompany>("jisa");
-                Assert.Equal(new[] { "00002", "00003", "00004" }, Codes(Search(form, "", "")));
+                form = Open<FrmCompany>("comp_jisa");
+                Assert.Equal(new[] { "05002", "05003", "05004" }, Codes(Search(form, "", "")));
                 form.Close();
 
                 // A call-center branch: itself and the members sharing its calls (N_COMPANY_CALL).
-                form = Open<FrmCompany>("call");
+                form = Open<FrmCompany>("comp_call");
                 string[] shared = Codes(Search(form, "", ""));
-                Assert.Contains("00004", shared);
-                Assert.Contains("00005", shared);
-                Assert.DoesNotContain("00003", shared);
+                Assert.Contains("05004", shared);
+                Assert.Contains("05005", shared);
+                Assert.DoesNotContain("05003", shared);
             });
         }
 
@@ -135,12 +135,12 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                FrmCompany form = Open<FrmCompany>("jisa");
+                FrmCompany form = Open<FrmCompany>("comp_jisa");
                 DataGridView grid = Search(form, "", "");
                 grid.CurrentCell = grid.Rows[1].Cells["F_BRAN_COMPNM"];
                 Call(form, "dataGridView1_Click");
 
-                Assert.Equal("00003", Text(form, "T_BRAN_CD"));
+                Assert.Equal("05003", Text(form, "T_BRAN_CD"));
                 Assert.Equal("가나상사", Text(form, "T_BRAN_COMPNM"));
                 Assert.Equal("010-3333-4444", Text(form, "T_BRAN_HPNO"));
                 Assert.Equal("기업은행", Text(form, "T_BRAN_BANKCD"));
@@ -148,7 +148,7 @@ namespace ObnoRia.Tests
 
                 grid.CurrentCell = grid.Rows[2].Cells["F_BRAN_COMPNM"];
                 Call(form, "dataGridView1_KeyUp", new KeyEventArgs(Keys.Down));
-                Assert.Equal("00004", Text(form, "T_BRAN_CD"));
+                Assert.Equal("05004", Text(form, "T_BRAN_CD"));
                 Assert.Equal("", Text(form, "T_ADDR_CODE"));
             });
         }
@@ -169,12 +169,12 @@ namespace ObnoRia.Tests
                 Assert.Equal("(주)welrino", Text(form, "T_BRAN_DEPNO_NAME"));
 
                 Ui.Find<TextBox>(form, "T_BRAN_COMPNM").Text = "신규상사";
-                Ui.Find<TextBox>(form, "T_BRAN_ID").Text = "gana";
+                Ui.Find<TextBox>(form, "T_BRAN_ID").Text = "comp_gana";
                 Ui.Find<TextBox>(form, "T_BRAN_PWD").Text = "1234";
                 Ui.Click(form, "cmdSave");
                 Ui.Click(form, "cmdDup");
                 Ui.Click(form, "cmdSave");
-                Assert.Equal(new[] { "ID중복체크가 필요합니다", "gana ID가 있습니다", "ID중복체크가 필요합니다" }, Ui.Messages);
+                Assert.Equal(new[] { "ID중복체크가 필요합니다", "comp_gana ID가 있습니다", "ID중복체크가 필요합니다" }, Ui.Messages);
             });
         }
 
@@ -221,8 +221,8 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string code = NewMember("세금상사", 0);
-                Exec("insert into N_COMPANY_GP (F_BRAN_GPCD, F_BRAN_DPCD) values ('00007', @p0)", code);
-                FrmCompany form = Open<FrmCompany>("agency");
+                Exec("insert into N_COMPANY_GP (F_BRAN_GPCD, F_BRAN_DPCD) values ('05007', @p0)", code);
+                FrmCompany form = Open<FrmCompany>("comp_agency");
                 Search(form, "세금상사" + code);
                 Ui.Click(form, "cmdTax");
                 Assert.True(Ui.Find<Panel>(form, "panel1").Visible);
@@ -325,9 +325,9 @@ namespace ObnoRia.Tests
             {
                 string from = NewMember("보내는상사", 5000);
                 string to = NewMember("받는상사", 100);
-                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('00005', @p0)", from);
-                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('00005', @p0)", to);
-                FrmCompany form = Open<FrmCompany>("call");
+                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", from);
+                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", to);
+                FrmCompany form = Open<FrmCompany>("comp_call");
                 Search(form, "보내는상사" + from);
                 Ui.Click(form, "button18");
                 ComboBox target = Ui.Find<ComboBox>(form, "s_companye");
@@ -356,11 +356,11 @@ namespace ObnoRia.Tests
                     Ui.Find<TextBox>(bran, "t_brannm").Text = "지사";
                     Ui.Click(bran, "cmdInq");
                     DataGridView list = Ui.Find<DataGridView>(bran, "dataGridView1");
-                    Assert.Equal(new[] { "00002", "00005" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()));
+                    Assert.Equal(new[] { "05002", "05005" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()));
                     Call(bran, "dataGridView1_DoubleClick");
                 });
                 Ui.Click(form, "button4");
-                Assert.Equal("00002", Text(form, "T_BRAN_CALL_CD"));
+                Assert.Equal("05002", Text(form, "T_BRAN_CALL_CD"));
                 Assert.Equal("샘플지사", Text(form, "T_BRAN_CALL_CDNM"));
 
                 Ui.Click(form, "button7");
@@ -439,10 +439,10 @@ namespace ObnoRia.Tests
                 Assert.Equal(code, share.p_bran);
                 Assert.Same(form, share.Owner);
 
-                Exec("update N_COMPANY set F_SAVE_KISAAMT = 3000 where F_BRAN_CD = '00001'");
+                Exec("update N_COMPANY set F_SAVE_KISAAMT = 777 where F_BRAN_CD = @p0", code);
                 Ui.Click(form, "button22");
                 Assert.Equal(new[] { "동기화되었습니다" }, Ui.Messages);
-                Assert.Equal(3000m, Value("select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = @p0", code));
+                Assert.Equal(Value("select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = '00001'"), Value("select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = @p0", code));
             });
         }
 
@@ -459,7 +459,7 @@ namespace ObnoRia.Tests
                 Call(form, "s_company_KeyPress", new KeyPressEventArgs('\r'));
 
                 Assert.Equal(ComboBoxStyle.DropDownList, picker.DropDownStyle);
-                Assert.Equal("00004", picker.SelectedValue);
+                Assert.Equal("05004", picker.SelectedValue);
                 Call(form, "s_company_MouseDown", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 Assert.Equal("", picker.SelectedValue);
             });

@@ -31,11 +31,11 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                frmcomp form = FrmCompanyTests.Open<frmcomp>("gana");
+                frmcomp form = FrmCompanyTests.Open<frmcomp>("comp_gana");
 
-                Assert.Equal("00003", Text(form, "T_BRAN_CD"));
+                Assert.Equal("05003", Text(form, "T_BRAN_CD"));
                 Assert.Equal("가나상사", Text(form, "T_BRAN_COMPNM"));
-                Assert.Equal("gana", Text(form, "T_BRAN_ID"));
+                Assert.Equal("comp_gana", Text(form, "T_BRAN_ID"));
                 Assert.Equal("010-3333-4444", Text(form, "T_BRAN_HPNO"));
                 Assert.Equal("기업은행", Text(form, "T_BRAN_BANKCD"));
                 Assert.Equal("YES", Text(form, "T_BRAN_OUTMONEYGB"));
@@ -50,7 +50,7 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                frmcomp form = FrmCompanyTests.Open<frmcomp>("gana");
+                frmcomp form = FrmCompanyTests.Open<frmcomp>("comp_gana");
                 FrmCompanyTests.OnDialog<FrmPost>(post =>
                 {
                     post.p_Post = "04524"; post.p_Addr = "서울 중구 세종대로"; post.p_Dong = "1114010300"; post.p_Dongnm = "태평로1가"; post.p_dongnm1 = "태평로";
