@@ -91,7 +91,12 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string code = NewMember("검색상사", 12000);
-                FrmCompany form = Open<FrmCompany>("admin");
+                Ui.Login();
+                SUBPRJ main = new SUBPRJ();
+                main.Show();
+                Ui.Pump();
+                Call(main, "회원사등록관리ToolStripMenuItem_Click");
+                FrmCompany form = main.MdiChildren.OfType<FrmCompany>().Single();
                 DataGridView grid = Search(form, "검색상사" + code);
 
                 Assert.Equal(new[] { code }, Codes(grid));
@@ -370,7 +375,7 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void GroupAndDailyDeductionCodesAreSavedForThePickedMember()
+        public void SalesAreasNeedAPickedMemberAndGroupAndDeductionCodesAreSaved()
         {
             Ui.Run(() =>
             {

@@ -31,7 +31,12 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                frmcomp form = FrmCompanyTests.Open<frmcomp>("comp_gana");
+                Ui.Login("comp_gana");
+                SUBPRJ main = new SUBPRJ();
+                main.Show();
+                Ui.Pump();
+                FrmCompanyTests.Call(main, "회원사정보ToolStripMenuItem_Click");
+                frmcomp form = main.MdiChildren.OfType<frmcomp>().Single();
 
                 Assert.Equal("05003", Text(form, "T_BRAN_CD"));
                 Assert.Equal("가나상사", Text(form, "T_BRAN_COMPNM"));
