@@ -433,11 +433,13 @@ namespace ObnoRia.Tests
             {
                 string code = NewMember("동기화상사", 0);
                 FrmCompany form = Open<FrmCompany>("admin");
+                var titles = new System.Collections.Generic.List<string>();
                 foreach (string button in new[] { "button1", "button2", "button6", "button9", "button15" })
                 {
-                    OnDialog<Form>(dialog => dialog.Close());
+                    OnDialog<Form>(dialog => { titles.Add(dialog.Text); dialog.Close(); });
                     Ui.Click(form, button);
                 }
+                Assert.Equal(new[] { "본사-지점", "지사-집하점", "콜센터운영", "콜패스", "지역통합" }, titles);
                 Search(form, "동기화상사" + code);
                 Ui.Click(form, "button21");
                 FrmOrderflus share = Application.OpenForms.OfType<FrmOrderflus>().Single();
