@@ -275,7 +275,7 @@ namespace ObnoRia
                     T_BRAN_KONGYN.SelectedIndex = 1;
                 }
 
-                T_PRGDTE.Text = ls_PRGDTE;
+                T_PRGDTE.Value = DateTime.Parse(ls_PRGDTE);
 
                 Int32 i = 0;
                 switch (ls_BRAN_GB)
@@ -532,6 +532,10 @@ namespace ObnoRia
             f.p_Text = T_BRAN_ADDRDONGNM.Text;
             f.ShowDialog();
 
+            if (f.p_Post == null || f.p_Post == "")
+            {
+                return;
+            }
 
             T_BRAN_POSTNO.Text = f.p_Post.Trim();
             T_BRAN_ADDR.Text = f.p_Addr.Trim();
