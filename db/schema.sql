@@ -174,3 +174,204 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Drivers =====================================================================================
+
+-- Driver (기사) details the driver screen (FrmKisa) reads and saves. Dates are 'yyyyMMdd' text;
+-- rates are fractions (0.03 = 3 %); F_KISA_STATUS is N_CODE group 004 ('8' 퇴사), F_DELYN group 012.
+ALTER TABLE N_KISA ADD F_KISA_ID varchar(30) NULL, F_KISA_PWD varchar(50) NULL, F_KISA_HPNO1 varchar(20) NULL,
+    F_KISA_TELNO varchar(20) NULL, F_KISA_TELNO1 varchar(20) NULL, F_KISA_JUMIN1 varchar(20) NULL, F_KISA_JUMIN2 varchar(20) NULL,
+    F_KISA_GROUP nvarchar(50) NULL, F_KISA_DRVGB varchar(10) NULL, F_KISA_JOBGB varchar(10) NULL, F_KISA_CARGB varchar(10) NULL,
+    F_KISA_JOBTYPE varchar(10) NULL, F_KISA_POSTNO varchar(10) NULL, F_KISA_ADDR nvarchar(200) NULL, F_KISA_ADDRDONG varchar(20) NULL,
+    F_KISA_ADDRDONGNM nvarchar(100) NULL, F_KISA_ADDRDONGNM1 nvarchar(100) NULL, F_KISA_BIGO nvarchar(500) NULL,
+    F_KISA_DEPNO varchar(30) NULL, F_KISA_DEPNONM nvarchar(50) NULL, F_KISA_BANKCD varchar(10) NULL, F_KISA_BANKCD1 varchar(10) NULL,
+    F_KISA_DEPNO_NAME1 nvarchar(50) NULL, F_KISA_FEE numeric(18,0) NULL, F_KISA_OUTREQ varchar(10) NULL, F_KISA_KDEPNO varchar(30) NULL,
+    F_KISA_AMT numeric(18,0) NULL DEFAULT 0, F_KISA_AMT1 numeric(18,0) NULL DEFAULT 0, F_KISA_MEMO nvarchar(500) NULL,
+    F_KISA_RETIREDTE varchar(8) NULL, F_KISA_STOPDTE varchar(8) NULL, F_KISA_IPSADTE varchar(8) NULL, F_KISA_CARNUM nvarchar(20) NULL,
+    F_KISA_DEGREE varchar(10) NULL, F_KISA_INS varchar(10) NULL, F_KISA_SHINCARD varchar(30) NULL, F_KISA_STOPCD varchar(10) NULL,
+    F_KISA_JUNGGP varchar(10) NULL, F_KISA_DAYAMT numeric(18,0) NULL, F_KISA_DAYAMT1 numeric(18,0) NULL, F_KISA_DAYEND varchar(8) NULL,
+    F_KISA_DAYEND1 varchar(20) NULL, F_KISA_ADDAMT numeric(18,0) NULL, F_KISA_ADDAMT1 numeric(18,0) NULL, F_KISA_ADDEND varchar(8) NULL,
+    F_KISA_ADDEND1 varchar(20) NULL, F_KISA_SEX varchar(10) NULL, F_KISA_CERTI varchar(1) NULL, F_KISA_STATUS varchar(10) NULL,
+    F_KISA_KFEE numeric(18,4) NULL, F_KISA_JFEE numeric(18,4) NULL, F_KISA_JFEE1 numeric(18,4) NULL, F_KISA_JFEEYN varchar(1) NULL,
+    F_KISA_JFEEFLUS numeric(18,4) NULL, F_KISA_JFEEFLUSA numeric(18,0) NULL, F_KISA_KMIN varchar(10) NULL, F_KISA_KCNT varchar(10) NULL,
+    F_KISA_JMIN varchar(10) NULL, F_KISA_JCNT varchar(10) NULL, F_KISA_ORDER1 varchar(1) NULL, F_KISA_ORDER2 varchar(1) NULL,
+    F_KISA_ORDER3 varchar(1) NULL, F_KISA_ORDER4 varchar(1) NULL, F_KISA_ORDER5 varchar(1) NULL, F_KISA_ORDER6 varchar(1) NULL,
+    F_KISA_ORDER7 varchar(1) NULL, F_KISA_ORDER8 varchar(1) NULL, F_KISA_ORDER9 varchar(1) NULL, F_KISA_ORDER10 varchar(1) NULL,
+    F_KISA_ORDER11 varchar(1) NULL, F_KISA_ORDER12 varchar(1) NULL, F_KISA_MFEE numeric(18,0) NULL, F_KISA_INSDTE varchar(8) NULL,
+    F_KISA_CONTENTDTE varchar(8) NULL, F_KISA_ORDERYN varchar(1) NULL, F_KISA_SCORE varchar(10) NULL, F_KISA_TAXYN varchar(1) NULL,
+    F_KISA_TAXYN1 varchar(1) NULL, F_KISA_TAXYN2 varchar(1) NULL, F_KISA_LIMITAMT numeric(18,0) NULL, F_KISA_BADYN varchar(1) NULL,
+    F_DELYN varchar(10) NULL, F_REGDTE datetime NULL DEFAULT getdate(), F_ONE varchar(1) NULL, F_ONE1 varchar(1) NULL, F_ONE2 varchar(1) NULL,
+    f_stime1 varchar(10) NULL, f_etime1 varchar(10) NULL, f_cnt1 varchar(10) NULL, f_stime2 varchar(10) NULL, f_etime2 varchar(10) NULL,
+    f_cnt2 varchar(10) NULL, F_DAY_CANCELCNT varchar(10) NULL, F_CANCEL_TIMEF varchar(10) NULL, F_CANCEL_TIMEE varchar(10) NULL,
+    F_CANCEL_CNT varchar(10) NULL, F_CANCEL_TIMEF1 varchar(10) NULL, F_CANCEL_TIMEE1 varchar(10) NULL, F_CANCEL_CNT1 varchar(10) NULL,
+    F_CANCEL_TIMEF2 varchar(10) NULL, F_CANCEL_TIMEE2 varchar(10) NULL, F_CANCEL_CNT2 varchar(10) NULL, F_MINUS_DTE varchar(8) NULL,
+    F_PAY_UPNO varchar(1) NULL, F_ORDERLIMT_TIMEF varchar(10) NULL, F_ORDERLIMT_TIMEE varchar(10) NULL, F_ORDERLIMT_TIMEF1 varchar(10) NULL,
+    F_ORDERLIMT_TIMEE1 varchar(10) NULL, F_GPSON varchar(1) NULL
+GO
+
+ALTER TABLE N_COMPANY ADD F_BRAN_TELNO varchar(20) NULL
+GO
+
+CREATE TABLE N_BANK (
+    F_BANKCD varchar(10) NOT NULL PRIMARY KEY,
+    F_BANKNM nvarchar(50) NULL
+)
+GO
+
+-- Service areas of a driver.
+CREATE TABLE N_KISA_SIGU (
+    F_SEQ int NOT NULL,
+    F_ADDR_NAME_2 nvarchar(50) NULL
+)
+GO
+
+-- Reserve (적립금) moves: F_GBN '1' a driver's (F_SEQ = driver seq), '3' a member company's (F_SEQ = branch code).
+CREATE TABLE N_ALLOWANCE (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_GBN varchar(1) NULL,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_REGDTE varchar(8) NULL,
+    f_reg_dte datetime NULL DEFAULT getdate(),
+    F_RECVSEQ varchar(10) NULL,
+    F_RECVNM nvarchar(50) NULL,
+    f_delvgbn varchar(2) NULL,
+    F_VAT numeric(18,0) NULL,
+    F_FEE numeric(18,0) NULL,
+    F_SAMT numeric(18,0) NULL,
+    F_TAX numeric(18,0) NULL,
+    F_TAX1 numeric(18,0) NULL,
+    F_CURAMT numeric(18,0) NULL
+)
+GO
+
+-- Memo changes of a reserve move.
+CREATE TABLE N_ALLOWANCE_HIS (
+    F_HSEQ int IDENTITY(1,1) PRIMARY KEY,
+    SEQ varchar(10) NULL,
+    F_RECVSEQ varchar(10) NULL,
+    F_RECVNM nvarchar(50) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Virtual-account pools, one per head office; F_SEQ is the driver holding the account ('' = free).
+CREATE TABLE N_DEPNOW (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+CREATE TABLE N_DEPNOW1 (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+CREATE TABLE N_DEPNO (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+-- A branch's money history (extra fees and daily deductions of its drivers among them).
+CREATE TABLE N_BRAN_AMTHIS (
+    F_HSEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    f_reg_dte datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Adjustment-fee shares: driver F_SEQ gives driver S_SEQ an amount and a fee.
+CREATE TABLE N_KISA_GIVEAMT (
+    F_SEQ int NOT NULL,
+    S_SEQ int NOT NULL,
+    F_ADDAMT numeric(18,0) NULL,
+    F_FEE numeric(18,0) NULL
+)
+GO
+
+-- Driver attendance: one row per driver and day.
+CREATE TABLE N_KISA_INOUT (
+    F_HSEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_KISA_SEQ int NOT NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_INOUT_DTE varchar(8) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select max(F_CODENM) from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+
+CREATE FUNCTION dbo.FN_BRANNM(@bran_cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select max(F_BRAN_COMPNM) from N_COMPANY where F_BRAN_CD = @bran_cd) END
+GO
+
+CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select max(F_BANKNM) from N_BANK where F_BANKCD = @bankcd) END
+GO
+
+-- 'yyyyMMdd' -> 'yyyy-MM-dd'; any other text as it is.
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (case when len(@dte) = 8 then left(@dte, 4) + '-' + substring(@dte, 5, 2) + '-' + right(@dte, 2) else @dte end) END
+GO
+
+-- '01012345678' -> '010-1234-5678', '0212345678' -> '02-1234-5678'; other lengths as they are.
+CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (case when len(@hpno) = 11 then left(@hpno, 3) + '-' + substring(@hpno, 4, 4) + '-' + right(@hpno, 4) when len(@hpno) = 10 and left(@hpno, 2) = '02' then left(@hpno, 2) + '-' + substring(@hpno, 3, 4) + '-' + right(@hpno, 4) when len(@hpno) = 10 then left(@hpno, 3) + '-' + substring(@hpno, 4, 3) + '-' + right(@hpno, 4) else @hpno end) END
+GO
+
+-- Virtual accounts: the driver takes the lowest free account of the pool; the account comes back as F_CUST_DEPNO1.
+CREATE PROCEDURE pr_kisa_kdepnow
+    @kisa_seq varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = @kisa_seq, F_GBN = 'K'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW where isnull(F_SEQ, '') = '')
+      and not exists (select 1 from N_DEPNOW where F_SEQ = @kisa_seq)
+    update N_KISA set F_KISA_KDEPNO = (select min(F_DEPNO) from N_DEPNOW where F_SEQ = @kisa_seq)
+    where F_SEQ = @kisa_seq and exists (select 1 from N_DEPNOW where F_SEQ = @kisa_seq)
+    select F_DEPNO as F_CUST_DEPNO1 from N_DEPNOW where F_SEQ = @kisa_seq
+GO
+
+CREATE PROCEDURE pr_kisa_kdepnow1
+    @kisa_seq varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = @kisa_seq, F_GBN = 'K'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW1 where isnull(F_SEQ, '') = '')
+      and not exists (select 1 from N_DEPNOW1 where F_SEQ = @kisa_seq)
+    update N_KISA set F_KISA_KDEPNO = (select min(F_DEPNO) from N_DEPNOW1 where F_SEQ = @kisa_seq)
+    where F_SEQ = @kisa_seq and exists (select 1 from N_DEPNOW1 where F_SEQ = @kisa_seq)
+    select F_DEPNO as F_CUST_DEPNO1 from N_DEPNOW1 where F_SEQ = @kisa_seq
+GO
+
+CREATE PROCEDURE pr_kisa_kdepno
+    @kisa_seq varchar(10)
+AS
+    update N_DEPNO set F_SEQ = @kisa_seq, F_GBN = 'K'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNO where isnull(F_SEQ, '') = '')
+      and not exists (select 1 from N_DEPNO where F_SEQ = @kisa_seq)
+    update N_KISA set F_KISA_KDEPNO = (select min(F_DEPNO) from N_DEPNO where F_SEQ = @kisa_seq)
+    where F_SEQ = @kisa_seq and exists (select 1 from N_DEPNO where F_SEQ = @kisa_seq)
+    select F_DEPNO as F_CUST_DEPNO1 from N_DEPNO where F_SEQ = @kisa_seq
+GO
+
+-- Attendance of a branch's drivers in one month ('yyyyMM'), by name or number: days and amount.
+CREATE PROCEDURE pr_kisa_inoutcacinq
+    @bran_cd varchar(10),
+    @month varchar(6),
+    @text nvarchar(50)
+AS
+    select a.F_KISA_BUN as f_kisa_bun, a.F_KISA_NM as f_kisa_nm, dbo.FN_HANDPH(a.F_KISA_HPNO) as f_kisa_hpno,
+           count(b.F_HSEQ) as totcnt, isnull(sum(b.F_AMT), 0) as totamt
+    from N_KISA a
+    join N_KISA_INOUT b on b.F_KISA_SEQ = a.F_SEQ and left(b.F_INOUT_DTE, 6) = @month
+    where a.F_BRAN_CD = @bran_cd
+      and (a.F_KISA_NM like '%' + @text + '%' or a.F_KISA_BUN = @text)
+    group by a.F_KISA_BUN, a.F_KISA_NM, a.F_KISA_HPNO
+    order by a.F_KISA_BUN
+GO

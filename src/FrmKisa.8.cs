@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AsyncSocket;
-using SmileService;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using System.ServiceModel;

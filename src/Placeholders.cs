@@ -12,8 +12,6 @@ namespace ObnoRia
 
     public class FrmCalc : Form { }
 
-    public class FrmKisa : Form { }
-
     public class FrmAcc : Form { }
 
     public class FrmAmt : Form { }
