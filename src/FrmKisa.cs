@@ -485,7 +485,7 @@ namespace ObnoRia
             string F_KISA_JFEEFLUSA = T_KISA_JFEEFLUSA.Text.Replace(",", "");
             string F_KISA_OUTREQ = T_KISA_OUTREQ.SelectedValue.ToString();
             string F_KISA_KDEPNO = T_KISA_KDEPNO.Text;
-            string F_KISA_AMT = T_KISA_AMT.Text.Replace(",", "");
+            string F_KISA_AMT = T_KISA_AMT1.Text.Replace(",", "");
             string F_KISA_MEMO = T_KISA_MEMO.Text;
             // Date pickers are sent as 8-digit yyyyMMdd strings. DAYEND1 and ADDEND1 below are
             // read from text with commas removed instead.

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,16 +23,74 @@ namespace ObnoRia.Tests
             return form;
         }
 
-        private static DataGridView Grid(Form form, string name)
+        private static void Exec(string sql, params object[] values)
         {
-            return Ui.Find<DataGridView>(form, name);
+            DBCONN db = new DBCONN();
+            db.ExecuteSQL(sql, values);
+            db.Close();
+        }
+
+        private static string Value(string sql, params object[] values)
+        {
+            return Ui.Query(sql, values).Rows[0][0].ToString();
+        }
+
+        // A driver of the branch with a unique name and phone; returns his F_SEQ.
+        private static string NewDriver(string bran, string name, decimal amt = 0, string taxyn = "N", string status = "1")
+        {
+            string phone = "010" + DateTime.Now.Ticks.ToString().Substring(10, 8);
+            Exec("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_CARGB, F_KISA_JOBGB, F_KISA_JOBTYPE, F_KISA_STATUS, F_DELYN,"
+                + " F_KISA_BANKCD, F_KISA_OUTREQ, F_KISA_AMT, F_KISA_AMT1, F_KISA_KFEE, F_KISA_JFEE, F_KISA_JFEE1, F_KISA_JFEEFLUS, F_KISA_TAXYN)"
+                + " values (@p0, '900', @p1, @p2, '01', '01', '1', @p3, '1', '003', '1', @p4, 0, 0.2, 0.2, 0, 0, @p5)", bran, name, phone, status, amt, taxyn);
+            return Value("select max(F_SEQ) from N_KISA where F_KISA_NM = @p0", name);
+        }
+
+        private static string Unique(string prefix)
+        {
+            return prefix + DateTime.Now.Ticks.ToString().Substring(9, 6);
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return Ui.Find<T>(form, name);
         }
 
         private static void Tab(FrmKisa form, string page)
         {
-            TabControl tabs = Ui.Find<TabControl>(form, "tabControl1");
-            tabs.SelectedTab = (TabPage)Ui.Find<Control>(form, page);
+            Find<TabControl>(form, "tabControl1").SelectedTab = Find<TabPage>(form, page);
             Ui.Pump(50);
+        }
+
+        // Runs one of the screen's handlers as its control raises it.
+        private static void Raise(object form, string handler, object sender, EventArgs e)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { sender, e });
+        }
+
+        // Searches the driver tab for one name and makes his row current.
+        private static DataGridView Search(FrmKisa form, string name)
+        {
+            Find<TextBox>(form, "S_KISA_NM").Text = name;
+            Ui.Click(form, "cmdInq");
+            DataGridView grid = Find<DataGridView>(form, "dataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells[4];
+            Raise(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(4, 0));
+            return grid;
+        }
+
+        // Acts on a modal dialog of type T once it is up, then closes it.
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null || !dialog.Visible) return;
+                timer.Stop();
+                act(dialog);
+                dialog.Close();
+            };
+            timer.Start();
         }
 
         [Fact]
@@ -41,12 +101,216 @@ namespace ObnoRia.Tests
                 FrmKisa form = Open();
 
                 Assert.Empty(Ui.Messages);
-                Assert.Equal(19, Ui.Find<ComboBox>(form, "T_KISA_CARGB").Items.Count);
-                Assert.Equal("전체", Ui.Find<ComboBox>(form, "S_KISA_CARGB").Text);
-                Assert.Equal("00001", Ui.Find<ComboBox>(form, "s_company").SelectedValue);
-                DataGridView grid = Grid(form, "dataGridView1");
+                Assert.Equal(19, Find<ComboBox>(form, "T_KISA_CARGB").Items.Count);
+                Assert.Equal("전체", Find<ComboBox>(form, "S_KISA_CARGB").Text);
+                Assert.Equal("00001", Find<ComboBox>(form, "s_company").SelectedValue);
+                DataGridView grid = Find<DataGridView>(form, "dataGridView1");
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["F_KISA_NM"].Value.ToString() == "김철수");
-                Assert.StartsWith("총기사수 : ", Ui.Find<TextBox>(form, "textBox2").Text);
+                Assert.StartsWith("총기사수 : ", Find<TextBox>(form, "textBox2").Text);
+            });
+        }
+
+        [Fact]
+        public void SearchFindsADriverByNameAndShowsHisDetailsAndAreas()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("검색");
+                string seq = NewDriver("00001", name);
+                Exec("insert into N_KISA_SIGU (F_SEQ, F_ADDR_NAME_2) values (@p0, '마포구')", int.Parse(seq));
+                FrmKisa form = Open();
+
+                DataGridView grid = Search(form, name);
+
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("총기사수 : 1", Find<TextBox>(form, "textBox2").Text);
+                Assert.Equal(seq, Find<TextBox>(form, "T_SEQ").Text);
+                Assert.Equal(name, Find<TextBox>(form, "T_KISA_NM").Text);
+                Assert.Equal("오토바이", Find<ComboBox>(form, "T_KISA_CARGB").Text);
+                Assert.Equal("마포구", Find<TextBox>(form, "T_KISA_AREA").Text);
+            });
+        }
+
+        [Fact]
+        public void RetiredDriversAreLeftOutUnlessAskedForAndShownGrey()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("퇴사");
+                NewDriver("00001", name, status: "8");
+                FrmKisa form = Open();
+                Find<TextBox>(form, "S_KISA_NM").Text = name;
+                Ui.Click(form, "cmdInq");
+                DataGridView grid = Find<DataGridView>(form, "dataGridView1");
+                Assert.Equal(0, grid.RowCount);
+
+                Find<CheckBox>(form, "checkBox3").Checked = true;
+                Ui.Click(form, "cmdInq");
+
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("퇴사", grid.Rows[0].Cells["F_KISA_STATUS"].Value);
+                Assert.Equal(System.Drawing.Color.LightGray, grid.Rows[0].Cells[4].Style.BackColor);
+            });
+        }
+
+        [Fact]
+        public void ANewDriverIsSavedAndAnEditKeepsHisReserve()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("신규");
+                string phone = "010" + DateTime.Now.Ticks.ToString().Substring(10, 8);
+                FrmKisa form = Open();
+                Ui.Click(form, "cmdNew");
+                Find<TextBox>(form, "T_KISA_NM").Text = name;
+                Find<TextBox>(form, "T_KISA_HPNO").Text = phone.Substring(0, 3) + "-" + phone.Substring(3, 4) + "-" + phone.Substring(7);
+                Find<TextBox>(form, "T_KISA_BUN").Text = "777";
+                Find<TextBox>(form, "T_KISA_ADDR").Text = "서울 강남구";
+
+                Ui.Click(form, "cmdSave");
+
+                Assert.Equal(new[] { "저장되었습니다" }, Ui.Messages);
+                DataTable row = Ui.Query("select * from N_KISA where F_KISA_NM = @p0", name);
+                Assert.Equal(1, row.Rows.Count);
+                Assert.Equal(phone, row.Rows[0]["F_KISA_HPNO"]);
+                Assert.Equal("00001", row.Rows[0]["F_BRAN_CD"]);
+                Assert.Equal("03", row.Rows[0]["F_KISA_CARGB"]);
+                Assert.Equal("(주)가나다상사", row.Rows[0]["F_KISA_DEPNO_NAME1"]);
+
+                // An edit (in a branch that shows reserves) keeps the driver's reserve F_KISA_AMT.
+                name = Unique("수정");
+                string seq = NewDriver("00061", name, 12000);
+                Exec("update N_KISA set F_KISA_AMT1 = 500 where F_SEQ = @p0", int.Parse(seq));
+                form = Open("kisa6");
+                Search(form, name);
+                Find<TextBox>(form, "T_KISA_MEMO").Text = "메모 수정";
+                Ui.Click(form, "cmdSave");
+
+                row = Ui.Query("select F_KISA_MEMO, F_KISA_AMT, F_BRAN_CD from N_KISA where F_SEQ = @p0", int.Parse(seq));
+                Assert.Equal("메모 수정", row.Rows[0]["F_KISA_MEMO"]);
+                Assert.Equal("00061", row.Rows[0]["F_BRAN_CD"]);
+                Assert.Equal(12000m, row.Rows[0]["F_KISA_AMT"]);
+            });
+        }
+
+        [Fact]
+        public void APhoneOfAnActiveDriverIsRefusedButARetiredOnesIsFree()
+        {
+            Ui.Run(() =>
+            {
+                string active = NewDriver("00001", Unique("사용중"));
+                string retired = NewDriver("00001", Unique("퇴직"), status: "8");
+                FrmKisa form = Open();
+                Ui.Click(form, "cmdNew");
+                string name = Unique("중복");
+                Find<TextBox>(form, "T_KISA_NM").Text = name;
+                Find<TextBox>(form, "T_KISA_BUN").Text = "778";
+                Find<TextBox>(form, "T_KISA_HPNO").Text = Value("select F_KISA_HPNO from N_KISA where F_SEQ = @p0", int.Parse(active));
+                Ui.Click(form, "cmdSave");
+
+                Assert.Single(Ui.Messages);
+                Assert.EndsWith(" 에 가입되어있습니다.", Ui.Messages[0]);
+                Assert.Contains("본사(", Ui.Messages[0]);
+                Assert.Equal("0", Value("select count(*) from N_KISA where F_KISA_NM = @p0", name));
+
+                Ui.Messages.Clear();
+                Find<TextBox>(form, "T_KISA_HPNO").Text = Value("select F_KISA_HPNO from N_KISA where F_SEQ = @p0", int.Parse(retired));
+                Ui.Click(form, "cmdSave");
+                Assert.Equal(new[] { "저장되었습니다" }, Ui.Messages);
+                Assert.Equal("1", Value("select count(*) from N_KISA where F_KISA_NM = @p0", name));
+            });
+        }
+
+        [Theory]
+        [InlineData("", "", "778", "기사명을 입력하세요")]
+        [InlineData("홍", "", "778", "핸드폰을 입력하세요")]
+        [InlineData("홍", "01099998888", "", "기사번호를 입력하세요")]
+        [InlineData("홍", "01099998888", "7a", "기사번호를 숫자로 입력하세요")]
+        public void SaveNeedsNamePhoneAndANumericDriverNumber(string name, string phone, string bun, string message)
+        {
+            Ui.Run(() =>
+            {
+                FrmKisa form = Open();
+                Ui.Click(form, "cmdNew");
+                Find<TextBox>(form, "T_KISA_NM").Text = name;
+                Find<TextBox>(form, "T_KISA_HPNO").Text = phone;
+                Find<TextBox>(form, "T_KISA_BUN").Text = bun;
+                Ui.Click(form, "cmdSave");
+                Assert.Equal(new[] { message }, Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void DoubleClickOpensTheDriverDetailWindow()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("상세");
+                string seq = NewDriver("00001", name);
+                FrmKisa form = Open();
+                DataGridView grid = Search(form, name);
+
+                Raise(form, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(4, 0));
+                Ui.Pump();
+
+                FrmKisaInfo info = Application.OpenForms.OfType<FrmKisaInfo>().Single();
+                Assert.Equal(seq, info.Order_kisaseq);
+                Assert.Equal(name, info.p_KISA_NM);
+                Assert.Equal(name, Find<DataGridView>(info, "dataGridView1").Rows[0].Cells[1].Value);
+            });
+        }
+
+        [Fact]
+        public void TickedDriversAreMarkedBadListedAndCleared()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("불량");
+                string seq = NewDriver("00001", name);
+                FrmKisa form = Open();
+                DataGridView grid = Search(form, name);
+                grid.Rows[0].Cells[0].Value = true;
+                Ui.Click(form, "cmdBad");
+                Assert.Equal("Y", Value("select F_KISA_BADYN from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+
+                Tab(form, "tabPage2");
+                Find<TextBox>(form, "B_KISA_NM").Text = name;
+                Ui.Click(form, "cmdInq1");
+                DataGridView bad = Find<DataGridView>(form, "dataGridView2");
+                Assert.Equal(seq, bad.Rows[0].Cells["bd_SEQ"].Value.ToString());
+                bad.Rows[0].Cells[0].Value = true;
+                Ui.Click(form, "cmdGood");
+
+                Assert.Equal(new[] { "불량기사로 등록하시겠습니까?", "불량기사로 등록되었습니다", "불량기사를 해제하시겠습니까?", "불량기사 해제되었습니다" }, Ui.Messages);
+                Assert.Equal("N", Value("select F_KISA_BADYN from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+            });
+        }
+
+        [Fact]
+        public void AVirtualAccountIsAssignedReleasedAndReleasedForTheWholeBranch()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("계좌");
+                string seq = NewDriver("00001", name);
+                FrmKisa form = Open();
+                Search(form, name);
+                Ui.Click(form, "button1");
+                string account = Find<TextBox>(form, "T_KISA_KDEPNO").Text;
+                Assert.NotEqual("", account);
+                Assert.Equal(account, Value("select F_KISA_KDEPNO from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                Assert.Equal(seq, Value("select F_SEQ from N_DEPNOW where F_DEPNO = @p0", account));
+
+                Ui.Click(form, "button25");
+                Assert.Equal("", Find<TextBox>(form, "T_KISA_KDEPNO").Text);
+                Assert.Equal("", Value("select F_SEQ from N_DEPNOW where F_DEPNO = @p0", account));
+
+                Ui.Click(form, "button1");
+                Assert.Equal(account, Find<TextBox>(form, "T_KISA_KDEPNO").Text);
+                Ui.Click(form, "button33");
+                Assert.Equal("", Value("select isnull(F_KISA_KDEPNO, '') from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                Assert.Equal("", Value("select F_SEQ from N_DEPNOW where F_DEPNO = @p0", account));
+                Assert.Equal(new[] { "가상계좌가 부여되었습니다", "가상계좌를 삭제 하시겠습니까?", "가상계좌가 부여되었습니다", "기사 가상계좌 전체 삭제하시겠습니까" }, Ui.Messages);
             });
         }
     }
