@@ -369,7 +369,7 @@ AS
     select a.F_KISA_BUN as f_kisa_bun, a.F_KISA_NM as f_kisa_nm, dbo.FN_HANDPH(a.F_KISA_HPNO) as f_kisa_hpno,
            count(b.F_HSEQ) as totcnt, isnull(sum(b.F_AMT), 0) as totamt
     from N_KISA a
-    join N_KISA_INOUT b on b.F_KISA_SEQ = a.F_SEQ and left(b.F_INOUT_DTE, 6) = @month
+    join N_KISA_INOUT b on b.F_KISA_SEQ = a.F_SEQ and substring(b.F_INOUT_DTE, 1, 6) = @month
     where a.F_BRAN_CD = @bran_cd
       and (a.F_KISA_NM like '%' + @text + '%' or a.F_KISA_BUN = @text)
     group by a.F_KISA_BUN, a.F_KISA_NM, a.F_KISA_HPNO

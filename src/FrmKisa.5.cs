@@ -324,17 +324,6 @@ namespace ObnoRia
                     if (dgv.Columns[j].Visible)
                     {
                         colIndex++;
-                        if (i == 0)
-                        {
-                            if (j == 2)
-                            {
-                                // In the first data row only, the cell under grid column 2 takes
-                                // its value from column 4. Every later row copies column j
-                                // straight across.
-                                sheet.Cells[i + 2, colIndex] = dgv.Rows[0].Cells[4].Value?.ToString() ?? "";
-                                continue;
-                            }
-                        }
                         // Null cell values are written as empty strings, so the new-row
                         // placeholder and blank cells do not throw.
                         sheet.Cells[i + 2, colIndex] = dgv.Rows[i].Cells[j].Value?.ToString() ?? "";
@@ -375,10 +364,12 @@ namespace ObnoRia
             range.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 
             //Clean the memory.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
             // Excel was made visible above, so the user keeps the workbook open after these
             // references are released; the export never saves a file itself.
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excelApp);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp))
+                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excelApp);
         }
 
         // 헤더 볼드 지정

@@ -313,5 +313,243 @@ namespace ObnoRia.Tests
                 Assert.Equal(new[] { "가상계좌가 부여되었습니다", "가상계좌를 삭제 하시겠습니까?", "가상계좌가 부여되었습니다", "기사 가상계좌 전체 삭제하시겠습니까" }, Ui.Messages);
             });
         }
+
+        [Fact]
+        public void AReserveDepositFromTheEditPanelRaisesTheBalanceAndTakesItFromTheCompany()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("적립");
+                string seq = NewDriver("00061", name, 1000);
+                decimal company = decimal.Parse(Value("select F_BRAN_AMT from N_COMPANY where F_BRAN_CD = '00061'"));
+                FrmKisa form = Open("kisa6");
+                Search(form, name);
+                Ui.Click(form, "button7");
+                Assert.True(Find<Panel>(form, "panel5").Visible);
+                Find<TextBox>(form, "T_AMT1").Text = "20,000";
+                Find<TextBox>(form, "T_BIGO1").Text = "보너스";
+                Find<CheckBox>(form, "checkBox1").Checked = true;
+                Ui.Click(form, "button10");
+
+                Assert.Equal(new[] { "저장되었습니다" }, Ui.Messages);
+                Assert.Equal("21000", Value("select F_KISA_AMT from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                Assert.Equal("21000", Find<TextBox>(form, "T_KISA_AMT1").Text);
+                DataTable move = Ui.Query("select F_AMT, F_BIGO, F_CURAMT from N_ALLOWANCE where F_GBN = '1' and F_SEQ = @p0", seq);
+                Assert.Equal(20000m, move.Rows[0]["F_AMT"]);
+                Assert.Equal("보너스 /kisa6 배차원", move.Rows[0]["F_BIGO"]);
+                Assert.Equal(21000m, move.Rows[0]["F_CURAMT"]);
+                Assert.Equal((company - 20000).ToString(), Value("select F_BRAN_AMT from N_COMPANY where F_BRAN_CD = '00061'"));
+                Assert.Equal(name + " 회사적립금차감 kisa6 배차원",
+                    Value("select F_BIGO from N_ALLOWANCE where F_GBN = '3' and F_SEQ = '00061' and F_AMT = -20000 order by SEQ desc"));
+            });
+        }
+
+        [Fact]
+        public void AWithdrawalOfATaxedDriverTakesTheFeeAndVat()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("출금");
+                string seq = NewDriver("00061", name, 50000, "Y");
+                FrmKisa form = Open("kisa6");
+                Search(form, name);
+                Ui.Click(form, "button7");
+                Find<TextBox>(form, "T_AMT1").Text = "-10000";
+                Ui.Click(form, "button10");
+
+                Assert.Equal("39670", Value("select F_KISA_AMT from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                DataTable move = Ui.Query("select F_AMT, F_TAX, F_TAX1 from N_ALLOWANCE where F_GBN = '1' and F_SEQ = @p0", seq);
+                Assert.Equal(-10330m, move.Rows[0]["F_AMT"]);
+                Assert.Equal(-300m, move.Rows[0]["F_TAX"]);
+                Assert.Equal(-30m, move.Rows[0]["F_TAX1"]);
+            });
+        }
+
+        [Fact]
+        public void AWithdrawalBelowZeroAndADepositBeyondTheCompanyReserveAreRefused()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("부족");
+                string seq = NewDriver("00061", name, 5000);
+                FrmKisa form = Open("kisa6");
+                Search(form, name);
+                Ui.Click(form, "button7");
+                Find<TextBox>(form, "T_AMT1").Text = "-6000";
+                Ui.Click(form, "button10");
+                Find<TextBox>(form, "T_AMT1").Text = "900000000";
+                Find<CheckBox>(form, "checkBox1").Checked = true;
+                Ui.Click(form, "button10");
+
+                Assert.Equal(new[] { "기사 적립금잔액이 부족합니다 0원 이상 가능합니다", "회원사 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다" }, Ui.Messages);
+                Assert.Equal("5000", Value("select F_KISA_AMT from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                Assert.Equal("0", Value("select count(*) from N_ALLOWANCE where F_SEQ = @p0", seq));
+            });
+        }
+
+        [Fact]
+        public void TheReserveTabMovesMoneyPushesTheDriverAndEditsTheMemo()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("적립탭");
+                string seq = NewDriver("00061", name, 3000);
+                FrmKisa form = Open("kisa6");
+                Tab(form, "tabPage4");
+                Find<TextBox>(form, "S_KISA_NM1").Text = name;
+                Ui.Click(form, "button14");
+                DataGridView drivers = Find<DataGridView>(form, "dataGridView6");
+                Assert.Equal(seq, drivers.Rows[0].Cells["s1_kisa_seq"].Value.ToString());
+                Find<TextBox>(form, "textBox4").Text = "5,000";
+                Find<TextBox>(form, "textBox3").Text = "입금";
+                Ui.Click(form, "button23");
+
+                Assert.Equal("8000", Value("select F_KISA_AMT from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                Assert.Equal("회사에서 5000원 입금했습니다",
+                    Value("select F_TALK from N_KISA_CHAT where F_KISA_SEQ = @p0 and F_TITLE = '적립금입금'", int.Parse(seq)));
+                DataGridView history = Find<DataGridView>(form, "dataGridView4");
+                Assert.Equal(1, history.RowCount);
+                Assert.Equal("8000", drivers.Rows[0].Cells["s1_amt"].Value.ToString());
+
+                Raise(form, "dataGridView4_CellClick", history, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("입금 /kisa6 배차원", Find<TextBox>(form, "t_bigo11").Text);
+                Find<TextBox>(form, "t_bigo11").Text = "입금 정정";
+                Ui.Click(form, "button24");
+                string moveSeq = history.Rows[0].Cells["SEQ"].Value.ToString();
+                Assert.Equal("입금 정정", Value("select F_BIGO from N_ALLOWANCE where SEQ = @p0", int.Parse(moveSeq)));
+
+                Raise(form, "dataGridView4_CellDoubleClick", history, new DataGridViewCellEventArgs(0, 0));
+                Ui.Pump();
+                Formkisaamthis his = Application.OpenForms.OfType<Formkisaamthis>().Single();
+                Assert.Equal("입금 정정", Find<DataGridView>(his, "dataGridView1").Rows[0].Cells["적요"].Value);
+                Assert.Equal(new[] { "저장되었습니다", "저장되었습니다" }, Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void TheLedgerListsTheDriversMovesOfTheBranchWithTotals()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("원장");
+                string seq = NewDriver("00061", name);
+                string today = DateTime.Now.ToString("yyyyMMdd");
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, 7000, '입금', @p1)", seq, today);
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, -2000, '출금', @p1)", seq, today);
+                FrmKisa form = Open("kisa6");
+                Tab(form, "tabPage5");
+                Find<TextBox>(form, "S_KISA_NM2").Text = name;
+                Ui.Click(form, "button15");
+                Assert.Equal("2", Find<TextBox>(form, "txttotcnt1").Text);
+                Assert.Equal("5,000", Find<TextBox>(form, "txttotsamt1").Text);
+
+                Find<ComboBox>(form, "cbgbn").Text = "출금";
+                Ui.Click(form, "button15");
+                DataGridView grid = Find<DataGridView>(form, "dataGridView5");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("900" + name, grid.Rows[0].Cells["f_kisa_nm2"].Value);
+            });
+        }
+
+        [Fact]
+        public void ExtraFeeHistoryListsTheBranchsExtraFeesAndDailyDeductions()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("추가");
+                string today = DateTime.Now.ToString("yyyyMMdd");
+                Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_RATE, F_ORDER_DTE) values ('00061', @p0, 3000, @p1)", "기사추가비 입금 " + name, today);
+                Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_RATE, F_ORDER_DTE) values ('00061', @p0, 1000, @p1)", "기사일차금 입금" + name, today);
+                FrmKisa form = Open("kisa6");
+                Tab(form, "tabPage6");
+                Find<TextBox>(form, "textBox9").Text = name;
+                Find<ComboBox>(form, "comboBox1").Text = "추가비";
+                Ui.Click(form, "button31");
+                DataGridView grid = Find<DataGridView>(form, "dataGridView8");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(name, grid.Rows[0].Cells["f_kisa_nm1v"].Value);
+                Assert.Equal("3,000", Find<TextBox>(form, "txttotsamt1").Text);
+
+                Find<ComboBox>(form, "comboBox1").Text = "전체";
+                Ui.Click(form, "button31");
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal("2", Find<TextBox>(form, "txttotcnt1").Text);
+            });
+        }
+
+        [Fact]
+        public void AttendanceCountsTheDaysAndAmountsOfTheMonth()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("출근");
+                string seq = NewDriver("00061", name);
+                Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250303', 10000)", int.Parse(seq));
+                Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250304', 12000)", int.Parse(seq));
+                Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250401', 9000)", int.Parse(seq));
+                FrmKisa form = Open("kisa6");
+                Tab(form, "tabPage7");
+                Find<ComboBox>(form, "comboBox2").Text = "2025";
+                Find<ComboBox>(form, "s_month2").Text = "03";
+                Find<TextBox>(form, "textBox10").Text = name;
+                Ui.Click(form, "button45");
+
+                DataGridView grid = Find<DataGridView>(form, "dataGridView7");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("2", Find<TextBox>(form, "txttotcnt1").Text);
+                Assert.Equal("22,000", Find<TextBox>(form, "txttotsamt1").Text);
+            });
+        }
+
+        [Fact]
+        public void TheDriverListTabListsDriversByNameAndStatus()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("명단");
+                string seq = NewDriver("00061", name);
+                FrmKisa form = Open("kisa6");
+                Tab(form, "tabPage3");
+                Find<TextBox>(form, "B_KISA_NM1").Text = name;
+                Ui.Click(form, "button6");
+                DataGridView grid = Find<DataGridView>(form, "dataGridView3");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(seq, grid.Rows[0].Cells["bd_SEQ1"].Value);
+                Assert.Equal(name, grid.Rows[0].Cells["bd_KISA_NM1"].Value);
+
+                Find<ComboBox>(form, "S_CUST_GB1").SelectedValue = "8";
+                Ui.Click(form, "button6");
+                Assert.Equal(0, grid.RowCount);
+            });
+        }
+
+        [Fact]
+        public void ExcelExportWritesTheVisibleColumnsOfTheGrid()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("엑셀");
+                string seq = NewDriver("00061", name);
+                FrmKisa form = Open("kisa6");
+                Tab(form, "tabPage3");
+                Find<TextBox>(form, "B_KISA_NM1").Text = name;
+                Ui.Click(form, "button6");
+                TextWriter console = Console.Out;
+                StringWriter output = new StringWriter();
+                Console.SetOut(output);
+                try
+                {
+                    Ui.Click(form, "button5");
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Ui.Pump(400);
+                string[] lines = File.ReadAllLines(output.ToString().Trim());
+                Assert.StartsWith("순번\t회원사코드\t기사명\t", lines[0]);
+                Assert.StartsWith(seq + "\t00061\t" + name + "\t", lines[1]);
+            });
+        }
     }
 }
