@@ -1666,7 +1666,6 @@ namespace ObnoRia
             // 
             // T_KISA_CARGB
             // 
-            this.T_KISA_CARGB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.T_KISA_CARGB.FormattingEnabled = true;
             this.T_KISA_CARGB.Location = new System.Drawing.Point(516, 98);
             this.T_KISA_CARGB.Name = "T_KISA_CARGB";

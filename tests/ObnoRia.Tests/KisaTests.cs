@@ -551,5 +551,198 @@ namespace ObnoRia.Tests
                 Assert.StartsWith(seq + "\t00061\t" + name + "\t", lines[1]);
             });
         }
+
+        [Fact]
+        public void ThePerDriverSettingPopupsSaveTheirTimesLimitsAndFees()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("설정");
+                string seq = NewDriver("00061", name);
+                FrmKisa form = Open("kisa6");
+                Search(form, name);
+                Ui.Click(form, "button28");
+                Assert.True(Find<Panel>(form, "panel12").Visible);
+                Find<TextBox>(form, "t_stime1").Text = "0900";
+                Find<TextBox>(form, "t_etime1").Text = "1200";
+                Find<TextBox>(form, "t_cnt1").Text = "3";
+                Ui.Click(form, "button26");
+                Ui.Click(form, "button39");
+                Find<TextBox>(form, "T_CANCEL_TIMEF").Text = "1800";
+                Find<TextBox>(form, "T_CANCEL_CNT").Text = "2";
+                Ui.Click(form, "button37");
+                Ui.Click(form, "button39");
+                Find<TextBox>(form, "T_ORDERLIMT_TIMEF").Text = "2200";
+                Ui.Click(form, "button40");
+                Raise(form, "label41_Click", null, EventArgs.Empty);
+                Assert.True(Find<Panel>(form, "panel14").Visible);
+                Find<TextBox>(form, "T_KISA_DAYAMT1").Text = "5";
+                Find<DateTimePicker>(form, "T_KISA_DAYEND1").Value = new DateTime(2026, 3, 31);
+                Ui.Click(form, "button35");
+
+                DataTable row = Ui.Query("select f_stime1, f_etime1, f_cnt1, F_CANCEL_TIMEF, F_CANCEL_CNT, F_ORDERLIMT_TIMEF, F_KISA_DAYAMT1, F_KISA_DAYEND1"
+                    + " from N_KISA where F_SEQ = @p0", int.Parse(seq));
+                Assert.Equal(new object[] { "0900", "1200", "3", "1800", "2", "2200", "5", "20260331" }, row.Rows[0].ItemArray);
+                Assert.Equal("2026-03-31", Find<DataGridView>(form, "dataGridView1").Rows[0].Cells["F_KISA_DAYEND1"].Value);
+                Assert.False(Find<Panel>(form, "panel14").Visible);
+                Assert.Equal(Enumerable.Repeat("저장되었습니다", 4), Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void TheHeadOfficeAppliesDatesStatusCertificationAndRequestsToEveryDriverOfABranch()
+        {
+            Ui.Run(() =>
+            {
+                Exec("delete from N_COMPANY where F_BRAN_CD = '00062'");
+                Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00062', '일괄지사', '04', '2', '1')");
+                string one = NewDriver("00062", Unique("일괄"));
+                string two = NewDriver("00062", Unique("일괄"));
+                FrmKisa form = Open();
+                Find<ComboBox>(form, "s_company").SelectedValue = "00062";
+                Find<DateTimePicker>(form, "T_KISA_INSDTE").Value = new DateTime(2026, 5, 1);
+                Ui.Click(form, "button21");
+                Find<ComboBox>(form, "T_KISA_STATUS").SelectedValue = "5";
+                Ui.Click(form, "button32");
+                Find<ComboBox>(form, "T_KISA_CERTI").Text = "인증";
+                Raise(form, "label19_Click", null, EventArgs.Empty);
+                Find<ComboBox>(form, "T_KISA_OUTREQ").SelectedValue = "2";
+                Raise(form, "label42_Click", null, EventArgs.Empty);
+
+                DataTable rows = Ui.Query("select distinct F_KISA_INSDTE, F_KISA_STATUS, F_KISA_CERTI, F_KISA_OUTREQ from N_KISA where F_BRAN_CD = '00062'");
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(new object[] { "20260501", "5", "Y", "2" }, rows.Rows[0].ItemArray);
+                Assert.Equal("1", Value("select F_KISA_STATUS from N_KISA where F_BRAN_CD = '00001' and F_KISA_NM = '김철수'"));
+            });
+        }
+
+        [Fact]
+        public void ABranchOtherThanTheHeadOfficeCannotApplyStatusOrCertificationToAll()
+        {
+            Ui.Run(() =>
+            {
+                string seq = NewDriver("00061", Unique("지사"));
+                FrmKisa form = Open("kisa6");
+                Find<ComboBox>(form, "T_KISA_STATUS").SelectedValue = "5";
+                Ui.Click(form, "button32");
+                Raise(form, "label19_Click", null, EventArgs.Empty);
+
+                Assert.Empty(Ui.Messages);
+                Assert.Equal("1", Value("select F_KISA_STATUS from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+                Assert.False(Find<Button>(form, "button9").Visible);
+                Assert.False(Find<DateTimePicker>(form, "T_KISA_INSDTE").Visible);
+            });
+        }
+
+        [Fact]
+        public void TheHeadOfficeSeesEveryBranchAndABranchOnlyItsOwnDrivers()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("범위");
+                NewDriver("00001", name);
+                NewDriver("00061", name);
+                FrmKisa form = Open();
+                Find<ComboBox>(form, "s_company").SelectedIndex = 0;
+                Find<TextBox>(form, "S_KISA_NM").Text = name;
+                Ui.Click(form, "cmdInq");
+                Assert.Equal(2, Find<DataGridView>(form, "dataGridView1").RowCount);
+                form.Close();
+
+                form = Open("kisa6");
+                Assert.Equal(1, Find<ComboBox>(form, "s_company").Items.Count);
+                Find<TextBox>(form, "S_KISA_NM").Text = name;
+                Ui.Click(form, "cmdInq");
+                DataGridView grid = Find<DataGridView>(form, "dataGridView1");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("00061", grid.Rows[0].Cells["F_BRAN_CD"].Value);
+            });
+        }
+
+        [Fact]
+        public void AdjustmentFeeSharesAreSavedAndDeletedInTheirDialog()
+        {
+            Ui.Run(() =>
+            {
+                string giver = Unique("배분");
+                string giverSeq = NewDriver("00061", giver);
+                string taker = Unique("수령");
+                string takerSeq = NewDriver("00061", taker);
+                FrmKisa form = Open("kisa6");
+                Assert.True(Find<Button>(form, "button34").Visible);
+                Search(form, giver);
+                WhenShown<FrmKisaaddfeeamt>(dialog =>
+                {
+                    Assert.Equal(giver + " 조정요금배분창", dialog.Text);
+                    DataGridView grid = Find<DataGridView>(dialog, "dataGridView1");
+                    DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => r["f_seq"].ToString() == takerSeq);
+                    row["chk"] = 1;
+                    row["e"] = 2000;
+                    Ui.Click(dialog, "button1");
+                    Assert.Equal("2000", Value("select F_FEE from N_KISA_GIVEAMT where F_SEQ = @p0 and S_SEQ = @p1", int.Parse(giverSeq), int.Parse(takerSeq)));
+                    Assert.Equal(takerSeq, grid.Rows[0].Cells["f_seq"].Value.ToString());
+                    Ui.Click(dialog, "button2");
+                });
+                Ui.Click(form, "button34");
+
+                Assert.Equal(new[] { "저장되었습니다", "삭제되었습니다" }, Ui.Messages);
+                Assert.Equal("0", Value("select count(*) from N_KISA_GIVEAMT where F_SEQ = @p0", int.Parse(giverSeq)));
+            });
+        }
+
+        [Fact]
+        public void BulkImportAndServiceAreasOpenTheirWindows()
+        {
+            Ui.Run(() =>
+            {
+                FrmKisa form = Open();
+                Ui.Click(form, "button9");
+                Assert.Single(Application.OpenForms.OfType<FrmKisaExl>());
+                bool shown = false;
+                WhenShown<FrmKisaArea>(dialog => shown = true);
+                Ui.Click(form, "btnkisaarea");
+                Assert.True(shown);
+            });
+        }
+
+        [Fact]
+        public void AVehicleTypeSetsTheBranchCommissionForANewDriverOnly()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("차종");
+                NewDriver("00001", name);
+                FrmKisa form = Open();
+                frmlogin.global.v_DAMAS_FEE = "0.15";
+                Ui.Click(form, "cmdNew");
+                Find<ComboBox>(form, "T_KISA_CARGB").SelectedValue = "04";
+                Assert.Equal("15", Find<TextBox>(form, "T_KISA_KFEE").Text);
+                Assert.Equal("15", Find<TextBox>(form, "T_KISA_JFEE").Text);
+
+                Search(form, name);
+                Find<ComboBox>(form, "T_KISA_CARGB").SelectedValue = "05";
+                Assert.Equal("15", Find<TextBox>(form, "T_KISA_KFEE").Text);
+                Assert.Equal("20", Find<TextBox>(form, "T_KISA_JFEE").Text);
+            });
+        }
+
+        [Fact]
+        public void ABranchComboTakesTypedTextAndRightClickGoesBackToAll()
+        {
+            Ui.Run(() =>
+            {
+                FrmKisa form = Open();
+                ComboBox combo = Find<ComboBox>(form, "s_company");
+                Ui.Click(form, "button16");
+                Assert.Equal(ComboBoxStyle.Simple, combo.DropDownStyle);
+                combo.Text = "강남";
+                Raise(form, "s_company_KeyPress", combo, new KeyPressEventArgs('\r'));
+                Assert.Equal("00061", combo.SelectedValue);
+                Assert.Equal(ComboBoxStyle.DropDownList, combo.DropDownStyle);
+
+                Raise(form, "s_company_MouseDown", combo, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                Assert.Equal("", combo.SelectedValue);
+            });
+        }
     }
 }
