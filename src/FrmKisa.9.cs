@@ -476,4 +476,10 @@ namespace ObnoRia
         private DataGridViewTextBoxColumn d;
         private DataGridViewTextBoxColumn e;
     }
+
+    // The customer screen (FrmCustomer) opens the same dialog under this name.
+    public class FrmKisaaddfeeamt1 : FrmKisaaddfeeamt
+    {
+        public string p_CUST_COMPNM { get; set; }
+    }
 }

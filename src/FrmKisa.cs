@@ -278,9 +278,10 @@ namespace ObnoRia
             dsdomae.Clear();
             if (ds.Tables[14].Rows.Count > 0)
             {
-                // Only groups 01, 02 and 03 get the empty-key 전체 entry. Save refuses an empty
-                // s_company value, so a specific branch must be chosen.
-                if(frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02"|| frmlogin.global.v_bran_gb =="03") { 
+                // Only groups 01, 02 and 03 get the empty-key 전체 entry (call type 1 has it from
+                // its query already). Save refuses an empty s_company value, so a specific branch
+                // must be chosen.
+                if(frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02"|| frmlogin.global.v_bran_gb =="03")) { 
                 dsdomae.Add("", "전체");
                 }
                 for (int i = 0; i < ds.Tables[14].Rows.Count; i++)

@@ -610,7 +610,7 @@ namespace ObnoRia.Tests
                 Raise(form, "label42_Click", null, EventArgs.Empty);
 
                 DataTable rows = Ui.Query("select distinct F_KISA_INSDTE, F_KISA_STATUS, F_KISA_CERTI, F_KISA_OUTREQ from N_KISA where F_BRAN_CD = '00062'");
-                Assert.Equal(1, rows.Rows.Count);
+                Assert.Single(rows.Rows);
                 Assert.Equal(new object[] { "20260501", "5", "Y", "2" }, rows.Rows[0].ItemArray);
                 Assert.Equal("1", Value("select F_KISA_STATUS from N_KISA where F_BRAN_CD = '00001' and F_KISA_NM = '김철수'"));
             });
@@ -650,7 +650,7 @@ namespace ObnoRia.Tests
                 form.Close();
 
                 form = Open("kisa6");
-                Assert.Equal(1, Find<ComboBox>(form, "s_company").Items.Count);
+                Assert.Single(Find<ComboBox>(form, "s_company").Items);
                 Find<TextBox>(form, "S_KISA_NM").Text = name;
                 Ui.Click(form, "cmdInq");
                 DataGridView grid = Find<DataGridView>(form, "dataGridView1");
@@ -742,6 +742,69 @@ namespace ObnoRia.Tests
 
                 Raise(form, "s_company_MouseDown", combo, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 Assert.Equal("", combo.SelectedValue);
+            });
+        }
+
+        [Fact]
+        public void TheAddressSearchNeedsADistrictName()
+        {
+            Ui.Run(() =>
+            {
+                FrmKisa form = Open();
+                Find<TextBox>(form, "T_KISA_ADDRDONGNM").Text = "";
+                Ui.Click(form, "cmdPost");
+                Assert.Equal(new[] { "주소를 입력하세요" }, Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void ACallSharingBranchOpensWithItsPartnersAndAllEntry()
+        {
+            Ui.Run(() =>
+            {
+                Exec("delete from N_COMPANY where F_BRAN_CD in ('00063', '00064')");
+                Exec("delete from N_COMPANY_CALL where F_BRAN_DPCD = '00063'");
+                Exec("delete from N_RECV where F_RECV_ID = 'kisa63'");
+                Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00063', '공유지사', '03', '1', '1')");
+                Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00064', '협력지사', '04', '1', '1')");
+                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('00063', '00064')");
+                Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values ('00063', 'kisa63', '1234', '공유', '2')");
+                string name = Unique("공유");
+                NewDriver("00064", name);
+                FrmKisa form = Open("kisa63");
+
+                ComboBox combo = Find<ComboBox>(form, "s_company");
+                Assert.Equal(3, combo.Items.Count);
+                Assert.Equal("00063", combo.SelectedValue);
+                combo.SelectedIndex = 0;
+                Find<TextBox>(form, "S_KISA_NM").Text = name;
+                Ui.Click(form, "cmdInq");
+                Assert.Equal(1, Find<DataGridView>(form, "dataGridView1").RowCount);
+            });
+        }
+
+        [Fact]
+        public void MonthAndCalendarPresetsSetTheReserveHistoryDates()
+        {
+            Ui.Run(() =>
+            {
+                FrmKisa form = Open();
+                Tab(form, "tabPage4");
+                int year = DateTime.Now.Year;
+                Find<ComboBox>(form, "s_month").Text = "2월";
+                Assert.Equal(new DateTime(year, 2, 1), Find<DateTimePicker>(form, "T_DTE").Value.Date);
+                Assert.Equal(new DateTime(year, 2, DateTime.DaysInMonth(year, 2)), Find<DateTimePicker>(form, "T_DTE1").Value.Date);
+
+                MenuItem lastMonth = Find<PictureBox>(form, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "지난달");
+                lastMonth.PerformClick();
+                DateTime first = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
+                Assert.Equal(first, Find<DateTimePicker>(form, "T_DTE").Value.Date);
+                Assert.Equal(first.AddMonths(1).AddDays(-1), Find<DateTimePicker>(form, "T_DTE1").Value.Date);
+
+                TextBox amount = Find<TextBox>(form, "textBox4");
+                amount.Text = "1234567";
+                Raise(form, "textBox4_KeyPress", amount, new KeyPressEventArgs('\r'));
+                Assert.Equal("1,234,567", amount.Text);
             });
         }
     }
