@@ -16,11 +16,9 @@ namespace ObnoRia.Tests
             Ui.Login(id);
             SUBPRJ main = new SUBPRJ();
             main.Show();
-            FrmKisa form = new FrmKisa();
-            form.MdiParent = main;
-            form.Show();
+            main.Controls.OfType<MenuStrip>().First().Items.Find("기사관리ToolStripMenuItem", true)[0].PerformClick();
             Ui.Pump();
-            return form;
+            return main.MdiChildren.OfType<FrmKisa>().Single();
         }
 
         private static void Exec(string sql, params object[] values)
