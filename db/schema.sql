@@ -373,8 +373,6 @@ CREATE TABLE N_BRAN_AMTMILE (
 )
 GO
 
--- The driver's commission columns set_rate reads.
-ALTER TABLE N_KISA ADD F_KISA_JFEE numeric(18,0) NULL, F_KISA_JFEE1 numeric(18,0) NULL, f_one varchar(10) NULL, f_one1 varchar(10) NULL, F_KISA_JFEEYN varchar(1) NULL
 -- == Member companies ==========================================================================
 
 -- The member editor's fields (FrmCompany, frmcomp): contact, address, accounts, tax-invoice data,
@@ -474,7 +472,62 @@ CREATE TABLE N_COMPANY_AREA (
 )
 GO
 
--- Reserve (적립금) ledger: F_GBN '3' = member company, F_SEQ its code; F_REGDTE yyyyMMdd.
+-- A member company's withdrawal requests and their fees.
+CREATE TABLE N_COMPANYAMT_OUT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(100) NULL,
+    F_YN varchar(1) NULL
+)
+GO
+
+-- Withdrawals waiting to be paid out: F_GBN 'C' = member company (F_SEQ its code).
+CREATE TABLE N_KISAAMT_OUT_W (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_GBN varchar(1) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+
+CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select f_banknm from N_BANK where f_bankcd = @bankcd) END
+GO
+
+CREATE FUNCTION dbo.FN_BRANNM(@brancd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @brancd) END
+GO
+
+-- 01012345678 -> 010-1234-5678, 0212345678 -> 02-1234-5678; other text as it is.
+CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@hpno) = 11 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 4) + '-' + substring(@hpno, 8, 4) when len(@hpno) = 10 and substring(@hpno, 1, 2) = '02' then substring(@hpno, 1, 2) + '-' + substring(@hpno, 3, 4) + '-' + substring(@hpno, 7, 4) when len(@hpno) = 10 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 3) + '-' + substring(@hpno, 7, 4) else @hpno end) END
+GO
+
+-- yyyyMMdd -> yyyy-MM-dd.
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@dte) = 8 then substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2) else @dte end) END
+GO
+
+-- Driver-limit sync: every member company takes the head office's driver reserve limit.
+CREATE PROCEDURE pr_kisalimit_equal
+AS
+    update N_COMPANY set F_SAVE_KISAAMT = (select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = '00001')
+    where F_BRAN_CD <> '00001'
+GO
+
+-- The members a branch may transfer reserve to: itself and the members under it (N_COMPANY_DP).
+CREATE PROCEDURE pr_call_bran
+    @bran_cd varchar(10)
+AS
+    select F_BRAN_CD, F_BRAN_COMPNM, F_REGDTE from N_COMPANY where F_BRAN_CD = @bran_cd
+    union all
+    select b.F_BRAN_CD, b.F_BRAN_COMPNM, b.F_REGDTE from N_COMPANY_DP a join N_COMPANY b on a.F_BRAN_BDCD = b.F_BRAN_CD
+    where a.F_BRAN_DPCD = @bran_cd
+    order by 3
+GO
+
 -- == Drivers =====================================================================================
 
 -- Driver (기사) details the driver screen (FrmKisa) reads and saves. Dates are 'yyyyMMdd' text;
@@ -509,15 +562,6 @@ ALTER TABLE N_KISA ADD F_KISA_ID varchar(30) NULL, F_KISA_PWD varchar(50) NULL, 
     F_ORDERLIMT_TIMEE1 varchar(10) NULL, F_GPSON varchar(1) NULL
 GO
 
-ALTER TABLE N_COMPANY ADD F_BRAN_TELNO varchar(20) NULL
-GO
-
-CREATE TABLE N_BANK (
-    F_BANKCD varchar(10) NOT NULL PRIMARY KEY,
-    F_BANKNM nvarchar(50) NULL
-)
-GO
-
 -- Service areas of a driver.
 CREATE TABLE N_KISA_SIGU (
     F_SEQ int NOT NULL,
@@ -533,29 +577,6 @@ CREATE TABLE N_ALLOWANCE (
     F_AMT numeric(18,0) NULL,
     F_BIGO nvarchar(500) NULL,
     F_REGDTE varchar(8) NULL,
-    F_REG_DTE datetime NULL DEFAULT getdate(),
-    F_RECVSEQ varchar(10) NULL,
-    F_RECVNM nvarchar(50) NULL
-)
-GO
-
--- A member company's withdrawal requests and their fees.
-CREATE TABLE N_COMPANYAMT_OUT (
-    SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL,
-    F_REG_DTE datetime NULL,
-    F_AMT numeric(18,0) NULL,
-    F_BIGO nvarchar(100) NULL,
-    F_YN varchar(1) NULL
-)
-GO
-
--- Withdrawals waiting to be paid out: F_GBN 'C' = member company (F_SEQ its code).
-CREATE TABLE N_KISAAMT_OUT_W (
-    SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_SEQ varchar(10) NULL,
-    F_AMT numeric(18,0) NULL,
-    F_GBN varchar(1) NULL,
     f_reg_dte datetime NULL DEFAULT getdate(),
     F_RECVSEQ varchar(10) NULL,
     F_RECVNM nvarchar(50) NULL,
@@ -580,39 +601,6 @@ CREATE TABLE N_ALLOWANCE_HIS (
 )
 GO
 
-CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
-GO
-
-CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select f_banknm from N_BANK where f_bankcd = @bankcd) END
-GO
-
-CREATE FUNCTION dbo.FN_BRANNM(@brancd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @brancd) END
-GO
-
--- 01012345678 -> 010-1234-5678, 0212345678 -> 02-1234-5678; other text as it is.
-CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@hpno) = 11 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 4) + '-' + substring(@hpno, 8, 4) when len(@hpno) = 10 and substring(@hpno, 1, 2) = '02' then substring(@hpno, 1, 2) + '-' + substring(@hpno, 3, 4) + '-' + substring(@hpno, 7, 4) when len(@hpno) = 10 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 3) + '-' + substring(@hpno, 7, 4) else @hpno end) END
-GO
-
--- yyyyMMdd -> yyyy-MM-dd.
-CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(8)) RETURNS varchar(10) AS BEGIN RETURN (select case when len(@dte) = 8 then substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2) else @dte end) END
-GO
-
--- Driver-limit sync: every member company takes the head office's driver reserve limit.
-CREATE PROCEDURE pr_kisalimit_equal
-AS
-    update N_COMPANY set F_SAVE_KISAAMT = (select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = '00001')
-    where F_BRAN_CD <> '00001'
-GO
-
--- The members a branch may transfer reserve to: itself and the members under it (N_COMPANY_DP).
-CREATE PROCEDURE pr_call_bran
-    @bran_cd varchar(10)
-AS
-    select F_BRAN_CD, F_BRAN_COMPNM, F_REGDTE from N_COMPANY where F_BRAN_CD = @bran_cd
-    union all
-    select b.F_BRAN_CD, b.F_BRAN_COMPNM, b.F_REGDTE from N_COMPANY_DP a join N_COMPANY b on a.F_BRAN_BDCD = b.F_BRAN_CD
-    where a.F_BRAN_DPCD = @bran_cd
-    order by 3
 -- Virtual-account pools, one per head office; F_SEQ is the driver holding the account ('' = free).
 CREATE TABLE N_DEPNOW (
     F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
@@ -663,23 +651,6 @@ CREATE TABLE N_KISA_INOUT (
     F_INOUT_DTE varchar(8) NULL,
     F_AMT numeric(18,0) NULL
 )
-GO
-
-CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select max(F_CODENM) from N_CODE where F_GB = @gb and F_CODE = @code) END
-GO
-
-CREATE FUNCTION dbo.FN_BRANNM(@bran_cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select max(F_BRAN_COMPNM) from N_COMPANY where F_BRAN_CD = @bran_cd) END
-GO
-
-CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select max(F_BANKNM) from N_BANK where F_BANKCD = @bankcd) END
-GO
-
--- 'yyyyMMdd' -> 'yyyy-MM-dd'; any other text as it is.
-CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (case when len(@dte) = 8 then left(@dte, 4) + '-' + substring(@dte, 5, 2) + '-' + right(@dte, 2) else @dte end) END
-GO
-
--- '01012345678' -> '010-1234-5678', '0212345678' -> '02-1234-5678'; other lengths as they are.
-CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (case when len(@hpno) = 11 then left(@hpno, 3) + '-' + substring(@hpno, 4, 4) + '-' + right(@hpno, 4) when len(@hpno) = 10 and left(@hpno, 2) = '02' then left(@hpno, 2) + '-' + substring(@hpno, 3, 4) + '-' + right(@hpno, 4) when len(@hpno) = 10 then left(@hpno, 3) + '-' + substring(@hpno, 4, 3) + '-' + right(@hpno, 4) else @hpno end) END
 GO
 
 -- Virtual accounts: the driver takes the lowest free account of the pool; the account comes back as F_CUST_DEPNO1.

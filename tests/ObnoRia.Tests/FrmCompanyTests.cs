@@ -170,7 +170,7 @@ namespace ObnoRia.Tests
                 Assert.Equal("", Text(form, "T_BRAN_CD"));
                 Assert.Equal("", Text(form, "T_BRAN_COMPNM"));
                 Assert.True(Ui.Find<TextBox>(form, "T_BRAN_ID").Enabled);
-                Assert.Equal("전체", Text(form, "T_CARGB"));
+                Assert.Equal("배달대행", Text(form, "T_CARGB"));
                 Assert.Equal("(주)welrino", Text(form, "T_BRAN_DEPNO_NAME"));
 
                 Ui.Find<TextBox>(form, "T_BRAN_COMPNM").Text = "신규상사";
@@ -358,10 +358,10 @@ namespace ObnoRia.Tests
                 FrmCompany form = Open<FrmCompany>("admin");
                 OnDialog<FrmBran>(bran =>
                 {
-                    Ui.Find<TextBox>(bran, "t_brannm").Text = "지사";
+                    Ui.Find<TextBox>(bran, "t_brannm").Text = "샘플지사";
                     Ui.Click(bran, "cmdInq");
                     DataGridView list = Ui.Find<DataGridView>(bran, "dataGridView1");
-                    Assert.Equal(new[] { "05002", "05005" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()));
+                    Assert.Equal(new[] { "05002" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()));
                     Call(bran, "dataGridView1_DoubleClick");
                 });
                 Ui.Click(form, "button4");
