@@ -174,3 +174,172 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Main window and small screens ===========================================================
+
+-- SMS credits bought from a branch's deposit (FrmCompSms).
+CREATE TABLE N_COMPANY_SMSM (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_JANGO numeric(18,0) NULL,
+    F_SMSJANGO numeric(18,0) NULL,
+    F_BUYCNT numeric(18,0) NULL,
+    F_BUYDANGA numeric(18,0) NULL,
+    F_TOTAL numeric(18,0) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Distance bands of a branch per fare class (N_CODE 024), surcharges, mileage and amount bands (FrmDistancefare).
+CREATE TABLE N_BRAN_dts (
+    seq int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_ETC1 varchar(10) NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_DTS_H (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_EARLY numeric(18,0) NULL,
+    F_DAYOFF numeric(18,0) NULL,
+    F_NIGHT numeric(18,0) NULL,
+    F_SNOW numeric(18,0) NULL,
+    F_EARLYCHK varchar(1) NULL,
+    F_DAYOFFCHK varchar(1) NULL,
+    F_NIGHTCHK varchar(1) NULL,
+    F_SNOWCHK varchar(1) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_MILE (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_CUST_MILE numeric(18,0) NULL,
+    F_CUST_MILEC varchar(1) NULL,
+    F_REC_MILE numeric(18,0) NULL,
+    F_REC_MILEC varchar(1) NULL,
+    F_DEPNO_MILE numeric(18,0) NULL,
+    F_DEPNO_MILEC varchar(1) NULL,
+    F_CUST_CALLMILE numeric(18,0) NULL,
+    F_REC_CALLMILE numeric(18,0) NULL,
+    F_CALL_MILEC varchar(1) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_AMTMILE (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_S_AMT numeric(18,0) NULL,
+    F_E_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+-- Address tables: lot addresses (n_addr_code_2) and road addresses (n_newaddr) by area, the areas a
+-- branch serves (n_area_code), the city/district codes (n_addr_code_1, N_ADDR_SIGU), a customer's saved
+-- delivery addresses (N_DELV_DONGDETAILCUST) and a branch's sales area (N_COMPANY_AREA).
+CREATE TABLE n_addr_code_1 (
+    f_addr_cd varchar(10) NOT NULL PRIMARY KEY,
+    f_addr_name nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE N_ADDR_SIGU (
+    f_seq int NOT NULL,
+    f_addr_code_1 varchar(10) NOT NULL,
+    f_addr_si_do nvarchar(50) NULL,
+    f_addr_gu_gun nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE n_addr_code_2 (
+    f_buildingbun varchar(30) NOT NULL,
+    f_area_cd varchar(10) NULL,
+    f_addr_code_1 varchar(10) NULL,
+    f_dong_name nvarchar(50) NULL,
+    f_addr_name_2 nvarchar(200) NULL,
+    f_zip_code varchar(10) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL,
+    f_test int NULL
+)
+GO
+
+CREATE TABLE n_newaddr (
+    f_buildingbun varchar(30) NOT NULL,
+    f_area_cd varchar(10) NULL,
+    f_addr_code_1 varchar(10) NULL,
+    f_Sido nvarchar(50) NULL,
+    f_SiGunGu nvarchar(50) NULL,
+    f_bupjungupdong nvarchar(50) NULL,
+    f_roadnm nvarchar(50) NULL,
+    f_buildingb varchar(10) NULL,
+    f_buildingb1 varchar(10) NULL,
+    f_buildingnm nvarchar(100) NULL,
+    f_postno varchar(6) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL
+)
+GO
+
+CREATE TABLE n_area_code (
+    f_bran_cd varchar(10) NOT NULL,
+    f_area_cd varchar(10) NOT NULL,
+    f_seq int NULL
+)
+GO
+
+CREATE TABLE N_DELV_DONGDETAILCUST (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_bran_cd varchar(10) NULL,
+    f_custseq varchar(10) NULL,
+    f_addr_code_1 varchar(10) NULL,
+    f_buildingbun varchar(30) NULL,
+    f_dong_name nvarchar(50) NULL,
+    f_bungi nvarchar(20) NULL,
+    f_addr nvarchar(100) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL,
+    f_amt numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_COMPANY_AREA (
+    f_bran_cd varchar(10) NOT NULL,
+    f_addr_code varchar(30) NOT NULL,
+    f_dong_name nvarchar(200) NULL
+)
+GO
+
+-- The order a card payment belongs to (FrmCardpay reads its branch, customer and company) and the
+-- card payments and refunds the payment page books.
+CREATE TABLE N_ORDER (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_bran_cd varchar(10) NULL,
+    f_customer_seq varchar(10) NULL,
+    f_cust_compnm nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE N_CARDPAY (
+    f_cseq int IDENTITY(1,1) PRIMARY KEY,
+    f_seq varchar(10) NULL,
+    f_customer_seq varchar(10) NULL,
+    f_gbn varchar(1) NULL,
+    resultCd varchar(10) NULL,
+    transactionDate varchar(20) NULL,
+    authCd varchar(20) NULL,
+    trackId varchar(50) NULL,
+    amount numeric(18,0) NULL,
+    f_nm nvarchar(50) NULL,
+    f_goods nvarchar(100) NULL,
+    f_email varchar(100) NULL,
+    f_hpno varchar(20) NULL,
+    f_card varchar(20) NULL,
+    f_yymm varchar(4) NULL,
+    f_regdte varchar(8) NULL
+)
+GO

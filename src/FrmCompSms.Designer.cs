@@ -180,6 +180,7 @@ namespace ObnoRia
             // 
             // T_REGDTE1
             // 
+            this.T_REGDTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTE1.Location = new System.Drawing.Point(486, 7);
             this.T_REGDTE1.Name = "T_REGDTE1";
             this.T_REGDTE1.Size = new System.Drawing.Size(169, 21);
@@ -196,6 +197,7 @@ namespace ObnoRia
             // 
             // T_REGDTE
             // 
+            this.T_REGDTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_REGDTE.Location = new System.Drawing.Point(297, 7);
             this.T_REGDTE.Name = "T_REGDTE";
             this.T_REGDTE.Size = new System.Drawing.Size(169, 21);

@@ -938,7 +938,8 @@ namespace ObnoRia
         private void SUBPRJ_FormClosing(object sender, FormClosingEventArgs e)
         {
             //SUBPRJ의 FormClosing 이벤트에 의해 어플리케이션이 종료되도록 설정
-            Application.Exit();
+            // (once this window has closed: under Mono an Application.Exit inside FormClosing re-enters here and skips FormClosed)
+            if (e.CloseReason != CloseReason.ApplicationExitCall) FormClosed += (s, a) => Application.Exit();
         }
 
         private void 주소추가ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -994,6 +995,19 @@ namespace ObnoRia
 
         //MAC 주소
         private string GetMACAddress()
+        {
+            try
+            {
+                return GetWmiMACAddress();
+            }
+            catch (Exception)
+            {
+                // WMI is Windows-only; elsewhere the address is read the way the login wrote F_MAC.
+                return frmlogin.MacAddress();
+            }
+        }
+
+        private string GetWmiMACAddress()
         {
             // WMI returns adapters in its own order. The first IP-enabled adapter wins, and an
             // adapter without IP enabled is skipped even if it comes earlier.

@@ -196,7 +196,7 @@ namespace ObnoRia
         }
 
         // The MAC of the first working network adapter, without separators (the F_MAC form).
-        private static string MacAddress()
+        internal static string MacAddress()
         {
             NetworkInterface nic = NetworkInterface.GetAllNetworkInterfaces()
                 .FirstOrDefault(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
