@@ -97,5 +97,153 @@ namespace ObnoRia.Tests
                 Assert.Empty(Ui.Messages);
             });
         }
+            private static void Raise(Form form, string handler, object args)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new[] { form, args });
+        }
+
+        private static void Type(Form form, params string[] nameValues)
+        {
+            for (int i = 0; i < nameValues.Length; i += 2)
+            {
+                Ui.Find<TextBox>(form, nameValues[i]).Text = nameValues[i + 1];
+            }
+        }
+
+        // Opens the fare screen on a test branch of its own (fare class 03, the screen's default).
+        private static FrmDistancefare OpenFares(string branch)
+        {
+            Branch(branch, 0);
+            foreach (string table in new[] { "N_BRAN_dts", "N_BRAN_DTS_H", "N_BRAN_MILE", "N_BRAN_AMTMILE" })
+            {
+                Ui.Query("delete from " + table + " where F_BRAN_CD = @p0; select 1", branch);
+            }
+            FrmDistancefare fares = new FrmDistancefare();
+            fares.Show();
+            Ui.Pump();
+            Assert.Equal("03", Ui.Find<ComboBox>(fares, "F_ETC1").SelectedValue);
+            Ui.Find<ComboBox>(fares, "s_company").SelectedValue = branch;
+            return fares;
+        }
+
+        private static string[] Bands(DataGridView grid)
+        {
+            // The grid's query has no order; the bands are compared by their start.
+            return grid.Rows.Cast<DataGridViewRow>().OrderBy(r => Convert.ToDecimal(r.Cells["F_S_KM"].Value)).Select(r => string.Format("{0:0.###}~{1:0.###} {2} {3}",
+                r.Cells["F_S_KM"].Value, r.Cells["F_E_KM"].Value, r.Cells["F_DELVAMT"].Value, r.Cells["F_MILE"].Value)).ToArray();
+        }
+
+        [Fact]
+        public void DistanceBandsAreGeneratedEditedAndDeleted()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmDistancefare fares = OpenFares("T4DTS");
+                DataGridView grid = Ui.Find<DataGridView>(fares, "dataGridView9");
+
+                Type(fares, "txtkm", "0", "txtskm", "5", "txtekm", "20", "txtakm", "5", "txtamt", "10000", "txtamt1", "1000", "textBox1", "10");
+                Ui.Click(fares, "button60");
+                Assert.Equal(new[] { "0~5 10000 1000", "5.001~10 11000 1100", "10.001~15 12000 1200", "15.001~20 13000 1300" }, Bands(grid));
+
+                grid.CurrentCell = grid.Rows[1].Cells["F_S_KM"];
+                Raise(fares, "dataGridView9_CellClick", new DataGridViewCellEventArgs(1, 1));
+                Assert.Equal("11000", Ui.Find<TextBox>(fares, "T_DELVAMT").Text);
+                Type(fares, "T_DELVAMT", "11,500");
+                Ui.Click(fares, "button55");
+                Assert.Equal("5.001~10 11500 1100", Bands(grid)[1]);
+
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells["F_S_KM"].Value) == 0).Cells["F_S_KM"];
+                Ui.Click(fares, "button27");
+                Type(fares, "T_S_KM", "20.001", "T_E_KM", "25", "T_DELVAMT", "14000", "textBox2", "1400");
+                Ui.Click(fares, "button25");
+                Assert.Equal(new[] { "5.001~10 11500 1100", "10.001~15 12000 1200", "15.001~20 13000 1300", "20.001~25 14000 1400" }, Bands(grid));
+
+                Ui.Click(fares, "button57");
+                Assert.Empty(Bands(grid));
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void BandGenerationRefusesMissingOrZeroSteps()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmDistancefare fares = OpenFares("T4DTS0");
+
+                Type(fares, "txtskm", "");
+                Ui.Click(fares, "button60");
+                Type(fares, "txtskm", "5", "txtekm", "20", "txtakm", "0", "txtamt", "10000", "txtamt1", "1000");
+                Ui.Click(fares, "button60");
+
+                Assert.Equal(new[] { "시작km를 입력하세요", "증가km를 입력하세요" }, Ui.Messages);
+                Assert.Empty(Ui.Query("select seq from N_BRAN_dts where F_BRAN_CD = 'T4DTS0'").Rows);
+            });
+        }
+
+        [Fact]
+        public void SurchargesAndTheDistanceFareSwitchAreStoredPerBranch()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmDistancefare fares = OpenFares("T4DTSH");
+
+                Type(fares, "T_EARLY", "1,000", "T_NIGHT", "2000", "T_DAYOFF", "", "T_SNOW", "500");
+                Ui.Find<CheckBox>(fares, "T_NIGHTCHK").Checked = true;
+                Ui.Click(fares, "button2");
+                Ui.Click(fares, "button2");
+                Type(fares, "T_EARLY", "9");
+                Ui.Click(fares, "button3");
+
+                Assert.Equal(new[] { "1000", "0", "2000", "500" }, new[] { "T_EARLY", "T_DAYOFF", "T_NIGHT", "T_SNOW" }.Select(n => Ui.Find<TextBox>(fares, n).Text));
+                Assert.True(Ui.Find<CheckBox>(fares, "T_NIGHTCHK").Checked);
+                Assert.False(Ui.Find<CheckBox>(fares, "T_EARLYCHK").Checked);
+                Assert.Single(Ui.Query("select F_BRAN_CD from N_BRAN_DTS_H where F_BRAN_CD = 'T4DTSH'").Rows);
+
+                Ui.Find<CheckBox>(fares, "T_YN").Checked = true;
+                Ui.Click(fares, "button4");
+                Assert.Equal("Y", Ui.Query("select F_YN from N_COMPANY where F_BRAN_CD = 'T4DTSH'").Rows[0][0]);
+            });
+        }
+
+        [Fact]
+        public void MileageSettingsAndAmountBands()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmDistancefare fares = OpenFares("T4MILE");
+
+                Type(fares, "T_CUST_MILE", "3,000", "T_REC_MILE", "");
+                Ui.Find<CheckBox>(fares, "T_CUST_MILEC").Checked = true;
+                Ui.Click(fares, "button6");
+                Assert.Equal(new[] { "저장되었습니다." }, Ui.Messages);
+                Assert.Equal("3000", Ui.Find<TextBox>(fares, "T_CUST_MILE").Text);
+                Assert.Equal("0", Ui.Find<TextBox>(fares, "T_REC_MILE").Text);
+                Assert.True(Ui.Find<CheckBox>(fares, "T_CUST_MILEC").Checked);
+
+                DataGridView grid = Ui.Find<DataGridView>(fares, "dataGridView1");
+                Type(fares, "T_S_AMT", "0", "T_E_AMT", "10,000", "T_MILE", "100");
+                Ui.Click(fares, "button8");
+                Type(fares, "T_S_AMT", "10001", "T_E_AMT", "20000", "T_MILE", "200");
+                Ui.Click(fares, "button8");
+                Assert.Equal(2, grid.Rows.Count);
+
+                grid.CurrentCell = grid.Rows[1].Cells["F_S_AMT"];
+                Raise(fares, "dataGridView1_CellClick", new DataGridViewCellEventArgs(1, 1));
+                Type(fares, "T_MILE", "250");
+                Ui.Click(fares, "button7");
+                Assert.Equal("250", grid.Rows[1].Cells["F_MILE1"].Value.ToString());
+
+                grid.CurrentCell = grid.Rows[0].Cells["F_S_AMT"];
+                Ui.Click(fares, "button10");
+                Assert.Equal("10001", grid.Rows.Cast<DataGridViewRow>().Single().Cells["F_S_AMT"].Value.ToString());
+                Ui.Click(fares, "button9");
+                Assert.Empty(Ui.Query("select F_SEQ from N_BRAN_AMTMILE where F_BRAN_CD = 'T4MILE'").Rows);
+            });
+        }
     }
 }
