@@ -118,6 +118,9 @@ namespace ObnoRia.Tests
                 Assert.Single(main.MdiChildren.OfType<FrmRebate>());
                 Assert.Single(main.MdiChildren.OfType<FrmCustomer>());
                 Assert.Single(main.MdiChildren.OfType<FrmKisa>());
+                Item(main, "sMS관리ToolStripMenuItem").PerformClick();
+                Item(main, "sMS관리ToolStripMenuItem").PerformClick();
+                Assert.Single(Application.OpenForms.OfType<FrmCompSms>());
 
                 Item(main, "접수ToolStripMenuItem").PerformClick();
                 Assert.False(main.menuStrip1.Visible);
@@ -158,7 +161,7 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                Ui.Login();
+                frmlogin login = Ui.Login();
                 SUBPRJ main = Open();
                 string seq = frmlogin.global.v_recv_seq;
 
@@ -166,6 +169,7 @@ namespace ObnoRia.Tests
                 Ui.Pump();
 
                 Assert.True(main.IsDisposed || !main.Visible);
+                Assert.True(login.IsDisposed);
                 Assert.Empty(Ui.Query("select F_SEQ from N_LOGIN where F_RECV_SEQ = @p0 and F_YN = 'Y'", seq).Rows);
                 Assert.NotEmpty(Ui.Query("select F_SEQ from N_LOGIN where F_RECV_SEQ = @p0 and F_YN = 'N' and F_OUTDTE is not null", seq).Rows);
             });

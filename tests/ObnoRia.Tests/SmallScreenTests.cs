@@ -245,5 +245,35 @@ namespace ObnoRia.Tests
                 Assert.Empty(Ui.Query("select F_SEQ from N_BRAN_AMTMILE where F_BRAN_CD = 'T4MILE'").Rows);
             });
         }
+
+        [Fact]
+        public void CardHistoryOfTheOrdersCustomer()
+        {
+            string customer = DateTime.Now.ToString("HHmmssfff");
+            string order = Ui.Query("insert into N_ORDER (f_bran_cd, f_customer_seq, f_cust_compnm) values ('00001', @p0, N'카드상사'); select max(f_seq) from N_ORDER where f_customer_seq = @p0", customer).Rows[0][0].ToString();
+            Ui.Query("insert into N_CARDPAY (f_seq, f_customer_seq, f_gbn, resultCd, transactionDate, authCd, trackId, amount, f_nm, f_card, f_yymm, f_regdte)"
+                + " values (@p1, @p0, 'P', '0000', '20261201101010', 'A100', 'TR100', 11000, N'홍길동', '4111', '2812', '20261201');"
+                + " insert into N_CARDPAY (f_seq, f_customer_seq, f_gbn, resultCd, transactionDate, authCd, trackId, amount, f_nm, f_card, f_yymm, f_regdte)"
+                + " values (@p1, @p0, 'C', '0000', '20261202101010', 'A100', 'TR101', 11000, N'홍길동', '4111', '2812', '20261202'); select 1", customer, order);
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmCardpay pay = new FrmCardpay();
+                pay.p_seq = order;
+                pay.Show();
+                Ui.Pump();
+
+                pay.button3.PerformClick();
+                DataGridView grid = Ui.Find<DataGridView>(pay, "dataGridView1");
+                Assert.Equal(new[] { "C", "P" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["f_gbn"].Value.ToString()));
+                Assert.Equal("TR100", grid.Rows[1].Cells["trackId"].Value);
+
+                grid.CurrentCell = grid.Rows[1].Cells["trackId"];
+                Raise(pay, "dataGridView1_CellClick", new DataGridViewCellEventArgs(1, 1));
+                Assert.Equal("홍길동", Ui.Find<TextBox>(pay, "t_nm").Text);
+                Assert.Equal("11000", Ui.Find<TextBox>(pay, "t_amt1").Text);
+                Assert.Empty(Ui.Messages);
+            });
+        }
     }
 }
