@@ -174,3 +174,261 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Bookkeeping (FrmAcc 경리관리, FrmAmt 적립금관리) ===============================================
+
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_HPNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_TELNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONGNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDR nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDR_DETAIL nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CARDGB varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_IDLOGIN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO varchar(30) NULL
+GO
+
+ALTER TABLE N_KISA ADD F_KISA_JOBGB varchar(2) NULL
+ALTER TABLE N_KISA ADD F_KISA_CARGB varchar(2) NULL
+ALTER TABLE N_KISA ADD F_KISA_AMT numeric(18,0) NULL
+ALTER TABLE N_KISA ADD F_KISA_KDEPNO varchar(30) NULL
+GO
+
+-- Customers and stores (F_CUST_CLASS '4' = 상점); card-terminal request (F_REQYN '0' 요청, '1' 완료).
+CREATE TABLE N_CUSTOMER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_CUST_CLASS varchar(2) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_CUST_PRS nvarchar(50) NULL,
+    F_CUST_TELNO varchar(20) NULL,
+    F_CUST_HPNO varchar(20) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL,
+    F_CUST_AMT numeric(18,0) NULL DEFAULT 0,
+    F_CUST_DEPNO1 varchar(30) NULL,
+    F_CUST_SAUPNO varchar(20) NULL,
+    F_CUST_COMPNO varchar(20) NULL,
+    F_CUST_UPT nvarchar(50) NULL,
+    F_CUST_MOK nvarchar(50) NULL,
+    F_CUST_MEMO nvarchar(500) NULL,
+    F_TAX_GBN varchar(1) NULL,
+    F_TAX_DEPNM nvarchar(50) NULL,
+    F_BIRTH varchar(8) NULL,
+    F_TID varchar(20) NULL,
+    F_LOGIN varchar(30) NULL,
+    F_PWD varchar(30) NULL,
+    F_REQYN varchar(1) NULL,
+    F_REQYNDTE varchar(8) NULL,
+    F_REQYNDTEEND varchar(8) NULL,
+    F_CARDRECV varchar(20) NULL,
+    F_CARDRECV1 varchar(10) NULL
+)
+GO
+
+-- Orders (F_STATUS 16 완료, 18 취소; F_ORDER_DTE/F_ORDER_TIME as yyyyMMdd/HHmm text).
+CREATE TABLE N_ORDER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_STATUS varchar(2) NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_ORDER_TIME varchar(6) NULL,
+    F_DAY_SEQ int NULL,
+    F_ETC1 varchar(2) NULL,
+    F_ETC2 varchar(2) NULL,
+    F_ETC3 varchar(2) NULL,
+    F_ETC4 varchar(2) NULL,
+    F_CREDIT varchar(1) NULL,
+    F_CUSTOMER_SEQ int NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_CUST_DEPT nvarchar(50) NULL,
+    F_CUST_PRS nvarchar(50) NULL,
+    F_CUST_HPNO varchar(20) NULL,
+    F_CUST_TELNO varchar(20) NULL,
+    F_CUST_ADDRDONG varchar(10) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(50) NULL,
+    F_CUST_POSTNO varchar(7) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_YAKDO nvarchar(200) NULL,
+    F_CUST_COMPNM1 nvarchar(100) NULL,
+    F_CUST_DEPT1 nvarchar(50) NULL,
+    F_CUST_PRS1 nvarchar(50) NULL,
+    F_CUST_HPNO1 varchar(20) NULL,
+    F_CUST_TELNO1 varchar(20) NULL,
+    F_CUST_ADDRDONG1 varchar(10) NULL,
+    F_CUST_ADDRDONG2 varchar(10) NULL,
+    F_CUST_ADDRDONGNM2 nvarchar(50) NULL,
+    F_CUST_POSTNO1 varchar(7) NULL,
+    F_CUST_ADDR1 nvarchar(200) NULL,
+    F_CUST_YAKDO1 nvarchar(200) NULL,
+    F_ORDER_TONGB varchar(2) NULL,
+    F_ORDER_DELV varchar(2) NULL,
+    F_ORDER_FEETYPE varchar(2) NULL,
+    F_ORDER_GBN varchar(2) NULL,
+    F_ORDER_FEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_ADDFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_TFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_DISFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_CARDFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_TOTFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
+    F_CUST_MILEAGE numeric(18,0) NULL DEFAULT 0,
+    F_KISA_SEQ int NULL,
+    F_KISA_GROUPCD varchar(10) NULL,
+    F_RECV_SEQ varchar(10) NULL,
+    F_ORDER_BIGO nvarchar(500) NULL,
+    F_ORDER_BARCODE varchar(30) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Area codes a branch serves.
+CREATE TABLE N_COMPANY_AREA (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_ADDR_CODE varchar(10) NOT NULL
+)
+GO
+
+-- Settlements: per driver and per branch, one row per settled order.
+CREATE TABLE N_KISA_CAC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_KISA_SEQ int NOT NULL,
+    F_SEQ int NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE N_COMP_CAC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_SEQ int NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- A driver's deposit balance at the end of each day.
+CREATE TABLE N_KISA_ACC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_KISA_SEQ int NOT NULL,
+    F_KISA_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- Fee charges booked on a driver's deposit (F_ETC4 '9').
+CREATE TABLE N_KISA_AMTHIS (
+    F_SEQ int NOT NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
+    F_ETC4 varchar(2) NULL,
+    F_BIGO nvarchar(200) NULL
+)
+GO
+
+-- Manual deposits/withdrawals (F_GBN 1 기사, 2 고객/상점, 3 회원사; F_SEQ the driver, customer or branch key).
+CREATE TABLE N_ALLOWANCE (
+    F_GBN varchar(1) NOT NULL,
+    F_SEQ varchar(10) NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_REGDTE varchar(8) NULL,
+    F_REG_DTE datetime NULL DEFAULT getdate(),
+    F_ORDER_SEQ varchar(10) NULL,
+    F_BIGO nvarchar(200) NULL
+)
+GO
+
+-- Withdrawal requests of customers (F_SEQ customer), drivers (F_SEQ driver) and branches; F_YN 'Y' = paid.
+CREATE TABLE N_MILEOUT (
+    F_SEQ int NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+CREATE TABLE N_KISAAMT_OUT (
+    F_SEQ int NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+CREATE TABLE N_COMPANYAMT_OUT (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+-- 'yyyyMMdd' -> 'yyyy-MM-dd'.
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(8)) RETURNS varchar(10) AS BEGIN RETURN (select substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2)) END
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+
+CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select @hpno) END
+GO
+
+CREATE FUNCTION dbo.FN_KISANM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_KISA_NM from N_KISA where convert(varchar(10), F_SEQ) = @seq) END
+GO
+
+CREATE FUNCTION dbo.FN_RECVNM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_RECV_NM from N_RECV where convert(varchar(10), F_SEQ) = @seq) END
+GO
+
+CREATE FUNCTION dbo.FN_BRANNM(@bran_cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @bran_cd) END
+GO
+
+-- Card-terminal requests still open: first row today's, second row those requested in the range.
+CREATE PROCEDURE pr_card_reqinq
+    @sdate varchar(8),
+    @edate varchar(8),
+    @bran_cd varchar(10),
+    @gbn varchar(1)
+AS
+    select 1 as f_no, count(*) as cnt from N_CUSTOMER
+    where F_REQYN = '0' and F_REQYNDTE = convert(varchar(8), getdate(), 112) and (@bran_cd = '' or F_BRAN_CD = @bran_cd)
+    union all
+    select 2 as f_no, count(*) as cnt from N_CUSTOMER
+    where F_REQYN = '0' and F_REQYNDTE between @sdate and @edate and (@bran_cd = '' or F_BRAN_CD = @bran_cd)
+    order by 1
+GO
+
+-- Commission statement of a customer's completed orders: fare, commission, driver's share, withholding
+-- (income tax 3%, local tax 0.3%) and the amount paid.
+CREATE PROCEDURE pr_kisawontaxinq
+    @cust_seq varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8),
+    @name nvarchar(100)
+AS
+    select dbo.FN_CONDTE(a.F_ORDER_DTE) as b, dbo.FN_KISANM(a.F_KISA_SEQ) as c, a.F_CUST_ADDRDONGNM2 as d,
+           a.F_ORDER_TOTFEE as e, a.F_ORDER_RATE as f, a.F_ORDER_TOTFEE - a.F_ORDER_RATE as g,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) as h,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as i,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) + convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as j,
+           a.F_ORDER_TOTFEE - a.F_ORDER_RATE - convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) - convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as k
+    from N_ORDER a
+    where convert(varchar(10), a.F_CUSTOMER_SEQ) = @cust_seq and a.F_STATUS = '16'
+      and a.F_ORDER_DTE between @sdate and @edate
+      and a.F_CUST_COMPNM like '%' + @name + '%'
+    order by a.F_ORDER_DTE, a.F_SEQ
+GO

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using DpUtillData;
-using AxLGUBASEOPENAPILib;
 using Microsoft.Win32;
 using System.Management;
 

@@ -7,61 +7,6 @@ namespace ObnoRia
 {
     public partial class FrmAmt : Form
     {
-        private TextBox txttotamt;
-        private TextBox txttotcnt;
-        public DataGridView dataGridView4;
-        private DataGridView dataGridView1;
-        private ComboBox s_month;
-        private DateTimePicker T_REGDTE1;
-        private DateTimePicker T_REGDTE;
-        public ComboBox s_company;
-        private TextBox s_comp_nm;
-        private TextBox txtamt1;
-        private DataGridView dataGridView5;
-        private ComboBox s_month1;
-        private DateTimePicker T_REGDTEK1;
-        private DateTimePicker T_REGDTEK;
-        public ComboBox s_company1;
-        private ComboBox s_month2;
-        private DateTimePicker T_REGDTEKB1;
-        private DateTimePicker T_REGDTEKB;
-        private DataGridViewTextBoxColumn f_custseq;
-        private DataGridViewTextBoxColumn f_cust_prsnm;
-        private DataGridViewTextBoxColumn f_cust1_compnm;
-        private DataGridViewTextBoxColumn cnt;
-        private ComboBox s_month3;
-        private DateTimePicker t_outdte2;
-        private DateTimePicker t_outdte1;
-        private DataGridViewTextBoxColumn f_seq;
-        private DataGridViewTextBoxColumn seq;
-        private DataGridViewTextBoxColumn f_amt;
-        private DataGridViewTextBoxColumn f_addrdongnm1;
-        private DataGridViewTextBoxColumn f_addrdongnm2;
-        private DataGridViewTextBoxColumn f_bigo;
-        private DataGridViewTextBoxColumn f_regdte;
-        public DataGridView dataGridView2;
-        private DataGridViewTextBoxColumn gbn;
-        private DataGridViewTextBoxColumn f_order_dte;
-        private DataGridViewTextBoxColumn f_cust_compnm;
-        private DataGridViewTextBoxColumn f_cust_prs;
-        private DataGridViewTextBoxColumn s1_kisa_bun;
-        private DataGridViewTextBoxColumn s1_kisa_nm;
-        private DataGridViewTextBoxColumn s1_KISA_JOBGBNM;
-        private DataGridViewTextBoxColumn s1_amt;
-        private DataGridViewTextBoxColumn s1_KISA_HPNO;
-        private DataGridViewTextBoxColumn s1_kisa_seq;
-        private ComboBox s_month4;
-        private DateTimePicker depdte2;
-        private DateTimePicker depdte1;
-        private ComboBox s_month5;
-        private DateTimePicker compdte2;
-        private DateTimePicker compdte1;
-        private ComboBox s_month6;
-        private DateTimePicker custdte2;
-        private DateTimePicker custdte1;
-        private ComboBox s_month7;
-        private DateTimePicker custdte22;
-        private DateTimePicker custdte11;
 
         private void chg_dte(string gbn)
         {

@@ -166,6 +166,72 @@ namespace ObnoRia
             this.cmdInq4_Click(null, null);
         }
 
+        /// <summary>
+        /// 출금요청 내역: 고객(n_mileout), 기사(N_KISAAMT_OUT), 회사(N_COMPANYAMT_OUT)의 출금요청을
+        /// t_outdte1..t_outdte2 기간, t_customer 이름으로 조회한다. 지급된 요청(f_yn 'Y')은 체크된다.
+        /// </summary>
+        private void dataGridView6_cmdInq1()
+        {
+            DBCONN db_conn = new DBCONN();
+            db_conn.Open();
+
+            string sQuery = "";
+            sQuery = " select case when isnull(a.f_yn,'N') = 'Y' then 1 else 0 end as f_chk, isnull(a.f_yn,'N') as F_YN, '고객' as o_gbn ";
+            sQuery = sQuery + "  ,[dbo].[FN_BRANNM](b.F_BRAN_CD) as o_bran_nm, b.F_CUST_COMPNM as o_cust_compnm, b.F_CUST_PRS as o_name ";
+            sQuery = sQuery + "  ,[dbo].[FN_CONDTE](convert(varchar,a.f_reg_dte,112)) as o_out_dte, isnull(b.F_CUST_AMT,0) as o_cash, a.f_amt as o_outamt ";
+            sQuery = sQuery + "  ,a.f_depnonm as o_depnonm, a.f_banknm as c_banknm, a.f_depno as c_depno, b.F_CUST_HPNO as o_hpno, b.F_CUST_TELNO as o_telno, b.F_CUST_ADDR as o_addr ";
+            sQuery = sQuery + "  ,convert(varchar,a.f_seq) as o_seq, a.f_bigo as bigo1, convert(varchar,a.f_reg_dte,121) as f_reg_dte ";
+            sQuery = sQuery + "  from n_mileout a with(nolock) join N_CUSTOMER b with(nolock) on a.f_seq = b.F_SEQ ";
+            sQuery = sQuery + "  where convert(varchar,a.f_reg_dte,112) between @p0 and @p1 and b.F_CUST_COMPNM like '%' + @p2 + '%' and (@p3 = '00001' or b.F_BRAN_CD = @p3) ";
+            sQuery = sQuery + " union all ";
+            sQuery = sQuery + " select case when isnull(a.f_yn,'N') = 'Y' then 1 else 0 end as f_chk, isnull(a.f_yn,'N') as F_YN, '기사' as o_gbn ";
+            sQuery = sQuery + "  ,[dbo].[FN_BRANNM](b.F_BRAN_CD) as o_bran_nm, '' as o_cust_compnm, b.F_KISA_NM as o_name ";
+            sQuery = sQuery + "  ,[dbo].[FN_CONDTE](convert(varchar,a.f_reg_dte,112)) as o_out_dte, isnull(b.F_KISA_AMT,0) as o_cash, a.f_amt as o_outamt ";
+            sQuery = sQuery + "  ,a.f_depnonm as o_depnonm, a.f_banknm as c_banknm, a.f_depno as c_depno, b.F_KISA_HPNO as o_hpno, '' as o_telno, '' as o_addr ";
+            sQuery = sQuery + "  ,convert(varchar,a.f_seq) as o_seq, a.f_bigo as bigo1, convert(varchar,a.f_reg_dte,121) as f_reg_dte ";
+            sQuery = sQuery + "  from N_KISAAMT_OUT a with(nolock) join N_KISA b with(nolock) on a.f_seq = b.F_SEQ ";
+            sQuery = sQuery + "  where convert(varchar,a.f_reg_dte,112) between @p0 and @p1 and b.F_KISA_NM like '%' + @p2 + '%' and (@p3 = '00001' or b.F_BRAN_CD = @p3) ";
+            sQuery = sQuery + " union all ";
+            sQuery = sQuery + " select case when isnull(a.f_yn,'N') = 'Y' then 1 else 0 end as f_chk, isnull(a.f_yn,'N') as F_YN, '회사' as o_gbn ";
+            sQuery = sQuery + "  ,[dbo].[FN_BRANNM](b.F_BRAN_CD) as o_bran_nm, b.F_BRAN_COMPNM as o_cust_compnm, b.F_BRAN_DEPNM as o_name ";
+            sQuery = sQuery + "  ,[dbo].[FN_CONDTE](convert(varchar,a.f_reg_dte,112)) as o_out_dte, isnull(b.F_BRAN_AMT,0) as o_cash, a.f_amt as o_outamt ";
+            sQuery = sQuery + "  ,a.f_depnonm as o_depnonm, a.f_banknm as c_banknm, a.f_depno as c_depno, b.F_BRAN_HPNO as o_hpno, b.F_BRAN_TELNO as o_telno, b.F_BRAN_ADDR as o_addr ";
+            sQuery = sQuery + "  ,a.f_bran_cd as o_seq, a.f_bigo as bigo1, convert(varchar,a.f_reg_dte,121) as f_reg_dte ";
+            sQuery = sQuery + "  from N_COMPANYAMT_OUT a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.F_BRAN_CD ";
+            sQuery = sQuery + "  where convert(varchar,a.f_reg_dte,112) between @p0 and @p1 and b.F_BRAN_COMPNM like '%' + @p2 + '%' and (@p3 = '00001' or b.F_BRAN_CD = @p3) ";
+            sQuery = sQuery + " order by 18 desc";
+
+            DataSet ds = db_conn.GetDataSet(sQuery, this.t_outdte1.Value.ToString("yyyyMMdd"), this.t_outdte2.Value.ToString("yyyyMMdd"), this.t_customer.Text, frmlogin.global.o_bran_cd);
+
+            int iRow = 0;
+            double total_cash = 0;
+            double total_out = 0;
+            totcash.Text = "0";
+            totout.Text = "0";
+
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                {
+                    iRow = dataGridView6.Rows.Add();
+                    foreach (string col in new string[] { "F_YN", "o_gbn", "o_bran_nm", "o_cust_compnm", "o_out_dte", "o_name", "o_depnonm", "c_banknm", "c_depno", "o_hpno", "o_telno", "o_addr", "o_seq", "bigo1", "f_reg_dte" })
+                    {
+                        this.dataGridView6.Rows[iRow].Cells[col].Value = ds.Tables[0].Rows[i][col].ToString();
+                    }
+                    this.dataGridView6.Rows[iRow].Cells["f_chk"].Value = Convert.ToInt32(ds.Tables[0].Rows[i]["f_chk"].ToString());
+                    this.dataGridView6.Rows[iRow].Cells["o_cash"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["o_cash"].ToString()));
+                    this.dataGridView6.Rows[iRow].Cells["o_outamt"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["o_outamt"].ToString()));
+                    total_cash = total_cash + Convert.ToDouble(ds.Tables[0].Rows[i]["o_cash"].ToString());
+                    total_out = total_out + Convert.ToDouble(ds.Tables[0].Rows[i]["o_outamt"].ToString());
+                }
+                totcash.Text = string.Format("{0:#,###}", total_cash);
+                totout.Text = string.Format("{0:#,###}", total_out);
+                dataGridView6.Focus();
+            }
+
+            db_conn.Close();
+        }
+
         private void imgCalendar4_Click(object sender, System.EventArgs e)
         {
             // Opens the control's context menu at a fixed offset of 10 by 20 pixels from the

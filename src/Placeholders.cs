@@ -14,9 +14,5 @@ namespace ObnoRia
 
     public class FrmKisa : Form { }
 
-    public class FrmAcc : Form { }
-
-    public class FrmAmt : Form { }
-
     public partial class DBCONN { public void RegisterCompany(params string[] values) { throw new System.NotImplementedException("member companies come with their own issue"); } }
 }
