@@ -251,7 +251,7 @@ namespace ObnoRia
 
 		private void dataview1() 
 		{
-			dataGridView2.Rows.Clear();
+			dataGridView4.Rows.Clear();
 			DBCONN MyDbCon = new DBCONN();
 			MyDbCon.Open(); 
 			

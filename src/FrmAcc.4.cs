@@ -293,7 +293,7 @@ namespace ObnoRia
             SQL += "       ,[dbo].[FN_HANDPH](b.F_KISA_HPNO) AS s1_KISA_HPNO,b.f_kisa_bun as s1_kisa_bun ";
             SQL += "    from N_KISA_CAC a with(nolock)  ";
             SQL += "    join N_KISA b with(nolock) on a.f_kisa_seq = b.F_SEQ ";
-            SQL = SQL + "    where a.f_cac_dte between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
+            SQL = SQL + "    where a.f_cac_dte between '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
 
             // Only v_BRAN_CALLGB values "1" and "2" add a branch condition. Any other value leaves
             // drivers of all branches in range.
@@ -336,11 +336,11 @@ namespace ObnoRia
                 }
             }
 
-            if (s_comp_nm.Text != "")
+            if (s_kisa_nm.Text != "")
             {
-                // Only quotes are escaped, so a % or _ typed in s_comp_nm still acts as a LIKE
+                // Only quotes are escaped, so a % or _ typed in s_kisa_nm still acts as a LIKE
                 // wildcard.
-                SQL = SQL + " and a.F_CUST_COMPNM like '%'+'" + s_comp_nm.Text.Replace("'", "''") + "' + '%'";
+                SQL = SQL + " and b.F_KISA_NM like '%'+'" + s_kisa_nm.Text.Replace("'", "''") + "' + '%'";
             }
 
             // Every non-aggregated column in the select list must be listed here, including those

@@ -253,12 +253,11 @@ namespace ObnoRia {
             conn.Close();
         }
         private void cmdInq2_Click(object sender, EventArgs e) {
-            // The grid and all three amount boxes are reset before the query, so empty results
+            // The grid and both amount boxes are reset before the query, so empty results
             // show "0" rather than stale figures.
             dataGridView3.Rows.Clear();
-            txtamt1.Text = "0";
-            txttotamt1.Text = "0";
-            txtfee1.Text = "0";
+            txttotamt2.Text = "0";
+            txtfee2.Text = "0";
             dataGridView3_cmdInq1();
 
         }

@@ -57,6 +57,14 @@ namespace ObnoRia.Tests
             return form;
         }
 
+        // A user sees a tab's buttons only once the tab is picked (PerformClick needs that too).
+        private static void Tab(Form form, string page)
+        {
+            TabControl tabs = (TabControl)Ui.Find<TabPage>(form, page).Parent;
+            tabs.SelectedTab = (TabPage)tabs.Controls[page];
+            Ui.Pump(50);
+        }
+
         private static void Call(object form, string handler, params object[] args)
         {
             try
@@ -118,6 +126,172 @@ namespace ObnoRia.Tests
                 Assert.Equal("15,000", Text(form, "txttotamt"));
                 Assert.Equal("2,500", Text(form, "txtfee"));
                 Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void AccDriverSettlementUsesItsOwnDatesAndNameThenListsTheDriversOrders()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "정산기사" + branch);
+                string customer = NewCustomer(branch, "기사고객" + branch);
+                Exec("insert into N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE) values ('00001', 'A1')");
+                Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 50000, 10000)", Today, Convert.ToInt32(driver));
+                Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 50000, 20000)", Today, Convert.ToInt32(driver));
+                NewOrder(branch, customer, "기사고객" + branch, driver, 8000, 1000);
+                NewOrder(branch, customer, "기사고객" + branch, driver, 3000, 300);
+
+                FrmAcc form = Open<FrmAcc>();
+                // the first tab's boxes hold another search
+                Ui.Find<DateTimePicker>(form, "T_REGDTE").Value = new DateTime(2020, 1, 1);
+                Ui.Find<DateTimePicker>(form, "T_REGDTE1").Value = new DateTime(2020, 1, 31);
+                Ui.Find<TextBox>(form, "s_comp_nm").Text = "다른고객";
+                Ui.Find<DateTimePicker>(form, "T_REGDTEK").Value = DateTime.Today;
+                Ui.Find<DateTimePicker>(form, "T_REGDTEK1").Value = DateTime.Today;
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Find<TextBox>(form, "s_kisa_nm").Text = "정산기사";
+                Ui.Click(form, "cmdInq1");
+
+                Assert.Equal(new object[] { driver }, Column(form, "dataGridView5", "s1_kisa_seq"));
+                Assert.Equal(new object[] { "50,000" }, Column(form, "dataGridView5", "s1_amt"));
+                Assert.Equal(new object[] { "30000" }, Column(form, "dataGridView5", "s1_order_amt1"));
+                Assert.Equal("50,000", Text(form, "txtamt1"));
+
+                ClickRow(form, "dataGridView5", 0, "dataGridView5_Click");
+                Assert.Equal(2, form.dataGridView2.Rows.Count);
+                Assert.Equal("11,000", Text(form, "txttotamt1"));
+                Assert.Equal("1,300", Text(form, "txtfee1"));
+
+                // a search on the first tab leaves this tab's orders alone
+                Tab(form, "tabPage1");
+                Ui.Click(form, "cmdInq");
+                Assert.Equal(2, form.dataGridView2.Rows.Count);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void AccBranchSettlementListsAndAnEmptySearchResetsItsOwnTotals()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string empty = NewBranch();
+                string customer = NewCustomer(branch, "지점고객" + branch);
+                NewOrder(branch, customer, "지점고객" + branch, null, 12000, 2000);
+                string order = Ui.Query("select max(F_SEQ) as s from N_ORDER where F_CUST_COMPNM = @p0", "지점고객" + branch).Rows[0]["s"].ToString();
+                Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
+
+                FrmAcc form = Open<FrmAcc>();
+                Tab(form, "tabPage2");
+                form.s_company2.SelectedValue = branch;
+                Ui.Click(form, "cmdInq2");
+
+                Assert.Equal(new object[] { "지점" + branch }, Column(form, "dataGridView3", "s2_BRAN_COMPNM"));
+                Assert.Equal(new object[] { "1,500" }, Column(form, "dataGridView3", "s2_AMT"));
+                Assert.Equal("12,000", Text(form, "txttotamt2"));
+                Assert.Equal("2,000", Text(form, "txtfee2"));
+
+                form.s_company2.SelectedValue = empty;
+                Ui.Click(form, "cmdInq2");
+                Assert.Empty(Column(form, "dataGridView3", "s2_AMT"));
+                Assert.Equal("0", Text(form, "txttotamt2"));
+                Assert.Equal("0", Text(form, "txtfee2"));
+            });
+        }
+
+        [Fact]
+        public void AccCardRequestsCountTodayAndAllThenSaveTheTerminal()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string name = "카드상점" + branch;
+                string today = NewCustomer(branch, name);
+                string older = NewCustomer(branch, name + "2");
+                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(today), Today);
+                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(older), DateTime.Now.AddDays(-2).ToString("yyyyMMdd"));
+
+                FrmAcc form = Open<FrmAcc>();
+                Tab(form, "tabPage4");
+                form.s_company3.SelectedValue = branch;
+                Ui.Find<DateTimePicker>(form, "dateTimePicker2").Value = DateTime.Today.AddDays(-3);
+                Ui.Click(form, "button4");
+
+                Assert.Equal(new[] { "요청", "요청" }, Column(form, "dataGridView6", "F_CUST_GBNMc").Select(v => v.ToString()).ToArray());
+                Assert.Equal("당일요청건수: 1        총요청건수: 2", Text(form, "button6"));
+
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView6");
+                int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["F_SEQ"].Value.ToString() == today).Index;
+                ClickRow(form, "dataGridView6", row, "dataGridView6_CellClick");
+                Assert.Equal(name, Text(form, "T_TAX_NM"));
+                Ui.Find<TextBox>(form, "T_LOGIN").Text = "card01";
+                Ui.Find<TextBox>(form, "T_PWD").Text = "pw01";
+                Ui.Find<TextBox>(form, "T_TID").Text = "TID0001";
+                Ui.Click(form, "button5");
+
+                DataRow saved = Ui.Query("select F_REQYN, F_TID, F_LOGIN, F_REQYNDTEEND, F_CARDRECV1 from N_CUSTOMER where F_SEQ = @p0", Convert.ToInt32(today)).Rows[0];
+                Assert.Equal(new object[] { "1", "TID0001", "card01", Today, frmlogin.global.v_recv_seq }, saved.ItemArray);
+                Assert.Equal("완료", grid.Rows[row].Cells["F_CUST_GBNMc"].Value);
+            });
+        }
+
+        [Fact]
+        public void AccCommissionStatementWithholdsIncomeAndLocalTax()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string name = "계산서고객" + branch;
+                string customer = NewCustomer(branch, name);
+                NewOrder(branch, customer, name, NewDriver(branch, "계산서기사" + branch), 10000, 2000);
+
+                FrmAcc form = Open<FrmAcc>();
+                Tab(form, "tabPage5");
+                form.s_company4.SelectedValue = branch;
+                Ui.Find<TextBox>(form, "textBox2").Text = name;
+                Ui.Find<CheckBox>(form, "checkBox11").Checked = true;
+                Ui.Click(form, "button12");
+                Assert.Equal(new object[] { customer }, Column(form, "dataGridView8", "f_custseq1"));
+
+                ClickRow(form, "dataGridView8", 0, "dataGridView8_CellClick");
+                Assert.Equal(new object[] { "10,000" }, Column(form, "dataGridView7", "e"));
+                Assert.Equal(new object[] { "8,000" }, Column(form, "dataGridView7", "g"));
+                Assert.Equal(new object[] { "264" }, Column(form, "dataGridView7", "j"));
+                Assert.Equal("10,000", Text(form, "textBox5"));
+                Assert.Equal("7,736", Text(form, "textBox4"));
+
+                Ui.Find<CheckBox>(form, "checkBox11").Checked = false;
+                Ui.Find<CheckBox>(form, "checkBox1").Checked = true;
+                Ui.Click(form, "button12");
+                Assert.Empty(Column(form, "dataGridView8", "f_custseq1"));
+            });
+        }
+
+        [Fact]
+        public void AccDailySummaryCountsAndSumsByPayment()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string customer = NewCustomer(branch, "일별고객" + branch);
+                NewOrder(branch, customer, "일별고객", null, 5000, 500, payment: "1");
+                NewOrder(branch, customer, "일별고객", null, 7000, 700, payment: "2");
+                NewOrder(branch, customer, "일별고객", null, 4000, 400, status: "18");
+
+                FrmAcc form = Open<FrmAcc>();
+                Tab(form, "tabPage6");
+                form.s_company5.SelectedValue = branch;
+                Ui.Click(form, "button14");
+
+                DataGridViewRow row = Ui.Find<DataGridView>(form, "dataGridView9").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new object[] { DateTime.Now.ToString("yyyy-MM-dd"), "3", "2", "1", "16,000", "5,000", "7,000", "", "" },
+                    row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                Assert.Equal("3", Text(form, "t1"));
+                Assert.Equal("16,000", Text(form, "t4"));
             });
         }
     }
