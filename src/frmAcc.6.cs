@@ -51,8 +51,7 @@ namespace ObnoRia
                 try
                 {
 
-                    excelApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(
-                                   System.Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
 
 
                     workbook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
@@ -147,8 +146,7 @@ namespace ObnoRia
                 try
                 {
 
-                    excelApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(
-                                   System.Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
 
 
                     workbook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);

@@ -294,5 +294,67 @@ namespace ObnoRia.Tests
                 Assert.Equal("16,000", Text(form, "t4"));
             });
         }
+
+        // Answers the screen's save dialog with the given file, as a user picking it would.
+        private static Timer SaveAs(Form form, string path)
+        {
+            SaveFileDialog dialog = (SaveFileDialog)form.GetType().GetField("saveFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form shown = (Form)typeof(CommonDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog);
+                if (shown != null && shown.Visible)
+                {
+                    ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void AccExcelExportWritesTheBranchSettlementGrid()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string customer = NewCustomer(branch, "엑셀고객" + branch);
+                NewOrder(branch, customer, "엑셀고객" + branch, null, 12000, 2000);
+                string order = Ui.Query("select max(F_SEQ) as s from N_ORDER where F_CUST_COMPNM = @p0", "엑셀고객" + branch).Rows[0]["s"].ToString();
+                Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
+                string file = Path.Combine(Path.GetTempPath(), "acc-" + branch + ".xls");
+
+                FrmAcc form = Open<FrmAcc>();
+                Tab(form, "tabPage2");
+                form.s_company2.SelectedValue = branch;
+                Ui.Click(form, "cmdInq2");
+                using (SaveAs(form, file))
+                {
+                    Ui.Click(form, "button3");
+                }
+
+                Assert.Equal(new[] { "엑셀로 전환되었습니다." }, Ui.Messages);
+                string[] lines = File.ReadAllLines(file);
+                Assert.Equal("\t정산일\t대표자\t휴대폰\t전화\t정산금액\t오더금액\t합계요금\t수수료\t동\t주소", lines[0]);
+                Assert.StartsWith("\t" + DateTime.Now.ToString("yyyy-MM-dd") + "\t대표\t0101\t0201\t1,500\t12000\t12,000\t2,000", lines[1]);
+
+                // the driver tab's order grid goes out the same way
+                string driver = NewDriver(branch, "엑셀기사" + branch);
+                NewOrder(branch, customer, "엑셀고객" + branch, driver, 8000, 800);
+                Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 7200, 8000)", Today, Convert.ToInt32(driver));
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Click(form, "cmdInq1");
+                ClickRow(form, "dataGridView5", 0, "dataGridView5_Click");
+                Ui.Messages.Clear();
+                using (SaveAs(form, file + "2"))
+                {
+                    Ui.Click(form, "button1");
+                }
+                Assert.Equal(new[] { "엑셀로 전환되었습니다." }, Ui.Messages);
+                Assert.Contains("\t8,000\t", File.ReadAllLines(file + "2")[1]);
+            });
+        }
     }
 }
