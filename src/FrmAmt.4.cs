@@ -237,13 +237,13 @@ namespace ObnoRia
         }
 
         /// <summary>
-        /// Clears the branch settlement grid and reloads it. txtamt1 is reset even though the
-        /// reload fills txtfee2 and txttotamt2.
+        /// Clears the branch settlement grid and its totals and reloads it.
         /// </summary>
         private void cmdInq2_Click(object sender, EventArgs e) //자세히 조회
         {
             dataGridView3.Rows.Clear();
-            txtamt1.Text = "0";
+            txttotamt2.Text = "0";
+            txtfee2.Text = "0";
             dataGridView3_cmdInq1();
 
 

@@ -431,20 +431,9 @@ namespace ObnoRia
                     {
                         j = j + 1;
 
-                        // For the first data row only, the sheet cell for grid column 2 is filled
-                        // from cell 4 of that row instead of cell 2. All other rows and columns
-                        // copy their own cell. The sheet column is still decided by the visibility
-                        // counter j, not by k.
-                        if (i == 0 && k == 2)
-                        {
-                            ws.Cells[i + 2, j] = dgv.Rows[0].Cells[4].Value == null ? "" : dgv.Rows[0].Cells[4].Value.ToString();
-                        }
-                        else
-                        {
-                            // Values are written as text from ToString(), so numbers and dates
-                            // reach Excel in the grid's string form and not as Excel numbers.
-                            ws.Cells[i + 2, j] = dgv.Rows[i].Cells[k].Value == null ? "" : dgv.Rows[i].Cells[k].Value.ToString();
-                        }
+                        // Values are written as text from ToString(), so numbers and dates
+                        // reach Excel in the grid's string form and not as Excel numbers.
+                        ws.Cells[i + 2, j] = dgv.Rows[i].Cells[k].Value == null ? "" : dgv.Rows[i].Cells[k].Value.ToString();
                     }
                 }
             }
@@ -480,8 +469,11 @@ namespace ObnoRia
             rng.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(excel))
+            {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+            }
         }
         /// <summary>
         /// Makes the whole given row bold, not just the cells that hold data.

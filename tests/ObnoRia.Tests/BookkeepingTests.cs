@@ -356,5 +356,231 @@ namespace ObnoRia.Tests
                 Assert.Contains("\t8,000\t", File.ReadAllLines(file + "2")[1]);
             });
         }
+
+        // ---------------------------------------------------------------- FrmAmt 적립금관리
+
+        [Fact]
+        public void AmtCustomerMileageListsCustomersWithABalanceAndTheirMileageOrders()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string name = "적립고객" + branch;
+                string customer = NewCustomer(branch, name, 5000);
+                NewOrder(branch, customer, name, null, 10000, 1000, mileage: 300);
+                NewOrder(branch, customer, name, null, 8000, 800, mileage: 200);
+                NewOrder(branch, customer, name, null, 8000, 800);
+                NewOrder(branch, customer, name, null, 8000, 800, status: "18", mileage: 100);
+                NewCustomer(branch, name + "무적립");
+
+                FrmAmt form = Open<FrmAmt>();
+                form.s_company.SelectedValue = branch;
+                Ui.Find<TextBox>(form, "s_comp_nm").Text = name;
+                Ui.Click(form, "cmdInq");
+
+                Assert.Equal(new object[] { customer }, Column(form, "dataGridView1", "f_custseq"));
+                Assert.Equal(new object[] { "5,000" }, Column(form, "dataGridView1", "cnt"));
+                Assert.Equal("5,000", Text(form, "txttotcnt"));
+
+                ClickRow(form, "dataGridView1", 0, "dataGridView1_Click");
+                Assert.Equal(new object[] { "300", "200" }, Column(form, "dataGridView4", "f_amt"));
+                Assert.Equal("500", Text(form, "txttotamt"));
+            });
+        }
+
+        [Fact]
+        public void AmtExcelExportWritesTheGridAsShown()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string name = "엑셀적립" + branch;
+                string customer = NewCustomer(branch, name, 1000);
+                NewOrder(branch, customer, name, null, 10000, 1000, mileage: 300);
+
+                FrmAmt form = Open<FrmAmt>();
+                form.s_company.SelectedValue = branch;
+                Ui.Find<TextBox>(form, "s_comp_nm").Text = name;
+                Ui.Click(form, "cmdInq");
+                ClickRow(form, "dataGridView1", 0, "dataGridView1_Click");
+
+                TextWriter console = Console.Out;
+                StringWriter printed = new StringWriter();
+                Console.SetOut(printed);
+                try { Ui.Click(form, "button8"); } finally { Console.SetOut(console); }
+                Ui.Pump(400);
+
+                string[] lines = File.ReadAllLines(printed.ToString().Trim());
+                Assert.Equal("선택\t오더번호\t고객번호\t적립금\t출발지\t도착지\t비고\t일자\t관련오더", lines[0]);
+                Assert.Equal(customer, lines[1].Split('\t')[2]);
+                Assert.Equal("300", lines[1].Split('\t')[3]);
+                Assert.Equal("역삼동", lines[1].Split('\t')[4]);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void AmtDriverDepositListShowsDriversWithABalance()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "적립기사" + branch, 9000);
+                NewDriver(branch, "무적립기사" + branch);
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Click(form, "cmdInq1");
+                Assert.Equal(new object[] { driver }, Column(form, "dataGridView5", "s1_kisa_seq"));
+                Assert.Equal("9,000", Text(form, "txtamt1"));
+            });
+        }
+
+        [Fact(Skip = "stand-in gap: a '0' literal in two UNION parts before a numeric part gives 42804 (see the report)")]
+        public void AmtDriverDepositLedgerRunsTheBalanceFromTheOpeningRow()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "원장기사" + branch, 9000);
+                int seq = Convert.ToInt32(driver);
+                string customer = NewCustomer(branch, "원장고객" + branch);
+                NewOrder(branch, customer, "원장고객" + branch, driver, 5000, 1000, payment: "2");
+                Exec("insert into N_KISA_ACC (F_CAC_DTE, F_KISA_SEQ, F_KISA_AMT) values (@p0, @p1, 10000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), seq);
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 2000, @p1, N'보너스')", driver, Today);
+                Exec("insert into N_KISA_AMTHIS (F_SEQ, F_ORDER_DTE, F_KISA_FEE, F_ETC4, F_BIGO) values (@p0, @p1, 500, '9', N'관리비')", seq, Today);
+                Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, convert(datetime, @p1), 3000)", seq, Today);
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Click(form, "cmdInq1");
+                ClickRow(form, "dataGridView5", 0, "dataGridView5_Click");
+                Assert.Equal(new[] { "5", "1", "2", "3", "4" }, Column(form, "dataGridView2", "gbn").Select(v => v.ToString()).ToArray());
+                Assert.Equal(new[] { "10000", "14000", "16000", "15500", "12500" }, Column(form, "dataGridView2", "addamt").Select(v => Convert.ToDouble(v).ToString()).ToArray());
+                Assert.Equal(new[] { "5,000", "1,000", "6,000", "3,500", "12,500" },
+                    new[] { "txtamt1", "txtamt2", "txtamt3", "txtamt4", "txtamt6" }.Select(b => Text(form, b)).ToArray());
+            });
+        }
+
+        [Fact]
+        public void AmtBranchSettlementListsAndAnEmptySearchResetsItsOwnTotals()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string empty = NewBranch();
+                string customer = NewCustomer(branch, "적립지점" + branch);
+                NewOrder(branch, customer, "적립지점" + branch, null, 12000, 2000);
+                string order = Ui.Query("select max(F_SEQ) as s from N_ORDER where F_CUST_COMPNM = @p0", "적립지점" + branch).Rows[0]["s"].ToString();
+                Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage2");
+                form.s_company2.SelectedValue = branch;
+                Ui.Click(form, "cmdInq2");
+                Assert.Equal(new object[] { "1,500" }, Column(form, "dataGridView3", "s2_AMT"));
+                Assert.Equal("12,000", Text(form, "txttotamt2"));
+                Assert.Equal("1,500", Text(form, "txtfee2"));
+
+                form.s_company2.SelectedValue = empty;
+                Ui.Click(form, "cmdInq2");
+                Assert.Equal("0", Text(form, "txttotamt2"));
+                Assert.Equal("0", Text(form, "txtfee2"));
+            });
+        }
+
+        [Fact]
+        public void AmtWithdrawalRequestsListAllThreeKindsAndSaveThePaidFlags()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "출금기사" + branch, 20000);
+                string customer = NewCustomer(branch, "출금고객" + branch, 8000);
+                string day = DateTime.Now.ToString("yyyy-MM-dd");
+                Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT, F_BANKNM, F_DEPNO) values (@p0, @p1, 7000, N'국민', '111')", Convert.ToInt32(driver), day + " 10:00:00");
+                Exec("insert into N_MILEOUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, @p1, 5000)", Convert.ToInt32(customer), day + " 11:00:00");
+                Exec("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_REG_DTE, F_AMT) values (@p0, @p1, 30000)", branch, day + " 12:00:00");
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage4");
+                Ui.Find<TextBox>(form, "t_customer").Text = branch;
+                Ui.Click(form, "cmdInq4");
+
+                Assert.Equal(new object[] { "회사", "고객", "기사" }, Column(form, "dataGridView6", "o_gbn"));
+                Assert.Equal(new object[] { "30,000", "5,000", "7,000" }, Column(form, "dataGridView6", "o_outamt"));
+                Assert.Equal("42,000", Text(form, "totout"));
+                Assert.Equal("98,000", Text(form, "totcash"));
+
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView6");
+                MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+                Call(form, "dataGridView6_ColumnHeaderMouseClick", grid, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, mouse));
+                Ui.Click(form, "cmdSave4");
+                Assert.Equal(new object[] { "Y", "Y", "Y" }, Column(form, "dataGridView6", "F_YN"));
+                Assert.Equal("Y", Ui.Query("select F_YN from N_KISAAMT_OUT where F_SEQ = @p0", Convert.ToInt32(driver)).Rows[0][0]);
+                Assert.Equal("Y", Ui.Query("select F_YN from N_COMPANYAMT_OUT where F_BRAN_CD = @p0", branch).Rows[0][0]);
+
+                // a second header click unchecks every row again
+                Call(form, "dataGridView6_ColumnHeaderMouseClick", grid, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, mouse));
+                Ui.Click(form, "cmdSave4");
+                Assert.Equal(new object[] { 0, 0, 0 }, Column(form, "dataGridView6", "f_chk"));
+                Assert.Equal("N", Ui.Query("select F_YN from N_MILEOUT where F_SEQ = @p0", Convert.ToInt32(customer)).Rows[0][0]);
+            });
+        }
+
+        [Fact]
+        public void AmtVirtualAccountDepositsBySource()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "입금기사" + branch);
+                string customer = NewCustomer(branch, "입금고객" + branch);
+                string mark = N("가상계좌 은행입금");
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('3', @p0, 10000, @p1, @p2)", branch, Today, mark);
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('2', @p0, 20000, @p1, @p2)", customer, Today, mark);
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 30000, @p1, @p2)", driver, Today, mark);
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 40000, @p1, N'수기입금')", driver, Today);
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage5");
+                form.s_company4.SelectedValue = branch;
+                Ui.Click(form, "button5");
+                Assert.Equal(new object[] { "30,000", "20,000", "10,000" }, Column(form, "dataGridView7", "F_AMT1"));
+                Assert.Equal("3", Text(form, "textBox3"));
+                Assert.Equal("60,000", Text(form, "textBox4"));
+
+                Ui.Find<ComboBox>(form, "cbgbn").Text = "기사";
+                Ui.Click(form, "button5");
+                Assert.Equal(new object[] { "입금기사" + branch }, Column(form, "dataGridView7", "bnm"));
+                Assert.Equal("30,000", Text(form, "textBox4"));
+            });
+        }
+
+        private static string N(string text) { return text; }
+
+        [Fact]
+        public void AmtMonthComboAndCalendarMenuSetEveryDateRange()
+        {
+            Ui.Run(() =>
+            {
+                FrmAmt form = Open<FrmAmt>();
+                int year = Ui.Find<DateTimePicker>(form, "T_REGDTE").Value.Year;
+                Tab(form, "tabPage2");
+                Ui.Find<ComboBox>(form, "s_month2").Text = "2월";
+                string[] pickers = { "T_REGDTE", "T_REGDTEK", "T_REGDTEKB", "t_outdte1", "depdte1", "compdte1", "custdte1", "custdte11" };
+                foreach (string from in pickers)
+                    Assert.Equal(new DateTime(year, 2, 1), Ui.Find<DateTimePicker>(form, from).Value.Date);
+                Assert.Equal(new DateTime(year, 2, DateTime.DaysInMonth(year, 2)), Ui.Find<DateTimePicker>(form, "custdte22").Value.Date);
+                Assert.Equal("2월", Ui.Find<ComboBox>(form, "s_month7").Text);
+
+                DateTime last = DateTime.Today.AddMonths(-1);
+                Ui.Find<PictureBox>(form, "imgCalendar4").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "지난달").PerformClick();
+                Assert.Equal(new DateTime(last.Year, last.Month, 1), Ui.Find<DateTimePicker>(form, "depdte1").Value.Date);
+                Assert.Equal(new DateTime(last.Year, last.Month, DateTime.DaysInMonth(last.Year, last.Month)), Ui.Find<DateTimePicker>(form, "T_REGDTE1").Value.Date);
+            });
+        }
     }
 }
