@@ -333,8 +333,8 @@ namespace ObnoRia
             items.Clear();
             if (ds.Tables[0].Rows.Count > 0)
             {
-                //본사 지점 사업부 마스터인경우 전체선택가능
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                //본사 지점 사업부 마스터인경우 전체선택가능 (v_BRAN_CALLGB "1"은 SQL에 전체 행이 있다)
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     items.Add("", "전체");
                 }

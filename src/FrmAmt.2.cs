@@ -334,10 +334,10 @@ namespace ObnoRia
             if (dr.Tables[0].Rows.Count > 0)
             {
                 // These rights levels, and the branch 00001, get an empty-key "전체" entry in front
-                // of the rows from the query. Dictionary.Add throws ArgumentException on a
-                // repeated key, so the same code, including the empty one, must not appear twice
-                // in what is added here.
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03" || frmlogin.global.o_bran_cd == "00001")
+                // of the rows from the query, unless v_BRAN_CALLGB "1" already brought it. Dictionary.Add
+                // throws ArgumentException on a repeated key, so the same code, including the empty
+                // one, must not appear twice in what is added here.
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03" || frmlogin.global.o_bran_cd == "00001"))
                 {
 
                     diccon.Add("", "전체");

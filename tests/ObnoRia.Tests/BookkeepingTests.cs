@@ -582,5 +582,31 @@ namespace ObnoRia.Tests
                 Assert.Equal(new DateTime(last.Year, last.Month, DateTime.DaysInMonth(last.Year, last.Month)), Ui.Find<DateTimePicker>(form, "T_REGDTE1").Value.Date);
             });
         }
+
+        [Fact]
+        public void BothScreensOpenForAReceptionistOfACallSharingBranch()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string partner = NewBranch();
+                Exec("update N_COMPANY set F_BRAN_GB = '03', F_BRAN_CALLGB = '1' where F_BRAN_CD = @p0", branch);
+                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values (@p0, @p1)", branch, partner);
+                Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', N'콜접수', '1')", branch, "c" + branch);
+                Ui.Login("c" + branch, "1234");
+
+                FrmAcc acc = new FrmAcc();
+                acc.Show();
+                FrmAmt amt = new FrmAmt();
+                amt.Show();
+                Ui.Pump();
+
+                foreach (ComboBox box in new[] { acc.s_company, amt.s_company })
+                {
+                    Assert.Equal(new[] { "", branch, partner }, box.Items.Cast<object>().Select(i => (string)i.GetType().GetProperty("Key").GetValue(i)).OrderBy(k => k).ToArray());
+                    Assert.Equal(branch, box.SelectedValue);
+                }
+            });
+        }
     }
 }
