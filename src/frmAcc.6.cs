@@ -211,7 +211,6 @@ namespace ObnoRia
         private void button4_Click(object sender, EventArgs e)
         {
             button4.Enabled = false;
-            dataGridView1.Rows.Clear();
             dataviewcard();
             dataviewtot();
             button4.Enabled = true;

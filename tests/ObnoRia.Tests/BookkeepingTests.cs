@@ -240,6 +240,41 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AccCardRequestsRefreshOnTheTimerAndLeaveTheFirstTabAlone()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string name = "타이머상점" + branch;
+                string first = NewCustomer(branch, name);
+                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1 where F_SEQ = @p0", Convert.ToInt32(first), Today);
+                NewOrder(branch, first, name, null, 5000, 500);
+
+                FrmAcc form = Open<FrmAcc>();
+                form.s_company.SelectedValue = branch;
+                Ui.Find<TextBox>(form, "s_comp_nm").Text = name;
+                Ui.Click(form, "cmdInq");
+                Assert.Single(Column(form, "dataGridView1", "f_custseq"));
+
+                Tab(form, "tabPage4");
+                form.s_company3.SelectedValue = branch;
+                Ui.Find<ComboBox>(form, "comboBox1").Text = "20초";
+                Ui.Click(form, "button4");
+                Timer timer = (Timer)typeof(FrmAcc).GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(20000, timer.Interval);
+                Assert.True(timer.Enabled);
+                Assert.Single(Column(form, "dataGridView6", "F_SEQ"));
+
+                string second = NewCustomer(branch, name + "2");
+                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1 where F_SEQ = @p0", Convert.ToInt32(second), Today);
+                Call(form, "timer1_Tick", timer, EventArgs.Empty);
+                Assert.Equal(2, Column(form, "dataGridView6", "F_SEQ").Length);
+                Assert.Equal("당일요청건수: 2        총요청건수: 2", Text(form, "button6"));
+                Assert.Single(Column(form, "dataGridView1", "f_custseq"));
+            });
+        }
+
+        [Fact]
         public void AccCommissionStatementWithholdsIncomeAndLocalTax()
         {
             Ui.Run(() =>
