@@ -761,16 +761,6 @@ namespace ObnoRia
             // 
             // tabPage4
             // 
-            this.tabPage4.Controls.Add(this.comboBox1);
-            this.tabPage4.Controls.Add(this.dateTimePicker1);
-            this.tabPage4.Controls.Add(this.label20);
-            this.tabPage4.Controls.Add(this.dateTimePicker2);
-            this.tabPage4.Controls.Add(this.label22);
-            this.tabPage4.Controls.Add(this.s_company3);
-            this.tabPage4.Controls.Add(this.button2);
-            this.tabPage4.Controls.Add(this.textBox1);
-            this.tabPage4.Controls.Add(this.label24);
-            this.tabPage4.Controls.Add(this.button4);
             this.tabPage4.Controls.Add(this.T_CUST_ADDR_DETAIL);
             this.tabPage4.Controls.Add(this.label30);
             this.tabPage4.Controls.Add(this.T_CUST_ADDR);
@@ -804,15 +794,25 @@ namespace ObnoRia
             this.tabPage4.Controls.Add(this.T_LOGIN);
             this.tabPage4.Controls.Add(this.label41);
             this.tabPage4.Controls.Add(this.button5);
-            this.tabPage4.Controls.Add(this.dataGridView6);
             this.tabPage4.Controls.Add(this.T_BRAN_HPNO);
             this.tabPage4.Controls.Add(this.label43);
             this.tabPage4.Controls.Add(this.T_BRAN_TELNO);
             this.tabPage4.Controls.Add(this.label42);
-            this.tabPage4.Controls.Add(this.button6);
-            this.tabPage4.Controls.Add(this.button10);
             this.tabPage4.Controls.Add(this.T_CUST_COMPNO);
             this.tabPage4.Controls.Add(this.label62);
+            this.tabPage4.Controls.Add(this.comboBox1);
+            this.tabPage4.Controls.Add(this.dateTimePicker1);
+            this.tabPage4.Controls.Add(this.label20);
+            this.tabPage4.Controls.Add(this.dateTimePicker2);
+            this.tabPage4.Controls.Add(this.label22);
+            this.tabPage4.Controls.Add(this.s_company3);
+            this.tabPage4.Controls.Add(this.button2);
+            this.tabPage4.Controls.Add(this.textBox1);
+            this.tabPage4.Controls.Add(this.label24);
+            this.tabPage4.Controls.Add(this.button4);
+            this.tabPage4.Controls.Add(this.dataGridView6);
+            this.tabPage4.Controls.Add(this.button6);
+            this.tabPage4.Controls.Add(this.button10);
             this.tabPage4.Controls.Add(this.comboBox2);
             this.tabPage4.Location = new System.Drawing.Point(4, 22);
             this.tabPage4.Name = "tabPage4";
@@ -824,6 +824,10 @@ namespace ObnoRia
             // 
             // tabPage5
             // 
+            this.tabPage5.Controls.Add(this.textBox4);
+            this.tabPage5.Controls.Add(this.label47);
+            this.tabPage5.Controls.Add(this.textBox5);
+            this.tabPage5.Controls.Add(this.label49);
             this.tabPage5.Controls.Add(this.s_month4);
             this.tabPage5.Controls.Add(this.T_REGDTEW1);
             this.tabPage5.Controls.Add(this.label23);
@@ -835,10 +839,6 @@ namespace ObnoRia
             this.tabPage5.Controls.Add(this.label45);
             this.tabPage5.Controls.Add(this.button12);
             this.tabPage5.Controls.Add(this.dataGridView7);
-            this.tabPage5.Controls.Add(this.textBox4);
-            this.tabPage5.Controls.Add(this.label47);
-            this.tabPage5.Controls.Add(this.textBox5);
-            this.tabPage5.Controls.Add(this.label49);
             this.tabPage5.Controls.Add(this.dataGridView8);
             this.tabPage5.Controls.Add(this.imgCalendar3);
             this.tabPage5.Controls.Add(this.checkBox1);
