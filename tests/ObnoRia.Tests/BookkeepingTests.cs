@@ -223,6 +223,7 @@ namespace ObnoRia.Tests
 
                 Assert.Equal(new[] { "요청", "요청" }, Column(form, "dataGridView6", "F_CUST_GBNMc").Select(v => v.ToString()).ToArray());
                 Assert.Equal("당일요청건수: 1        총요청건수: 2", Text(form, "button6"));
+                Assert.Equal(24, Ui.Find<DataGridView>(form, "dataGridView6").Columns.Count);
 
                 DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView6");
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["F_SEQ"].Value.ToString() == today).Index;
@@ -472,7 +473,7 @@ namespace ObnoRia.Tests
             });
         }
 
-        [Fact(Skip = "stand-in gap: a '0' literal in two UNION parts before a numeric part gives 42804 (see the report)")]
+        [Fact]
         public void AmtDriverDepositLedgerRunsTheBalanceFromTheOpeningRow()
         {
             Ui.Run(() =>
@@ -492,6 +493,7 @@ namespace ObnoRia.Tests
                 form.s_company1.SelectedValue = branch;
                 Ui.Click(form, "cmdInq1");
                 ClickRow(form, "dataGridView5", 0, "dataGridView5_Click");
+                Assert.Equal(20, form.dataGridView2.Columns.Count);
                 Assert.Equal(new[] { "5", "1", "2", "3", "4" }, Column(form, "dataGridView2", "gbn").Select(v => v.ToString()).ToArray());
                 Assert.Equal(new[] { "10000", "14000", "16000", "15500", "12500" }, Column(form, "dataGridView2", "addamt").Select(v => Convert.ToDouble(v).ToString()).ToArray());
                 Assert.Equal(new[] { "5,000", "1,000", "6,000", "3,500", "12,500" },
