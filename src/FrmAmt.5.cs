@@ -546,7 +546,7 @@ namespace ObnoRia
                     {
                         sQuery = sQuery + " and b.F_BRAN_COMPNM like '%" + SqlQuote(this.txtcompnm.Text) + "%'";
                     }
-                    if (cbgbn.Text == "회사")
+                    if (cbgbn.Text == "회원사")
                     {
                         sQuery = sQuery + " and b.F_BRAN_COMPNM like '%" + SqlQuote(this.txtcompnm.Text) + "%'";
                     }

@@ -593,6 +593,14 @@ namespace ObnoRia.Tests
                 Ui.Click(form, "button5");
                 Assert.Equal(new object[] { "입금기사" + branch }, Column(form, "dataGridView7", "bnm"));
                 Assert.Equal("30,000", Text(form, "textBox4"));
+
+                // member companies of every branch, narrowed by the typed name
+                NewBranch();
+                form.s_company4.SelectedValue = "";
+                Ui.Find<ComboBox>(form, "cbgbn").Text = "회원사";
+                Ui.Find<TextBox>(form, "txtcompnm").Text = "지점" + branch;
+                Ui.Click(form, "button5");
+                Assert.Equal(new object[] { "지점" + branch }, Column(form, "dataGridView7", "bnm"));
             });
         }
 
