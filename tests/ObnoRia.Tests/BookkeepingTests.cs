@@ -100,6 +100,28 @@ namespace ObnoRia.Tests
         // ---------------------------------------------------------------- FrmAcc 경리관리
 
         [Fact]
+        public void MainWindowMenusOpenBothScreensOnce()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                SUBPRJ main = new SUBPRJ();
+                main.Show();
+                Ui.Pump();
+                foreach (string item in new[] { "경리관리ToolStripMenuItem", "회계관리ToolStripMenuItem", "경리관리ToolStripMenuItem" })
+                {
+                    ((ToolStripMenuItem)typeof(SUBPRJ).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(main)).PerformClick();
+                    Ui.Pump();
+                }
+
+                Assert.Single(main.MdiChildren.OfType<FrmAcc>());
+                Assert.Equal(DateTime.Now.Month + "월", Ui.Find<ComboBox>(main.MdiChildren.OfType<FrmAmt>().Single(), "s_month7").Text);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+
+        [Fact]
         public void AccCustomerCompletedOrdersListsTheCustomerAndItsOrders()
         {
             Ui.Run(() =>
