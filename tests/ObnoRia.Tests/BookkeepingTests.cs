@@ -597,10 +597,10 @@ namespace ObnoRia.Tests
                 string branch = NewBranch();
                 string driver = NewDriver(branch, "입금기사" + branch);
                 string customer = NewCustomer(branch, "입금고객" + branch);
-                string mark = N("가상계좌 은행입금");
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('3', @p0, 10000, @p1, @p2)", branch, Today, mark);
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('2', @p0, 20000, @p1, @p2)", customer, Today, mark);
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 30000, @p1, @p2)", driver, Today, mark);
+                string mark = "가상계좌 은행입금";
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('3', @p0, 10000, @p1, @p2, @p3)", branch, Today, mark, DateTime.Today.AddHours(9));
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('2', @p0, 20000, @p1, @p2, @p3)", customer, Today, mark, DateTime.Today.AddHours(10));
+                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('1', @p0, 30000, @p1, @p2, @p3)", driver, Today, mark, DateTime.Today.AddHours(11));
                 Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 40000, @p1, N'수기입금')", driver, Today);
 
                 FrmAmt form = Open<FrmAmt>();
@@ -625,8 +625,6 @@ namespace ObnoRia.Tests
                 Assert.Equal(new object[] { "지점" + branch }, Column(form, "dataGridView7", "bnm"));
             });
         }
-
-        private static string N(string text) { return text; }
 
         [Fact]
         public void AmtMonthComboAndCalendarMenuSetEveryDateRange()
