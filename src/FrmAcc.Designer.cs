@@ -608,7 +608,6 @@ namespace ObnoRia
             this.cnt1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.a = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.b = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.bb = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.c = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.d = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.e = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -618,6 +617,7 @@ namespace ObnoRia
             this.i = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.j = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.k = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bb = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.a1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.b1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.c1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -2234,7 +2234,6 @@ namespace ObnoRia
             this.dataGridView7.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.a,
             this.b,
-            this.bb,
             this.c,
             this.d,
             this.e,
@@ -2243,7 +2242,8 @@ namespace ObnoRia
             this.h,
             this.i,
             this.j,
-            this.k});
+            this.k,
+            this.bb});
             this.dataGridView7.Location = new System.Drawing.Point(287, 36);
             this.dataGridView7.Name = "dataGridView7";
             this.dataGridView7.RowHeadersVisible = false;
@@ -3590,12 +3590,6 @@ namespace ObnoRia
             this.b.Name = "b";
             this.b.Width = 80;
             // 
-            // bb
-            // 
-            this.bb.HeaderText = "비고";
-            this.bb.Name = "bb";
-            this.bb.Width = 80;
-            // 
             // c
             // 
             this.c.HeaderText = "기사명";
@@ -3649,6 +3643,12 @@ namespace ObnoRia
             this.k.HeaderText = "지급액";
             this.k.Name = "k";
             this.k.Width = 80;
+            // 
+            // bb
+            // 
+            this.bb.HeaderText = "비고";
+            this.bb.Name = "bb";
+            this.bb.Width = 80;
             // 
             // a1
             // 

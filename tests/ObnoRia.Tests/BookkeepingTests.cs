@@ -148,6 +148,15 @@ namespace ObnoRia.Tests
                 Assert.Equal("15,000", Text(form, "txttotamt"));
                 Assert.Equal("2,500", Text(form, "txtfee"));
                 Assert.Empty(Ui.Messages);
+
+                string file = Path.Combine(Path.GetTempPath(), "orders-" + branch + ".xls");
+                using (SaveAs(form, file))
+                {
+                    Ui.Click(form, "button8");
+                }
+                Assert.Equal(new[] { "엑셀로 전환되었습니다." }, Ui.Messages);
+                Assert.Equal(3, File.ReadAllLines(file).Length);
+                Assert.Equal(name, File.ReadAllLines(file)[1].Split('\t')[12]);
             });
         }
 
@@ -321,6 +330,13 @@ namespace ObnoRia.Tests
                 Assert.Equal(new object[] { "264" }, Column(form, "dataGridView7", "j"));
                 Assert.Equal("10,000", Text(form, "textBox5"));
                 Assert.Equal("7,736", Text(form, "textBox4"));
+                string file = Path.Combine(Path.GetTempPath(), "tax-" + branch + ".xls");
+                using (SaveAs(form, file))
+                {
+                    Ui.Click(form, "button11");
+                }
+                Assert.Equal(new[] { "엑셀로 전환되었습니다." }, Ui.Messages);
+                Assert.EndsWith("\t10,000\t2,000\t8,000\t240\t24\t264\t7,736", File.ReadAllLines(file)[1]);
 
                 Ui.Find<CheckBox>(form, "checkBox11").Checked = false;
                 Ui.Find<CheckBox>(form, "checkBox1").Checked = true;
@@ -350,6 +366,12 @@ namespace ObnoRia.Tests
                     row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
                 Assert.Equal("3", Text(form, "t1"));
                 Assert.Equal("16,000", Text(form, "t4"));
+                string file = Path.Combine(Path.GetTempPath(), "daily-" + branch + ".xls");
+                using (SaveAs(form, file))
+                {
+                    Ui.Click(form, "button13");
+                }
+                Assert.Equal("\t3\t2\t1\t16,000\t5,000\t7,000\t\t", File.ReadAllLines(file)[1]);
             });
         }
 
