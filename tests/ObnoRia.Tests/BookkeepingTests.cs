@@ -688,6 +688,9 @@ namespace ObnoRia.Tests
                 amt.Show();
                 Ui.Pump();
 
+                // the card requests and the gift-voucher tabs stay with the head office
+                Assert.Equal(5, Ui.Find<TabControl>(acc, "tabControl1").TabPages.Count);
+                Assert.Equal(5, Ui.Find<TabControl>(amt, "s_month10").TabPages.Count);
                 foreach (ComboBox box in new[] { acc.s_company, amt.s_company })
                 {
                     Assert.Equal(new[] { "", branch, partner }, box.Items.Cast<object>().Select(i => (string)i.GetType().GetProperty("Key").GetValue(i)).OrderBy(k => k).ToArray());
