@@ -217,7 +217,7 @@ CREATE TABLE N_ORDER (
     F_CUST_HPNO varchar(50) NULL,
     F_CUST_HPNO1 varchar(50) NULL,
     F_CUST_HPNO2 varchar(50) NULL,
-    F_CUST_MILEAGE numeric(18,0) NULL,
+    F_CUST_MILEAGE numeric(18,0) NULL DEFAULT 0,
     F_CUST_POSTNO varchar(50) NULL,
     F_CUST_POSTNO1 varchar(50) NULL,
     F_CUST_POSTNO2 varchar(50) NULL,
@@ -244,40 +244,40 @@ CREATE TABLE N_ORDER (
     F_FOOD_NM nvarchar(200) NULL,
     F_FOOD_PRICE numeric(18,0) NULL,
     F_INPUTDTE datetime NULL,
-    F_KISA_FEE numeric(18,0) NULL,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
     F_KISA_GROUPCD varchar(50) NULL,
     F_KISA_SEQ varchar(50) NULL,
     F_KISA_TAXYN1 varchar(50) NULL,
     F_LAT varchar(50) NULL,
     F_LNG varchar(50) NULL,
-    F_ORDER_ADDFEE numeric(18,0) NULL,
+    F_ORDER_ADDFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_BARCODE varchar(50) NULL,
     F_ORDER_BIGO nvarchar(200) NULL,
     F_ORDER_BUNGI varchar(50) NULL,
     F_ORDER_BUNGI1 varchar(50) NULL,
     F_ORDER_BUNGI2 varchar(50) NULL,
-    F_ORDER_CARDFEE numeric(18,0) NULL,
+    F_ORDER_CARDFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_DELV varchar(50) NULL,
-    F_ORDER_DISFEE numeric(18,0) NULL,
+    F_ORDER_DISFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_DTE varchar(8) NULL,
-    F_ORDER_FEE numeric(18,0) NULL,
+    F_ORDER_FEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_FEETYPE varchar(50) NULL,
     F_ORDER_GBN varchar(50) NULL,
     F_ORDER_HALFEE numeric(18,0) NULL,
-    F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_RSVCHK varchar(50) NULL,
     F_ORDER_RSVDTE varchar(8) NULL,
     F_ORDER_RSVMINUTE varchar(50) NULL,
     F_ORDER_RSVTIME varchar(4) NULL,
-    F_ORDER_TFEE numeric(18,0) NULL,
+    F_ORDER_TFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_TIME varchar(4) NULL,
     F_ORDER_TONGB varchar(50) NULL,
-    F_ORDER_TOTFEE numeric(18,0) NULL,
+    F_ORDER_TOTFEE numeric(18,0) NULL DEFAULT 0,
     F_PICK_TIME varchar(4) NULL,
     F_RECV_NM1 nvarchar(200) NULL,
     F_RECV_SEQ varchar(50) NULL,
     F_RECV_SEQ1 varchar(50) NULL,
-    F_REGDTE datetime NULL,
+    F_REGDTE datetime NULL DEFAULT getdate(),
     F_REQ_TIME varchar(4) NULL,
     F_SELECT_TIME varchar(4) NULL,
     F_SIGN varchar(50) NULL,
@@ -811,4 +811,122 @@ CREATE TABLE N_CARDPAY (
     f_yymm varchar(4) NULL,
     f_regdte varchar(8) NULL
 )
+GO
+
+-- == Bookkeeping (FrmAcc 경리관리, FrmAmt 적립금관리) ===============================================
+
+ALTER TABLE N_CUSTOMER ADD F_CUST_CLASS varchar(2) NULL, F_CUST_DEPNO1 varchar(30) NULL, F_CUST_SAUPNO varchar(20) NULL, F_CUST_COMPNO varchar(20) NULL, F_CUST_UPT nvarchar(50) NULL, F_CUST_MOK nvarchar(50) NULL, F_CUST_MEMO nvarchar(500) NULL, F_TAX_GBN varchar(1) NULL, F_TAX_DEPNM nvarchar(50) NULL, F_BIRTH varchar(8) NULL, F_TID varchar(20) NULL, F_LOGIN varchar(30) NULL, F_PWD varchar(30) NULL, F_REQYN varchar(1) NULL, F_REQYNDTE varchar(8) NULL, F_REQYNDTEEND varchar(8) NULL, F_CARDRECV varchar(20) NULL, F_CARDRECV1 varchar(10) NULL
+GO
+
+
+-- Settlements: per driver and per branch, one row per settled order.
+CREATE TABLE N_KISA_CAC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_KISA_SEQ int NOT NULL,
+    F_SEQ int NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE N_COMP_CAC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_SEQ int NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- A driver's deposit balance at the end of each day.
+CREATE TABLE N_KISA_ACC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_KISA_SEQ int NOT NULL,
+    F_KISA_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- Fee charges booked on a driver's deposit (F_ETC4 '9').
+CREATE TABLE N_KISA_AMTHIS (
+    F_SEQ int NOT NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
+    F_ETC4 varchar(2) NULL,
+    F_BIGO nvarchar(200) NULL
+)
+GO
+ALTER TABLE N_ALLOWANCE ADD F_ORDER_SEQ varchar(10) NULL
+GO
+
+
+-- Withdrawal requests of customers (F_SEQ customer), drivers (F_SEQ driver) and branches; F_YN 'Y' = paid.
+CREATE TABLE N_MILEOUT (
+    F_SEQ int NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+CREATE TABLE N_KISAAMT_OUT (
+    F_SEQ int NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+ALTER TABLE N_COMPANYAMT_OUT ADD F_BANKNM nvarchar(30) NULL, F_DEPNO varchar(30) NULL, F_DEPNONM nvarchar(30) NULL
+GO
+
+
+CREATE FUNCTION dbo.FN_KISANM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_KISA_NM from N_KISA where convert(varchar(10), F_SEQ) = @seq) END
+GO
+
+CREATE FUNCTION dbo.FN_RECVNM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_RECV_NM from N_RECV where convert(varchar(10), F_SEQ) = @seq) END
+GO
+
+-- Card-terminal requests still open: first row today's, second row those requested in the range.
+CREATE PROCEDURE pr_card_reqinq
+    @sdate varchar(8),
+    @edate varchar(8),
+    @bran_cd varchar(10),
+    @gbn varchar(1)
+AS
+    select 1 as f_no, count(*) as cnt from N_CUSTOMER
+    where F_REQYN = '0' and F_REQYNDTE = convert(varchar(8), getdate(), 112) and (@bran_cd = '' or F_BRAN_CD = @bran_cd)
+    union all
+    select 2 as f_no, count(*) as cnt from N_CUSTOMER
+    where F_REQYN = '0' and F_REQYNDTE between @sdate and @edate and (@bran_cd = '' or F_BRAN_CD = @bran_cd)
+    order by 1
+GO
+
+-- Commission statement of a customer's completed orders: fare, commission, driver's share, withholding
+-- (income tax 3%, local tax 0.3%) and the amount paid.
+CREATE PROCEDURE pr_kisawontaxinq
+    @cust_seq varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8),
+    @name nvarchar(100)
+AS
+    select dbo.FN_CONDTE(a.F_ORDER_DTE) as b, dbo.FN_KISANM(a.F_KISA_SEQ) as c, a.F_CUST_ADDRDONGNM2 as d,
+           a.F_ORDER_TOTFEE as e, a.F_ORDER_RATE as f, a.F_ORDER_TOTFEE - a.F_ORDER_RATE as g,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) as h,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as i,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) + convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as j,
+           a.F_ORDER_TOTFEE - a.F_ORDER_RATE - convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) - convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as k
+    from N_ORDER a
+    where convert(varchar(10), a.F_CUSTOMER_SEQ) = @cust_seq and a.F_STATUS = '16'
+      and a.F_ORDER_DTE between @sdate and @edate
+      and a.F_CUST_COMPNM like '%' + @name + '%'
+    order by a.F_ORDER_DTE, a.F_SEQ
 GO

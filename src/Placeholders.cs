@@ -11,8 +11,4 @@ namespace ObnoRia
     public class FrmCustomer : Form { }
 
     public class FrmCalc : Form { }
-
-    public class FrmAcc : Form { }
-
-    public class FrmAmt : Form { }
 }

@@ -51,8 +51,7 @@ namespace ObnoRia
                 try
                 {
 
-                    excelApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(
-                                   System.Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
 
 
                     workbook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
@@ -147,8 +146,7 @@ namespace ObnoRia
                 try
                 {
 
-                    excelApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(
-                                   System.Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
 
 
                     workbook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
@@ -213,7 +211,6 @@ namespace ObnoRia
         private void button4_Click(object sender, EventArgs e)
         {
             button4.Enabled = false;
-            dataGridView1.Rows.Clear();
             dataviewcard();
             dataviewtot();
             button4.Enabled = true;
@@ -361,7 +358,7 @@ namespace ObnoRia
                     {
                         button6.Text = "당일요청건수: " + data.Tables[0].Rows[i]["cnt"].ToString();
                     }
-                    if (i == 0)
+                    if (i == 1)
                     {
                         button6.Text = button6.Text + "        총요청건수: " + data.Tables[0].Rows[i]["cnt"].ToString();
                     }
