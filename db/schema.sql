@@ -174,3 +174,303 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Customers ====================================================================================
+
+-- Customers and stores (고객/상점): contact, billing, fares and surcharges per store.
+CREATE TABLE N_CUSTOMER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(50) NULL,
+    F_CUST_CD varchar(50) NULL,
+    F_CUST_GB varchar(50) NULL,
+    F_CUST_ID varchar(50) NULL,
+    F_CUST_PWD varchar(50) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_CUST_CLASS varchar(50) NULL,
+    F_CUST_PRS nvarchar(100) NULL,
+    F_CUST_DEPT nvarchar(100) NULL,
+    F_CUST_TELNO varchar(50) NULL,
+    F_CUST_TELNO_S varchar(50) NULL,
+    F_CUST_HPNO varchar(50) NULL,
+    F_CUST_FAXNO varchar(50) NULL,
+    F_CUST_ADDRDONG varchar(50) NULL,
+    F_CUST_ADDRDONGNM nvarchar(100) NULL,
+    F_CUST_POSTNO varchar(50) NULL,
+    F_CUST_ADDR nvarchar(500) NULL,
+    F_CUST_YAKDO nvarchar(500) NULL,
+    F_CUST_BIGO nvarchar(500) NULL,
+    F_CUST_SUGUM varchar(50) NULL,
+    F_CUST_MAGAMS varchar(50) NULL,
+    F_CUST_MAGAME varchar(50) NULL,
+    F_PAY_GBN varchar(50) NULL,
+    F_TAX_YN nvarchar(100) NULL,
+    F_ORDER_GBN varchar(50) NULL,
+    F_CUST_EMAIL varchar(50) NULL,
+    F_CUST_HP varchar(50) NULL,
+    F_CUST_COUPON numeric(18,0) NULL,
+    F_CUST_COUPON_STD numeric(18,0) NULL,
+    F_CUST_DC varchar(50) NULL,
+    F_CUST_DC_STD varchar(50) NULL,
+    F_CUST_FEE varchar(50) NULL,
+    F_CUST_MEMO nvarchar(500) NULL,
+    F_CUST_B_GBN varchar(50) NULL,
+    F_CUST_E_GBN varchar(50) NULL,
+    F_DELYN varchar(50) NULL,
+    F_CUST_BANKCD varchar(50) NULL,
+    F_CUST_DEPNO varchar(50) NULL,
+    F_CUST_DEPNO_NAME nvarchar(100) NULL,
+    F_CUST_FEETYPE varchar(50) NULL,
+    F_CUST_KOIL varchar(50) NULL,
+    F_TAX_NM nvarchar(100) NULL,
+    F_TAX_DEPNM nvarchar(100) NULL,
+    F_CUST_SAUPNO varchar(50) NULL,
+    F_CUST_COMPNO varchar(50) NULL,
+    F_CUST_UPT nvarchar(100) NULL,
+    F_CUST_MOK nvarchar(100) NULL,
+    F_CUST_BUNGI varchar(50) NULL,
+    F_CUST_AUTH varchar(50) NULL,
+    F_CUST_DEPNO1 varchar(50) NULL,
+    F_CUST_DEPNO_NAME1 nvarchar(100) NULL,
+    F_CUST_BANKCD1 varchar(50) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(100) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(500) NULL,
+    F_CUST_OUTREQ varchar(50) NULL,
+    F_CUST_CARGB varchar(50) NULL,
+    R_CONTRACT_CTD varchar(50) NULL,
+    R_CONTRACT_CALLCNT varchar(50) NULL,
+    R_CONTRACT_DTES varchar(50) NULL,
+    R_CONTRACT_DTEE varchar(50) NULL,
+    R_MON_FEE varchar(50) NULL,
+    R_MINUS_DTE varchar(50) NULL,
+    R_DELV_YN varchar(50) NULL,
+    R_FEE_YN varchar(50) NULL,
+    R_CONN_YN varchar(50) NULL,
+    R_TIME_STD varchar(50) NULL,
+    R_BASIC_AMT varchar(50) NULL,
+    R_BASIC_DISTANCE varchar(50) NULL,
+    R_SALE_METHOD varchar(50) NULL,
+    R_AMT_HAL varchar(50) NULL,
+    R_HAL_TIMEF varchar(50) NULL,
+    R_HAL_TIMEE varchar(50) NULL,
+    R_HAL_RAIN varchar(50) NULL,
+    R_HAL_SNOW varchar(50) NULL,
+    R_HAL_RSGBN varchar(50) NULL,
+    R_OPEN_TIMEF varchar(50) NULL,
+    R_OPEN_TIMEE varchar(50) NULL,
+    R_HAL_K varchar(50) NULL,
+    R_HAL_H varchar(50) NULL,
+    R_HAL_KHGBN varchar(50) NULL,
+    R_NHT1_TIMEF varchar(50) NULL,
+    R_NHT1_TIMEE varchar(50) NULL,
+    R_HAL_KONG varchar(50) NULL,
+    R_HAL_NHT varchar(50) NULL,
+    R_HAL_KNGBN varchar(50) NULL,
+    R_HAL_W varchar(50) NULL,
+    R_HAL_R varchar(50) NULL,
+    R_HAL_WRGBN varchar(50) NULL,
+    R_HAL_U varchar(50) NULL,
+    R_HAL_UGBN varchar(50) NULL,
+    R_ADD_METER varchar(50) NULL,
+    R_ADD_AMT varchar(50) NULL,
+    R_CONTRACT_AUTO varchar(50) NULL,
+    R_BASIC_DISTANCEM numeric(18,0) NULL,
+    M_AMT_YN varchar(50) NULL,
+    VAT_YN varchar(50) NULL,
+    F_STORE_ADMINAMT varchar(50) NULL,
+    F_ONE varchar(50) NULL,
+    R_HAL_C varchar(50) NULL,
+    R_HAL_CGBN varchar(50) NULL,
+    R_DAY_FEE varchar(50) NULL,
+    F_CUST_DAYEND varchar(50) NULL,
+    F_INTERNETSTOP_TIME1 varchar(50) NULL,
+    R_BASIC_DISTANCEM1 numeric(18,0) NULL,
+    R_TIME_STDCHK numeric(18,0) NULL,
+    F_TID varchar(50) NULL,
+    F_BIRTH varchar(50) NULL,
+    F_REQYN varchar(50) NULL,
+    F_LOGIN varchar(50) NULL,
+    F_PWD varchar(50) NULL,
+    F_ADDAMT varchar(50) NULL,
+    F_ADDFEE varchar(50) NULL,
+    F_SPC_CD varchar(50) NULL,
+    F_STORE_ADMINAMT1 varchar(50) NULL,
+    R_HAL_I varchar(50) NULL,
+    R_HAL_IGBN varchar(50) NULL,
+    F_VAT_CHK varchar(50) NULL,
+    F_D_AMT varchar(50) NULL,
+    F_VAT_CHK1 varchar(50) NULL,
+    F_ADJUST_AMT varchar(50) NULL,
+    f_cardpay_gbn varchar(50) NULL,
+    f_cardpay_rate varchar(50) NULL,
+    F_CUST_P_GBN varchar(50) NULL,
+    R_MON_FEE1 varchar(50) NULL,
+    R_MINUS_DTE1 varchar(50) NULL,
+    F_BRAN_CD1 varchar(50) NULL,
+    F_TAX_GBN nvarchar(100) NULL,
+    F_CUST_AMT numeric(18,0) NULL DEFAULT 0,
+    F_CUST_AMT1 numeric(18,0) NULL DEFAULT 0,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_BRAN_CDS varchar(10) NULL,
+    R_CONTRACT_USECNT varchar(10) NULL,
+    R_HAL_ICE varchar(10) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE TABLE N_BANK (
+    F_BANKCD varchar(10) NOT NULL PRIMARY KEY,
+    F_BANKNM nvarchar(50) NULL
+)
+GO
+
+-- Reserve ledger: F_GBN '2' a customer's reserve (F_SEQ = N_CUSTOMER.F_SEQ), '3' a branch's; F_REGDTE yyyyMMdd.
+CREATE TABLE N_ALLOWANCE (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_GBN varchar(2) NULL,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_REGDTE varchar(8) NULL,
+    f_delvgbn varchar(2) NULL,
+    F_VAT numeric(18,0) NULL,
+    F_FEE numeric(18,0) NULL,
+    F_SAMT numeric(18,0) NULL,
+    F_CURAMT numeric(18,0) NULL,
+    F_RECVSEQ varchar(10) NULL,
+    F_RECVNM nvarchar(50) NULL,
+    F_INPUTDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- A store's distance bands, weight fares and monthly contract counts.
+CREATE TABLE N_CUSTOMER_DTS (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_S_KM numeric(18,1) NULL,
+    F_E_KM numeric(18,1) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_INPUTDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE TABLE N_CUSTOMER_WHT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_WHT numeric(18,0) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_STORE_CONTRACTCNT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_MON_AMT numeric(18,0) NULL,
+    F_CONTRACT_CNT numeric(18,0) NULL
+)
+GO
+
+-- Admin customer -> staff customer links.
+CREATE TABLE N_CUSTOMER_DEPT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADMIN_SEQ varchar(10) NULL,
+    F_SAWON_SEQ varchar(10) NULL
+)
+GO
+
+-- Dong fares: a branch's dongs for a store, their details and the store's own copy.
+CREATE TABLE N_DELV_DONG (
+    F_BRAN_CD varchar(10) NULL,
+    F_CUSTSEQ varchar(10) NULL,
+    F_BUN varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL
+)
+GO
+
+CREATE TABLE N_DELV_DONGDETAIL (
+    F_BUNHO varchar(20) NULL,
+    F_BUN varchar(20) NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADDR_CODE_1 varchar(20) NULL,
+    F_ADDR_CODE_2 varchar(20) NULL,
+    F_DONG_NAME nvarchar(50) NULL,
+    F_ADDR_CODE varchar(20) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL,
+    F_GBN varchar(2) NULL,
+    F_ADDR nvarchar(200) NULL,
+    F_BUNGI varchar(30) NULL,
+    F_EXTRA nvarchar(100) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_DELV_DONGDETAILCUST (
+    F_BUNHO varchar(20) NULL,
+    F_BUN varchar(20) NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADDR_CODE_1 varchar(20) NULL,
+    F_ADDR_CODE_2 varchar(20) NULL,
+    F_DONG_NAME nvarchar(50) NULL,
+    F_ADDR_CODE varchar(20) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL,
+    F_GBN varchar(2) NULL,
+    F_ADDR nvarchar(200) NULL,
+    F_BUNGI varchar(30) NULL,
+    F_EXTRA nvarchar(100) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL,
+    F_CUSTSEQ varchar(10) NULL
+)
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+
+CREATE FUNCTION dbo.FN_BRANNM(@bran_cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @bran_cd) END
+GO
+
+CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_BANKNM from N_BANK where F_BANKCD = @bankcd) END
+GO
+
+-- A phone number as written: 010-1234-5678.
+CREATE FUNCTION dbo.FN_HANDPH(@hp varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@hp) = 11 then substring(@hp, 1, 3) + '-' + substring(@hp, 4, 4) + '-' + substring(@hp, 8, 4) when len(@hp) = 10 then substring(@hp, 1, 3) + '-' + substring(@hp, 4, 3) + '-' + substring(@hp, 7, 4) else @hp end) END
+GO
+
+-- yyyyMMdd text as yyyy-MM-dd.
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select case when len(@dte) = 8 then substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2) else @dte end) END
+GO
+
+-- Number of staff linked to an admin customer.
+CREATE FUNCTION dbo.FN_CUSTOMERDEPT_CNT(@seq varchar(10)) RETURNS int AS BEGIN RETURN (select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = @seq) END
+GO
+
+-- 'N' for a customer that no longer takes orders (F_DELYN 'N'), else 'Y'.
+CREATE FUNCTION dbo.FN_CUST_ORDER(@seq varchar(10)) RETURNS varchar(1) AS BEGIN RETURN (select case when isnull(F_DELYN, 'Y') = 'N' then 'N' else 'Y' end from N_CUSTOMER where F_SEQ = @seq) END
+GO
+
+-- The admin customer's own seq.
+CREATE FUNCTION dbo.FN_ADMINSEQ(@seq varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select @seq) END
+GO
+
+-- Districts (시군구) for the region tree, and the addresses (동) under them.
+CREATE TABLE N_ADDR_SIGU (
+    F_SEQ int NOT NULL PRIMARY KEY,
+    F_ADDR_SI_DO nvarchar(20) NULL,
+    F_ADDR_GU_GUN nvarchar(20) NULL,
+    F_ADDR_CODE_1 varchar(10) NULL
+)
+GO
+
+CREATE TABLE N_NEWADDR (
+    F_BUILDINGBUN varchar(30) NULL,
+    F_ADDR_CODE_1 varchar(10) NULL,
+    F_BUPJUNGDONGCD varchar(10) NULL,
+    F_BUPJUNGUPDONG nvarchar(30) NULL
+)
+GO

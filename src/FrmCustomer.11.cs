@@ -14,7 +14,6 @@ using Encoding = System.Text.Encoding;
 
 namespace ObnoRia
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : Form
 
@@ -1528,15 +1527,5 @@ namespace ObnoRia
             dataview_cust2();
         }
 
-        /// <summary>
-        /// Doubles every single quote so a value can sit inside a '...' SQL literal, e.g. O'Neil
-        /// becomes O''Neil. A null value becomes an empty string, so callers never have to check
-        /// for null first. This is the only treatment values get before being spliced into the
-        /// statements on this form.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
     }
 }

@@ -23,15 +23,6 @@ namespace ObnoRia
     public partial class FrmCustomer :  Form
     {
         /// <summary>
-        /// Doubles single quotes so the value can sit inside a single-quoted T-SQL literal; O'Neil
-        /// becomes O''Neil. Null is returned as null, and concatenating it yields an empty literal.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Reloads the current row of dataGridView12 from N_DELV_DONGDETAILCUST by bunho, bun and
         /// the store in T_SEQ. Only the first result row is used, and if none matches the grid row
         /// is left as it was.

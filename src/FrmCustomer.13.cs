@@ -1,5 +1,3 @@
-using App_Stat;
-using DotNet_Lib;
 using System;
 using System.Data;
 using System.Drawing;

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using LGU.BASEOPEN.API;
 using System.Management;
-using einsazon;
-using LgControls;
 using System.Security.Permissions;
 using Microsoft.Win32;
 using System.Runtime.InteropServices.ComTypes;
@@ -201,19 +198,6 @@ namespace ObnoRia
                 SQL = SQL + " and a.f_bigo like '%" + EscapeSqlText(textBox8.Text) + "%'";
             }
             return SQL;
-        }
-
-        /// <summary>
-        /// Doubling single quotes keeps the value inside its quoted SQL literal. Null is passed
-        /// through, and concatenating it adds nothing.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            if (value == null)
-            {
-                return value;
-            }
-            return value.Replace("'", "''");
         }
 
         private void button70_Click(object sender, EventArgs e)

@@ -8,8 +8,6 @@ using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Web;
 using System.Data.OleDb;
-using LGU;
-using LGU_AP;
 using System.Management;
 
 namespace ObnoRia

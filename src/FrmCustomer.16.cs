@@ -9,14 +9,12 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel.Channels;
 using System.Management;
-using AxLGUBASEOPENAPILib;
 using System.IO.Ports;
 using System.Net.Sockets;
 using Microsoft.Office.Interop.Excel;
 
 namespace ObnoRia
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : Form
     {
@@ -374,13 +372,13 @@ namespace ObnoRia
             // together with the adjustment amount stripped of commas and the selected company
             // code.
             if (dataGridView1.Rows.Count < 1) return;
-              FrmKisaaddfeeamt1 f = new FrmKisaaddfeeamt1();
+              FrmKisaaddfeeamt f = new FrmKisaaddfeeamt();
               string seq = dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
               string cust_compnm = dataGridView1.CurrentRow.Cells["F_CUST_COMPNM"].Value.ToString();
               string cust_brancd = s_company.SelectedValue.ToString();
               
               f.p_Seq =seq;
-              f.p_CUST_COMPNM =cust_compnm;
+              f.p_KISA_NM =cust_compnm;
               f.p_ADJUST_AMT = T_ADJUST_AMT.Text.Replace(",","");
               f.p_brancd =cust_brancd;
               // Opens modally, so the rest of this form waits until the dialog closes.

@@ -392,11 +392,6 @@ namespace ObnoRia
 			MessageBox.Show(File_Name + " 엑셀로 전환되었습니다.");
 		}
 
-		private static string EscapeSqlLiteral(object value)
-		{
-			return Convert.ToString(value).Replace("'", "''");
-		}
-
 		private void releaseObject(object obj)
 		{
 			try

@@ -6,7 +6,6 @@ namespace ObnoRia
     using System.Windows.Forms;
     using System.Security.Permissions;
     using System.Collections.Generic;
-    using AxLGUBASEOPENAPILib;
 
 
     public partial class FrmCustomer : Form

@@ -7,10 +7,8 @@ using System.Security.Permissions;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
-using AxLGUBASEOPENAPILib;
 
 namespace ObnoRia {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : Form {
         #region 조회

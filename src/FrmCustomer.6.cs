@@ -3,18 +3,13 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using System.Data.SqlClient;
 
 namespace ObnoRia
 {
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [ComVisibleAttribute(true)]
     public partial class FrmCustomer : Form
     {
-        public System.Windows.Forms.ComboBox s_company5;
-        private System.Windows.Forms.TextBox s_comp_nm1;
-
         /// <summary>
         /// Doubles every single quote so a value can sit inside a quoted SQL literal without ending
         /// it; null becomes an empty string so callers never get a null back. Every value spliced

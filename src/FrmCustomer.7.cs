@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
 using EXCEL = Microsoft.Office.Interop.Excel;
 using System.Management;
-using LGUBASEOPENAPILib;
 
 namespace ObnoRia
 {

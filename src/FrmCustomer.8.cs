@@ -16,7 +16,6 @@ using System.Net.Mime;
 namespace ObnoRia
 {
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class FrmCustomer : Form
     {
         #region 사용자 함수

@@ -10,7 +10,6 @@ using System.Management;
 
 using System.Net.NetworkInformation;
 
-using AxLGUBASEOPENAPILib;
 
 using System.ServiceModel.Channels;
 using System.ServiceModel;

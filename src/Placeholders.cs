@@ -8,9 +8,9 @@ namespace ObnoRia
 
     public class FrmOrderPop : Form { }
 
-    public class FrmCustomer : Form { }
-
     public class FrmCalc : Form { }
+
+    public class FrmKisaaddfeeamt : Form { public string p_Seq, p_brancd, p_KISA_NM, p_ADJUST_AMT; } // until FrmKisa lands
 
     public class FrmKisa : Form { }
 
