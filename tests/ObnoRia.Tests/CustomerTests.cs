@@ -120,5 +120,130 @@ namespace ObnoRia.Tests
                 Assert.Equal("박담당", Grid(form).CurrentRow.Cells["F_CUST_PRS"].Value);
             });
         }
+
+        [Fact]
+        public void CarType19RefusesAnIdAnotherCustomerHas()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string id = Unique("id");
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_ID) values ('00001', @p0, @p0) select 1", id);
+                Ui.Click(form, "cmdNew");
+                Ui.Find<ComboBox>(form, "s_company").SelectedValue = "00001";
+                Ui.Find<TextBox>(form, "T_CUST_COMPNM").Text = "배달상점" + id;
+                Ui.Find<TextBox>(form, "T_CUST_ID").Text = id;
+                Ui.Find<ComboBox>(form, "T_CUST_CARGB").SelectedValue = "19";
+                Ui.Click(form, "cmdSave");
+
+                Assert.Equal(new[] { id + " ID로 고객이 있습니다" }, Ui.Messages);
+                Assert.Empty(Ui.Query("select F_SEQ from N_CUSTOMER where F_CUST_COMPNM = @p0", "배달상점" + id).Rows);
+            });
+        }
+
+        [Fact]
+        public void SaveWithApplyToAllSetsTheSurchargeOfEveryStoreOfTheBranch()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("할증상사");
+                Create(form, name);
+                Search(form, "다라치킨");
+                Ui.Find<ComboBox>(form, "TR_AMT_HAL").Text = "전체적용";
+                Ui.Find<CheckBox>(form, "C_HAL_SNOW").Checked = true;
+                Ui.Find<TextBox>(form, "TR_HAL_RAIN").Text = "700";
+                Ui.Messages.Clear();
+                Ui.Click(form, "cmdSave");
+
+                Assert.Equal(new[] { "전체 상점에 할증적용하시겠습니까", "저장되었습니다" }, Ui.Messages);
+                Assert.Equal("700", Ui.Query("select R_HAL_RAIN from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0][0]);
+            });
+        }
+
+        [Fact]
+        public void CopyRegistersTheShownCustomerAgainUnderTheLoginBranch()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("복사상사");
+                Create(form, name);
+                Search(form, name);
+                Ui.Find<TextBox>(form, "T_CUST_ADDRDONG").Text = "1168010100";
+                Ui.Messages.Clear();
+                Ui.Click(form, "cmdCopy");
+
+                DataTable rows = Ui.Query("select F_BRAN_CD, F_CUST_PRS from N_CUSTOMER where F_CUST_COMPNM = @p0", name);
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("홍길동", r["F_CUST_PRS"]));
+            });
+        }
+
+        [Fact]
+        public void CopyWithoutContactPersonIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("복사거절");
+                Create(form, name);
+                Search(form, name);
+                Ui.Find<TextBox>(form, "T_CUST_PRS").Text = "";
+                Ui.Messages.Clear();
+                Ui.Click(form, "cmdCopy");
+
+                Assert.Equal(new[] { "담당자를 입력하세요" }, Ui.Messages);
+                Assert.Single(Ui.Query("select F_SEQ from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows);
+            });
+        }
+
+        [Fact]
+        public void DoubleClickOpensTheDetailPopupWhichSavesAndReturnsTheCustomer()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("상세상사");
+                Create(form, name);
+                Search(form, name);
+                typeof(FrmCustomer).GetMethod("dataGridView1_DoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { Grid(form), EventArgs.Empty });
+                Ui.Pump(50);
+                FrmCustInfo info = Application.OpenForms.OfType<FrmCustInfo>().Single();
+                Assert.Equal(name, Ui.Find<TextBox>(info, "T_CUST_COMPNM").Text);
+                Ui.Find<TextBox>(info, "T_CUST_PRS").Text = "최상세";
+                Ui.Click(info, "cmdSave");
+
+                Assert.Equal("최상세", info.p_CUST_PRS);
+                Assert.Equal("01055556666", info.p_CUST_HPNO);
+                Assert.Equal("최상세", Ui.Query("select F_CUST_PRS from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0][0]);
+            });
+        }
+
+        [Fact]
+        public void ReserveAdjustAddsTheAmountAndTheHistoryWindowListsIt()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("적립상사");
+                Create(form, name);
+                Search(form, name);
+                Ui.Click(form, "button3");
+                Ui.Find<TextBox>(form, "T_AMT").Text = "5,000";
+                Ui.Find<TextBox>(form, "T_BIGO").Text = "이벤트적립";
+                Ui.Click(form, "btnSave");
+
+                Assert.Equal("5000", Ui.Query("select F_CUST_AMT from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0][0].ToString());
+                Assert.Equal("5000", Grid(form).CurrentRow.Cells["F_CUST_AMT"].Value);
+                Ui.Click(form, "button7");
+                Ui.Pump(50);
+                FrmAllow history = Application.OpenForms.OfType<FrmAllow>().Single();
+                DataGridView rows = Ui.Find<DataGridView>(history, "dataGridView1");
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal("이벤트적립", rows.Rows[0].Cells[2].Value);
+            });
+        }
     }
 }
