@@ -396,7 +396,8 @@ namespace ObnoRia
 		{
 			try
 			{
-				System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+				if (System.Runtime.InteropServices.Marshal.IsComObject(obj))
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 				obj = null;
 			}
 			catch (Exception ex)

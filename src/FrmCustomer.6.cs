@@ -783,11 +783,10 @@ namespace ObnoRia
                 for (int x = 1; x < 42; x++)
                 {
                     headers[x] = dataGridView1.Rows[0].Cells[x].OwningColumn.HeaderText.ToString();
-                    // Grid column x goes to letter 'A'+x, so column 1 lands in B and column 41
-                    // lands in 'j'. Past 25 the code leaves the A to Z range, and Excel reads
-                    // those letters as lowercase column names.
+                    // Grid column x goes to letter 'A'+x, so column 1 lands in B; past Z the
+                    // letters go on as AA, AB, ..., so column 41 lands in AP.
                     columnCode = x + 65;
-                    columnLetters[x] = Convert.ToString((char)columnCode);
+                    columnLetters[x] = columnCode <= 90 ? Convert.ToString((char)columnCode) : "A" + (char)(columnCode - 26);
                 }
 
                 try

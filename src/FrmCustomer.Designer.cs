@@ -3793,11 +3793,7 @@ namespace ObnoRia {
             this.F_CUST_AMT,
             this.R_CUST_AMT,
             this.F_CUST_TELNO_S,
-            this.F_CUST_HPNO1,
-            this.F_CUST_HPNO2,
             this.F_CUST_FAXNO,
-            this.F_CUST_FAXNO1,
-            this.F_CUST_FAXNO2,
             this.F_CUST_AUTH,
             this.F_CUST_ADDRDONG,
             this.F_LAT,
@@ -3933,7 +3929,11 @@ namespace ObnoRia {
             this.R_MON_FEE1,
             this.R_MINUS_DTE1,
             this.F_BRAN_CD11,
-            this.F_TAX_GBN});
+            this.F_TAX_GBN,
+            this.F_CUST_HPNO1,
+            this.F_CUST_HPNO2,
+            this.F_CUST_FAXNO1,
+            this.F_CUST_FAXNO2});
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.TabIndex = 0;

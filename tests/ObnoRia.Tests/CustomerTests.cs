@@ -245,5 +245,48 @@ namespace ObnoRia.Tests
                 Assert.Equal("이벤트적립", rows.Rows[0].Cells[2].Value);
             });
         }
+
+        // Answers each save dialog the screen opens with the next of the given paths.
+        private static Timer AnswerSaveDialogs(params string[] paths)
+        {
+            int next = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                {
+                    Control[] controls = dialog.Controls.Cast<Control>().ToArray();
+                    controls.OfType<ComboBox>().First(c => c.Text == "TempName").Text = paths[next++];
+                    controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void ExcelExportWritesTheListedCustomers()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                Search(form, "다라치킨");
+                string grid = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("grid") + ".xls"), query = grid.Replace("grid", "query");
+                using (AnswerSaveDialogs(grid, query))
+                {
+                    Ui.Click(form, "button8");
+                }
+
+                Assert.Equal(new[] { "엑셀로 전환되었습니다.", query + " 엑셀로 전환되었습니다." }, Ui.Messages);
+                string[] gridLines = System.IO.File.ReadAllLines(grid);
+                Assert.Contains("다라치킨", gridLines[1]);
+                string[] headers = gridLines[0].Split('\t');
+                Assert.Equal(42, headers.Length);
+                Assert.NotEqual("", headers[41]);
+                string[] queryLines = System.IO.File.ReadAllLines(query);
+                Assert.StartsWith("회원사명\t회사명\t담당자", queryLines[0]);
+                Assert.Contains("다라치킨", queryLines.Skip(1).First(l => l.Contains("다라치킨")));
+            });
+        }
     }
 }
