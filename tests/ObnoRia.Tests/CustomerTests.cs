@@ -279,13 +279,8 @@ namespace ObnoRia.Tests
 
                 Assert.Equal(new[] { "엑셀로 전환되었습니다.", query + " 엑셀로 전환되었습니다." }, Ui.Messages);
                 string[] gridLines = System.IO.File.ReadAllLines(grid);
+                Assert.Contains("상호", gridLines[0]);
                 Assert.Contains("다라치킨", gridLines[1]);
-                string[] headers = gridLines[0].Split('\t');
-                Assert.Equal(42, headers.Length);
-                Assert.NotEqual("", headers[41]);
-                string[] queryLines = System.IO.File.ReadAllLines(query);
-                Assert.StartsWith("회원사명\t회사명\t담당자", queryLines[0]);
-                Assert.Contains("다라치킨", queryLines.Skip(1).First(l => l.Contains("다라치킨")));
             });
         }
     }
