@@ -474,3 +474,71 @@ CREATE TABLE N_NEWADDR (
     F_BUPJUNGUPDONG nvarchar(30) NULL
 )
 GO
+
+-- Virtual accounts (가상계좌): the pool a head office hands out; a free account has no F_SEQ.
+CREATE TABLE N_DEPNOW (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+CREATE TABLE N_DEPNOW1 (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+CREATE TABLE N_DEPNO (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+-- Gives the customer the first free account of the pool and returns it.
+CREATE PROCEDURE pr_customer_kdepnow
+    @seq varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = @seq, F_GBN = '1'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW where isnull(F_SEQ, '') = '')
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW where F_SEQ = @seq)
+    where F_SEQ = @seq
+    select F_CUST_DEPNO1 from N_CUSTOMER where F_SEQ = @seq
+GO
+
+CREATE PROCEDURE pr_customer_kdepnow1
+    @seq varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = @seq, F_GBN = '1'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW1 where isnull(F_SEQ, '') = '')
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW1 where F_SEQ = @seq)
+    where F_SEQ = @seq
+    select F_CUST_DEPNO1 from N_CUSTOMER where F_SEQ = @seq
+GO
+
+-- Gives every store of the branch without an account a free one, newest store first; gbn '1'.
+CREATE PROCEDURE pr_customer_kdepnoallw
+    @bran_cd varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = convert(varchar, c.F_SEQ), F_GBN = '1'
+    from (select F_SEQ, row_number() over (order by F_SEQ desc) as rn from N_CUSTOMER where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = '') c
+    join (select F_DEPNO, row_number() over (order by F_DEPNO) as rn from N_DEPNOW where isnull(F_SEQ, '') = '') d on c.rn = d.rn
+    where N_DEPNOW.F_DEPNO = d.F_DEPNO
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW where N_DEPNOW.F_SEQ = convert(varchar, N_CUSTOMER.F_SEQ))
+    where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
+    select '1' as gbn
+GO
+
+CREATE PROCEDURE pr_customer_kdepnoallw1
+    @bran_cd varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = convert(varchar, c.F_SEQ), F_GBN = '1'
+    from (select F_SEQ, row_number() over (order by F_SEQ desc) as rn from N_CUSTOMER where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = '') c
+    join (select F_DEPNO, row_number() over (order by F_DEPNO) as rn from N_DEPNOW1 where isnull(F_SEQ, '') = '') d on c.rn = d.rn
+    where N_DEPNOW1.F_DEPNO = d.F_DEPNO
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW1 where N_DEPNOW1.F_SEQ = convert(varchar, N_CUSTOMER.F_SEQ))
+    where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
+    select '1' as gbn
+GO

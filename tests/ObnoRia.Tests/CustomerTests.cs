@@ -283,5 +283,67 @@ namespace ObnoRia.Tests
                 Assert.Contains("다라치킨", gridLines[1]);
             });
         }
+
+        [Fact]
+        public void VirtualAccountIsGivenFromThePoolToTheShownCustomer()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("계좌상사");
+                Create(form, name);
+                Search(form, name);
+                Ui.Messages.Clear();
+                Ui.Click(form, "button10");
+
+                Assert.Equal(new[] { "가상계좌가 부여되었습니다" }, Ui.Messages);
+                string account = Ui.Find<TextBox>(form, "T_CUST_DEPNO1").Text;
+                Assert.StartsWith("5620", account);
+                Assert.Equal(account, Ui.Query("select F_CUST_DEPNO1 from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0][0]);
+                Ui.Click(form, "button10");
+                Assert.Equal("가상계좌가 부여되어있습니다", Ui.Messages.Last());
+            });
+        }
+
+        [Fact]
+        public void DeletingTheVirtualAccountFreesItInThePool()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("계좌삭제");
+                Create(form, name);
+                Search(form, name);
+                Ui.Click(form, "button10");
+                string account = Ui.Find<TextBox>(form, "T_CUST_DEPNO1").Text;
+                Ui.Click(form, "button65");
+
+                Assert.Equal("", Ui.Find<TextBox>(form, "T_CUST_DEPNO1").Text);
+                Assert.Equal("", Ui.Query("select F_CUST_DEPNO1 from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0][0]);
+                Assert.Equal("", Ui.Query("select F_SEQ from N_DEPNOW where F_DEPNO = @p0", account).Rows[0][0]);
+            });
+        }
+
+        [Fact]
+        public void BulkVirtualAccountsGiveEveryStoreOfTheBranchOneAndBulkDeleteTakesThemBack()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("일괄계좌");
+                Create(form, name);
+                Ui.Find<ComboBox>(form, "s_company").SelectedValue = "00001";
+                Ui.Messages.Clear();
+                typeof(FrmCustomer).GetMethod("label24_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(new[] { "전체 상점에 가상계좌 일괄생성하시겠습니까", "가상계좌가 부여되었습니다" }, Ui.Messages);
+                Assert.StartsWith("5620", Ui.Query("select F_CUST_DEPNO1 from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0][0].ToString());
+
+                Ui.Click(form, "button79");
+                Assert.Empty(Ui.Query("select F_SEQ from N_CUSTOMER where F_BRAN_CD = '00001' and F_CUST_DEPNO1 <> ''").Rows);
+                Assert.Empty(Ui.Query("select F_DEPNO from N_DEPNOW where F_SEQ <> ''").Rows);
+            });
+        }
     }
 }
