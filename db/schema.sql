@@ -346,9 +346,9 @@ GO
 -- A store's distance bands, weight fares and monthly contract counts.
 CREATE TABLE N_CUSTOMER_DTS (
     SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_SEQ varchar(10) NULL,
-    F_S_KM numeric(18,1) NULL,
-    F_E_KM numeric(18,1) NULL,
+    F_SEQ int NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
     F_AMT numeric(18,0) NULL,
     F_INPUTDTE datetime NULL DEFAULT getdate()
 )
@@ -356,7 +356,7 @@ GO
 
 CREATE TABLE N_CUSTOMER_WHT (
     SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_SEQ varchar(10) NULL,
+    F_SEQ int NULL,
     F_WHT numeric(18,0) NULL,
     F_AMT numeric(18,0) NULL
 )
@@ -364,7 +364,7 @@ GO
 
 CREATE TABLE N_STORE_CONTRACTCNT (
     SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_SEQ varchar(10) NULL,
+    F_SEQ int NULL,
     F_MON_AMT numeric(18,0) NULL,
     F_CONTRACT_CNT numeric(18,0) NULL
 )

@@ -24,7 +24,7 @@ namespace ObnoRia
         {
             Text = p_CUST_COMPNM + " 적립금내역 " + p_CUST_DEPNO1;
             DBCONN db = new DBCONN();
-            dataGridView1.DataSource = db.GetDataSet("select a.F_REGDTE as 일자, a.F_AMT as 금액, a.F_BIGO as 적요 from N_ALLOWANCE a join N_CUSTOMER b on a.F_SEQ = b.F_SEQ"
+            dataGridView1.DataSource = db.GetDataSet("select a.F_REGDTE as 일자, a.F_AMT as 금액, a.F_BIGO as 적요 from N_ALLOWANCE a join N_CUSTOMER b on a.F_SEQ = convert(varchar, b.F_SEQ)"
                 + " where a.F_GBN = '2' and b.F_CUST_CD = @p0 order by a.F_REGDTE desc", p_CUST_CD).Tables[0];
             db.Close();
         }

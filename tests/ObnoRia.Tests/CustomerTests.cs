@@ -345,5 +345,107 @@ namespace ObnoRia.Tests
                 Assert.Empty(Ui.Query("select F_DEPNO from N_DEPNOW where F_SEQ <> ''").Rows);
             });
         }
+
+        // A new store, shown, with its fee panel open.
+        private static FrmCustomer OpenFeePanel(string name)
+        {
+            FrmCustomer form = Open();
+            Create(form, name);
+            Search(form, name);
+            Ui.Click(form, "cmdTax");
+            Ui.Messages.Clear();
+            return form;
+        }
+
+        private static void GenerateBands(FrmCustomer form)
+        {
+            Ui.Click(form, "button56");
+            Ui.Find<TextBox>(form, "txtkm").Text = "2";
+            Ui.Find<TextBox>(form, "txtskm").Text = "0";
+            Ui.Find<TextBox>(form, "txtekm").Text = "6";
+            Ui.Find<TextBox>(form, "txtakm").Text = "2";
+            Ui.Find<TextBox>(form, "txtamt").Text = "3000";
+            Ui.Find<TextBox>(form, "txtamt1").Text = "500";
+            Ui.Click(form, "button60");
+        }
+
+        private static DataTable Bands(string name)
+        {
+            return Ui.Query("select a.F_S_KM, a.F_E_KM, a.F_AMT from N_CUSTOMER_DTS a join N_CUSTOMER b on a.F_SEQ = b.F_SEQ where b.F_CUST_COMPNM = @p0 order by a.SEQ", name);
+        }
+
+        [Fact]
+        public void DistanceBandGeneratorAddsABandPerStepWithRisingFares()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("구간상점");
+                FrmCustomer form = OpenFeePanel(name);
+                GenerateBands(form);
+
+                DataTable bands = Bands(name);
+                Assert.Equal(4, bands.Rows.Count);
+                Assert.Equal(new[] { "3000", "3500", "4000", "4500" }, bands.Rows.Cast<DataRow>().Select(r => r["F_AMT"].ToString()));
+                Assert.Equal(4.0m, Convert.ToDecimal(bands.Rows[2]["F_E_KM"]));
+                Assert.Equal(4, Grid(form, "dataGridView9").Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void DistanceBandUpdateChangesTheCurrentBand()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("구간수정");
+                FrmCustomer form = OpenFeePanel(name);
+                GenerateBands(form);
+                DataGridView grid = Grid(form, "dataGridView9");
+                grid.CurrentCell = grid.Rows[1].Cells["F_S_KM"];
+                Ui.Find<TextBox>(form, "T_S_KM").Text = "1";
+                Ui.Find<TextBox>(form, "T_E_KM").Text = "2.5";
+                Ui.Find<TextBox>(form, "T_DELVAMT").Text = "3,300";
+                Ui.Click(form, "button55");
+
+                DataRow band = Bands(name).Rows[1];
+                Assert.Equal(2.5m, Convert.ToDecimal(band["F_E_KM"]));
+                Assert.Equal("3300", band["F_AMT"].ToString());
+            });
+        }
+
+        [Fact]
+        public void DistanceBandDeleteAllEmptiesTheStoresBands()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("구간삭제");
+                FrmCustomer form = OpenFeePanel(name);
+                GenerateBands(form);
+                Ui.Click(form, "button57");
+
+                Assert.Empty(Bands(name).Rows);
+                Assert.Empty(Grid(form, "dataGridView9").Rows);
+            });
+        }
+
+        [Fact]
+        public void DistanceBandsApplyToEveryOtherStoreOfTheBranch()
+        {
+            Ui.Run(() =>
+            {
+                string other = Unique("적용대상");
+                FrmCustomer form = Open();
+                Create(form, other);
+                string name = Unique("구간원본");
+                Create(form, name);
+                Search(form, name);
+                Ui.Click(form, "cmdTax");
+                GenerateBands(form);
+                Ui.Messages.Clear();
+                Ui.Click(form, "button45");
+
+                Assert.Equal(new[] { "전체 상점에 거리별요금을 적용하시겠습니까" }, Ui.Messages);
+                Assert.Equal(Bands(name).Rows.Cast<DataRow>().Select(r => r["F_AMT"].ToString()), Bands(other).Rows.Cast<DataRow>().Select(r => r["F_AMT"].ToString()));
+            });
+        }
     }
 }
