@@ -74,11 +74,15 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 FrmCustomer form = Open();
-                Search(form, "다라치킨");
+                string name = Unique("상세표시");
+                Create(form, name);
+                Ui.Query("insert into N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) select F_SEQ, 0, 3, 3000 from N_CUSTOMER where F_CUST_COMPNM = @p0"
+                    + " insert into N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) select F_SEQ, 3, 5, 4000 from N_CUSTOMER where F_CUST_COMPNM = @p0 select 1", name);
+                Search(form, name);
 
-                Assert.Equal("다라치킨", Ui.Find<TextBox>(form, "T_CUST_COMPNM").Text);
-                Assert.Equal("이영희", Ui.Find<TextBox>(form, "T_CUST_PRS").Text);
-                Assert.Equal("상점", Ui.Find<ComboBox>(form, "T_CUST_CLASS").Text);
+                Assert.Equal(name, Ui.Find<TextBox>(form, "T_CUST_COMPNM").Text);
+                Assert.Equal("홍길동", Ui.Find<TextBox>(form, "T_CUST_PRS").Text);
+                Assert.Equal("010-5555-6666", Ui.Find<TextBox>(form, "T_CUST_HPNO").Text);
                 DataGridView bands = Grid(form, "dataGridView9");
                 Assert.Equal(2, bands.Rows.Count);
                 Assert.Equal("4000", bands.Rows[1].Cells["f_delvamt"].Value.ToString());
