@@ -451,5 +451,89 @@ namespace ObnoRia.Tests
                 Assert.Equal(Bands(name).Rows.Cast<DataRow>().Select(r => r["F_AMT"].ToString()), Bands(other).Rows.Cast<DataRow>().Select(r => r["F_AMT"].ToString()));
             });
         }
+
+        // Two dong fares of the branch set for the store, imported with 동요금가져오기.
+        private static FrmCustomer OpenDongFares(string name)
+        {
+            FrmCustomer form = OpenFeePanel(name);
+            string seq = Ui.Find<TextBox>(form, "T_SEQ").Text;
+            Ui.Query("insert into N_DELV_DONG (F_BRAN_CD, F_CUSTSEQ, F_BUN, F_BUILDINGBUN) values ('00001', @p0, @p0, 'B1')"
+                + " insert into N_DELV_DONGDETAIL (F_BUNHO, F_BUN, F_BRAN_CD, F_DONG_NAME, F_BUILDINGBUN, F_ADDR, F_AMT) values ('11', @p0, '00001', '역삼동', 'B1', '역삼로 1', 3000)"
+                + " insert into N_DELV_DONGDETAIL (F_BUNHO, F_BUN, F_BRAN_CD, F_DONG_NAME, F_BUILDINGBUN, F_ADDR, F_AMT) values ('12', @p0, '00001', '삼성동', 'B1', '삼성로 2', 3500) select 1", seq);
+            Ui.Find<TabControl>(form, "tabControl2").SelectedIndex = 1;
+            Ui.Click(form, "button53");
+            return form;
+        }
+
+        private static DataTable DongFares(string name)
+        {
+            return Ui.Query("select a.F_BUNHO, a.F_AMT from N_DELV_DONGDETAILCUST a join N_CUSTOMER b on a.F_CUSTSEQ = convert(varchar, b.F_SEQ) where b.F_CUST_COMPNM = @p0 order by a.F_BUNHO", name);
+        }
+
+        [Fact]
+        public void DongFareImportCopiesTheBranchDongsToTheStoreAndListsThem()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("동요금");
+                FrmCustomer form = OpenDongFares(name);
+
+                Assert.Equal(new[] { "11", "12" }, DongFares(name).Rows.Cast<DataRow>().Select(r => r["F_BUNHO"].ToString()));
+                DataGridView grid = Grid(form, "dataGridView12");
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("삼성동", grid.Rows[1].Cells["c_dong_name"].Value);
+                Assert.Equal("3500", grid.Rows[1].Cells["f_amt"].Value);
+            });
+        }
+
+        [Fact]
+        public void DongFareDeleteRemovesTheCurrentDong()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("동삭제");
+                FrmCustomer form = OpenDongFares(name);
+                DataGridView grid = Grid(form, "dataGridView12");
+                grid.CurrentCell = grid.Rows[0].Cells["c_dong_name"];
+                Ui.Click(form, "button43");
+
+                Assert.Equal(new[] { "삭제되었습니다" }, Ui.Messages);
+                Assert.Equal(new[] { "12" }, DongFares(name).Rows.Cast<DataRow>().Select(r => r["F_BUNHO"].ToString()));
+                Assert.Equal(1, grid.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void DongFareDeleteAllEmptiesTheStoresDongs()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("동전체");
+                FrmCustomer form = OpenDongFares(name);
+                Ui.Click(form, "button54");
+
+                Assert.Equal(new[] { "전체삭제되었습니다" }, Ui.Messages);
+                Assert.Empty(DongFares(name).Rows);
+                Assert.Empty(Grid(form, "dataGridView12").Rows);
+            });
+        }
+
+        [Fact]
+        public void DongFaresApplyToEveryOtherStoreOfTheBranch()
+        {
+            Ui.Run(() =>
+            {
+                string other = Unique("동적용대상");
+                Ui.Login();
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM) values ('00001', @p0) select 1", other);
+                string name = Unique("동원본");
+                FrmCustomer form = OpenDongFares(name);
+                Ui.Find<TabControl>(form, "tabControl2").SelectedIndex = 0;
+                Ui.Click(form, "button46");
+
+                Assert.Equal(new[] { "전체 상점에 동별요금을 적용하시겠습니까" }, Ui.Messages);
+                Assert.Equal(new[] { "11", "12" }, DongFares(other).Rows.Cast<DataRow>().Select(r => r["F_BUNHO"].ToString()));
+            });
+        }
     }
 }
