@@ -314,6 +314,7 @@ CREATE TABLE N_CUSTOMER (
     F_BRAN_CDS varchar(10) NULL,
     R_CONTRACT_USECNT varchar(10) NULL,
     R_HAL_ICE varchar(10) NULL,
+    F_INPUTDTE datetime NULL,
     F_REGDTE datetime NULL DEFAULT getdate()
 )
 GO

@@ -314,7 +314,7 @@ namespace ObnoRia
 
         private void button80_Click(object sender, EventArgs e)
         {
-            if (System.Windows.Forms.DialogResult.OK == System.Windows.Forms.MessageBox.Show(s_company.Text + " 회원사 상점에 좌표를 일괄 적용하시겠습니까", "알림", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning))
+            if (System.Windows.Forms.DialogResult.OK == System.Windows.Forms.MessageBox.Show(s_company.Text + " 회원사 상점에 요금여부 기준적용하시겠습니까", "알림", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning))
             {
                 string strsql = "";
                 DBCONN CN = new DBCONN();

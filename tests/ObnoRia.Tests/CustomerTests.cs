@@ -535,5 +535,93 @@ namespace ObnoRia.Tests
                 Assert.Equal(new[] { "11", "12" }, DongFares(other).Rows.Cast<DataRow>().Select(r => r["F_BUNHO"].ToString()));
             });
         }
+
+        private static void Handler(FrmCustomer form, string name)
+        {
+            typeof(FrmCustomer).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // A second store of the head office, made directly, that the bulk applies must reach.
+        private static DataRow OtherStore(string name, string columns)
+        {
+            return Ui.Query("select " + columns + " from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0];
+        }
+
+        [Fact]
+        public void SurchargesApplyToEveryStoreOfTheBranch()
+        {
+            Ui.Run(() =>
+            {
+                string other = Unique("할증대상");
+                Ui.Login();
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM) values ('00001', @p0) select 1", other);
+                FrmCustomer form = OpenFeePanel(Unique("할증원본"));
+                string[,] boxes = { { "TR_HAL_RAIN", "600", "label102" }, { "TR_HAL_K", "700", "label103" }, { "TR_HAL_KONG", "800", "label105" },
+                    { "TR_HAL_I", "900", "label184" }, { "TR_HAL_W", "100", "label111" }, { "TR_HAL_U", "300", "label110" }, { "TR_HAL_C", "400", "label154" } };
+                for (int i = 0; i < boxes.GetLength(0); i++)
+                {
+                    Ui.Find<TextBox>(form, boxes[i, 0]).Text = boxes[i, 1];
+                    Handler(form, boxes[i, 2] + "_Click");
+                }
+                Ui.Find<TextBox>(form, "TR_HAL_I").Text = "1,000";
+                Ui.Find<CheckBox>(form, "C_HAL_ICE").Checked = true;
+                Ui.Find<RadioButton>(form, "radioButton13").Checked = true;
+                Ui.Click(form, "button76");
+
+                Assert.Equal(8, Ui.Messages.Count);
+                DataRow row = OtherStore(other, "R_HAL_RAIN, R_HAL_K, R_HAL_KONG, R_HAL_W, R_HAL_U, R_HAL_C, R_HAL_I, R_HAL_ICE, R_HAL_IGBN");
+                Assert.Equal(new object[] { "600", "700", "800", "100", "300", "400", "1000", "1", "1" }, row.ItemArray);
+            });
+        }
+
+        [Fact]
+        public void OpeningAndNightHoursApplyToEveryStoreOfTheBranch()
+        {
+            Ui.Run(() =>
+            {
+                string other = Unique("시간대상");
+                Ui.Login();
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM) values ('00001', @p0) select 1", other);
+                FrmCustomer form = OpenFeePanel(Unique("시간원본"));
+                Ui.Find<TextBox>(form, "TR_OPEN_TIMEF").Text = "0900";
+                Ui.Find<TextBox>(form, "TR_OPEN_TIMEE").Text = "2200";
+                Ui.Click(form, "button78");
+                Ui.Find<ComboBox>(form, "TR_NHT1_TIMEF").Text = "22";
+                Ui.Find<ComboBox>(form, "TR_NHT1_TIMEE").Text = "06";
+                Ui.Click(form, "button77");
+
+                Assert.Equal(new[] { "전체 상점에 업무시간적용하시겠습니까", "전체 상점에 심야시간적용하시겠습니까" }, Ui.Messages);
+                Assert.Equal(new object[] { "0900", "2200", "22", "06" }, OtherStore(other, "R_OPEN_TIMEF, R_OPEN_TIMEE, R_NHT1_TIMEF, R_NHT1_TIMEE").ItemArray);
+            });
+        }
+
+        [Fact]
+        public void CompanyFlagsApplyToEveryStoreOfTheChosenBranch()
+        {
+            Ui.Run(() =>
+            {
+                string other = Unique("기준대상");
+                Ui.Login();
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM) values ('00001', @p0) select 1", other);
+                FrmCustomer form = OpenFeePanel(Unique("기준원본"));
+                Ui.Find<ComboBox>(form, "s_company").SelectedValue = "00001";
+                Ui.Find<ComboBox>(form, "TR_FEE_YN").SelectedIndex = 1;
+                Handler(form, "label99_Click");
+                Ui.Find<ComboBox>(form, "TR_CONN_YN").SelectedIndex = 1;
+                Handler(form, "label98_Click");
+                Ui.Find<ComboBox>(form, "T_REQYN").Text = "요청";
+                Handler(form, "label168_Click");
+                Ui.Find<TextBox>(form, "T_ADJUST_AMT").Text = "1,500";
+                Handler(form, "label188_Click");
+
+                Assert.Equal("조정요금이 생성되었습니다", Ui.Messages.Last());
+                Assert.Equal(new object[] { "2", "2", "0", "1500" }, OtherStore(other, "R_FEE_YN, R_CONN_YN, F_REQYN, F_ADJUST_AMT").ItemArray);
+                Ui.Find<ComboBox>(form, "TR_FEE_YN").SelectedIndex = 0;
+                Ui.Click(form, "button80");
+                Assert.Contains("본사 회원사 상점에 요금여부 기준적용하시겠습니까", Ui.Messages);
+                Assert.Equal("1", OtherStore(other, "R_FEE_YN")[0]);
+            });
+        }
     }
 }
