@@ -623,5 +623,69 @@ namespace ObnoRia.Tests
                 Assert.Equal("1", OtherStore(other, "R_FEE_YN")[0]);
             });
         }
+
+        [Fact]
+        public void ContractUseCountIsSavedForTheStore()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("사용횟수");
+                Create(form, name);
+                Search(form, name);
+                Ui.Messages.Clear();
+                Ui.Find<TextBox>(form, "textBox6").Text = "30";
+                Ui.Click(form, "button73");
+
+                Assert.Equal(new[] { "저장되었습니다" }, Ui.Messages);
+                Assert.Equal("30", OtherStore(name, "R_CONTRACT_USECNT")[0]);
+            });
+        }
+
+        [Fact]
+        public void ParentBranchLinkIsSavedAndShownByName()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("상위지사");
+                Create(form, name);
+                Search(form, name);
+                Ui.Find<ComboBox>(form, "comboBox2").SelectedValue = "00001";
+                Ui.Click(form, "button75");
+
+                Assert.Equal("00001", OtherStore(name, "F_BRAN_CDS")[0]);
+                Search(form, name);
+                Assert.Equal("본사", Ui.Find<ComboBox>(form, "comboBox2").Text);
+            });
+        }
+
+        [Fact]
+        public void StorePopupsOpenWithTheStoresKeys()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string name = Unique("팝업상점");
+                Create(form, name);
+                Search(form, name);
+                Ui.Find<ComboBox>(form, "s_company").SelectedValue = "00001";
+                string seq = Ui.Find<TextBox>(form, "T_SEQ").Text;
+                Ui.Click(form, "cmdTax");
+                foreach (string button in new[] { "button66", "button69", "button47", "button58", "button9" })
+                {
+                    Ui.Click(form, button);
+                }
+                Ui.Pump(50);
+
+                FrmCustKisa kisa = Application.OpenForms.OfType<FrmCustKisa>().Single();
+                Assert.Equal(new[] { "00001", seq }, new[] { kisa.p_bran, kisa.p_seq });
+                FrmCustKisam kisam = Application.OpenForms.OfType<FrmCustKisam>().Single();
+                Assert.Equal(new[] { "00001", seq }, new[] { kisam.p_bran1, kisam.p_seq1 });
+                Assert.Equal("00001", Application.OpenForms.OfType<FrmFarconfig>().Single().p_brancd);
+                Assert.Equal(name, Application.OpenForms.OfType<FrmAddrdevl1>().Single().p_nm);
+                Assert.Single(Application.OpenForms.OfType<FrmCustExl>());
+            });
+        }
     }
 }
