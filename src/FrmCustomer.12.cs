@@ -315,9 +315,8 @@ namespace ObnoRia
                     // SelectedIndexChanged, so this does not re-enter the handler.
                     this.s_month1.SelectedIndex = 0;
                     last_day = Common.GetLastDayOfMonth(y, 1).ToString();
-                    // In the first three cases the start year is read from T_DTE and the end year
-                    // from T_DTE1. From April on, both are read from T_DTE1.
-                    f_dte0 = this.T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "01" + "-" + "01";
+                    // Both years are read from T_DTE1, so the range stays within one year.
+                    f_dte0 = this.T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "01" + "-" + "01";
                     f_dte1 = this.T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "01" + "-" + last_day;
 
                     this.T_DTE.Text = f_dte0;
@@ -329,7 +328,7 @@ namespace ObnoRia
                     // For example, with T_DTE1 in 2024 and a last day of 29, the range becomes
                     // 2024-02-01 to 2024-02-29.
                     last_day = Common.GetLastDayOfMonth(y, 2).ToString();
-                    f_dte0 = this.T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "02" + "-" + "01";
+                    f_dte0 = this.T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "02" + "-" + "01";
                     f_dte1 = this.T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "02" + "-" + last_day;
 
                     this.T_DTE.Text = f_dte0;
@@ -339,7 +338,7 @@ namespace ObnoRia
                 case "3월":
                     this.s_month1.SelectedIndex = 2;
                     last_day = Common.GetLastDayOfMonth(y, 3).ToString();
-                    f_dte0 = this.T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "03" + "-" + "01";
+                    f_dte0 = this.T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "03" + "-" + "01";
                     f_dte1 = this.T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-" + "03" + "-" + last_day;
 
                     this.T_DTE.Text = f_dte0;

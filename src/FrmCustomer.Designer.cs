@@ -4646,7 +4646,7 @@ namespace ObnoRia {
             this.label136.Name = "label136";
             this.label136.Size = new System.Drawing.Size(90, 21);
             this.label136.TabIndex = 5;
-            this.label136.Text = "시작일";
+            this.label136.Text = "종료일";
             this.label136.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // T_DTE
@@ -4663,7 +4663,7 @@ namespace ObnoRia {
             this.label137.Name = "label137";
             this.label137.Size = new System.Drawing.Size(90, 21);
             this.label137.TabIndex = 7;
-            this.label137.Text = "종료일";
+            this.label137.Text = "시작일";
             this.label137.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // s_company7

@@ -687,5 +687,55 @@ namespace ObnoRia.Tests
                 Assert.Single(Application.OpenForms.OfType<FrmCustExl>());
             });
         }
+
+        // Shows the tab page that holds the control, as the user does before using it.
+        private static void ShowTabOf(FrmCustomer form, string name)
+        {
+            Control control = Ui.Find<Control>(form, name);
+            while (!(control is TabPage)) control = control.Parent;
+            Ui.Find<TabControl>(form, "tabControl1").SelectedTab = (TabPage)control;
+            Ui.Pump(50);
+        }
+
+        [Fact]
+        public void DatePresetsSetTheRangeFromTheMenuAndTheMonthBox()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                ShowTabOf(form, "s_month");
+                PictureBox calendar = Ui.Find<PictureBox>(form, "imgCalendar");
+                calendar.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "최근3일").PerformClick();
+
+                Assert.Equal(DateTime.Today.AddDays(-4), Ui.Find<DateTimePicker>(form, "T_REGDTE2").Value.Date);
+                Assert.Equal(DateTime.Today.AddDays(-1), Ui.Find<DateTimePicker>(form, "T_REGDTE1").Value.Date);
+                Ui.Find<DateTimePicker>(form, "T_REGDTE2").Value = new DateTime(2024, 6, 10);
+                Ui.Find<ComboBox>(form, "s_month").SelectedIndex = 1;
+                Assert.Equal(new DateTime(2024, 2, 1), Ui.Find<DateTimePicker>(form, "T_REGDTE2").Value.Date);
+                Assert.Equal(new DateTime(2024, 2, 29), Ui.Find<DateTimePicker>(form, "T_REGDTE1").Value.Date);
+            });
+        }
+
+        // A month preset gives one month of the end date's year, also when the range spans two years.
+        [Theory]
+        [InlineData("s_month1", "T_DTE", "T_DTE1", "2월")]
+        [InlineData("s_month1", "T_DTE", "T_DTE1", "5월")]
+        [InlineData("s_month3", "T_DTE7", "T_DTE8", "2월")]
+        [InlineData("s_month3", "T_DTE7", "T_DTE8", "5월")]
+        public void MonthPresetTakesTheYearOfTheEndDate(string month, string start, string end, string pick)
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                ShowTabOf(form, month);
+                Ui.Find<DateTimePicker>(form, start).Value = new DateTime(2024, 12, 1);
+                Ui.Find<DateTimePicker>(form, end).Value = new DateTime(2025, 1, 31);
+                int m = int.Parse(pick.TrimEnd('월'));
+                Ui.Find<ComboBox>(form, month).SelectedIndex = m - 1;
+
+                Assert.Equal(new DateTime(2025, m, 1), Ui.Find<DateTimePicker>(form, start).Value.Date);
+                Assert.Equal(new DateTime(2025, m, DateTime.DaysInMonth(2025, m)), Ui.Find<DateTimePicker>(form, end).Value.Date);
+            });
+        }
     }
 }
