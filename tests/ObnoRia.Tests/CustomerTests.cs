@@ -737,5 +737,68 @@ namespace ObnoRia.Tests
                 Assert.Equal(new DateTime(2025, m, DateTime.DaysInMonth(2025, m)), Ui.Find<DateTimePicker>(form, end).Value.Date);
             });
         }
+
+        private static string[] Names(FrmCustomer form)
+        {
+            return Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_CUST_COMPNM"].Value.ToString()).OrderBy(n => n).ToArray();
+        }
+
+        [Fact]
+        public void SearchFiltersByBranchPayTypeClassAndStoreType()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string p = Unique("필터");
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_CLASS, F_PAY_GBN, F_CUST_GB) values ('00001', @p0 + 'A', '', '', '4', '2', '1')"
+                    + " insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_CLASS, F_PAY_GBN, F_CUST_GB) values ('00001', @p0 + 'B', '', '', '1', '1', '1')"
+                    + " insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_CLASS, F_PAY_GBN, F_CUST_GB) values ('00001', @p0 + 'C', '', '', '4', '1', '7')"
+                    + " insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_CLASS, F_PAY_GBN, F_CUST_GB) values ('00099', @p0 + 'D', '', '', '1', '1', '1') select 1", p);
+                ComboBox branch = Ui.Find<ComboBox>(form, "s_company");
+                branch.SelectedValue = "";
+                Search(form, p);
+                Assert.Equal(new[] { p + "A", p + "B", p + "D" }, Names(form));
+                branch.SelectedValue = "00001";
+                Search(form, p);
+                Assert.Equal(new[] { p + "A", p + "B" }, Names(form));
+                Assert.Equal("총고객수 : 3", Ui.Find<TextBox>(form, "textBox2").Text);
+                Ui.Find<ComboBox>(form, "s_etc4").SelectedValue = "1";
+                Search(form, p);
+                Assert.Equal(new[] { p + "B" }, Names(form));
+                Ui.Find<ComboBox>(form, "s_etc4").SelectedValue = "";
+                Ui.Find<CheckBox>(form, "checkBox1").Checked = true;
+                Search(form, p);
+                Assert.Equal(new[] { p + "A" }, Names(form));
+                Ui.Find<CheckBox>(form, "checkBox2").Checked = true;
+                Search(form, p);
+                Assert.Equal(new[] { p + "C" }, Names(form));
+            });
+        }
+
+        [Fact]
+        public void ScrollingToTheLastRowsLoadsTheNextFifty()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string p = Unique("페이지");
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_GB, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS) select '00001', '1', @p0 + F_DEPNO, '', '' from N_DEPNOW"
+                    + " insert into N_CUSTOMER (F_BRAN_CD, F_CUST_GB, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS) select '00001', '1', @p0 + 'x' + F_DEPNO, '', '' from N_DEPNOW1 select 1", p);
+                ShowTabOf(form, "dataGridView1");
+                Search(form, p);
+                DataGridView grid = Grid(form);
+                Assert.Equal(45, grid.Rows.Count);
+                Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_GB, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS) select '00001', '1', @p0 + 'y' + F_DEPNO, '', '' from N_DEPNOW select 1", p);
+                Search(form, p);
+                Assert.Equal(50, grid.Rows.Count);
+                Assert.Equal("총고객수 : 85", Ui.Find<TextBox>(form, "textBox2").Text);
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                int shown = (int)typeof(FrmCustomer).GetMethod("GetDisplayedRowsCount", flags).Invoke(form, null);
+                typeof(FrmCustomer).GetMethod("dataGridView1_Scroll", flags).Invoke(form,
+                    new object[] { grid, new ScrollEventArgs(ScrollEventType.SmallIncrement, 49 - shown, 50 - shown) });
+
+                Assert.Equal(85, grid.Rows.Count);
+            });
+        }
     }
 }
