@@ -451,8 +451,8 @@ GO
 CREATE FUNCTION dbo.FN_CUSTOMERDEPT_CNT(@seq varchar(10)) RETURNS int AS BEGIN RETURN (select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = @seq) END
 GO
 
--- 'N' for a customer that no longer takes orders (F_DELYN 'N'), else 'Y'.
-CREATE FUNCTION dbo.FN_CUST_ORDER(@seq varchar(10)) RETURNS varchar(1) AS BEGIN RETURN (select case when isnull(F_DELYN, 'Y') = 'N' then 'N' else 'Y' end from N_CUSTOMER where F_SEQ = @seq) END
+-- 'N' for a customer that no longer takes orders (F_DELYN '0'), else 'Y'.
+CREATE FUNCTION dbo.FN_CUST_ORDER(@seq varchar(10)) RETURNS varchar(1) AS BEGIN RETURN (select case when isnull(F_DELYN, '1') = '0' then 'N' else 'Y' end from N_CUSTOMER where F_SEQ = @seq) END
 GO
 
 -- The admin customer's own seq.
