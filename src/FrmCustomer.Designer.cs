@@ -1409,18 +1409,18 @@ namespace ObnoRia {
             // 
             // tabPage1
             // 
+            this.tabPage1.Controls.Add(this.panel2);
+            this.tabPage1.Controls.Add(this.panel1);
             this.tabPage1.Controls.Add(this.panel3);
             this.tabPage1.Controls.Add(this.panel15);
             this.tabPage1.Controls.Add(this.groupBox1);
             this.tabPage1.Controls.Add(this.panel30);
             this.tabPage1.Controls.Add(this.webBrowser1);
-            this.tabPage1.Controls.Add(this.panel1);
-            this.tabPage1.Controls.Add(this.panel2);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage1.AutoScroll = true;
-            this.tabPage1.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage1.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "고객관리";
             this.tabPage1.UseVisualStyleBackColor = true;
@@ -1434,7 +1434,7 @@ namespace ObnoRia {
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage2.AutoScroll = true;
-            this.tabPage2.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage2.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage2.TabIndex = 1;
             this.tabPage2.Text = "세금계산서고객";
             this.tabPage2.UseVisualStyleBackColor = true;
@@ -1449,7 +1449,7 @@ namespace ObnoRia {
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage3.AutoScroll = true;
-            this.tabPage3.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage3.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage3.TabIndex = 2;
             this.tabPage3.Text = "지역별고객";
             this.tabPage3.UseVisualStyleBackColor = true;
@@ -1463,7 +1463,7 @@ namespace ObnoRia {
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage4.AutoScroll = true;
-            this.tabPage4.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage4.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage4.TabIndex = 3;
             this.tabPage4.Text = "이용고객";
             this.tabPage4.UseVisualStyleBackColor = true;
@@ -1477,7 +1477,7 @@ namespace ObnoRia {
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage5.AutoScroll = true;
-            this.tabPage5.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage5.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage5.TabIndex = 4;
             this.tabPage5.Text = "우수고객";
             this.tabPage5.UseVisualStyleBackColor = true;
@@ -1495,7 +1495,7 @@ namespace ObnoRia {
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage6.AutoScroll = true;
-            this.tabPage6.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage6.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage6.TabIndex = 5;
             this.tabPage6.Text = "관리자/직원";
             this.tabPage6.UseVisualStyleBackColor = true;
@@ -3423,7 +3423,7 @@ namespace ObnoRia {
             // T_REGDTE2
             // 
             this.T_REGDTE2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTE2.Location = new System.Drawing.Point(4, 31);
+            this.T_REGDTE2.Location = new System.Drawing.Point(98, 31);
             this.T_REGDTE2.Name = "T_REGDTE2";
             this.T_REGDTE2.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTE2.TabIndex = 16;
@@ -3431,7 +3431,7 @@ namespace ObnoRia {
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(1363, 4);
+            this.label88.Location = new System.Drawing.Point(4, 31);
             this.label88.Name = "label88";
             this.label88.Size = new System.Drawing.Size(90, 21);
             this.label88.TabIndex = 15;
@@ -3779,7 +3779,7 @@ namespace ObnoRia {
             this.panel15.Location = new System.Drawing.Point(4, 72);
             this.panel15.Name = "panel15";
             this.panel15.Size = new System.Drawing.Size(1472, 420);
-            this.panel15.TabIndex = 1;
+            this.panel15.TabIndex = 3;
             this.panel15.Paint += new System.Windows.Forms.PaintEventHandler(this.panel15_Paint);
             // 
             // dataGridView1
@@ -4108,7 +4108,7 @@ namespace ObnoRia {
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage7.AutoScroll = true;
-            this.tabPage7.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage7.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage7.TabIndex = 6;
             this.tabPage7.Text = "관리자주소록";
             this.tabPage7.UseVisualStyleBackColor = true;
@@ -4548,7 +4548,7 @@ namespace ObnoRia {
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage12.AutoScroll = true;
-            this.tabPage12.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage12.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage12.TabIndex = 7;
             this.tabPage12.Text = "상점적립금";
             this.tabPage12.UseVisualStyleBackColor = true;
@@ -4983,9 +4983,9 @@ namespace ObnoRia {
             this.panel37.Controls.Add(this.txtakm);
             this.panel37.Controls.Add(this.label151);
             this.panel37.Controls.Add(this.txtkm);
-            this.panel37.Location = new System.Drawing.Point(4, 4);
+            this.panel37.Location = new System.Drawing.Point(400, 30);
             this.panel37.Name = "panel37";
-            this.panel37.Size = new System.Drawing.Size(1456, 62);
+            this.panel37.Size = new System.Drawing.Size(720, 87);
             this.panel37.TabIndex = 0;
             this.panel37.Visible = false;
             this.panel37.Paint += new System.Windows.Forms.PaintEventHandler(this.panel37_Paint);
@@ -5053,14 +5053,14 @@ namespace ObnoRia {
             // 
             // txtekm
             // 
-            this.txtekm.Location = new System.Drawing.Point(756, 4);
+            this.txtekm.Location = new System.Drawing.Point(98, 31);
             this.txtekm.Name = "txtekm";
             this.txtekm.Size = new System.Drawing.Size(110, 21);
             this.txtekm.TabIndex = 8;
             // 
             // label145
             // 
-            this.label145.Location = new System.Drawing.Point(662, 4);
+            this.label145.Location = new System.Drawing.Point(4, 31);
             this.label145.Name = "label145";
             this.label145.Size = new System.Drawing.Size(90, 21);
             this.label145.TabIndex = 7;
@@ -5069,14 +5069,14 @@ namespace ObnoRia {
             // 
             // txtskm
             // 
-            this.txtskm.Location = new System.Drawing.Point(964, 4);
+            this.txtskm.Location = new System.Drawing.Point(306, 31);
             this.txtskm.Name = "txtskm";
             this.txtskm.Size = new System.Drawing.Size(110, 21);
             this.txtskm.TabIndex = 10;
             // 
             // label147
             // 
-            this.label147.Location = new System.Drawing.Point(870, 4);
+            this.label147.Location = new System.Drawing.Point(212, 31);
             this.label147.Name = "label147";
             this.label147.Size = new System.Drawing.Size(90, 21);
             this.label147.TabIndex = 9;
@@ -5085,14 +5085,14 @@ namespace ObnoRia {
             // 
             // txtakm
             // 
-            this.txtakm.Location = new System.Drawing.Point(1172, 4);
+            this.txtakm.Location = new System.Drawing.Point(514, 31);
             this.txtakm.Name = "txtakm";
             this.txtakm.Size = new System.Drawing.Size(110, 21);
             this.txtakm.TabIndex = 12;
             // 
             // label150
             // 
-            this.label150.Location = new System.Drawing.Point(1078, 4);
+            this.label150.Location = new System.Drawing.Point(420, 31);
             this.label150.Name = "label150";
             this.label150.Size = new System.Drawing.Size(90, 21);
             this.label150.TabIndex = 11;
@@ -5101,14 +5101,14 @@ namespace ObnoRia {
             // 
             // txtkm
             // 
-            this.txtkm.Location = new System.Drawing.Point(4, 31);
+            this.txtkm.Location = new System.Drawing.Point(98, 56);
             this.txtkm.Name = "txtkm";
             this.txtkm.Size = new System.Drawing.Size(110, 21);
             this.txtkm.TabIndex = 14;
             // 
             // label151
             // 
-            this.label151.Location = new System.Drawing.Point(1286, 4);
+            this.label151.Location = new System.Drawing.Point(4, 56);
             this.label151.Name = "label151";
             this.label151.Size = new System.Drawing.Size(90, 21);
             this.label151.TabIndex = 13;
@@ -5182,7 +5182,7 @@ namespace ObnoRia {
             this.tabPage13.Name = "tabPage13";
             this.tabPage13.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage13.AutoScroll = true;
-            this.tabPage13.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage13.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage13.TabIndex = 8;
             this.tabPage13.Text = "적립금지급내역";
             this.tabPage13.UseVisualStyleBackColor = true;
@@ -6325,7 +6325,7 @@ namespace ObnoRia {
             this.groupBox1.Location = new System.Drawing.Point(4, 496);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(1472, 395);
-            this.groupBox1.TabIndex = 2;
+            this.groupBox1.TabIndex = 4;
             this.groupBox1.Text = "고객정보";
             this.groupBox1.Enter += new System.EventHandler(this.groupBox1_Enter);
             // 
@@ -6478,30 +6478,30 @@ namespace ObnoRia {
             this.panel1.Controls.Add(this.button78);
             this.panel1.Controls.Add(this.TR_MON_FEE1);
             this.panel1.Controls.Add(this.TR_MINUS_DTE1);
-            this.panel1.Location = new System.Drawing.Point(4, 1000);
+            this.panel1.Location = new System.Drawing.Point(4, 34);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1472, 1120);
-            this.panel1.TabIndex = 5;
+            this.panel1.Size = new System.Drawing.Size(1472, 690);
+            this.panel1.TabIndex = 1;
             this.panel1.Visible = false;
             this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             // 
             // T_ADDFEE
             // 
-            this.T_ADDFEE.Location = new System.Drawing.Point(4, 70);
+            this.T_ADDFEE.Location = new System.Drawing.Point(4, 4);
             this.T_ADDFEE.Name = "T_ADDFEE";
             this.T_ADDFEE.Size = new System.Drawing.Size(110, 21);
             this.T_ADDFEE.TabIndex = 1;
             // 
             // T_ADDAMT
             // 
-            this.T_ADDAMT.Location = new System.Drawing.Point(212, 70);
+            this.T_ADDAMT.Location = new System.Drawing.Point(212, 4);
             this.T_ADDAMT.Name = "T_ADDAMT";
             this.T_ADDAMT.Size = new System.Drawing.Size(110, 21);
             this.T_ADDAMT.TabIndex = 3;
             // 
             // label172
             // 
-            this.label172.Location = new System.Drawing.Point(118, 70);
+            this.label172.Location = new System.Drawing.Point(118, 4);
             this.label172.Name = "label172";
             this.label172.Size = new System.Drawing.Size(90, 21);
             this.label172.TabIndex = 2;
@@ -6510,14 +6510,14 @@ namespace ObnoRia {
             // 
             // T_PWD
             // 
-            this.T_PWD.Location = new System.Drawing.Point(420, 70);
+            this.T_PWD.Location = new System.Drawing.Point(420, 4);
             this.T_PWD.Name = "T_PWD";
             this.T_PWD.Size = new System.Drawing.Size(110, 21);
             this.T_PWD.TabIndex = 5;
             // 
             // label169
             // 
-            this.label169.Location = new System.Drawing.Point(326, 70);
+            this.label169.Location = new System.Drawing.Point(326, 4);
             this.label169.Name = "label169";
             this.label169.Size = new System.Drawing.Size(90, 21);
             this.label169.TabIndex = 4;
@@ -6526,14 +6526,14 @@ namespace ObnoRia {
             // 
             // T_LOGIN
             // 
-            this.T_LOGIN.Location = new System.Drawing.Point(628, 70);
+            this.T_LOGIN.Location = new System.Drawing.Point(628, 4);
             this.T_LOGIN.Name = "T_LOGIN";
             this.T_LOGIN.Size = new System.Drawing.Size(110, 21);
             this.T_LOGIN.TabIndex = 7;
             // 
             // label170
             // 
-            this.label170.Location = new System.Drawing.Point(534, 70);
+            this.label170.Location = new System.Drawing.Point(534, 4);
             this.label170.Name = "label170";
             this.label170.Size = new System.Drawing.Size(90, 21);
             this.label170.TabIndex = 6;
@@ -6547,14 +6547,14 @@ namespace ObnoRia {
             "",
             "요청",
             "완료"});
-            this.T_REQYN.Location = new System.Drawing.Point(836, 70);
+            this.T_REQYN.Location = new System.Drawing.Point(836, 4);
             this.T_REQYN.Name = "T_REQYN";
             this.T_REQYN.Size = new System.Drawing.Size(110, 20);
             this.T_REQYN.TabIndex = 9;
             // 
             // label168
             // 
-            this.label168.Location = new System.Drawing.Point(742, 70);
+            this.label168.Location = new System.Drawing.Point(742, 4);
             this.label168.Name = "label168";
             this.label168.Size = new System.Drawing.Size(90, 21);
             this.label168.TabIndex = 8;
@@ -6564,7 +6564,7 @@ namespace ObnoRia {
             // 
             // label167
             // 
-            this.label167.Location = new System.Drawing.Point(950, 70);
+            this.label167.Location = new System.Drawing.Point(950, 4);
             this.label167.Name = "label167";
             this.label167.Size = new System.Drawing.Size(8, 21);
             this.label167.TabIndex = 10;
@@ -6573,14 +6573,14 @@ namespace ObnoRia {
             // 
             // T_BIRTH
             // 
-            this.T_BIRTH.Location = new System.Drawing.Point(1056, 70);
+            this.T_BIRTH.Location = new System.Drawing.Point(1056, 4);
             this.T_BIRTH.Name = "T_BIRTH";
             this.T_BIRTH.Size = new System.Drawing.Size(110, 21);
             this.T_BIRTH.TabIndex = 12;
             // 
             // label166
             // 
-            this.label166.Location = new System.Drawing.Point(962, 70);
+            this.label166.Location = new System.Drawing.Point(962, 4);
             this.label166.Name = "label166";
             this.label166.Size = new System.Drawing.Size(90, 21);
             this.label166.TabIndex = 11;
@@ -6589,14 +6589,14 @@ namespace ObnoRia {
             // 
             // T_TID
             // 
-            this.T_TID.Location = new System.Drawing.Point(1264, 70);
+            this.T_TID.Location = new System.Drawing.Point(1264, 4);
             this.T_TID.Name = "T_TID";
             this.T_TID.Size = new System.Drawing.Size(110, 21);
             this.T_TID.TabIndex = 14;
             // 
             // label165
             // 
-            this.label165.Location = new System.Drawing.Point(1170, 70);
+            this.label165.Location = new System.Drawing.Point(1170, 4);
             this.label165.Name = "label165";
             this.label165.Size = new System.Drawing.Size(90, 21);
             this.label165.TabIndex = 13;
@@ -6606,7 +6606,7 @@ namespace ObnoRia {
             // TR_TIME_STDCHK
             // 
             this.TR_TIME_STDCHK.AutoSize = true;
-            this.TR_TIME_STDCHK.Location = new System.Drawing.Point(4, 95);
+            this.TR_TIME_STDCHK.Location = new System.Drawing.Point(4, 29);
             this.TR_TIME_STDCHK.Name = "TR_TIME_STDCHK";
             this.TR_TIME_STDCHK.Size = new System.Drawing.Size(96, 21);
             this.TR_TIME_STDCHK.TabIndex = 15;
@@ -6615,7 +6615,7 @@ namespace ObnoRia {
             // 
             // label164
             // 
-            this.label164.Location = new System.Drawing.Point(104, 95);
+            this.label164.Location = new System.Drawing.Point(104, 29);
             this.label164.Name = "label164";
             this.label164.Size = new System.Drawing.Size(8, 21);
             this.label164.TabIndex = 16;
@@ -6624,7 +6624,7 @@ namespace ObnoRia {
             // 
             // TR_BASIC_DISTANCEM1
             // 
-            this.TR_BASIC_DISTANCEM1.Location = new System.Drawing.Point(116, 95);
+            this.TR_BASIC_DISTANCEM1.Location = new System.Drawing.Point(116, 29);
             this.TR_BASIC_DISTANCEM1.Name = "TR_BASIC_DISTANCEM1";
             this.TR_BASIC_DISTANCEM1.Size = new System.Drawing.Size(110, 21);
             this.TR_BASIC_DISTANCEM1.TabIndex = 17;
@@ -6637,7 +6637,7 @@ namespace ObnoRia {
             "1시간",
             "2시간",
             "3시간"});
-            this.T_INTERNETSTOP_TIME1.Location = new System.Drawing.Point(230, 95);
+            this.T_INTERNETSTOP_TIME1.Location = new System.Drawing.Point(230, 29);
             this.T_INTERNETSTOP_TIME1.Name = "T_INTERNETSTOP_TIME1";
             this.T_INTERNETSTOP_TIME1.Size = new System.Drawing.Size(110, 20);
             this.T_INTERNETSTOP_TIME1.TabIndex = 18;
@@ -6646,21 +6646,21 @@ namespace ObnoRia {
             // T_CUST_DAYEND
             // 
             this.T_CUST_DAYEND.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_CUST_DAYEND.Location = new System.Drawing.Point(344, 95);
+            this.T_CUST_DAYEND.Location = new System.Drawing.Point(344, 29);
             this.T_CUST_DAYEND.Name = "T_CUST_DAYEND";
             this.T_CUST_DAYEND.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_DAYEND.TabIndex = 19;
             // 
             // TR_DAY_FEE
             // 
-            this.TR_DAY_FEE.Location = new System.Drawing.Point(552, 95);
+            this.TR_DAY_FEE.Location = new System.Drawing.Point(552, 29);
             this.TR_DAY_FEE.Name = "TR_DAY_FEE";
             this.TR_DAY_FEE.Size = new System.Drawing.Size(110, 21);
             this.TR_DAY_FEE.TabIndex = 21;
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(458, 95);
+            this.label2.Location = new System.Drawing.Point(458, 29);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(90, 21);
             this.label2.TabIndex = 20;
@@ -6670,7 +6670,7 @@ namespace ObnoRia {
             // 
             // TR_HAL_C
             // 
-            this.TR_HAL_C.Location = new System.Drawing.Point(760, 95);
+            this.TR_HAL_C.Location = new System.Drawing.Point(760, 29);
             this.TR_HAL_C.Name = "TR_HAL_C";
             this.TR_HAL_C.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_C.TabIndex = 23;
@@ -6678,7 +6678,7 @@ namespace ObnoRia {
             // 
             // label154
             // 
-            this.label154.Location = new System.Drawing.Point(666, 95);
+            this.label154.Location = new System.Drawing.Point(666, 29);
             this.label154.Name = "label154";
             this.label154.Size = new System.Drawing.Size(90, 21);
             this.label154.TabIndex = 22;
@@ -6691,9 +6691,9 @@ namespace ObnoRia {
             this.panel38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel38.Controls.Add(this.radioButton10);
             this.panel38.Controls.Add(this.radioButton11);
-            this.panel38.Location = new System.Drawing.Point(4, 120);
+            this.panel38.Location = new System.Drawing.Point(874, 29);
             this.panel38.Name = "panel38";
-            this.panel38.Size = new System.Drawing.Size(1456, 35);
+            this.panel38.Size = new System.Drawing.Size(83, 30);
             this.panel38.TabIndex = 24;
             this.panel38.Paint += new System.Windows.Forms.PaintEventHandler(this.panel38_Paint);
             // 
@@ -6720,7 +6720,7 @@ namespace ObnoRia {
             // 
             // button58
             // 
-            this.button58.Location = new System.Drawing.Point(4, 159);
+            this.button58.Location = new System.Drawing.Point(961, 29);
             this.button58.Name = "button58";
             this.button58.Size = new System.Drawing.Size(70, 23);
             this.button58.TabIndex = 25;
@@ -6730,7 +6730,7 @@ namespace ObnoRia {
             // 
             // button47
             // 
-            this.button47.Location = new System.Drawing.Point(78, 159);
+            this.button47.Location = new System.Drawing.Point(1035, 29);
             this.button47.Name = "button47";
             this.button47.Size = new System.Drawing.Size(88, 23);
             this.button47.TabIndex = 26;
@@ -6740,7 +6740,7 @@ namespace ObnoRia {
             // 
             // button42
             // 
-            this.button42.Location = new System.Drawing.Point(170, 159);
+            this.button42.Location = new System.Drawing.Point(1127, 29);
             this.button42.Name = "button42";
             this.button42.Size = new System.Drawing.Size(70, 23);
             this.button42.TabIndex = 27;
@@ -6749,7 +6749,7 @@ namespace ObnoRia {
             // 
             // button33
             // 
-            this.button33.Location = new System.Drawing.Point(244, 159);
+            this.button33.Location = new System.Drawing.Point(1201, 29);
             this.button33.Name = "button33";
             this.button33.Size = new System.Drawing.Size(70, 23);
             this.button33.TabIndex = 28;
@@ -6758,7 +6758,7 @@ namespace ObnoRia {
             // 
             // button29
             // 
-            this.button29.Location = new System.Drawing.Point(318, 159);
+            this.button29.Location = new System.Drawing.Point(1275, 29);
             this.button29.Name = "button29";
             this.button29.Size = new System.Drawing.Size(70, 23);
             this.button29.TabIndex = 29;
@@ -6768,7 +6768,7 @@ namespace ObnoRia {
             // C_AMT_YN
             // 
             this.C_AMT_YN.AutoSize = true;
-            this.C_AMT_YN.Location = new System.Drawing.Point(392, 159);
+            this.C_AMT_YN.Location = new System.Drawing.Point(1349, 29);
             this.C_AMT_YN.Name = "C_AMT_YN";
             this.C_AMT_YN.Size = new System.Drawing.Size(60, 21);
             this.C_AMT_YN.TabIndex = 30;
@@ -6779,7 +6779,7 @@ namespace ObnoRia {
             // T_ONE
             // 
             this.T_ONE.AutoSize = true;
-            this.T_ONE.Location = new System.Drawing.Point(456, 159);
+            this.T_ONE.Location = new System.Drawing.Point(1413, 29);
             this.T_ONE.Name = "T_ONE";
             this.T_ONE.Size = new System.Drawing.Size(43, 21);
             this.T_ONE.TabIndex = 31;
@@ -6788,7 +6788,7 @@ namespace ObnoRia {
             // 
             // label152
             // 
-            this.label152.Location = new System.Drawing.Point(503, 159);
+            this.label152.Location = new System.Drawing.Point(4, 63);
             this.label152.Name = "label152";
             this.label152.Size = new System.Drawing.Size(8, 21);
             this.label152.TabIndex = 32;
@@ -6797,14 +6797,14 @@ namespace ObnoRia {
             // 
             // T_STORE_ADMINAMT
             // 
-            this.T_STORE_ADMINAMT.Location = new System.Drawing.Point(609, 159);
+            this.T_STORE_ADMINAMT.Location = new System.Drawing.Point(110, 63);
             this.T_STORE_ADMINAMT.Name = "T_STORE_ADMINAMT";
             this.T_STORE_ADMINAMT.Size = new System.Drawing.Size(110, 21);
             this.T_STORE_ADMINAMT.TabIndex = 34;
             // 
             // label153
             // 
-            this.label153.Location = new System.Drawing.Point(515, 159);
+            this.label153.Location = new System.Drawing.Point(16, 63);
             this.label153.Name = "label153";
             this.label153.Size = new System.Drawing.Size(90, 21);
             this.label153.TabIndex = 33;
@@ -6814,7 +6814,7 @@ namespace ObnoRia {
             // chkvat
             // 
             this.chkvat.AutoSize = true;
-            this.chkvat.Location = new System.Drawing.Point(723, 159);
+            this.chkvat.Location = new System.Drawing.Point(224, 63);
             this.chkvat.Name = "chkvat";
             this.chkvat.Size = new System.Drawing.Size(60, 21);
             this.chkvat.TabIndex = 35;
@@ -6823,7 +6823,7 @@ namespace ObnoRia {
             // 
             // button39
             // 
-            this.button39.Location = new System.Drawing.Point(787, 159);
+            this.button39.Location = new System.Drawing.Point(288, 63);
             this.button39.Name = "button39";
             this.button39.Size = new System.Drawing.Size(70, 23);
             this.button39.TabIndex = 36;
@@ -6832,7 +6832,7 @@ namespace ObnoRia {
             // 
             // button38
             // 
-            this.button38.Location = new System.Drawing.Point(861, 159);
+            this.button38.Location = new System.Drawing.Point(362, 63);
             this.button38.Name = "button38";
             this.button38.Size = new System.Drawing.Size(70, 23);
             this.button38.TabIndex = 37;
@@ -6841,7 +6841,7 @@ namespace ObnoRia {
             // 
             // button37
             // 
-            this.button37.Location = new System.Drawing.Point(935, 159);
+            this.button37.Location = new System.Drawing.Point(436, 63);
             this.button37.Name = "button37";
             this.button37.Size = new System.Drawing.Size(70, 23);
             this.button37.TabIndex = 38;
@@ -6850,14 +6850,14 @@ namespace ObnoRia {
             // 
             // TR_BASIC_DISTANCEM
             // 
-            this.TR_BASIC_DISTANCEM.Location = new System.Drawing.Point(1103, 159);
+            this.TR_BASIC_DISTANCEM.Location = new System.Drawing.Point(604, 63);
             this.TR_BASIC_DISTANCEM.Name = "TR_BASIC_DISTANCEM";
             this.TR_BASIC_DISTANCEM.Size = new System.Drawing.Size(110, 21);
             this.TR_BASIC_DISTANCEM.TabIndex = 40;
             // 
             // label130
             // 
-            this.label130.Location = new System.Drawing.Point(1009, 159);
+            this.label130.Location = new System.Drawing.Point(510, 63);
             this.label130.Name = "label130";
             this.label130.Size = new System.Drawing.Size(90, 21);
             this.label130.TabIndex = 39;
@@ -6870,7 +6870,7 @@ namespace ObnoRia {
             this.TR_CONTRACT_AUTO.Items.AddRange(new object[] {
             "자동",
             "수동"});
-            this.TR_CONTRACT_AUTO.Location = new System.Drawing.Point(1217, 159);
+            this.TR_CONTRACT_AUTO.Location = new System.Drawing.Point(718, 63);
             this.TR_CONTRACT_AUTO.Name = "TR_CONTRACT_AUTO";
             this.TR_CONTRACT_AUTO.Size = new System.Drawing.Size(110, 20);
             this.TR_CONTRACT_AUTO.TabIndex = 41;
@@ -6878,7 +6878,7 @@ namespace ObnoRia {
             // C_HAL_NHT
             // 
             this.C_HAL_NHT.AutoSize = true;
-            this.C_HAL_NHT.Location = new System.Drawing.Point(1331, 159);
+            this.C_HAL_NHT.Location = new System.Drawing.Point(832, 63);
             this.C_HAL_NHT.Name = "C_HAL_NHT";
             this.C_HAL_NHT.Size = new System.Drawing.Size(72, 21);
             this.C_HAL_NHT.TabIndex = 42;
@@ -6889,7 +6889,7 @@ namespace ObnoRia {
             // C_HAL_H
             // 
             this.C_HAL_H.AutoSize = true;
-            this.C_HAL_H.Location = new System.Drawing.Point(4, 186);
+            this.C_HAL_H.Location = new System.Drawing.Point(908, 63);
             this.C_HAL_H.Name = "C_HAL_H";
             this.C_HAL_H.Size = new System.Drawing.Size(72, 21);
             this.C_HAL_H.TabIndex = 43;
@@ -6900,7 +6900,7 @@ namespace ObnoRia {
             // C_HAL_SNOW
             // 
             this.C_HAL_SNOW.AutoSize = true;
-            this.C_HAL_SNOW.Location = new System.Drawing.Point(80, 186);
+            this.C_HAL_SNOW.Location = new System.Drawing.Point(984, 63);
             this.C_HAL_SNOW.Name = "C_HAL_SNOW";
             this.C_HAL_SNOW.Size = new System.Drawing.Size(91, 21);
             this.C_HAL_SNOW.TabIndex = 44;
@@ -6909,7 +6909,7 @@ namespace ObnoRia {
             // 
             // label124
             // 
-            this.label124.Location = new System.Drawing.Point(175, 186);
+            this.label124.Location = new System.Drawing.Point(1079, 63);
             this.label124.Name = "label124";
             this.label124.Size = new System.Drawing.Size(8, 21);
             this.label124.TabIndex = 45;
@@ -6918,7 +6918,7 @@ namespace ObnoRia {
             // 
             // label123
             // 
-            this.label123.Location = new System.Drawing.Point(187, 186);
+            this.label123.Location = new System.Drawing.Point(1091, 63);
             this.label123.Name = "label123";
             this.label123.Size = new System.Drawing.Size(8, 21);
             this.label123.TabIndex = 46;
@@ -6927,14 +6927,14 @@ namespace ObnoRia {
             // 
             // TR_ADD_AMT
             // 
-            this.TR_ADD_AMT.Location = new System.Drawing.Point(293, 186);
+            this.TR_ADD_AMT.Location = new System.Drawing.Point(1197, 63);
             this.TR_ADD_AMT.Name = "TR_ADD_AMT";
             this.TR_ADD_AMT.Size = new System.Drawing.Size(110, 21);
             this.TR_ADD_AMT.TabIndex = 48;
             // 
             // label122
             // 
-            this.label122.Location = new System.Drawing.Point(199, 186);
+            this.label122.Location = new System.Drawing.Point(1103, 63);
             this.label122.Name = "label122";
             this.label122.Size = new System.Drawing.Size(90, 21);
             this.label122.TabIndex = 47;
@@ -6943,28 +6943,28 @@ namespace ObnoRia {
             // 
             // TR_ADD_METER
             // 
-            this.TR_ADD_METER.Location = new System.Drawing.Point(407, 186);
+            this.TR_ADD_METER.Location = new System.Drawing.Point(1311, 63);
             this.TR_ADD_METER.Name = "TR_ADD_METER";
             this.TR_ADD_METER.Size = new System.Drawing.Size(110, 21);
             this.TR_ADD_METER.TabIndex = 49;
             // 
             // TR_HAL_TIMEE
             // 
-            this.TR_HAL_TIMEE.Location = new System.Drawing.Point(521, 186);
+            this.TR_HAL_TIMEE.Location = new System.Drawing.Point(4, 90);
             this.TR_HAL_TIMEE.Name = "TR_HAL_TIMEE";
             this.TR_HAL_TIMEE.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_TIMEE.TabIndex = 50;
             // 
             // TR_HAL_TIMEF
             // 
-            this.TR_HAL_TIMEF.Location = new System.Drawing.Point(635, 186);
+            this.TR_HAL_TIMEF.Location = new System.Drawing.Point(118, 90);
             this.TR_HAL_TIMEF.Name = "TR_HAL_TIMEF";
             this.TR_HAL_TIMEF.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_TIMEF.TabIndex = 51;
             // 
             // TR_OPEN_TIMEE
             // 
-            this.TR_OPEN_TIMEE.Location = new System.Drawing.Point(749, 186);
+            this.TR_OPEN_TIMEE.Location = new System.Drawing.Point(232, 90);
             this.TR_OPEN_TIMEE.Name = "TR_OPEN_TIMEE";
             this.TR_OPEN_TIMEE.Size = new System.Drawing.Size(110, 21);
             this.TR_OPEN_TIMEE.TabIndex = 52;
@@ -6972,7 +6972,7 @@ namespace ObnoRia {
             // 
             // TR_OPEN_TIMEF
             // 
-            this.TR_OPEN_TIMEF.Location = new System.Drawing.Point(957, 186);
+            this.TR_OPEN_TIMEF.Location = new System.Drawing.Point(440, 90);
             this.TR_OPEN_TIMEF.Name = "TR_OPEN_TIMEF";
             this.TR_OPEN_TIMEF.Size = new System.Drawing.Size(110, 21);
             this.TR_OPEN_TIMEF.TabIndex = 54;
@@ -6980,7 +6980,7 @@ namespace ObnoRia {
             // 
             // label121
             // 
-            this.label121.Location = new System.Drawing.Point(863, 186);
+            this.label121.Location = new System.Drawing.Point(346, 90);
             this.label121.Name = "label121";
             this.label121.Size = new System.Drawing.Size(90, 21);
             this.label121.TabIndex = 53;
@@ -6989,14 +6989,14 @@ namespace ObnoRia {
             // 
             // TR_MINUS_DTE
             // 
-            this.TR_MINUS_DTE.Location = new System.Drawing.Point(1165, 186);
+            this.TR_MINUS_DTE.Location = new System.Drawing.Point(648, 90);
             this.TR_MINUS_DTE.Name = "TR_MINUS_DTE";
             this.TR_MINUS_DTE.Size = new System.Drawing.Size(110, 21);
             this.TR_MINUS_DTE.TabIndex = 56;
             // 
             // label120
             // 
-            this.label120.Location = new System.Drawing.Point(1071, 186);
+            this.label120.Location = new System.Drawing.Point(554, 90);
             this.label120.Name = "label120";
             this.label120.Size = new System.Drawing.Size(90, 21);
             this.label120.TabIndex = 55;
@@ -7009,7 +7009,7 @@ namespace ObnoRia {
             this.TR_SALE_METHOD.Items.AddRange(new object[] {
             "충전거래",
             "현금거래"});
-            this.TR_SALE_METHOD.Location = new System.Drawing.Point(1279, 186);
+            this.TR_SALE_METHOD.Location = new System.Drawing.Point(762, 90);
             this.TR_SALE_METHOD.Name = "TR_SALE_METHOD";
             this.TR_SALE_METHOD.Size = new System.Drawing.Size(110, 20);
             this.TR_SALE_METHOD.TabIndex = 57;
@@ -7017,14 +7017,14 @@ namespace ObnoRia {
             // 
             // TR_BASIC_DISTANCE
             // 
-            this.TR_BASIC_DISTANCE.Location = new System.Drawing.Point(98, 211);
+            this.TR_BASIC_DISTANCE.Location = new System.Drawing.Point(970, 90);
             this.TR_BASIC_DISTANCE.Name = "TR_BASIC_DISTANCE";
             this.TR_BASIC_DISTANCE.Size = new System.Drawing.Size(110, 21);
             this.TR_BASIC_DISTANCE.TabIndex = 59;
             // 
             // label104
             // 
-            this.label104.Location = new System.Drawing.Point(4, 211);
+            this.label104.Location = new System.Drawing.Point(876, 90);
             this.label104.Name = "label104";
             this.label104.Size = new System.Drawing.Size(90, 21);
             this.label104.TabIndex = 58;
@@ -7033,14 +7033,14 @@ namespace ObnoRia {
             // 
             // TR_BASIC_AMT
             // 
-            this.TR_BASIC_AMT.Location = new System.Drawing.Point(306, 211);
+            this.TR_BASIC_AMT.Location = new System.Drawing.Point(1178, 90);
             this.TR_BASIC_AMT.Name = "TR_BASIC_AMT";
             this.TR_BASIC_AMT.Size = new System.Drawing.Size(110, 21);
             this.TR_BASIC_AMT.TabIndex = 61;
             // 
             // label109
             // 
-            this.label109.Location = new System.Drawing.Point(212, 211);
+            this.label109.Location = new System.Drawing.Point(1084, 90);
             this.label109.Name = "label109";
             this.label109.Size = new System.Drawing.Size(90, 21);
             this.label109.TabIndex = 60;
@@ -7052,9 +7052,9 @@ namespace ObnoRia {
             this.panel25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel25.Controls.Add(this.radioButton3);
             this.panel25.Controls.Add(this.radioButton4);
-            this.panel25.Location = new System.Drawing.Point(4, 236);
+            this.panel25.Location = new System.Drawing.Point(1292, 90);
             this.panel25.Name = "panel25";
-            this.panel25.Size = new System.Drawing.Size(1456, 35);
+            this.panel25.Size = new System.Drawing.Size(83, 30);
             this.panel25.TabIndex = 62;
             // 
             // radioButton3
@@ -7079,7 +7079,7 @@ namespace ObnoRia {
             // 
             // TR_HAL_U
             // 
-            this.TR_HAL_U.Location = new System.Drawing.Point(4, 275);
+            this.TR_HAL_U.Location = new System.Drawing.Point(4, 124);
             this.TR_HAL_U.Name = "TR_HAL_U";
             this.TR_HAL_U.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_U.TabIndex = 63;
@@ -7090,9 +7090,9 @@ namespace ObnoRia {
             this.panel27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel27.Controls.Add(this.radioButton7);
             this.panel27.Controls.Add(this.radioButton8);
-            this.panel27.Location = new System.Drawing.Point(4, 300);
+            this.panel27.Location = new System.Drawing.Point(118, 124);
             this.panel27.Name = "panel27";
-            this.panel27.Size = new System.Drawing.Size(1456, 35);
+            this.panel27.Size = new System.Drawing.Size(83, 30);
             this.panel27.TabIndex = 64;
             // 
             // radioButton7
@@ -7118,7 +7118,7 @@ namespace ObnoRia {
             // 
             // TR_HAL_R
             // 
-            this.TR_HAL_R.Location = new System.Drawing.Point(4, 339);
+            this.TR_HAL_R.Location = new System.Drawing.Point(205, 124);
             this.TR_HAL_R.Name = "TR_HAL_R";
             this.TR_HAL_R.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_R.TabIndex = 65;
@@ -7126,7 +7126,7 @@ namespace ObnoRia {
             // 
             // TR_HAL_W
             // 
-            this.TR_HAL_W.Location = new System.Drawing.Point(118, 339);
+            this.TR_HAL_W.Location = new System.Drawing.Point(319, 124);
             this.TR_HAL_W.Name = "TR_HAL_W";
             this.TR_HAL_W.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_W.TabIndex = 66;
@@ -7138,9 +7138,9 @@ namespace ObnoRia {
             this.panel26.Controls.Add(this.radioButton9);
             this.panel26.Controls.Add(this.radioButton5);
             this.panel26.Controls.Add(this.radioButton6);
-            this.panel26.Location = new System.Drawing.Point(4, 364);
+            this.panel26.Location = new System.Drawing.Point(433, 124);
             this.panel26.Name = "panel26";
-            this.panel26.Size = new System.Drawing.Size(1456, 35);
+            this.panel26.Size = new System.Drawing.Size(123, 30);
             this.panel26.TabIndex = 67;
             // 
             // radioButton9
@@ -7175,14 +7175,14 @@ namespace ObnoRia {
             // 
             // TR_HAL_NHT
             // 
-            this.TR_HAL_NHT.Location = new System.Drawing.Point(4, 403);
+            this.TR_HAL_NHT.Location = new System.Drawing.Point(560, 124);
             this.TR_HAL_NHT.Name = "TR_HAL_NHT";
             this.TR_HAL_NHT.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_NHT.TabIndex = 68;
             // 
             // TR_HAL_KONG
             // 
-            this.TR_HAL_KONG.Location = new System.Drawing.Point(118, 403);
+            this.TR_HAL_KONG.Location = new System.Drawing.Point(674, 124);
             this.TR_HAL_KONG.Name = "TR_HAL_KONG";
             this.TR_HAL_KONG.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_KONG.TabIndex = 69;
@@ -7193,9 +7193,9 @@ namespace ObnoRia {
             this.panel24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel24.Controls.Add(this.radioButton1);
             this.panel24.Controls.Add(this.radioButton2);
-            this.panel24.Location = new System.Drawing.Point(4, 428);
+            this.panel24.Location = new System.Drawing.Point(788, 124);
             this.panel24.Name = "panel24";
-            this.panel24.Size = new System.Drawing.Size(1456, 35);
+            this.panel24.Size = new System.Drawing.Size(83, 30);
             this.panel24.TabIndex = 70;
             // 
             // radioButton1
@@ -7220,14 +7220,14 @@ namespace ObnoRia {
             // 
             // TR_HAL_H
             // 
-            this.TR_HAL_H.Location = new System.Drawing.Point(4, 467);
+            this.TR_HAL_H.Location = new System.Drawing.Point(875, 124);
             this.TR_HAL_H.Name = "TR_HAL_H";
             this.TR_HAL_H.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_H.TabIndex = 71;
             // 
             // TR_HAL_K
             // 
-            this.TR_HAL_K.Location = new System.Drawing.Point(118, 467);
+            this.TR_HAL_K.Location = new System.Drawing.Point(989, 124);
             this.TR_HAL_K.Name = "TR_HAL_K";
             this.TR_HAL_K.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_K.TabIndex = 72;
@@ -7238,9 +7238,9 @@ namespace ObnoRia {
             this.panel23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel23.Controls.Add(this.R_DELV2);
             this.panel23.Controls.Add(this.R_DELV1);
-            this.panel23.Location = new System.Drawing.Point(4, 492);
+            this.panel23.Location = new System.Drawing.Point(1103, 124);
             this.panel23.Name = "panel23";
-            this.panel23.Size = new System.Drawing.Size(1456, 35);
+            this.panel23.Size = new System.Drawing.Size(160, 30);
             this.panel23.TabIndex = 73;
             // 
             // R_DELV2
@@ -7265,7 +7265,7 @@ namespace ObnoRia {
             // 
             // label116
             // 
-            this.label116.Location = new System.Drawing.Point(4, 531);
+            this.label116.Location = new System.Drawing.Point(1267, 124);
             this.label116.Name = "label116";
             this.label116.Size = new System.Drawing.Size(8, 21);
             this.label116.TabIndex = 74;
@@ -7300,7 +7300,7 @@ namespace ObnoRia {
             "21",
             "22",
             "23"});
-            this.TR_NHT1_TIMEE.Location = new System.Drawing.Point(16, 531);
+            this.TR_NHT1_TIMEE.Location = new System.Drawing.Point(1279, 124);
             this.TR_NHT1_TIMEE.Name = "TR_NHT1_TIMEE";
             this.TR_NHT1_TIMEE.Size = new System.Drawing.Size(110, 20);
             this.TR_NHT1_TIMEE.TabIndex = 75;
@@ -7334,7 +7334,7 @@ namespace ObnoRia {
             "21",
             "22",
             "23"});
-            this.TR_NHT1_TIMEF.Location = new System.Drawing.Point(224, 531);
+            this.TR_NHT1_TIMEF.Location = new System.Drawing.Point(98, 158);
             this.TR_NHT1_TIMEF.Name = "TR_NHT1_TIMEF";
             this.TR_NHT1_TIMEF.Size = new System.Drawing.Size(110, 20);
             this.TR_NHT1_TIMEF.TabIndex = 77;
@@ -7342,7 +7342,7 @@ namespace ObnoRia {
             // 
             // label115
             // 
-            this.label115.Location = new System.Drawing.Point(130, 531);
+            this.label115.Location = new System.Drawing.Point(4, 158);
             this.label115.Name = "label115";
             this.label115.Size = new System.Drawing.Size(90, 21);
             this.label115.TabIndex = 76;
@@ -7352,7 +7352,7 @@ namespace ObnoRia {
             // 
             // label108
             // 
-            this.label108.Location = new System.Drawing.Point(338, 531);
+            this.label108.Location = new System.Drawing.Point(212, 158);
             this.label108.Name = "label108";
             this.label108.Size = new System.Drawing.Size(8, 21);
             this.label108.TabIndex = 78;
@@ -7361,7 +7361,7 @@ namespace ObnoRia {
             // 
             // label110
             // 
-            this.label110.Location = new System.Drawing.Point(350, 531);
+            this.label110.Location = new System.Drawing.Point(224, 158);
             this.label110.Name = "label110";
             this.label110.Size = new System.Drawing.Size(90, 21);
             this.label110.TabIndex = 79;
@@ -7371,7 +7371,7 @@ namespace ObnoRia {
             // 
             // label111
             // 
-            this.label111.Location = new System.Drawing.Point(444, 531);
+            this.label111.Location = new System.Drawing.Point(318, 158);
             this.label111.Name = "label111";
             this.label111.Size = new System.Drawing.Size(90, 21);
             this.label111.TabIndex = 80;
@@ -7381,7 +7381,7 @@ namespace ObnoRia {
             // 
             // label112
             // 
-            this.label112.Location = new System.Drawing.Point(538, 531);
+            this.label112.Location = new System.Drawing.Point(412, 158);
             this.label112.Name = "label112";
             this.label112.Size = new System.Drawing.Size(8, 21);
             this.label112.TabIndex = 81;
@@ -7390,7 +7390,7 @@ namespace ObnoRia {
             // 
             // label113
             // 
-            this.label113.Location = new System.Drawing.Point(550, 531);
+            this.label113.Location = new System.Drawing.Point(424, 158);
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(8, 21);
             this.label113.TabIndex = 82;
@@ -7399,7 +7399,7 @@ namespace ObnoRia {
             // 
             // label114
             // 
-            this.label114.Location = new System.Drawing.Point(562, 531);
+            this.label114.Location = new System.Drawing.Point(436, 158);
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(8, 21);
             this.label114.TabIndex = 83;
@@ -7408,7 +7408,7 @@ namespace ObnoRia {
             // 
             // label105
             // 
-            this.label105.Location = new System.Drawing.Point(574, 531);
+            this.label105.Location = new System.Drawing.Point(448, 158);
             this.label105.Name = "label105";
             this.label105.Size = new System.Drawing.Size(90, 21);
             this.label105.TabIndex = 84;
@@ -7418,14 +7418,14 @@ namespace ObnoRia {
             // 
             // TR_HAL_SNOW
             // 
-            this.TR_HAL_SNOW.Location = new System.Drawing.Point(762, 531);
+            this.TR_HAL_SNOW.Location = new System.Drawing.Point(636, 158);
             this.TR_HAL_SNOW.Name = "TR_HAL_SNOW";
             this.TR_HAL_SNOW.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_SNOW.TabIndex = 86;
             // 
             // label103
             // 
-            this.label103.Location = new System.Drawing.Point(668, 531);
+            this.label103.Location = new System.Drawing.Point(542, 158);
             this.label103.Name = "label103";
             this.label103.Size = new System.Drawing.Size(90, 21);
             this.label103.TabIndex = 85;
@@ -7435,7 +7435,7 @@ namespace ObnoRia {
             // 
             // TR_HAL_RAIN
             // 
-            this.TR_HAL_RAIN.Location = new System.Drawing.Point(970, 531);
+            this.TR_HAL_RAIN.Location = new System.Drawing.Point(844, 158);
             this.TR_HAL_RAIN.Name = "TR_HAL_RAIN";
             this.TR_HAL_RAIN.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_RAIN.TabIndex = 88;
@@ -7443,7 +7443,7 @@ namespace ObnoRia {
             // 
             // label102
             // 
-            this.label102.Location = new System.Drawing.Point(876, 531);
+            this.label102.Location = new System.Drawing.Point(750, 158);
             this.label102.Name = "label102";
             this.label102.Size = new System.Drawing.Size(90, 21);
             this.label102.TabIndex = 87;
@@ -7457,14 +7457,14 @@ namespace ObnoRia {
             this.TR_AMT_HAL.Items.AddRange(new object[] {
             "개별적용",
             "전체적용"});
-            this.TR_AMT_HAL.Location = new System.Drawing.Point(1178, 531);
+            this.TR_AMT_HAL.Location = new System.Drawing.Point(1052, 158);
             this.TR_AMT_HAL.Name = "TR_AMT_HAL";
             this.TR_AMT_HAL.Size = new System.Drawing.Size(110, 20);
             this.TR_AMT_HAL.TabIndex = 90;
             // 
             // label101
             // 
-            this.label101.Location = new System.Drawing.Point(1084, 531);
+            this.label101.Location = new System.Drawing.Point(958, 158);
             this.label101.Name = "label101";
             this.label101.Size = new System.Drawing.Size(90, 21);
             this.label101.TabIndex = 89;
@@ -7474,7 +7474,7 @@ namespace ObnoRia {
             // TR_CONTRACT_DTEE
             // 
             this.TR_CONTRACT_DTEE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.TR_CONTRACT_DTEE.Location = new System.Drawing.Point(1292, 531);
+            this.TR_CONTRACT_DTEE.Location = new System.Drawing.Point(1166, 158);
             this.TR_CONTRACT_DTEE.Name = "TR_CONTRACT_DTEE";
             this.TR_CONTRACT_DTEE.Size = new System.Drawing.Size(110, 21);
             this.TR_CONTRACT_DTEE.TabIndex = 91;
@@ -7482,7 +7482,7 @@ namespace ObnoRia {
             // TR_CONTRACT_DTES
             // 
             this.TR_CONTRACT_DTES.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.TR_CONTRACT_DTES.Location = new System.Drawing.Point(4, 556);
+            this.TR_CONTRACT_DTES.Location = new System.Drawing.Point(1280, 158);
             this.TR_CONTRACT_DTES.Name = "TR_CONTRACT_DTES";
             this.TR_CONTRACT_DTES.Size = new System.Drawing.Size(110, 21);
             this.TR_CONTRACT_DTES.TabIndex = 92;
@@ -7494,7 +7494,7 @@ namespace ObnoRia {
             this.TR_CONN_YN.Items.AddRange(new object[] {
             "가능",
             "불가능"});
-            this.TR_CONN_YN.Location = new System.Drawing.Point(118, 556);
+            this.TR_CONN_YN.Location = new System.Drawing.Point(4, 183);
             this.TR_CONN_YN.Name = "TR_CONN_YN";
             this.TR_CONN_YN.Size = new System.Drawing.Size(110, 20);
             this.TR_CONN_YN.TabIndex = 93;
@@ -7505,7 +7505,7 @@ namespace ObnoRia {
             this.TR_DELV_YN.Items.AddRange(new object[] {
             "자체배달",
             "배달대행"});
-            this.TR_DELV_YN.Location = new System.Drawing.Point(232, 556);
+            this.TR_DELV_YN.Location = new System.Drawing.Point(118, 183);
             this.TR_DELV_YN.Name = "TR_DELV_YN";
             this.TR_DELV_YN.Size = new System.Drawing.Size(110, 20);
             this.TR_DELV_YN.TabIndex = 94;
@@ -7527,7 +7527,7 @@ namespace ObnoRia {
             "110분",
             "120분",
             "130분"});
-            this.TR_TIME_STD.Location = new System.Drawing.Point(346, 556);
+            this.TR_TIME_STD.Location = new System.Drawing.Point(232, 183);
             this.TR_TIME_STD.Name = "TR_TIME_STD";
             this.TR_TIME_STD.Size = new System.Drawing.Size(110, 20);
             this.TR_TIME_STD.TabIndex = 95;
@@ -7538,7 +7538,7 @@ namespace ObnoRia {
             this.TR_FEE_YN.Items.AddRange(new object[] {
             "부과",
             "미부과"});
-            this.TR_FEE_YN.Location = new System.Drawing.Point(460, 556);
+            this.TR_FEE_YN.Location = new System.Drawing.Point(346, 183);
             this.TR_FEE_YN.Name = "TR_FEE_YN";
             this.TR_FEE_YN.Size = new System.Drawing.Size(110, 20);
             this.TR_FEE_YN.TabIndex = 96;
@@ -7549,14 +7549,14 @@ namespace ObnoRia {
             this.TR_CONTRACT_CTD.Items.AddRange(new object[] {
             "일반",
             "월계약"});
-            this.TR_CONTRACT_CTD.Location = new System.Drawing.Point(668, 556);
+            this.TR_CONTRACT_CTD.Location = new System.Drawing.Point(554, 183);
             this.TR_CONTRACT_CTD.Name = "TR_CONTRACT_CTD";
             this.TR_CONTRACT_CTD.Size = new System.Drawing.Size(110, 20);
             this.TR_CONTRACT_CTD.TabIndex = 98;
             // 
             // label97
             // 
-            this.label97.Location = new System.Drawing.Point(574, 556);
+            this.label97.Location = new System.Drawing.Point(460, 183);
             this.label97.Name = "label97";
             this.label97.Size = new System.Drawing.Size(90, 21);
             this.label97.TabIndex = 97;
@@ -7565,7 +7565,7 @@ namespace ObnoRia {
             // 
             // label98
             // 
-            this.label98.Location = new System.Drawing.Point(782, 556);
+            this.label98.Location = new System.Drawing.Point(668, 183);
             this.label98.Name = "label98";
             this.label98.Size = new System.Drawing.Size(90, 21);
             this.label98.TabIndex = 99;
@@ -7575,7 +7575,7 @@ namespace ObnoRia {
             // 
             // label99
             // 
-            this.label99.Location = new System.Drawing.Point(876, 556);
+            this.label99.Location = new System.Drawing.Point(762, 183);
             this.label99.Name = "label99";
             this.label99.Size = new System.Drawing.Size(90, 21);
             this.label99.TabIndex = 100;
@@ -7585,7 +7585,7 @@ namespace ObnoRia {
             // 
             // label100
             // 
-            this.label100.Location = new System.Drawing.Point(970, 556);
+            this.label100.Location = new System.Drawing.Point(856, 183);
             this.label100.Name = "label100";
             this.label100.Size = new System.Drawing.Size(8, 21);
             this.label100.TabIndex = 101;
@@ -7594,7 +7594,7 @@ namespace ObnoRia {
             // 
             // label77
             // 
-            this.label77.Location = new System.Drawing.Point(982, 556);
+            this.label77.Location = new System.Drawing.Point(868, 183);
             this.label77.Name = "label77";
             this.label77.Size = new System.Drawing.Size(8, 21);
             this.label77.TabIndex = 102;
@@ -7604,14 +7604,14 @@ namespace ObnoRia {
             // 
             // TR_MON_FEE
             // 
-            this.TR_MON_FEE.Location = new System.Drawing.Point(1088, 556);
+            this.TR_MON_FEE.Location = new System.Drawing.Point(974, 183);
             this.TR_MON_FEE.Name = "TR_MON_FEE";
             this.TR_MON_FEE.Size = new System.Drawing.Size(110, 21);
             this.TR_MON_FEE.TabIndex = 104;
             // 
             // label82
             // 
-            this.label82.Location = new System.Drawing.Point(994, 556);
+            this.label82.Location = new System.Drawing.Point(880, 183);
             this.label82.Name = "label82";
             this.label82.Size = new System.Drawing.Size(90, 21);
             this.label82.TabIndex = 103;
@@ -7621,7 +7621,7 @@ namespace ObnoRia {
             // 
             // label90
             // 
-            this.label90.Location = new System.Drawing.Point(1202, 556);
+            this.label90.Location = new System.Drawing.Point(1088, 183);
             this.label90.Name = "label90";
             this.label90.Size = new System.Drawing.Size(8, 21);
             this.label90.TabIndex = 105;
@@ -7631,7 +7631,7 @@ namespace ObnoRia {
             // 
             // label92
             // 
-            this.label92.Location = new System.Drawing.Point(1214, 556);
+            this.label92.Location = new System.Drawing.Point(1100, 183);
             this.label92.Name = "label92";
             this.label92.Size = new System.Drawing.Size(8, 21);
             this.label92.TabIndex = 106;
@@ -7640,14 +7640,14 @@ namespace ObnoRia {
             // 
             // TR_CONTRACT_CALLCNT
             // 
-            this.TR_CONTRACT_CALLCNT.Location = new System.Drawing.Point(1320, 556);
+            this.TR_CONTRACT_CALLCNT.Location = new System.Drawing.Point(1206, 183);
             this.TR_CONTRACT_CALLCNT.Name = "TR_CONTRACT_CALLCNT";
             this.TR_CONTRACT_CALLCNT.Size = new System.Drawing.Size(110, 21);
             this.TR_CONTRACT_CALLCNT.TabIndex = 108;
             // 
             // label95
             // 
-            this.label95.Location = new System.Drawing.Point(1226, 556);
+            this.label95.Location = new System.Drawing.Point(1112, 183);
             this.label95.Name = "label95";
             this.label95.Size = new System.Drawing.Size(90, 21);
             this.label95.TabIndex = 107;
@@ -7656,7 +7656,7 @@ namespace ObnoRia {
             // 
             // label96
             // 
-            this.label96.Location = new System.Drawing.Point(1434, 556);
+            this.label96.Location = new System.Drawing.Point(1320, 183);
             this.label96.Name = "label96";
             this.label96.Size = new System.Drawing.Size(8, 21);
             this.label96.TabIndex = 109;
@@ -7665,14 +7665,14 @@ namespace ObnoRia {
             // 
             // T_CUST_ADDR1
             // 
-            this.T_CUST_ADDR1.Location = new System.Drawing.Point(98, 581);
+            this.T_CUST_ADDR1.Location = new System.Drawing.Point(98, 208);
             this.T_CUST_ADDR1.Name = "T_CUST_ADDR1";
             this.T_CUST_ADDR1.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_ADDR1.TabIndex = 111;
             // 
             // label72
             // 
-            this.label72.Location = new System.Drawing.Point(4, 581);
+            this.label72.Location = new System.Drawing.Point(4, 208);
             this.label72.Name = "label72";
             this.label72.Size = new System.Drawing.Size(90, 21);
             this.label72.TabIndex = 110;
@@ -7682,7 +7682,7 @@ namespace ObnoRia {
             // 
             // cmdSaveTax
             // 
-            this.cmdSaveTax.Location = new System.Drawing.Point(212, 581);
+            this.cmdSaveTax.Location = new System.Drawing.Point(212, 208);
             this.cmdSaveTax.Name = "cmdSaveTax";
             this.cmdSaveTax.Size = new System.Drawing.Size(70, 23);
             this.cmdSaveTax.TabIndex = 112;
@@ -7692,7 +7692,7 @@ namespace ObnoRia {
             // 
             // cmdTaxclose
             // 
-            this.cmdTaxclose.Location = new System.Drawing.Point(286, 581);
+            this.cmdTaxclose.Location = new System.Drawing.Point(286, 208);
             this.cmdTaxclose.Name = "cmdTaxclose";
             this.cmdTaxclose.Size = new System.Drawing.Size(70, 23);
             this.cmdTaxclose.TabIndex = 113;
@@ -7702,7 +7702,7 @@ namespace ObnoRia {
             // 
             // T_CUST_MOK
             // 
-            this.T_CUST_MOK.Location = new System.Drawing.Point(454, 581);
+            this.T_CUST_MOK.Location = new System.Drawing.Point(454, 208);
             this.T_CUST_MOK.Name = "T_CUST_MOK";
             this.T_CUST_MOK.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_MOK.TabIndex = 115;
@@ -7710,7 +7710,7 @@ namespace ObnoRia {
             // 
             // label60
             // 
-            this.label60.Location = new System.Drawing.Point(360, 581);
+            this.label60.Location = new System.Drawing.Point(360, 208);
             this.label60.Name = "label60";
             this.label60.Size = new System.Drawing.Size(90, 21);
             this.label60.TabIndex = 114;
@@ -7720,7 +7720,7 @@ namespace ObnoRia {
             // 
             // T_CUST_UPT
             // 
-            this.T_CUST_UPT.Location = new System.Drawing.Point(662, 581);
+            this.T_CUST_UPT.Location = new System.Drawing.Point(662, 208);
             this.T_CUST_UPT.Name = "T_CUST_UPT";
             this.T_CUST_UPT.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_UPT.TabIndex = 117;
@@ -7728,7 +7728,7 @@ namespace ObnoRia {
             // 
             // label61
             // 
-            this.label61.Location = new System.Drawing.Point(568, 581);
+            this.label61.Location = new System.Drawing.Point(568, 208);
             this.label61.Name = "label61";
             this.label61.Size = new System.Drawing.Size(90, 21);
             this.label61.TabIndex = 116;
@@ -7738,7 +7738,7 @@ namespace ObnoRia {
             // 
             // T_CUST_COMPNO
             // 
-            this.T_CUST_COMPNO.Location = new System.Drawing.Point(870, 581);
+            this.T_CUST_COMPNO.Location = new System.Drawing.Point(870, 208);
             this.T_CUST_COMPNO.Name = "T_CUST_COMPNO";
             this.T_CUST_COMPNO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_COMPNO.TabIndex = 119;
@@ -7746,7 +7746,7 @@ namespace ObnoRia {
             // 
             // label62
             // 
-            this.label62.Location = new System.Drawing.Point(776, 581);
+            this.label62.Location = new System.Drawing.Point(776, 208);
             this.label62.Name = "label62";
             this.label62.Size = new System.Drawing.Size(90, 21);
             this.label62.TabIndex = 118;
@@ -7756,7 +7756,7 @@ namespace ObnoRia {
             // 
             // T_CUST_SAUPNO
             // 
-            this.T_CUST_SAUPNO.Location = new System.Drawing.Point(1078, 581);
+            this.T_CUST_SAUPNO.Location = new System.Drawing.Point(1078, 208);
             this.T_CUST_SAUPNO.Name = "T_CUST_SAUPNO";
             this.T_CUST_SAUPNO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_SAUPNO.TabIndex = 121;
@@ -7764,7 +7764,7 @@ namespace ObnoRia {
             // 
             // label63
             // 
-            this.label63.Location = new System.Drawing.Point(984, 581);
+            this.label63.Location = new System.Drawing.Point(984, 208);
             this.label63.Name = "label63";
             this.label63.Size = new System.Drawing.Size(90, 21);
             this.label63.TabIndex = 120;
@@ -7774,7 +7774,7 @@ namespace ObnoRia {
             // 
             // T_TAX_DEPNM
             // 
-            this.T_TAX_DEPNM.Location = new System.Drawing.Point(1286, 581);
+            this.T_TAX_DEPNM.Location = new System.Drawing.Point(1286, 208);
             this.T_TAX_DEPNM.Name = "T_TAX_DEPNM";
             this.T_TAX_DEPNM.Size = new System.Drawing.Size(110, 21);
             this.T_TAX_DEPNM.TabIndex = 123;
@@ -7782,7 +7782,7 @@ namespace ObnoRia {
             // 
             // label64
             // 
-            this.label64.Location = new System.Drawing.Point(1192, 581);
+            this.label64.Location = new System.Drawing.Point(1192, 208);
             this.label64.Name = "label64";
             this.label64.Size = new System.Drawing.Size(90, 21);
             this.label64.TabIndex = 122;
@@ -7792,7 +7792,7 @@ namespace ObnoRia {
             // 
             // T_TAX_NM
             // 
-            this.T_TAX_NM.Location = new System.Drawing.Point(98, 608);
+            this.T_TAX_NM.Location = new System.Drawing.Point(98, 235);
             this.T_TAX_NM.Name = "T_TAX_NM";
             this.T_TAX_NM.Size = new System.Drawing.Size(110, 21);
             this.T_TAX_NM.TabIndex = 125;
@@ -7800,7 +7800,7 @@ namespace ObnoRia {
             // 
             // label65
             // 
-            this.label65.Location = new System.Drawing.Point(4, 608);
+            this.label65.Location = new System.Drawing.Point(4, 235);
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(90, 21);
             this.label65.TabIndex = 124;
@@ -7814,7 +7814,7 @@ namespace ObnoRia {
             this.tabControl2.Controls.Add(this.tabPage9);
             this.tabControl2.Controls.Add(this.tabPage10);
             this.tabControl2.Controls.Add(this.tabPage11);
-            this.tabControl2.Location = new System.Drawing.Point(4, 633);
+            this.tabControl2.Location = new System.Drawing.Point(4, 260);
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedIndex = 0;
             this.tabControl2.Size = new System.Drawing.Size(1456, 386);
@@ -8500,7 +8500,7 @@ namespace ObnoRia {
             this.webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowser1.Name = "webBrowser1";
             this.webBrowser1.Size = new System.Drawing.Size(120, 60);
-            this.webBrowser1.TabIndex = 4;
+            this.webBrowser1.TabIndex = 6;
             this.webBrowser1.Visible = false;
             // 
             // panel2
@@ -8513,10 +8513,10 @@ namespace ObnoRia {
             this.panel2.Controls.Add(this.T_BIGO);
             this.panel2.Controls.Add(this.label59);
             this.panel2.Controls.Add(this.T_AMT);
-            this.panel2.Location = new System.Drawing.Point(4, 2124);
+            this.panel2.Location = new System.Drawing.Point(600, 34);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(1472, 37);
-            this.panel2.TabIndex = 6;
+            this.panel2.Size = new System.Drawing.Size(520, 62);
+            this.panel2.TabIndex = 0;
             this.panel2.Visible = false;
             this.panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
             // 
@@ -8570,7 +8570,7 @@ namespace ObnoRia {
             // 
             // T_AMT
             // 
-            this.T_AMT.Location = new System.Drawing.Point(548, 4);
+            this.T_AMT.Location = new System.Drawing.Point(98, 31);
             this.T_AMT.Name = "T_AMT";
             this.T_AMT.Size = new System.Drawing.Size(110, 21);
             this.T_AMT.TabIndex = 6;
@@ -8580,7 +8580,7 @@ namespace ObnoRia {
             // 
             // label59
             // 
-            this.label59.Location = new System.Drawing.Point(454, 4);
+            this.label59.Location = new System.Drawing.Point(4, 31);
             this.label59.Name = "label59";
             this.label59.Size = new System.Drawing.Size(90, 21);
             this.label59.TabIndex = 5;
@@ -8650,7 +8650,7 @@ namespace ObnoRia {
             this.panel30.Location = new System.Drawing.Point(4, 895);
             this.panel30.Name = "panel30";
             this.panel30.Size = new System.Drawing.Size(1472, 37);
-            this.panel30.TabIndex = 3;
+            this.panel30.TabIndex = 5;
             // 
             // label126
             // 
@@ -8850,7 +8850,7 @@ namespace ObnoRia {
             this.panel3.Location = new System.Drawing.Point(4, 4);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(1472, 64);
-            this.panel3.TabIndex = 0;
+            this.panel3.TabIndex = 2;
             this.panel3.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
             // 
             // s_etc4
@@ -9441,7 +9441,7 @@ namespace ObnoRia {
             // 
             // T_CUST_PRS
             // 
-            this.T_CUST_PRS.Location = new System.Drawing.Point(4, 110);
+            this.T_CUST_PRS.Location = new System.Drawing.Point(98, 110);
             this.T_CUST_PRS.Name = "T_CUST_PRS";
             this.T_CUST_PRS.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_PRS.TabIndex = 66;
@@ -9449,7 +9449,7 @@ namespace ObnoRia {
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(1294, 85);
+            this.label21.Location = new System.Drawing.Point(4, 110);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(90, 21);
             this.label21.TabIndex = 65;
@@ -9460,7 +9460,7 @@ namespace ObnoRia {
             // T_CUST_CLASS
             // 
             this.T_CUST_CLASS.FormattingEnabled = true;
-            this.T_CUST_CLASS.Location = new System.Drawing.Point(212, 110);
+            this.T_CUST_CLASS.Location = new System.Drawing.Point(306, 110);
             this.T_CUST_CLASS.Name = "T_CUST_CLASS";
             this.T_CUST_CLASS.Size = new System.Drawing.Size(110, 20);
             this.T_CUST_CLASS.TabIndex = 68;
@@ -9468,7 +9468,7 @@ namespace ObnoRia {
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(118, 110);
+            this.label4.Location = new System.Drawing.Point(212, 110);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(90, 21);
             this.label4.TabIndex = 67;
@@ -9478,7 +9478,7 @@ namespace ObnoRia {
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(326, 110);
+            this.label20.Location = new System.Drawing.Point(420, 110);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(8, 21);
             this.label20.TabIndex = 69;
@@ -9488,7 +9488,7 @@ namespace ObnoRia {
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(338, 110);
+            this.label23.Location = new System.Drawing.Point(432, 110);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(8, 21);
             this.label23.TabIndex = 70;
@@ -9498,7 +9498,7 @@ namespace ObnoRia {
             // 
             // label49
             // 
-            this.label49.Location = new System.Drawing.Point(350, 110);
+            this.label49.Location = new System.Drawing.Point(444, 110);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(8, 21);
             this.label49.TabIndex = 71;
@@ -9509,7 +9509,7 @@ namespace ObnoRia {
             // T_CUST_GB
             // 
             this.T_CUST_GB.FormattingEnabled = true;
-            this.T_CUST_GB.Location = new System.Drawing.Point(362, 110);
+            this.T_CUST_GB.Location = new System.Drawing.Point(456, 110);
             this.T_CUST_GB.Name = "T_CUST_GB";
             this.T_CUST_GB.Size = new System.Drawing.Size(110, 20);
             this.T_CUST_GB.TabIndex = 72;
@@ -9517,7 +9517,7 @@ namespace ObnoRia {
             // 
             // T_CUST_COMPNM
             // 
-            this.T_CUST_COMPNM.Location = new System.Drawing.Point(570, 110);
+            this.T_CUST_COMPNM.Location = new System.Drawing.Point(664, 110);
             this.T_CUST_COMPNM.Name = "T_CUST_COMPNM";
             this.T_CUST_COMPNM.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_COMPNM.TabIndex = 74;
@@ -9526,7 +9526,7 @@ namespace ObnoRia {
             // 
             // label43
             // 
-            this.label43.Location = new System.Drawing.Point(476, 110);
+            this.label43.Location = new System.Drawing.Point(570, 110);
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(90, 21);
             this.label43.TabIndex = 73;
@@ -9536,7 +9536,7 @@ namespace ObnoRia {
             // 
             // cmdNew
             // 
-            this.cmdNew.Location = new System.Drawing.Point(684, 110);
+            this.cmdNew.Location = new System.Drawing.Point(778, 110);
             this.cmdNew.Name = "cmdNew";
             this.cmdNew.Size = new System.Drawing.Size(70, 23);
             this.cmdNew.TabIndex = 75;
@@ -9546,7 +9546,7 @@ namespace ObnoRia {
             // 
             // T_REGDTE
             // 
-            this.T_REGDTE.Location = new System.Drawing.Point(852, 110);
+            this.T_REGDTE.Location = new System.Drawing.Point(946, 110);
             this.T_REGDTE.Name = "T_REGDTE";
             this.T_REGDTE.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTE.TabIndex = 77;
@@ -9554,7 +9554,7 @@ namespace ObnoRia {
             // 
             // label42
             // 
-            this.label42.Location = new System.Drawing.Point(758, 110);
+            this.label42.Location = new System.Drawing.Point(852, 110);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(90, 21);
             this.label42.TabIndex = 76;
@@ -9564,7 +9564,7 @@ namespace ObnoRia {
             // 
             // T_CUST_MEMO
             // 
-            this.T_CUST_MEMO.Location = new System.Drawing.Point(1060, 110);
+            this.T_CUST_MEMO.Location = new System.Drawing.Point(1154, 110);
             this.T_CUST_MEMO.Name = "T_CUST_MEMO";
             this.T_CUST_MEMO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_MEMO.TabIndex = 79;
@@ -9572,7 +9572,7 @@ namespace ObnoRia {
             // 
             // label38
             // 
-            this.label38.Location = new System.Drawing.Point(966, 110);
+            this.label38.Location = new System.Drawing.Point(1060, 110);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(90, 21);
             this.label38.TabIndex = 78;
@@ -9582,7 +9582,7 @@ namespace ObnoRia {
             // 
             // label37
             // 
-            this.label37.Location = new System.Drawing.Point(1174, 110);
+            this.label37.Location = new System.Drawing.Point(1268, 110);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(8, 21);
             this.label37.TabIndex = 80;
@@ -9593,7 +9593,7 @@ namespace ObnoRia {
             // T_CUST_DC_STD
             // 
             this.T_CUST_DC_STD.FormattingEnabled = true;
-            this.T_CUST_DC_STD.Location = new System.Drawing.Point(1280, 110);
+            this.T_CUST_DC_STD.Location = new System.Drawing.Point(98, 137);
             this.T_CUST_DC_STD.Name = "T_CUST_DC_STD";
             this.T_CUST_DC_STD.Size = new System.Drawing.Size(110, 20);
             this.T_CUST_DC_STD.TabIndex = 82;
@@ -9601,7 +9601,7 @@ namespace ObnoRia {
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(1186, 110);
+            this.label36.Location = new System.Drawing.Point(4, 137);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(90, 21);
             this.label36.TabIndex = 81;
@@ -9611,7 +9611,7 @@ namespace ObnoRia {
             // 
             // T_CUST_BIGO
             // 
-            this.T_CUST_BIGO.Location = new System.Drawing.Point(98, 137);
+            this.T_CUST_BIGO.Location = new System.Drawing.Point(306, 137);
             this.T_CUST_BIGO.Name = "T_CUST_BIGO";
             this.T_CUST_BIGO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_BIGO.TabIndex = 84;
@@ -9619,7 +9619,7 @@ namespace ObnoRia {
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(4, 137);
+            this.label34.Location = new System.Drawing.Point(212, 137);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(90, 21);
             this.label34.TabIndex = 83;
@@ -9629,7 +9629,7 @@ namespace ObnoRia {
             // 
             // T_CUST_YAKDO
             // 
-            this.T_CUST_YAKDO.Location = new System.Drawing.Point(306, 137);
+            this.T_CUST_YAKDO.Location = new System.Drawing.Point(514, 137);
             this.T_CUST_YAKDO.Name = "T_CUST_YAKDO";
             this.T_CUST_YAKDO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_YAKDO.TabIndex = 86;
@@ -9637,7 +9637,7 @@ namespace ObnoRia {
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(212, 137);
+            this.label33.Location = new System.Drawing.Point(420, 137);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(90, 21);
             this.label33.TabIndex = 85;
@@ -9647,7 +9647,7 @@ namespace ObnoRia {
             // 
             // T_CUST_COUPON_STD
             // 
-            this.T_CUST_COUPON_STD.Location = new System.Drawing.Point(514, 137);
+            this.T_CUST_COUPON_STD.Location = new System.Drawing.Point(722, 137);
             this.T_CUST_COUPON_STD.Name = "T_CUST_COUPON_STD";
             this.T_CUST_COUPON_STD.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_COUPON_STD.TabIndex = 88;
@@ -9658,7 +9658,7 @@ namespace ObnoRia {
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(420, 137);
+            this.label32.Location = new System.Drawing.Point(628, 137);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(90, 21);
             this.label32.TabIndex = 87;
@@ -9668,7 +9668,7 @@ namespace ObnoRia {
             // 
             // T_CUST_HP
             // 
-            this.T_CUST_HP.Location = new System.Drawing.Point(722, 137);
+            this.T_CUST_HP.Location = new System.Drawing.Point(930, 137);
             this.T_CUST_HP.Name = "T_CUST_HP";
             this.T_CUST_HP.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_HP.TabIndex = 90;
@@ -9676,7 +9676,7 @@ namespace ObnoRia {
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(628, 137);
+            this.label31.Location = new System.Drawing.Point(836, 137);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(90, 21);
             this.label31.TabIndex = 89;
@@ -9686,7 +9686,7 @@ namespace ObnoRia {
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(836, 137);
+            this.label30.Location = new System.Drawing.Point(1044, 137);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(8, 21);
             this.label30.TabIndex = 91;
@@ -9696,7 +9696,7 @@ namespace ObnoRia {
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(848, 137);
+            this.label29.Location = new System.Drawing.Point(1056, 137);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(8, 21);
             this.label29.TabIndex = 92;
@@ -9706,7 +9706,7 @@ namespace ObnoRia {
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(860, 137);
+            this.label19.Location = new System.Drawing.Point(1068, 137);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(8, 21);
             this.label19.TabIndex = 93;
@@ -9716,7 +9716,7 @@ namespace ObnoRia {
             // 
             // T_CUST_PWD
             // 
-            this.T_CUST_PWD.Location = new System.Drawing.Point(966, 137);
+            this.T_CUST_PWD.Location = new System.Drawing.Point(1174, 137);
             this.T_CUST_PWD.Name = "T_CUST_PWD";
             this.T_CUST_PWD.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_PWD.TabIndex = 95;
@@ -9724,7 +9724,7 @@ namespace ObnoRia {
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(872, 137);
+            this.label28.Location = new System.Drawing.Point(1080, 137);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(90, 21);
             this.label28.TabIndex = 94;
@@ -9734,7 +9734,7 @@ namespace ObnoRia {
             // 
             // T_CUST_FAXNO
             // 
-            this.T_CUST_FAXNO.Location = new System.Drawing.Point(1174, 137);
+            this.T_CUST_FAXNO.Location = new System.Drawing.Point(98, 162);
             this.T_CUST_FAXNO.Name = "T_CUST_FAXNO";
             this.T_CUST_FAXNO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_FAXNO.TabIndex = 97;
@@ -9742,7 +9742,7 @@ namespace ObnoRia {
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(1080, 137);
+            this.label27.Location = new System.Drawing.Point(4, 162);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(90, 21);
             this.label27.TabIndex = 96;
@@ -9752,7 +9752,7 @@ namespace ObnoRia {
             // 
             // T_CUST_MAGAME
             // 
-            this.T_CUST_MAGAME.Location = new System.Drawing.Point(1288, 137);
+            this.T_CUST_MAGAME.Location = new System.Drawing.Point(212, 162);
             this.T_CUST_MAGAME.Name = "T_CUST_MAGAME";
             this.T_CUST_MAGAME.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_MAGAME.TabIndex = 98;
@@ -9760,7 +9760,7 @@ namespace ObnoRia {
             // 
             // T_CUST_SUGUM
             // 
-            this.T_CUST_SUGUM.Location = new System.Drawing.Point(98, 162);
+            this.T_CUST_SUGUM.Location = new System.Drawing.Point(420, 162);
             this.T_CUST_SUGUM.Name = "T_CUST_SUGUM";
             this.T_CUST_SUGUM.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_SUGUM.TabIndex = 100;
@@ -9768,7 +9768,7 @@ namespace ObnoRia {
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(4, 162);
+            this.label18.Location = new System.Drawing.Point(326, 162);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(90, 21);
             this.label18.TabIndex = 99;
@@ -9778,7 +9778,7 @@ namespace ObnoRia {
             // 
             // T_CUST_EMAIL
             // 
-            this.T_CUST_EMAIL.Location = new System.Drawing.Point(212, 162);
+            this.T_CUST_EMAIL.Location = new System.Drawing.Point(534, 162);
             this.T_CUST_EMAIL.Name = "T_CUST_EMAIL";
             this.T_CUST_EMAIL.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_EMAIL.TabIndex = 101;
@@ -9786,7 +9786,7 @@ namespace ObnoRia {
             // 
             // cmdDup
             // 
-            this.cmdDup.Location = new System.Drawing.Point(326, 162);
+            this.cmdDup.Location = new System.Drawing.Point(648, 162);
             this.cmdDup.Name = "cmdDup";
             this.cmdDup.Size = new System.Drawing.Size(70, 23);
             this.cmdDup.TabIndex = 102;
@@ -9796,7 +9796,7 @@ namespace ObnoRia {
             // T_PAY_GBN
             // 
             this.T_PAY_GBN.FormattingEnabled = true;
-            this.T_PAY_GBN.Location = new System.Drawing.Point(400, 162);
+            this.T_PAY_GBN.Location = new System.Drawing.Point(722, 162);
             this.T_PAY_GBN.Name = "T_PAY_GBN";
             this.T_PAY_GBN.Size = new System.Drawing.Size(110, 20);
             this.T_PAY_GBN.TabIndex = 103;
@@ -9804,7 +9804,7 @@ namespace ObnoRia {
             // 
             // button1
             // 
-            this.button1.Location = new System.Drawing.Point(514, 162);
+            this.button1.Location = new System.Drawing.Point(836, 162);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(70, 23);
             this.button1.TabIndex = 104;
@@ -9814,7 +9814,7 @@ namespace ObnoRia {
             // 
             // cmdCopy
             // 
-            this.cmdCopy.Location = new System.Drawing.Point(588, 162);
+            this.cmdCopy.Location = new System.Drawing.Point(910, 162);
             this.cmdCopy.Name = "cmdCopy";
             this.cmdCopy.Size = new System.Drawing.Size(70, 23);
             this.cmdCopy.TabIndex = 105;
@@ -9824,7 +9824,7 @@ namespace ObnoRia {
             // 
             // T_CUST_HPNO
             // 
-            this.T_CUST_HPNO.Location = new System.Drawing.Point(756, 162);
+            this.T_CUST_HPNO.Location = new System.Drawing.Point(1078, 162);
             this.T_CUST_HPNO.Name = "T_CUST_HPNO";
             this.T_CUST_HPNO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_HPNO.TabIndex = 107;
@@ -9832,7 +9832,7 @@ namespace ObnoRia {
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(662, 162);
+            this.label15.Location = new System.Drawing.Point(984, 162);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(90, 21);
             this.label15.TabIndex = 106;
@@ -9842,7 +9842,7 @@ namespace ObnoRia {
             // 
             // T_CUST_TELNO
             // 
-            this.T_CUST_TELNO.Location = new System.Drawing.Point(964, 162);
+            this.T_CUST_TELNO.Location = new System.Drawing.Point(1286, 162);
             this.T_CUST_TELNO.Name = "T_CUST_TELNO";
             this.T_CUST_TELNO.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_TELNO.TabIndex = 109;
@@ -9850,7 +9850,7 @@ namespace ObnoRia {
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(870, 162);
+            this.label16.Location = new System.Drawing.Point(1192, 162);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(90, 21);
             this.label16.TabIndex = 108;
@@ -9860,7 +9860,7 @@ namespace ObnoRia {
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(1078, 162);
+            this.label9.Location = new System.Drawing.Point(1400, 162);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(8, 21);
             this.label9.TabIndex = 110;
@@ -9870,7 +9870,7 @@ namespace ObnoRia {
             // 
             // cmdSave
             // 
-            this.cmdSave.Location = new System.Drawing.Point(1090, 162);
+            this.cmdSave.Location = new System.Drawing.Point(4, 189);
             this.cmdSave.Name = "cmdSave";
             this.cmdSave.Size = new System.Drawing.Size(70, 23);
             this.cmdSave.TabIndex = 111;
@@ -9880,7 +9880,7 @@ namespace ObnoRia {
             // 
             // T_CUST_ADDR
             // 
-            this.T_CUST_ADDR.Location = new System.Drawing.Point(1258, 162);
+            this.T_CUST_ADDR.Location = new System.Drawing.Point(172, 189);
             this.T_CUST_ADDR.Name = "T_CUST_ADDR";
             this.T_CUST_ADDR.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_ADDR.TabIndex = 113;
@@ -9888,7 +9888,7 @@ namespace ObnoRia {
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(1164, 162);
+            this.label6.Location = new System.Drawing.Point(78, 189);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(90, 21);
             this.label6.TabIndex = 112;
@@ -9898,7 +9898,7 @@ namespace ObnoRia {
             // 
             // T_CUST_MAGAMS
             // 
-            this.T_CUST_MAGAMS.Location = new System.Drawing.Point(98, 189);
+            this.T_CUST_MAGAMS.Location = new System.Drawing.Point(380, 189);
             this.T_CUST_MAGAMS.Name = "T_CUST_MAGAMS";
             this.T_CUST_MAGAMS.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_MAGAMS.TabIndex = 115;
@@ -9906,7 +9906,7 @@ namespace ObnoRia {
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(4, 189);
+            this.label5.Location = new System.Drawing.Point(286, 189);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(90, 21);
             this.label5.TabIndex = 114;
@@ -9916,7 +9916,7 @@ namespace ObnoRia {
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(212, 189);
+            this.label12.Location = new System.Drawing.Point(494, 189);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(8, 21);
             this.label12.TabIndex = 116;
@@ -9926,7 +9926,7 @@ namespace ObnoRia {
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(224, 189);
+            this.label7.Location = new System.Drawing.Point(506, 189);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(8, 21);
             this.label7.TabIndex = 117;
@@ -9936,7 +9936,7 @@ namespace ObnoRia {
             // 
             // T_CUST_ID
             // 
-            this.T_CUST_ID.Location = new System.Drawing.Point(330, 189);
+            this.T_CUST_ID.Location = new System.Drawing.Point(612, 189);
             this.T_CUST_ID.Name = "T_CUST_ID";
             this.T_CUST_ID.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_ID.TabIndex = 119;
@@ -9944,7 +9944,7 @@ namespace ObnoRia {
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(236, 189);
+            this.label8.Location = new System.Drawing.Point(518, 189);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(90, 21);
             this.label8.TabIndex = 118;
@@ -9954,7 +9954,7 @@ namespace ObnoRia {
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(444, 189);
+            this.label3.Location = new System.Drawing.Point(726, 189);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(8, 21);
             this.label3.TabIndex = 120;
@@ -9964,7 +9964,7 @@ namespace ObnoRia {
             // 
             // T_CUST_CD
             // 
-            this.T_CUST_CD.Location = new System.Drawing.Point(550, 189);
+            this.T_CUST_CD.Location = new System.Drawing.Point(832, 189);
             this.T_CUST_CD.Name = "T_CUST_CD";
             this.T_CUST_CD.Size = new System.Drawing.Size(110, 21);
             this.T_CUST_CD.TabIndex = 122;
@@ -9972,7 +9972,7 @@ namespace ObnoRia {
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(456, 189);
+            this.label1.Location = new System.Drawing.Point(738, 189);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(90, 21);
             this.label1.TabIndex = 121;
@@ -9983,7 +9983,7 @@ namespace ObnoRia {
             // T_CUST_OUTREQ
             // 
             this.T_CUST_OUTREQ.FormattingEnabled = true;
-            this.T_CUST_OUTREQ.Location = new System.Drawing.Point(664, 189);
+            this.T_CUST_OUTREQ.Location = new System.Drawing.Point(946, 189);
             this.T_CUST_OUTREQ.Name = "T_CUST_OUTREQ";
             this.T_CUST_OUTREQ.Size = new System.Drawing.Size(110, 20);
             this.T_CUST_OUTREQ.TabIndex = 123;
@@ -9991,7 +9991,7 @@ namespace ObnoRia {
             // 
             // button36
             // 
-            this.button36.Location = new System.Drawing.Point(778, 189);
+            this.button36.Location = new System.Drawing.Point(1060, 189);
             this.button36.Name = "button36";
             this.button36.Size = new System.Drawing.Size(70, 23);
             this.button36.TabIndex = 124;
@@ -10001,7 +10001,7 @@ namespace ObnoRia {
             // checkBox1
             // 
             this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(852, 189);
+            this.checkBox1.Location = new System.Drawing.Point(1134, 189);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(55, 21);
             this.checkBox1.TabIndex = 125;
@@ -10010,7 +10010,7 @@ namespace ObnoRia {
             // 
             // button35
             // 
-            this.button35.Location = new System.Drawing.Point(911, 189);
+            this.button35.Location = new System.Drawing.Point(1193, 189);
             this.button35.Name = "button35";
             this.button35.Size = new System.Drawing.Size(70, 23);
             this.button35.TabIndex = 126;
@@ -10019,7 +10019,7 @@ namespace ObnoRia {
             // 
             // button65
             // 
-            this.button65.Location = new System.Drawing.Point(985, 189);
+            this.button65.Location = new System.Drawing.Point(1267, 189);
             this.button65.Name = "button65";
             this.button65.Size = new System.Drawing.Size(88, 23);
             this.button65.TabIndex = 127;
@@ -10029,14 +10029,14 @@ namespace ObnoRia {
             // 
             // T_STORE_ADMINAMT1
             // 
-            this.T_STORE_ADMINAMT1.Location = new System.Drawing.Point(1171, 189);
+            this.T_STORE_ADMINAMT1.Location = new System.Drawing.Point(98, 216);
             this.T_STORE_ADMINAMT1.Name = "T_STORE_ADMINAMT1";
             this.T_STORE_ADMINAMT1.Size = new System.Drawing.Size(110, 21);
             this.T_STORE_ADMINAMT1.TabIndex = 129;
             // 
             // label173
             // 
-            this.label173.Location = new System.Drawing.Point(1077, 189);
+            this.label173.Location = new System.Drawing.Point(4, 216);
             this.label173.Name = "label173";
             this.label173.Size = new System.Drawing.Size(90, 21);
             this.label173.TabIndex = 128;
@@ -10053,7 +10053,7 @@ namespace ObnoRia {
             this.tabPage14.Name = "tabPage14";
             this.tabPage14.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage14.AutoScroll = true;
-            this.tabPage14.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage14.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage14.TabIndex = 9;
             this.tabPage14.Text = "관리비입금현황";
             this.tabPage14.UseVisualStyleBackColor = true;
@@ -10409,7 +10409,7 @@ namespace ObnoRia {
             // 
             // button73
             // 
-            this.button73.Location = new System.Drawing.Point(1285, 189);
+            this.button73.Location = new System.Drawing.Point(212, 216);
             this.button73.Name = "button73";
             this.button73.Size = new System.Drawing.Size(88, 23);
             this.button73.TabIndex = 130;
@@ -10419,14 +10419,14 @@ namespace ObnoRia {
             // 
             // textBox6
             // 
-            this.textBox6.Location = new System.Drawing.Point(98, 216);
+            this.textBox6.Location = new System.Drawing.Point(398, 216);
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(110, 21);
             this.textBox6.TabIndex = 132;
             // 
             // label183
             // 
-            this.label183.Location = new System.Drawing.Point(4, 216);
+            this.label183.Location = new System.Drawing.Point(304, 216);
             this.label183.Name = "label183";
             this.label183.Size = new System.Drawing.Size(90, 21);
             this.label183.TabIndex = 131;
@@ -10435,7 +10435,7 @@ namespace ObnoRia {
             // 
             // button74
             // 
-            this.button74.Location = new System.Drawing.Point(212, 216);
+            this.button74.Location = new System.Drawing.Point(512, 216);
             this.button74.Name = "button74";
             this.button74.Size = new System.Drawing.Size(88, 23);
             this.button74.TabIndex = 133;
@@ -10446,7 +10446,7 @@ namespace ObnoRia {
             // comboBox2
             // 
             this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new System.Drawing.Point(304, 216);
+            this.comboBox2.Location = new System.Drawing.Point(604, 216);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.Size = new System.Drawing.Size(110, 20);
             this.comboBox2.TabIndex = 134;
@@ -10455,7 +10455,7 @@ namespace ObnoRia {
             // 
             // button75
             // 
-            this.button75.Location = new System.Drawing.Point(418, 216);
+            this.button75.Location = new System.Drawing.Point(718, 216);
             this.button75.Name = "button75";
             this.button75.Size = new System.Drawing.Size(88, 23);
             this.button75.TabIndex = 135;
@@ -10465,7 +10465,7 @@ namespace ObnoRia {
             // 
             // TR_HAL_I
             // 
-            this.TR_HAL_I.Location = new System.Drawing.Point(98, 1023);
+            this.TR_HAL_I.Location = new System.Drawing.Point(98, 650);
             this.TR_HAL_I.Name = "TR_HAL_I";
             this.TR_HAL_I.Size = new System.Drawing.Size(110, 21);
             this.TR_HAL_I.TabIndex = 128;
@@ -10473,7 +10473,7 @@ namespace ObnoRia {
             // 
             // label184
             // 
-            this.label184.Location = new System.Drawing.Point(4, 1023);
+            this.label184.Location = new System.Drawing.Point(4, 650);
             this.label184.Name = "label184";
             this.label184.Size = new System.Drawing.Size(90, 21);
             this.label184.TabIndex = 127;
@@ -10486,9 +10486,9 @@ namespace ObnoRia {
             this.panel43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel43.Controls.Add(this.radioButton12);
             this.panel43.Controls.Add(this.radioButton13);
-            this.panel43.Location = new System.Drawing.Point(4, 1048);
+            this.panel43.Location = new System.Drawing.Point(212, 650);
             this.panel43.Name = "panel43";
-            this.panel43.Size = new System.Drawing.Size(1456, 35);
+            this.panel43.Size = new System.Drawing.Size(83, 30);
             this.panel43.TabIndex = 129;
             // 
             // radioButton12
@@ -10515,7 +10515,7 @@ namespace ObnoRia {
             // 
             // button76
             // 
-            this.button76.Location = new System.Drawing.Point(4, 1087);
+            this.button76.Location = new System.Drawing.Point(299, 650);
             this.button76.Name = "button76";
             this.button76.Size = new System.Drawing.Size(88, 23);
             this.button76.TabIndex = 130;
@@ -10526,7 +10526,7 @@ namespace ObnoRia {
             // C_HAL_ICE
             // 
             this.C_HAL_ICE.AutoSize = true;
-            this.C_HAL_ICE.Location = new System.Drawing.Point(96, 1087);
+            this.C_HAL_ICE.Location = new System.Drawing.Point(391, 650);
             this.C_HAL_ICE.Name = "C_HAL_ICE";
             this.C_HAL_ICE.Size = new System.Drawing.Size(72, 21);
             this.C_HAL_ICE.TabIndex = 131;
@@ -10536,7 +10536,7 @@ namespace ObnoRia {
             // 
             // button77
             // 
-            this.button77.Location = new System.Drawing.Point(172, 1087);
+            this.button77.Location = new System.Drawing.Point(467, 650);
             this.button77.Name = "button77";
             this.button77.Size = new System.Drawing.Size(112, 23);
             this.button77.TabIndex = 132;
@@ -10546,7 +10546,7 @@ namespace ObnoRia {
             // 
             // button78
             // 
-            this.button78.Location = new System.Drawing.Point(288, 1087);
+            this.button78.Location = new System.Drawing.Point(583, 650);
             this.button78.Name = "button78";
             this.button78.Size = new System.Drawing.Size(112, 23);
             this.button78.TabIndex = 133;
@@ -10557,7 +10557,7 @@ namespace ObnoRia {
             // T_VAT_CHK
             // 
             this.T_VAT_CHK.AutoSize = true;
-            this.T_VAT_CHK.Location = new System.Drawing.Point(510, 216);
+            this.T_VAT_CHK.Location = new System.Drawing.Point(810, 216);
             this.T_VAT_CHK.Name = "T_VAT_CHK";
             this.T_VAT_CHK.Size = new System.Drawing.Size(84, 21);
             this.T_VAT_CHK.TabIndex = 136;
@@ -10567,7 +10567,7 @@ namespace ObnoRia {
             // 
             // label185
             // 
-            this.label185.Location = new System.Drawing.Point(598, 216);
+            this.label185.Location = new System.Drawing.Point(898, 216);
             this.label185.Name = "label185";
             this.label185.Size = new System.Drawing.Size(8, 21);
             this.label185.TabIndex = 137;
@@ -10576,7 +10576,7 @@ namespace ObnoRia {
             // 
             // T_D_AMT
             // 
-            this.T_D_AMT.Location = new System.Drawing.Point(610, 216);
+            this.T_D_AMT.Location = new System.Drawing.Point(910, 216);
             this.T_D_AMT.Name = "T_D_AMT";
             this.T_D_AMT.Size = new System.Drawing.Size(110, 21);
             this.T_D_AMT.TabIndex = 138;
@@ -10584,7 +10584,7 @@ namespace ObnoRia {
             // T_VAT_CHK1
             // 
             this.T_VAT_CHK1.AutoSize = true;
-            this.T_VAT_CHK1.Location = new System.Drawing.Point(724, 216);
+            this.T_VAT_CHK1.Location = new System.Drawing.Point(1024, 216);
             this.T_VAT_CHK1.Name = "T_VAT_CHK1";
             this.T_VAT_CHK1.Size = new System.Drawing.Size(84, 21);
             this.T_VAT_CHK1.TabIndex = 139;
@@ -10593,7 +10593,7 @@ namespace ObnoRia {
             // 
             // button79
             // 
-            this.button79.Location = new System.Drawing.Point(812, 216);
+            this.button79.Location = new System.Drawing.Point(1112, 216);
             this.button79.Name = "button79";
             this.button79.Size = new System.Drawing.Size(112, 23);
             this.button79.TabIndex = 140;
@@ -10603,7 +10603,7 @@ namespace ObnoRia {
             // 
             // webBrowser2
             // 
-            this.webBrowser2.Location = new System.Drawing.Point(928, 216);
+            this.webBrowser2.Location = new System.Drawing.Point(1228, 216);
             this.webBrowser2.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowser2.Name = "webBrowser2";
             this.webBrowser2.Size = new System.Drawing.Size(120, 60);
@@ -10612,7 +10612,7 @@ namespace ObnoRia {
             // 
             // button80
             // 
-            this.button80.Location = new System.Drawing.Point(1052, 216);
+            this.button80.Location = new System.Drawing.Point(1352, 216);
             this.button80.Name = "button80";
             this.button80.Size = new System.Drawing.Size(100, 23);
             this.button80.TabIndex = 142;
@@ -10622,14 +10622,14 @@ namespace ObnoRia {
             // 
             // txtlng1
             // 
-            this.txtlng1.Location = new System.Drawing.Point(1250, 216);
+            this.txtlng1.Location = new System.Drawing.Point(98, 280);
             this.txtlng1.Name = "txtlng1";
             this.txtlng1.Size = new System.Drawing.Size(110, 21);
             this.txtlng1.TabIndex = 144;
             // 
             // label186
             // 
-            this.label186.Location = new System.Drawing.Point(1156, 216);
+            this.label186.Location = new System.Drawing.Point(4, 280);
             this.label186.Name = "label186";
             this.label186.Size = new System.Drawing.Size(90, 21);
             this.label186.TabIndex = 143;
@@ -10638,14 +10638,14 @@ namespace ObnoRia {
             // 
             // txtlat1
             // 
-            this.txtlat1.Location = new System.Drawing.Point(4, 280);
+            this.txtlat1.Location = new System.Drawing.Point(306, 280);
             this.txtlat1.Name = "txtlat1";
             this.txtlat1.Size = new System.Drawing.Size(110, 21);
             this.txtlat1.TabIndex = 146;
             // 
             // label187
             // 
-            this.label187.Location = new System.Drawing.Point(1364, 216);
+            this.label187.Location = new System.Drawing.Point(212, 280);
             this.label187.Name = "label187";
             this.label187.Size = new System.Drawing.Size(90, 21);
             this.label187.TabIndex = 145;
@@ -10654,14 +10654,14 @@ namespace ObnoRia {
             // 
             // T_ADJUST_AMT
             // 
-            this.T_ADJUST_AMT.Location = new System.Drawing.Point(212, 280);
+            this.T_ADJUST_AMT.Location = new System.Drawing.Point(514, 280);
             this.T_ADJUST_AMT.Name = "T_ADJUST_AMT";
             this.T_ADJUST_AMT.Size = new System.Drawing.Size(110, 21);
             this.T_ADJUST_AMT.TabIndex = 148;
             // 
             // label188
             // 
-            this.label188.Location = new System.Drawing.Point(118, 280);
+            this.label188.Location = new System.Drawing.Point(420, 280);
             this.label188.Name = "label188";
             this.label188.Size = new System.Drawing.Size(90, 21);
             this.label188.TabIndex = 147;
@@ -10671,7 +10671,7 @@ namespace ObnoRia {
             // 
             // button81
             // 
-            this.button81.Location = new System.Drawing.Point(326, 280);
+            this.button81.Location = new System.Drawing.Point(628, 280);
             this.button81.Name = "button81";
             this.button81.Size = new System.Drawing.Size(88, 23);
             this.button81.TabIndex = 149;
@@ -10681,14 +10681,14 @@ namespace ObnoRia {
             // 
             // textBox7
             // 
-            this.textBox7.Location = new System.Drawing.Point(512, 280);
+            this.textBox7.Location = new System.Drawing.Point(814, 280);
             this.textBox7.Name = "textBox7";
             this.textBox7.Size = new System.Drawing.Size(110, 21);
             this.textBox7.TabIndex = 151;
             // 
             // label189
             // 
-            this.label189.Location = new System.Drawing.Point(418, 280);
+            this.label189.Location = new System.Drawing.Point(720, 280);
             this.label189.Name = "label189";
             this.label189.Size = new System.Drawing.Size(90, 21);
             this.label189.TabIndex = 150;
@@ -10697,14 +10697,14 @@ namespace ObnoRia {
             // 
             // textBox10
             // 
-            this.textBox10.Location = new System.Drawing.Point(720, 280);
+            this.textBox10.Location = new System.Drawing.Point(1022, 280);
             this.textBox10.Name = "textBox10";
             this.textBox10.Size = new System.Drawing.Size(110, 21);
             this.textBox10.TabIndex = 153;
             // 
             // label190
             // 
-            this.label190.Location = new System.Drawing.Point(626, 280);
+            this.label190.Location = new System.Drawing.Point(928, 280);
             this.label190.Name = "label190";
             this.label190.Size = new System.Drawing.Size(90, 21);
             this.label190.TabIndex = 152;
@@ -10713,14 +10713,14 @@ namespace ObnoRia {
             // 
             // textBox11
             // 
-            this.textBox11.Location = new System.Drawing.Point(928, 280);
+            this.textBox11.Location = new System.Drawing.Point(1230, 280);
             this.textBox11.Name = "textBox11";
             this.textBox11.Size = new System.Drawing.Size(110, 21);
             this.textBox11.TabIndex = 155;
             // 
             // label192
             // 
-            this.label192.Location = new System.Drawing.Point(834, 280);
+            this.label192.Location = new System.Drawing.Point(1136, 280);
             this.label192.Name = "label192";
             this.label192.Size = new System.Drawing.Size(90, 21);
             this.label192.TabIndex = 154;
@@ -10729,7 +10729,7 @@ namespace ObnoRia {
             // 
             // label191
             // 
-            this.label191.Location = new System.Drawing.Point(1042, 280);
+            this.label191.Location = new System.Drawing.Point(1344, 280);
             this.label191.Name = "label191";
             this.label191.Size = new System.Drawing.Size(8, 21);
             this.label191.TabIndex = 156;
@@ -10742,7 +10742,7 @@ namespace ObnoRia {
             this.comboBox3.Items.AddRange(new object[] {
             "van",
             "pg"});
-            this.comboBox3.Location = new System.Drawing.Point(1054, 280);
+            this.comboBox3.Location = new System.Drawing.Point(4, 307);
             this.comboBox3.Name = "comboBox3";
             this.comboBox3.Size = new System.Drawing.Size(110, 20);
             this.comboBox3.TabIndex = 157;
@@ -10750,7 +10750,7 @@ namespace ObnoRia {
             // T_CUST_P_GBN
             // 
             this.T_CUST_P_GBN.AutoSize = true;
-            this.T_CUST_P_GBN.Location = new System.Drawing.Point(1168, 280);
+            this.T_CUST_P_GBN.Location = new System.Drawing.Point(118, 307);
             this.T_CUST_P_GBN.Name = "T_CUST_P_GBN";
             this.T_CUST_P_GBN.Size = new System.Drawing.Size(48, 21);
             this.T_CUST_P_GBN.TabIndex = 158;
@@ -10759,21 +10759,21 @@ namespace ObnoRia {
             // 
             // TR_MON_FEE1
             // 
-            this.TR_MON_FEE1.Location = new System.Drawing.Point(404, 1087);
+            this.TR_MON_FEE1.Location = new System.Drawing.Point(699, 650);
             this.TR_MON_FEE1.Name = "TR_MON_FEE1";
             this.TR_MON_FEE1.Size = new System.Drawing.Size(110, 21);
             this.TR_MON_FEE1.TabIndex = 134;
             // 
             // TR_MINUS_DTE1
             // 
-            this.TR_MINUS_DTE1.Location = new System.Drawing.Point(518, 1087);
+            this.TR_MINUS_DTE1.Location = new System.Drawing.Point(813, 650);
             this.TR_MINUS_DTE1.Name = "TR_MINUS_DTE1";
             this.TR_MINUS_DTE1.Size = new System.Drawing.Size(110, 21);
             this.TR_MINUS_DTE1.TabIndex = 135;
             // 
             // button82
             // 
-            this.button82.Location = new System.Drawing.Point(1220, 280);
+            this.button82.Location = new System.Drawing.Point(170, 307);
             this.button82.Name = "button82";
             this.button82.Size = new System.Drawing.Size(70, 23);
             this.button82.TabIndex = 159;
@@ -10782,7 +10782,7 @@ namespace ObnoRia {
             // 
             // T_BRAN_CD1
             // 
-            this.T_BRAN_CD1.Location = new System.Drawing.Point(4, 307);
+            this.T_BRAN_CD1.Location = new System.Drawing.Point(338, 307);
             this.T_BRAN_CD1.Name = "T_BRAN_CD1";
             this.T_BRAN_CD1.Size = new System.Drawing.Size(110, 21);
             this.T_BRAN_CD1.TabIndex = 161;
@@ -10796,7 +10796,7 @@ namespace ObnoRia {
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage15.AutoScroll = true;
-            this.tabPage15.Size = new System.Drawing.Size(1480, 2165);
+            this.tabPage15.Size = new System.Drawing.Size(1480, 1000);
             this.tabPage15.TabIndex = 10;
             this.tabPage15.Text = "상점일별통계";
             this.tabPage15.UseVisualStyleBackColor = true;
@@ -11181,7 +11181,7 @@ namespace ObnoRia {
             // 
             // label204
             // 
-            this.label204.Location = new System.Drawing.Point(1294, 280);
+            this.label204.Location = new System.Drawing.Point(244, 307);
             this.label204.Name = "label204";
             this.label204.Size = new System.Drawing.Size(90, 21);
             this.label204.TabIndex = 160;
@@ -11194,7 +11194,7 @@ namespace ObnoRia {
             this.T_TAX_GBN.Items.AddRange(new object[] {
             "일반사업자",
             "화물업체사업자"});
-            this.T_TAX_GBN.Location = new System.Drawing.Point(212, 307);
+            this.T_TAX_GBN.Location = new System.Drawing.Point(546, 307);
             this.T_TAX_GBN.Name = "T_TAX_GBN";
             this.T_TAX_GBN.Size = new System.Drawing.Size(110, 20);
             this.T_TAX_GBN.TabIndex = 163;
@@ -11211,7 +11211,7 @@ namespace ObnoRia {
             // 
             // label205
             // 
-            this.label205.Location = new System.Drawing.Point(118, 307);
+            this.label205.Location = new System.Drawing.Point(452, 307);
             this.label205.Name = "label205";
             this.label205.Size = new System.Drawing.Size(90, 21);
             this.label205.TabIndex = 162;
@@ -12123,7 +12123,7 @@ namespace ObnoRia {
             // 
             // button88
             // 
-            this.button88.Location = new System.Drawing.Point(326, 307);
+            this.button88.Location = new System.Drawing.Point(660, 307);
             this.button88.Name = "button88";
             this.button88.Size = new System.Drawing.Size(70, 23);
             this.button88.TabIndex = 164;
@@ -12133,7 +12133,7 @@ namespace ObnoRia {
             // 
             // webBrowser3
             // 
-            this.webBrowser3.Location = new System.Drawing.Point(400, 307);
+            this.webBrowser3.Location = new System.Drawing.Point(734, 307);
             this.webBrowser3.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowser3.Name = "webBrowser3";
             this.webBrowser3.Size = new System.Drawing.Size(120, 60);
