@@ -800,5 +800,30 @@ namespace ObnoRia.Tests
                 Assert.Equal(85, grid.Rows.Count);
             });
         }
+
+        [Fact]
+        public void FeePanelSaveStoresEachFareInItsColumnAndShowsItBack()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("요금저장");
+                FrmCustomer form = OpenFeePanel(name);
+                Ui.Find<TextBox>(form, "TR_BASIC_AMT").Text = "3,500";
+                Ui.Find<TextBox>(form, "TR_BASIC_DISTANCE").Text = "2";
+                Ui.Find<TextBox>(form, "TR_ADD_METER").Text = "500";
+                Ui.Find<TextBox>(form, "TR_ADD_AMT").Text = "600";
+                Ui.Find<ComboBox>(form, "TR_SALE_METHOD").SelectedIndex = 1;
+                Ui.Find<ComboBox>(form, "TR_TIME_STD").SelectedIndex = 12;
+                Ui.Find<ComboBox>(form, "T_TAX_GBN").SelectedIndex = 1;
+                Ui.Click(form, "cmdSaveTax");
+
+                Assert.Equal(new object[] { "3500", "2", "500", "600", "2", "13", "1" },
+                    OtherStore(name, "R_BASIC_AMT, R_BASIC_DISTANCE, R_ADD_METER, R_ADD_AMT, R_SALE_METHOD, R_TIME_STD, F_TAX_GBN").ItemArray);
+                Search(form, name);
+                Assert.Equal("3500", Ui.Find<TextBox>(form, "TR_BASIC_AMT").Text.Replace(",", ""));
+                Assert.Equal(12, Ui.Find<ComboBox>(form, "TR_TIME_STD").SelectedIndex);
+                Assert.Equal("현금거래", Ui.Find<ComboBox>(form, "TR_SALE_METHOD").Text);
+            });
+        }
     }
 }
