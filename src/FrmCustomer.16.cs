@@ -415,61 +415,60 @@ namespace ObnoRia
         /// </summary>
         private void chg_dte3(string gbn)
         {
-            // Despite its name, lastday holds the year: the first four characters of T_DTE8.Text,
-            // the year both dates take. That text must therefore start with a four-digit year, or
-            // Convert.ToInt32 throws.
-            int lastday = Convert.ToInt32(T_DTE8.Text.Substring(0, 4));
+            // Despite its name, lastday holds the year: the first four characters of T_DTE7.Text.
+            // That text must therefore start with a four-digit year, or Convert.ToInt32 throws.
+            int lastday = Convert.ToInt32(T_DTE7.Text.Substring(0, 4));
             string fromdate1 = "",todt1 = "",lastday1 ="",sdate = "";
             if (gbn == "1") { sdate = this.s_month3.Text; }
             switch (sdate)
             {
                 case "1월":
                     this.s_month3.SelectedIndex = 0; lastday1 = Common.GetLastDayOfMonth(lastday, 1).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "2월":
                     this.s_month3.SelectedIndex = 1; lastday1 = Common.GetLastDayOfMonth(lastday, 2).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "3월":
                     this.s_month3.SelectedIndex = 2; lastday1 = Common.GetLastDayOfMonth(lastday, 3).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "4월":
                     this.s_month3.SelectedIndex = 3; lastday1 = Common.GetLastDayOfMonth(lastday, 4).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "5월":
                     this.s_month3.SelectedIndex = 4; lastday1 = Common.GetLastDayOfMonth(lastday, 5).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "6월":
                     this.s_month3.SelectedIndex = 5; lastday1 = Common.GetLastDayOfMonth(lastday, 6).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "7월":
                     this.s_month3.SelectedIndex = 6; lastday1 = Common.GetLastDayOfMonth(lastday, 7).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "8월":
                     this.s_month3.SelectedIndex = 7; lastday1 = Common.GetLastDayOfMonth(lastday, 8).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "9월":
                     this.s_month3.SelectedIndex = 8; lastday1 = Common.GetLastDayOfMonth(lastday, 9).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "10월":
                     this.s_month3.SelectedIndex = 9; lastday1 = Common.GetLastDayOfMonth(lastday, 10).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "11월":
                     this.s_month3.SelectedIndex = 10; lastday1 = Common.GetLastDayOfMonth(lastday, 11).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "12월":
                     this.s_month3.SelectedIndex = 11; lastday1 = Common.GetLastDayOfMonth(lastday, 12).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 default: break;
             }

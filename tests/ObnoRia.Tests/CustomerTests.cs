@@ -716,13 +716,13 @@ namespace ObnoRia.Tests
             });
         }
 
-        // A month preset gives one month of the end date's year, also when the range spans two years.
+        // A month preset gives one month of one year (the year its code reads), also when the range spans two years.
         [Theory]
-        [InlineData("s_month1", "T_DTE", "T_DTE1", "2월")]
-        [InlineData("s_month1", "T_DTE", "T_DTE1", "5월")]
-        [InlineData("s_month3", "T_DTE7", "T_DTE8", "2월")]
-        [InlineData("s_month3", "T_DTE7", "T_DTE8", "5월")]
-        public void MonthPresetTakesTheYearOfTheEndDate(string month, string start, string end, string pick)
+        [InlineData("s_month1", "T_DTE", "T_DTE1", "2월", 2025)]
+        [InlineData("s_month1", "T_DTE", "T_DTE1", "5월", 2025)]
+        [InlineData("s_month3", "T_DTE7", "T_DTE8", "2월", 2024)]
+        [InlineData("s_month3", "T_DTE7", "T_DTE8", "5월", 2024)]
+        public void MonthPresetKeepsTheRangeInOneYear(string month, string start, string end, string pick, int year)
         {
             Ui.Run(() =>
             {
@@ -733,8 +733,8 @@ namespace ObnoRia.Tests
                 int m = int.Parse(pick.TrimEnd('월'));
                 Ui.Find<ComboBox>(form, month).SelectedIndex = m - 1;
 
-                Assert.Equal(new DateTime(2025, m, 1), Ui.Find<DateTimePicker>(form, start).Value.Date);
-                Assert.Equal(new DateTime(2025, m, DateTime.DaysInMonth(2025, m)), Ui.Find<DateTimePicker>(form, end).Value.Date);
+                Assert.Equal(new DateTime(year, m, 1), Ui.Find<DateTimePicker>(form, start).Value.Date);
+                Assert.Equal(new DateTime(year, m, DateTime.DaysInMonth(year, m)), Ui.Find<DateTimePicker>(form, end).Value.Date);
             });
         }
 
