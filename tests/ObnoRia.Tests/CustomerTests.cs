@@ -77,7 +77,9 @@ namespace ObnoRia.Tests
                 string name = Unique("상세표시");
                 Create(form, name);
                 Ui.Query("insert into N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) select F_SEQ, 0, 3, 3000 from N_CUSTOMER where F_CUST_COMPNM = @p0"
-                    + " insert into N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) select F_SEQ, 3, 5, 4000 from N_CUSTOMER where F_CUST_COMPNM = @p0 select 1", name);
+                    + " insert into N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) select F_SEQ, 3, 5, 4000 from N_CUSTOMER where F_CUST_COMPNM = @p0"
+                    + " insert into N_CUSTOMER_WHT (F_SEQ, F_WHT, F_AMT) select F_SEQ, 10, 2000 from N_CUSTOMER where F_CUST_COMPNM = @p0"
+                    + " insert into N_STORE_CONTRACTCNT (F_SEQ, F_MON_AMT, F_CONTRACT_CNT) select F_SEQ, 50000, 300 from N_CUSTOMER where F_CUST_COMPNM = @p0 select 1", name);
                 Search(form, name);
 
                 Assert.Equal(name, Ui.Find<TextBox>(form, "T_CUST_COMPNM").Text);
@@ -86,6 +88,8 @@ namespace ObnoRia.Tests
                 DataGridView bands = Grid(form, "dataGridView9");
                 Assert.Equal(2, bands.Rows.Count);
                 Assert.Equal("4000", bands.Rows[1].Cells["f_delvamt"].Value.ToString());
+                Assert.Equal("2000", Grid(form, "dataGridView10").Rows[0].Cells["F_DELVAMT1"].Value.ToString());
+                Assert.Equal("300", Grid(form, "dataGridView11").Rows[0].Cells["f_contract_cnt"].Value.ToString());
             });
         }
 
