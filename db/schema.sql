@@ -930,3 +930,131 @@ AS
       and a.F_CUST_COMPNM like '%' + @name + '%'
     order by a.F_ORDER_DTE, a.F_SEQ
 GO
+-- == Customers ====================================================================================
+ALTER TABLE N_CUSTOMER ADD F_CUST_CD varchar(50) NULL, F_CUST_GB varchar(50) NULL, F_CUST_ID varchar(50) NULL, F_CUST_PWD varchar(50) NULL, F_CUST_TELNO_S varchar(50) NULL, F_CUST_FAXNO varchar(50) NULL, F_CUST_SUGUM varchar(50) NULL, F_CUST_MAGAMS varchar(50) NULL, F_CUST_MAGAME varchar(50) NULL, F_TAX_YN nvarchar(100) NULL, F_ORDER_GBN varchar(50) NULL, F_CUST_EMAIL varchar(50) NULL, F_CUST_HP varchar(50) NULL, F_CUST_DC varchar(50) NULL, F_CUST_DC_STD varchar(50) NULL, F_CUST_FEE varchar(50) NULL, F_CUST_BANKCD varchar(50) NULL, F_CUST_DEPNO varchar(50) NULL, F_CUST_DEPNO_NAME nvarchar(100) NULL, F_CUST_FEETYPE varchar(50) NULL, F_CUST_KOIL varchar(50) NULL, F_TAX_NM nvarchar(100) NULL, F_CUST_AUTH varchar(50) NULL, F_CUST_DEPNO_NAME1 nvarchar(100) NULL, F_CUST_BANKCD1 varchar(50) NULL, F_CUST_OUTREQ varchar(50) NULL, F_CUST_CARGB varchar(50) NULL, R_CONTRACT_CTD varchar(50) NULL, R_CONTRACT_CALLCNT varchar(50) NULL, R_CONTRACT_DTES varchar(50) NULL, R_CONTRACT_DTEE varchar(50) NULL, R_MON_FEE varchar(50) NULL, R_MINUS_DTE varchar(50) NULL, R_DELV_YN varchar(50) NULL, R_FEE_YN varchar(50) NULL, R_CONN_YN varchar(50) NULL, R_TIME_STD varchar(50) NULL, R_BASIC_AMT varchar(50) NULL, R_BASIC_DISTANCE varchar(50) NULL, R_SALE_METHOD varchar(50) NULL, R_AMT_HAL varchar(50) NULL, R_HAL_TIMEF varchar(50) NULL, R_HAL_TIMEE varchar(50) NULL, R_HAL_RAIN varchar(50) NULL, R_HAL_SNOW varchar(50) NULL, R_HAL_RSGBN varchar(50) NULL, R_OPEN_TIMEF varchar(50) NULL, R_OPEN_TIMEE varchar(50) NULL, R_HAL_K varchar(50) NULL, R_HAL_H varchar(50) NULL, R_HAL_KHGBN varchar(50) NULL, R_NHT1_TIMEF varchar(50) NULL, R_NHT1_TIMEE varchar(50) NULL, R_HAL_KONG varchar(50) NULL, R_HAL_NHT varchar(50) NULL, R_HAL_KNGBN varchar(50) NULL, R_HAL_W varchar(50) NULL, R_HAL_R varchar(50) NULL, R_HAL_WRGBN varchar(50) NULL, R_HAL_U varchar(50) NULL, R_HAL_UGBN varchar(50) NULL, R_ADD_METER varchar(50) NULL, R_ADD_AMT varchar(50) NULL, R_CONTRACT_AUTO varchar(50) NULL, R_BASIC_DISTANCEM numeric(18,0) NULL, M_AMT_YN varchar(50) NULL, VAT_YN varchar(50) NULL, F_STORE_ADMINAMT varchar(50) NULL, F_ONE varchar(50) NULL, R_HAL_C varchar(50) NULL, R_HAL_CGBN varchar(50) NULL, R_DAY_FEE varchar(50) NULL, F_CUST_DAYEND varchar(50) NULL, F_INTERNETSTOP_TIME1 varchar(50) NULL, R_BASIC_DISTANCEM1 numeric(18,0) NULL, R_TIME_STDCHK numeric(18,0) NULL, F_ADDAMT varchar(50) NULL, F_ADDFEE varchar(50) NULL, F_SPC_CD varchar(50) NULL, F_STORE_ADMINAMT1 varchar(50) NULL, R_HAL_I varchar(50) NULL, R_HAL_IGBN varchar(50) NULL, F_VAT_CHK varchar(50) NULL, F_D_AMT varchar(50) NULL, F_VAT_CHK1 varchar(50) NULL, f_cardpay_gbn varchar(50) NULL, f_cardpay_rate varchar(50) NULL, F_CUST_P_GBN varchar(50) NULL, R_MON_FEE1 varchar(50) NULL, R_MINUS_DTE1 varchar(50) NULL, F_BRAN_CD1 varchar(50) NULL, F_CUST_AMT1 numeric(18,0) NULL DEFAULT 0, F_BRAN_CDS varchar(10) NULL, R_CONTRACT_USECNT varchar(10) NULL, R_HAL_ICE varchar(10) NULL, F_INPUTDTE datetime NULL, F_REGDTE datetime NULL DEFAULT getdate()
+GO
+
+ALTER TABLE N_ALLOWANCE ADD F_INPUTDTE datetime NULL DEFAULT getdate()
+GO
+
+ALTER TABLE N_CUSTOMER_DTS ADD F_INPUTDTE datetime NULL DEFAULT getdate()
+GO
+
+
+CREATE TABLE N_CUSTOMER_WHT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ int NULL,
+    F_WHT numeric(18,0) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_STORE_CONTRACTCNT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ int NULL,
+    F_MON_AMT numeric(18,0) NULL,
+    F_CONTRACT_CNT numeric(18,0) NULL
+)
+GO
+
+-- Admin customer -> staff customer links.
+CREATE TABLE N_CUSTOMER_DEPT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADMIN_SEQ varchar(10) NULL,
+    F_SAWON_SEQ varchar(10) NULL
+)
+GO
+
+-- Dong fares: a branch's dongs for a store, their details and the store's own copy.
+CREATE TABLE N_DELV_DONG (
+    F_BRAN_CD varchar(10) NULL,
+    F_CUSTSEQ varchar(10) NULL,
+    F_BUN varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL
+)
+GO
+
+CREATE TABLE N_DELV_DONGDETAIL (
+    F_BUNHO varchar(20) NULL,
+    F_BUN varchar(20) NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADDR_CODE_1 varchar(20) NULL,
+    F_ADDR_CODE_2 varchar(20) NULL,
+    F_DONG_NAME nvarchar(50) NULL,
+    F_ADDR_CODE varchar(20) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL,
+    F_GBN varchar(2) NULL,
+    F_ADDR nvarchar(200) NULL,
+    F_BUNGI varchar(30) NULL,
+    F_EXTRA nvarchar(100) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+ALTER TABLE N_DELV_DONGDETAILCUST ADD F_BUNHO varchar(20) NULL, F_BUN varchar(20) NULL, F_ADDR_CODE_2 varchar(20) NULL, F_ADDR_CODE varchar(20) NULL, F_GBN varchar(2) NULL, F_EXTRA nvarchar(100) NULL, F_REG_DTE datetime NULL
+GO
+
+
+-- Number of staff linked to an admin customer.
+CREATE FUNCTION dbo.FN_CUSTOMERDEPT_CNT(@seq varchar(10)) RETURNS int AS BEGIN RETURN (select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = @seq) END
+GO
+
+-- 'N' for a customer that no longer takes orders (F_DELYN '0'), else 'Y'.
+CREATE FUNCTION dbo.FN_CUST_ORDER(@seq varchar(10)) RETURNS varchar(1) AS BEGIN RETURN (select case when isnull(F_DELYN, '1') = '0' then 'N' else 'Y' end from N_CUSTOMER where F_SEQ = @seq) END
+GO
+
+-- The admin customer's own seq.
+CREATE FUNCTION dbo.FN_ADMINSEQ(@seq varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select @seq) END
+GO
+ALTER TABLE N_NEWADDR ADD F_BUPJUNGDONGCD varchar(10) NULL
+GO
+
+
+-- Gives the customer the first free account of the pool and returns it.
+CREATE PROCEDURE pr_customer_kdepnow
+    @seq varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = @seq, F_GBN = '1'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW where isnull(F_SEQ, '') = '')
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW where F_SEQ = @seq)
+    where F_SEQ = @seq
+    select F_CUST_DEPNO1 from N_CUSTOMER where F_SEQ = @seq
+GO
+
+CREATE PROCEDURE pr_customer_kdepnow1
+    @seq varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = @seq, F_GBN = '1'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW1 where isnull(F_SEQ, '') = '')
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW1 where F_SEQ = @seq)
+    where F_SEQ = @seq
+    select F_CUST_DEPNO1 from N_CUSTOMER where F_SEQ = @seq
+GO
+
+-- Gives every store of the branch without an account a free one, newest store first; gbn '1'.
+CREATE PROCEDURE pr_customer_kdepnoallw
+    @bran_cd varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = convert(varchar, c.F_SEQ), F_GBN = '1'
+    from (select F_SEQ, row_number() over (order by F_SEQ desc) as rn from N_CUSTOMER where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = '') c
+    join (select F_DEPNO, row_number() over (order by F_DEPNO) as rn from N_DEPNOW where isnull(F_SEQ, '') = '') d on c.rn = d.rn
+    where N_DEPNOW.F_DEPNO = d.F_DEPNO
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW where N_DEPNOW.F_SEQ = convert(varchar, N_CUSTOMER.F_SEQ))
+    where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
+    select '1' as gbn
+GO
+
+CREATE PROCEDURE pr_customer_kdepnoallw1
+    @bran_cd varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = convert(varchar, c.F_SEQ), F_GBN = '1'
+    from (select F_SEQ, row_number() over (order by F_SEQ desc) as rn from N_CUSTOMER where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = '') c
+    join (select F_DEPNO, row_number() over (order by F_DEPNO) as rn from N_DEPNOW1 where isnull(F_SEQ, '') = '') d on c.rn = d.rn
+    where N_DEPNOW1.F_DEPNO = d.F_DEPNO
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW1 where N_DEPNOW1.F_SEQ = convert(varchar, N_CUSTOMER.F_SEQ))
+    where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
+    select '1' as gbn
+GO

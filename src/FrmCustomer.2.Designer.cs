@@ -392,16 +392,12 @@ namespace ObnoRia
 			MessageBox.Show(File_Name + " 엑셀로 전환되었습니다.");
 		}
 
-		private static string EscapeSqlLiteral(object value)
-		{
-			return Convert.ToString(value).Replace("'", "''");
-		}
-
 		private void releaseObject(object obj)
 		{
 			try
 			{
-				System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+				if (System.Runtime.InteropServices.Marshal.IsComObject(obj))
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 				obj = null;
 			}
 			catch (Exception ex)

@@ -12,6 +12,12 @@ namespace ObnoRia.Tests
     // (at 강남역) and the seed addresses and fare bands of branch 00001.
     public class OrderPopTests
     {
+        // The customer screen's tests apply an adjustment fee to every store of branch 00001: the seed customer's comes back.
+        public OrderPopTests()
+        {
+            Ui.Query("update N_CUSTOMER set F_ADJUST_AMT = 1000 where F_CUST_COMPNM = N'한빛상사' select 1");
+        }
+
         private static T Open<T>(T pop) where T : FrmOrderPop
         {
             Ui.Login();
