@@ -117,6 +117,7 @@ namespace ObnoRia
             this.거리별요금설정ToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(109, 0);
             this.menuStrip.Name = "menuStrip";
+            this.menuStrip.MaximumSize = new System.Drawing.Size(0, 24);
             this.menuStrip.Padding = new System.Windows.Forms.Padding(7, 2, 0, 2);
             this.menuStrip.Size = new System.Drawing.Size(1377, 24);
             this.menuStrip.TabIndex = 0;
