@@ -174,3 +174,222 @@ AS
     from N_COMPANY
     where F_BRAN_CD = @bran_cd
 GO
+
+-- == Order screen =============================================================================
+
+-- Orders (오더): one row a delivery; dates 'yyyyMMdd', times 'HHmm', amounts in won.
+CREATE TABLE N_ORDER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL, O_BRAN_CD varchar(10) NULL, F_STATUS varchar(2) NULL,
+    F_ORDER_DTE varchar(8) NULL, F_ORDER_TIME varchar(4) NULL, F_SELECT_TIME varchar(4) NULL, F_PICK_TIME varchar(4) NULL, F_END_TIME varchar(4) NULL,
+    F_DAY_SEQ varchar(10) NULL, F_CUSTOMER_SEQ varchar(10) NULL, F_CUSTOMER_SEQ1 varchar(10) NULL, F_CUSTOMER_SEQ2 varchar(10) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL, F_CUST_DEPT nvarchar(50) NULL, F_CUST_PRS nvarchar(50) NULL, F_CUST_HPNO varchar(20) NULL, F_CUST_TELNO varchar(20) NULL,
+    F_CUST_ADDRDONG varchar(10) NULL, F_CUST_POSTNO varchar(10) NULL, F_CUST_ADDR nvarchar(200) NULL, F_CUST_YAKDO nvarchar(200) NULL, F_CUST_ADDRDONGNM nvarchar(50) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(50) NULL, F_CUST_ADDRDONGNM2 nvarchar(50) NULL,
+    F_CUST_COMPNM1 nvarchar(100) NULL, F_CUST_PRS1 nvarchar(50) NULL, F_CUST_HPNO1 varchar(20) NULL, F_CUST_DEPT1 nvarchar(50) NULL, F_CUST_TELNO1 varchar(20) NULL,
+    F_CUST_ADDRDONG1 varchar(10) NULL, F_CUST_POSTNO1 varchar(10) NULL, F_CUST_ADDR1 nvarchar(200) NULL, F_CUST_YAKDO1 nvarchar(200) NULL,
+    F_CUST_COMPNM2 nvarchar(100) NULL, F_CUST_PRS2 nvarchar(50) NULL, F_CUST_HPNO2 varchar(20) NULL, F_CUST_DEPT2 nvarchar(50) NULL, F_CUST_TELNO2 varchar(20) NULL,
+    F_CUST_ADDRDONG2 varchar(10) NULL, F_CUST_POSTNO2 varchar(10) NULL, F_CUST_ADDR2 nvarchar(200) NULL, F_CUST_YAKDO2 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O nvarchar(50) NULL, F_CUST_ADDRDONGNM_O1 nvarchar(50) NULL, F_CUST_ADDRDONGNM_O2 nvarchar(50) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL, F_CUST_ADDR1_DETAIL nvarchar(200) NULL, F_CUST_ADDR2_DETAIL nvarchar(200) NULL,
+    F_ORDER_BUNGI nvarchar(50) NULL, F_ORDER_BUNGI1 nvarchar(50) NULL, F_ORDER_BUNGI2 nvarchar(50) NULL,
+    F_ORDER_TONGB nvarchar(50) NULL, F_ORDER_DELV varchar(2) NULL, F_ORDER_FEETYPE varchar(2) NULL, F_ORDER_GBN varchar(2) NULL, F_ORDER_BIGO nvarchar(500) NULL,
+    F_ORDER_FEE numeric(18,0) NULL, F_ORDER_ADDFEE numeric(18,0) NULL, F_ORDER_TFEE numeric(18,0) NULL, F_ORDER_DISFEE numeric(18,0) NULL,
+    F_ORDER_CARDFEE numeric(18,0) NULL, F_ORDER_HALFEE numeric(18,0) NULL, F_ORDER_TOTFEE numeric(18,0) NULL, F_KISA_FEE numeric(18,0) NULL, F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_BARCODE varchar(50) NULL, F_ORDER_RSVCHK varchar(1) NULL, F_ORDER_RSVDTE varchar(8) NULL, F_ORDER_RSVTIME varchar(4) NULL, F_ORDER_RSVMINUTE varchar(4) NULL,
+    F_KISA_SEQ varchar(10) NULL, F_KISA_NM nvarchar(50) NULL, F_KISA_PNM nvarchar(50) NULL, F_KISA_PSEQ varchar(10) NULL, F_KISA_GROUPCD varchar(10) NULL, F_KISA_TAXYN1 varchar(10) NULL,
+    F_ETC1 varchar(10) NULL, F_ETC2 varchar(10) NULL, F_ETC3 varchar(10) NULL, F_ETC4 varchar(10) NULL,
+    F_RECV_SEQ varchar(10) NULL, F_RECV_SEQ1 varchar(10) NULL, F_RECV_NM1 nvarchar(50) NULL,
+    F_CUST_MILEAGE numeric(18,0) NULL, F_SIGN nvarchar(max) NULL, F_CUST_FARE numeric(18,0) NULL, F_CREDIT varchar(10) NULL,
+    F_CUST_B_GBN varchar(1) NULL, F_CUST_E_GBN varchar(1) NULL, F_DISTANCE varchar(20) NULL, F_DISTANCEK varchar(20) NULL,
+    F_FOOD_AMT numeric(18,0) NULL, F_REQ_TIME varchar(4) NULL, F_DELV_GBN varchar(1) NULL, F_FOOD_NM nvarchar(100) NULL, F_FOOD_PRICE numeric(18,0) NULL,
+    f_cardamt numeric(18,0) NULL, ok_num varchar(30) NULL, card_num varchar(30) NULL, ok_num1 varchar(30) NULL, card_num1 varchar(30) NULL,
+    F_LAT varchar(20) NULL, F_LNG varchar(20) NULL, G_LAT varchar(20) NULL, G_LNG varchar(20) NULL, F_BUNGI nvarchar(50) NULL, F_DONGHO nvarchar(50) NULL, F_BLD nvarchar(100) NULL,
+    F_MYSQL_DELV varchar(1) NULL, F_INPUTDTE datetime NULL DEFAULT getdate(), F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Per-branch driver fees by vehicle type (copied onto an order's driver fee when dispatched).
+CREATE TABLE N_COMPANY_BRANFEE (
+    F_BRAN_CD varchar(10) NOT NULL PRIMARY KEY,
+    f_SUBWAY_FEE numeric(18,0) NULL, f_AUTO_FEE numeric(18,0) NULL, f_DAMAS_FEE numeric(18,0) NULL, f_VAN_FEE numeric(18,0) NULL, f_STON_FEE numeric(18,0) NULL,
+    f_LTON_FEE numeric(18,0) NULL, f_QUICK_FEE numeric(18,0) NULL, F_FOOD_FEE numeric(18,0) NULL, F_DEPART_FEE numeric(18,0) NULL, F_DAERI_FEE numeric(18,0) NULL,
+    F_CYCLE_FEE numeric(18,0) NULL, F_PROV_FEE numeric(18,0) NULL, F_DOCU_FEE numeric(18,0) NULL, F_DAYDELV_FEE numeric(18,0) NULL, F_HANG_FEE numeric(18,0) NULL,
+    F_FOREGIN_FEE numeric(18,0) NULL, F_MOVE_FEE numeric(18,0) NULL, F_FLOWER_FEE numeric(18,0) NULL
+)
+GO
+
+-- An order open for editing (edit lock) and who opened it: also the order's change history.
+CREATE TABLE N_ORDER_MOD (
+    f_seq varchar(10) NOT NULL,
+    f_recvseq varchar(10) NULL,
+    f_recvnm nvarchar(50) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Drivers a store does not want (direct dispatch asks before giving them the order).
+CREATE TABLE N_STORE_KISALIMIT (
+    f_store_seq varchar(10) NOT NULL,
+    f_kisa_seq varchar(10) NOT NULL
+)
+GO
+
+-- Notices: to receptionists (N_KONGI_CONFIRM marks one read), from drivers and customers.
+CREATE TABLE N_KONGI (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_TITLE nvarchar(100) NULL,
+    F_BIGO nvarchar(1000) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE TABLE N_KONGI_CONFIRM (
+    f_seq varchar(10) NOT NULL,
+    s_seq varchar(10) NOT NULL
+)
+GO
+
+CREATE TABLE N_KISAKONGI (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_recvseq varchar(10) NULL,
+    f_title nvarchar(100) NULL,
+    f_bigo nvarchar(1000) NULL,
+    f_gbn varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+CREATE TABLE N_CUSTKONGI (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_bran_cd varchar(10) NULL,
+    f_custseq varchar(10) NULL,
+    f_title nvarchar(100) NULL,
+    f_bigo nvarchar(1000) NULL,
+    f_gbn varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+ALTER TABLE N_KISA ADD F_KISA_AMT numeric(18,0) NULL
+GO
+ALTER TABLE N_KISA ADD F_KISA_JFEE numeric(18,2) NULL
+GO
+ALTER TABLE N_KISA ADD F_KISA_JFEE1 numeric(18,2) NULL
+GO
+ALTER TABLE N_KISA ADD F_KISA_JFEEYN varchar(1) NULL
+GO
+ALTER TABLE N_KISA ADD F_ONE varchar(1) NULL
+GO
+ALTER TABLE N_KISA ADD F_ONE1 varchar(1) NULL
+GO
+ALTER TABLE N_KISA ADD F_KISA_CARGB varchar(10) NULL
+GO
+ALTER TABLE N_KISA ADD F_KISA_JOBGB varchar(10) NULL
+GO
+ALTER TABLE N_COMPANY ADD F_BRAN_TELNO varchar(20) NULL
+GO
+ALTER TABLE N_COMPANY ADD F_STOREKONGI varchar(10) NULL
+GO
+ALTER TABLE N_COMPANY ADD F_ORDERWAIT varchar(10) NULL
+GO
+ALTER TABLE N_COMPANY ADD F_ADD_DELAY varchar(10) NULL
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+CREATE FUNCTION dbo.FN_HANDPH(@no varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select @no) END
+GO
+CREATE FUNCTION dbo.FN_BRANNM(@cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_OBRANNM(@cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(8)) RETURNS varchar(10) AS BEGIN RETURN (select substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2)) END
+GO
+CREATE FUNCTION dbo.FN_CALLCENTERCD(@cd varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select F_CALLCENTERCD from N_COMPANY where F_BRAN_CD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_BONSACD(@cd varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select isnull(max(F_BRAN_GPCD), @cd) from N_COMPANY_GP where F_BRAN_DPCD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_KISANM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_KISA_NM from N_KISA where convert(varchar, F_SEQ) = @seq) END
+GO
+CREATE FUNCTION dbo.FN_KISANM1(@seq varchar(10)) RETURNS nvarchar(70) AS BEGIN RETURN (select F_KISA_BUN + '-' + F_KISA_NM from N_KISA where convert(varchar, F_SEQ) = @seq) END
+GO
+CREATE FUNCTION dbo.FN_KISA_JOBGBNM(@seq varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select b.F_CODENM from N_KISA a join N_CODE b on b.F_GB = '016' and b.F_CODE = a.F_KISA_JOBGB where convert(varchar, a.F_SEQ) = @seq) END
+GO
+CREATE FUNCTION dbo.FN_REQ_TIMENM(@code varchar(4)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = 'req1' and F_CODE = @code) END
+GO
+CREATE FUNCTION dbo.FN_RECVNM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_RECV_NM from N_RECV where convert(varchar, F_SEQ) = @seq) END
+GO
+CREATE FUNCTION dbo.FN_CUSTOMER_AMT(@seq varchar(10)) RETURNS numeric(18,0) AS BEGIN RETURN (select 0) END
+GO
+CREATE FUNCTION dbo.FN_CUST_CLASS(@seq varchar(10)) RETURNS varchar(50) AS BEGIN RETURN (select '') END
+GO
+CREATE FUNCTION dbo.FN_durtime(@inputdte datetime, @req varchar(4)) RETURNS varchar(10) AS BEGIN RETURN (select convert(varchar, datediff(mi, @inputdte, getdate()))) END
+GO
+CREATE FUNCTION dbo.FN_durtimeend(@regdte datetime, @inputdte datetime) RETURNS varchar(10) AS BEGIN RETURN (select convert(varchar, datediff(mi, @inputdte, @regdte))) END
+GO
+
+-- The call-center totals of the day range: count, fares, commissions, delivery fees.
+CREATE PROCEDURE pr_callcenter_total1
+    @cc varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select count(*) as cnt, isnull(sum(a.F_ORDER_TOTFEE), 0) as f_order_totfee, isnull(sum(a.F_ORDER_RATE), 0) as f_order_rate, isnull(sum(a.F_ORDER_TFEE), 0) as F_ORDER_TFEE
+    from N_ORDER a join N_COMPANY b on a.F_BRAN_CD = b.F_BRAN_CD
+    where b.F_CALLCENTERCD1 = @cc and a.F_ORDER_DTE between @sdate and @edate
+GO
+
+-- Notices the receptionist has not seen: office notices (gubun 1, s_seq 0 = unread), driver
+-- notices (2) and customer notices (3) not yet marked read.
+CREATE PROCEDURE pr_mainorder_konginq
+    @recv_seq varchar(10),
+    @bran_cd varchar(10)
+AS
+    select '1' as gubun, convert(varchar, a.F_SEQ) as f_seq, convert(varchar, (select count(*) from N_KONGI_CONFIRM c where c.f_seq = convert(varchar, a.F_SEQ) and c.s_seq = @recv_seq)) as s_seq,
+        a.F_TITLE as f_title, a.F_BIGO as f_bigo, '' as f_custseq
+    from N_KONGI a where a.F_BRAN_CD = @bran_cd
+    union all
+    select '2', convert(varchar, f_seq), '0', f_title, f_bigo, '' from N_KISAKONGI where f_recvseq = @recv_seq and f_gbn = 'N'
+    union all
+    select '3', convert(varchar, f_seq), '0', f_title, f_bigo, f_custseq from N_CUSTKONGI where f_bran_cd = @bran_cd and f_gbn = 'N'
+GO
+
+-- A copy of the order as a new waiting order taken by the receptionist.
+CREATE PROCEDURE pr_ordercopy_proc
+    @seq varchar(10),
+    @recv_seq varchar(10)
+AS
+    insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_CUSTOMER_SEQ1, F_CUSTOMER_SEQ2,
+        F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_HPNO, F_CUST_TELNO, F_CUST_ADDRDONG, F_CUST_ADDR, F_CUST_ADDRDONGNM, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2,
+        F_CUST_COMPNM1, F_CUST_PRS1, F_CUST_HPNO1, F_CUST_TELNO1, F_CUST_ADDRDONG1, F_CUST_ADDR1, F_ORDER_TONGB, F_ORDER_GBN, F_ORDER_BIGO,
+        F_ORDER_FEE, F_ORDER_ADDFEE, F_ORDER_TFEE, F_ORDER_DISFEE, F_ORDER_HALFEE, F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE,
+        F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, F_RECV_SEQ, F_RECV_SEQ1, F_RECV_NM1)
+    select F_BRAN_CD, '00', convert(varchar, getdate(), 112), substring(replace(convert(varchar, getdate(), 114), ':', ''), 1, 4), F_DAY_SEQ, F_CUSTOMER_SEQ, F_CUSTOMER_SEQ1, F_CUSTOMER_SEQ2,
+        F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_HPNO, F_CUST_TELNO, F_CUST_ADDRDONG, F_CUST_ADDR, F_CUST_ADDRDONGNM, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2,
+        F_CUST_COMPNM1, F_CUST_PRS1, F_CUST_HPNO1, F_CUST_TELNO1, F_CUST_ADDRDONG1, F_CUST_ADDR1, F_ORDER_TONGB, F_ORDER_GBN, F_ORDER_BIGO,
+        F_ORDER_FEE, F_ORDER_ADDFEE, F_ORDER_TFEE, F_ORDER_DISFEE, F_ORDER_HALFEE, F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE,
+        F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, @recv_seq, @recv_seq, (select F_RECV_NM from N_RECV where convert(varchar, F_SEQ) = @recv_seq)
+    from N_ORDER where convert(varchar, F_SEQ) = @seq
+GO
+
+-- A branch's delivery areas (address codes).
+CREATE TABLE N_COMPANY_AREA (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_ADDR_CODE varchar(10) NOT NULL
+)
+GO
+
+-- Surcharge flags a branch applies (rain/snow, night, holiday, card) and the branches it lists
+-- for them.
+CREATE TABLE N_CUST_CONFIG (
+    F_BRAN_CD varchar(10) NOT NULL,
+    R_HAL_SNOW varchar(1) NULL, R_HAL_NHT varchar(1) NULL, R_HAL_H varchar(1) NULL, R_HAL_C varchar(1) NULL,
+    F_RECVSEQ varchar(10) NULL, F_RECVNM nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE N_CUST_CONFIGB (
+    F_BRAN_CD varchar(10) NOT NULL,
+    S_BRAN_CD varchar(10) NOT NULL
+)
+GO

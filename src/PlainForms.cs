@@ -102,4 +102,67 @@ namespace ObnoRia
         public string p_bran = "";
         public FrmOrderflus() { Text = "오더공유"; }
     }
+
+    public class FrmSmsKisa : Form
+    {
+        public string p_kisaseq = "", p_kisanm = "", p_hpno = "", p_telno = "", p_comp = "", p_BRAN_CD = "", p_Text = "";
+        public FrmSmsKisa() { Text = "기사SMS"; }
+    }
+
+    public class FrmKongGi : Form
+    {
+        public string p_title = "", p_bigo = "", p_gubun = "", p_k_seq = "";
+        public FrmKongGi() { Text = "공지사항"; Controls.Add(new Label { Name = "label1", Dock = DockStyle.Fill }); Load += (s, e) => { Text = p_title; Controls["label1"].Text = p_bigo; }; }
+    }
+
+    public class FrmKongstore : Form
+    {
+        public string p_cust_SEQ = "", p_cust_NM = "";
+        public FrmKongstore() { Text = "고객/상점공지"; }
+    }
+
+    public class FrmKong : Form
+    {
+        public FrmKong() { Text = "공지"; }
+    }
+
+    public class FrmSms : Form
+    {
+        public FrmSms() { Text = "SMS"; }
+    }
+
+    public class frmEan13 : Form
+    {
+        public frmEan13() { Text = "바코드"; }
+    }
+
+    public class FrmAdjust : Form
+    {
+        public FrmAdjust() { Text = "정산조정"; }
+    }
+
+    public class FrmOrderinq : Form
+    {
+        public FrmOrderinq() { Text = "오더조회"; }
+    }
+
+    public class FrmOrderRsv : Form
+    {
+        public FrmOrderRsv() { Text = "예약오더"; }
+    }
+
+    public class Frmset : Form
+    {
+        public Frmset() { Text = "환경설정"; }
+    }
+
+    public class Frmtotalcac : Form
+    {
+        public Frmtotalcac() { Text = "통합정산"; }
+    }
+
+    public class FrmCidList : Form
+    {
+        public FrmCidList() { Text = "CID목록"; }
+    }
 }

@@ -1,11 +1,3 @@
-using AxLGUBASEOPENAPILib;
-using ObnoRia.BLL;
-using ObnoRia.DAO;
-using ObnoRia.HRAPI;
-using ObnoRia.Report1;
-using ObnoRia.ReportAdd;
-using ObnoRia.ServiceReference1;
-using krypton.taximeter_app;
 using System;
 using System.Data;
 using System.IO.Ports;
@@ -13,7 +5,6 @@ using System.Media;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using taxi_app.ObnoRia;
 #pragma warning disable CS0618 // Type or member is obsolete
 #pragma warning disable CS0168 // Variable is declared but never used
 #pragma warning disable CS0219 // Variable is assigned but its value is never used
@@ -1295,7 +1286,7 @@ namespace ObnoRia
 			}
 			// Tables[0] holds the single result set of the statement above, with the totals row
 			// included.
-			ExcelExport(dataSet2.Tables[0], text12, true);
+			FrmCalc.ExcelExport(dataSet2.Tables[0], text12, true);
 			dbconn.Close();
 		}
     }

@@ -2,11 +2,9 @@ using System;
 using System.Data;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using XG.LGU.XPRESSGO.NS.TrippingLib;
 using System.Net.NetworkInformation;
 using System.Management;
 using System.ServiceModel;
-using LGU.XPRESSGO.WCF.LgusWCF;
 
 namespace ObnoRia
 {
@@ -574,7 +572,7 @@ namespace ObnoRia
             }
 
             // Only the first table of the DataSet is exported.
-            ExcelExport(ds.Tables[0], fileName, true);
+            FrmCalc.ExcelExport(ds.Tables[0], fileName, true);
         }
     }
 }

@@ -9,9 +9,7 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices.ComTypes;
-using AxLGUBASEOPENAPILib;
 
-using CIC.Win;
 
 
 

@@ -9,57 +9,9 @@ namespace ObnoRia
 {
     public partial class frmOrder : System.Windows.Forms.Form
     {
-        private DateTimePicker T_REGDTE;
-        private ComboBox S_KISA_DRVGB;
-        private ComboBox S_STATUS;
-        private ComboBox S_ORDERGB;
-        private BackgroundWorker worker4;
-        private BackgroundWorker worker5;
-        private ComboBox s_gbn;
-        private ComboBox s_gbn1;
-        private ComboBox s_gbn2;
-        private ComboBox s_sgbn;
-        private bool isStop;
-        private ComboBox S_ORDER_GBN;
-        public DataGridView dataGridView1;
-        private Panel panel3;
-        public DataGridView dataGridView2;
-        public ComboBox s_company;
-        private string v_customer_seq;
-        private string v_kisa_seq;
-        private string v_inq_gbn;
-        private string auto_gbn;
-        private ComboBox s_etc4;
-        private ComboBox S_CUST_GB;
-        private ComboBox S_KISA_CARGB;
-        public DateTimePicker T_REGDTE1;
-
-        public ComboBox s_company1;
-        private string bellgbnseq;
-        private ObnoRia.FrmOrderPop myFormOrderPop;
-        private ObnoRia.FrmCustInfo myFormCustInfo;
-        private ObnoRia.FrmKisaInfo myFormKisaInfo;
-        private ObnoRia.FrmOrderHistory myFormOrderHistory;
         
         public static string  v_bonsacd;
 
-        private DataGridViewTextBoxColumn F_SEQ1;
-        private DataGridViewTextBoxColumn F_CUSTCOMPNM;
-        private DataGridViewTextBoxColumn F_ORDER_DTE;
-        private DataGridViewTextBoxColumn F_SELECT_TIME;
-        private DataGridViewTextBoxColumn F_PICK_TIME;
-        private DataGridViewTextBoxColumn F_END_TIME;
-        private DataGridViewTextBoxColumn F_KISA_FEE;
-        private DataGridViewTextBoxColumn F_ORDER_RATE;
-        private DataGridViewTextBoxColumn F_KISA_NM;
-        private DataGridViewTextBoxColumn F_RECV_SEQNM;
-        private DataGridViewTextBoxColumn F_REGDTE;
-        private DataGridViewTextBoxColumn f_seq;
-        private DataGridViewTextBoxColumn F_KISA_SEQ;
-        private DataGridViewTextBoxColumn F_KISA_PSEQ;
-        private DataGridViewTextBoxColumn F_STATUS;
-        private DataGridViewTextBoxColumn F_BRAN_CD;
-        private DataGridViewTextBoxColumn F_CUSTOMER_SEQ;
 
         private void GridClickEventHandler1(object sender, EventArgs e)
         {
@@ -183,12 +135,6 @@ namespace ObnoRia
         }
 
         
-        private DataGridViewTextBoxColumn F_CUST_MILEAGE;
-        private DataGridViewTextBoxColumn O_BRAN_CD;
-        private DataGridViewTextBoxColumn F_KISA_PNM;
-        private DataGridViewTextBoxColumn F_RECV_SEQ;
-        private DataGridViewTextBoxColumn f_bran_telno;
-        private DataGridViewTextBoxColumn f_kisa_hpno;
 
         private void Callpass_return(string Seq, string Status)
         {
@@ -812,9 +758,5 @@ namespace ObnoRia
 
         }
 
-        private static string SqlQuote(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Net.Sockets;
-using AxLGUBASEOPENAPILib;
 using System.Linq.Expressions;
 using System.ServiceModel;
 using System.Management;

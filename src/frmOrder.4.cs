@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using AsyncSocket;
 using System.Management;
 using System.Net.Sockets;

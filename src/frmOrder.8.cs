@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 
-using Frm_MTMap;
 
 namespace ObnoRia
 {
@@ -240,6 +239,7 @@ namespace ObnoRia
 		/// </summary>
 		private void frmOrder_Load(object sender, EventArgs e)
 		{
+			dataview();
 			if (frmlogin.global.v_cargbnm == "배달대행")
 			{ button1.Visible = false;
 				button6.Visible = false;
@@ -325,6 +325,7 @@ namespace ObnoRia
 			{ s_sgbn.SelectedIndex = 0;
 				s_sgbn.Enabled = false;
 			} //콜센터이거나 하부인경우 대행콤보 초기화
+			count = 1;
 
 		}
 		public string CLIENTIP //자기 IP주소 return

@@ -213,13 +213,6 @@ namespace ObnoRia
         {
         }
 
-        private static string SqlLiteral(string value)
-        {
-            // Doubles single quotes so the value stays inside a T-SQL string literal: O'Neil
-            // becomes O''Neil. A null value throws.
-            return value.Replace("'", "''");
-        }
-
         private void dataview2()
         {
             dataGridView2.Rows.Clear();

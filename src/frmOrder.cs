@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Management;
-using AxLGUBASEOPENAPILib;
 using System.ServiceModel;
 using System.Xml.XPath;
 using System.Text.RegularExpressions;	   // 정규표현식
