@@ -180,7 +180,7 @@ GO
 -- Orders (오더): one row a delivery; dates 'yyyyMMdd', times 'HHmm', amounts in won.
 CREATE TABLE N_ORDER (
     F_SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL, O_BRAN_CD varchar(10) NULL, F_STATUS varchar(2) NULL,
+    F_BRAN_CD varchar(10) NULL, F_BRAN_CD1 varchar(10) NULL, O_BRAN_CD varchar(10) NULL, F_STATUS varchar(2) NULL,
     F_ORDER_DTE varchar(8) NULL, F_ORDER_TIME varchar(4) NULL, F_SELECT_TIME varchar(4) NULL, F_PICK_TIME varchar(4) NULL, F_END_TIME varchar(4) NULL,
     F_DAY_SEQ varchar(10) NULL, F_CUSTOMER_SEQ varchar(10) NULL, F_CUSTOMER_SEQ1 varchar(10) NULL, F_CUSTOMER_SEQ2 varchar(10) NULL,
     F_CUST_COMPNM nvarchar(100) NULL, F_CUST_DEPT nvarchar(50) NULL, F_CUST_PRS nvarchar(50) NULL, F_CUST_HPNO varchar(20) NULL, F_CUST_TELNO varchar(20) NULL,
@@ -194,16 +194,16 @@ CREATE TABLE N_ORDER (
     F_CUST_ADDR_DETAIL nvarchar(200) NULL, F_CUST_ADDR1_DETAIL nvarchar(200) NULL, F_CUST_ADDR2_DETAIL nvarchar(200) NULL,
     F_ORDER_BUNGI nvarchar(50) NULL, F_ORDER_BUNGI1 nvarchar(50) NULL, F_ORDER_BUNGI2 nvarchar(50) NULL,
     F_ORDER_TONGB nvarchar(50) NULL, F_ORDER_DELV varchar(2) NULL, F_ORDER_FEETYPE varchar(2) NULL, F_ORDER_GBN varchar(2) NULL, F_ORDER_BIGO nvarchar(500) NULL,
-    F_ORDER_FEE numeric(18,0) NULL, F_ORDER_ADDFEE numeric(18,0) NULL, F_ORDER_TFEE numeric(18,0) NULL, F_ORDER_DISFEE numeric(18,0) NULL,
-    F_ORDER_CARDFEE numeric(18,0) NULL, F_ORDER_HALFEE numeric(18,0) NULL, F_ORDER_TOTFEE numeric(18,0) NULL, F_KISA_FEE numeric(18,0) NULL, F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_FEE numeric(18,0) NULL DEFAULT 0, F_ORDER_ADDFEE numeric(18,0) NULL DEFAULT 0, F_ORDER_TFEE numeric(18,0) NULL DEFAULT 0, F_ORDER_DISFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_CARDFEE numeric(18,0) NULL DEFAULT 0, F_ORDER_HALFEE numeric(18,0) NULL DEFAULT 0, F_ORDER_TOTFEE numeric(18,0) NULL DEFAULT 0, F_KISA_FEE numeric(18,0) NULL DEFAULT 0, F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_BARCODE varchar(50) NULL, F_ORDER_RSVCHK varchar(1) NULL, F_ORDER_RSVDTE varchar(8) NULL, F_ORDER_RSVTIME varchar(4) NULL, F_ORDER_RSVMINUTE varchar(4) NULL,
-    F_KISA_SEQ varchar(10) NULL, F_KISA_NM nvarchar(50) NULL, F_KISA_PNM nvarchar(50) NULL, F_KISA_PSEQ varchar(10) NULL, F_KISA_GROUPCD varchar(10) NULL, F_KISA_TAXYN1 varchar(10) NULL,
+    F_KISA_SEQ varchar(10) NULL, F_KISA_NM nvarchar(50) NULL, F_KISA_PNM nvarchar(50) NULL, F_KISA_PSEQ varchar(10) NULL, F_KISA_GROUPCD varchar(10) NULL, F_KISA_TAXYN1 varchar(10) NULL DEFAULT '0',
     F_ETC1 varchar(10) NULL, F_ETC2 varchar(10) NULL, F_ETC3 varchar(10) NULL, F_ETC4 varchar(10) NULL,
     F_RECV_SEQ varchar(10) NULL, F_RECV_SEQ1 varchar(10) NULL, F_RECV_NM1 nvarchar(50) NULL,
-    F_CUST_MILEAGE numeric(18,0) NULL, F_SIGN nvarchar(max) NULL, F_CUST_FARE numeric(18,0) NULL, F_CREDIT varchar(10) NULL,
+    F_CUST_MILEAGE numeric(18,0) NULL DEFAULT 0, F_SIGN nvarchar(max) NULL, F_CUST_FARE numeric(18,0) NULL DEFAULT 0, F_CREDIT varchar(10) NULL,
     F_CUST_B_GBN varchar(1) NULL, F_CUST_E_GBN varchar(1) NULL, F_DISTANCE varchar(20) NULL, F_DISTANCEK varchar(20) NULL,
-    F_FOOD_AMT numeric(18,0) NULL, F_REQ_TIME varchar(4) NULL, F_DELV_GBN varchar(1) NULL, F_FOOD_NM nvarchar(100) NULL, F_FOOD_PRICE numeric(18,0) NULL,
-    f_cardamt numeric(18,0) NULL, ok_num varchar(30) NULL, card_num varchar(30) NULL, ok_num1 varchar(30) NULL, card_num1 varchar(30) NULL,
+    F_FOOD_AMT numeric(18,0) NULL DEFAULT 0, F_REQ_TIME varchar(4) NULL, F_DELV_GBN varchar(1) NULL, F_FOOD_NM nvarchar(100) NULL, F_FOOD_PRICE numeric(18,0) NULL DEFAULT 0,
+    f_cardamt numeric(18,0) NULL DEFAULT 0, ok_num varchar(30) NULL, card_num varchar(30) NULL, ok_num1 varchar(30) NULL, card_num1 varchar(30) NULL,
     F_LAT varchar(20) NULL, F_LNG varchar(20) NULL, G_LAT varchar(20) NULL, G_LNG varchar(20) NULL, F_BUNGI nvarchar(50) NULL, F_DONGHO nvarchar(50) NULL, F_BLD nvarchar(100) NULL,
     F_MYSQL_DELV varchar(1) NULL, F_INPUTDTE datetime NULL DEFAULT getdate(), F_REGDTE datetime NULL DEFAULT getdate()
 )
@@ -391,5 +391,20 @@ GO
 CREATE TABLE N_CUST_CONFIGB (
     F_BRAN_CD varchar(10) NOT NULL,
     S_BRAN_CD varchar(10) NOT NULL
+)
+GO
+
+-- Customers and stores: the order screen reads a store's credit (sale method 1 = prepaid credit
+-- F_CUST_AMT1) before a status change, and writes the surcharges R_HAL_*.
+CREATE TABLE N_CUSTOMER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL, F_CUST_PRS nvarchar(50) NULL, F_CUST_HPNO varchar(20) NULL, F_CUST_TELNO varchar(20) NULL,
+    F_CUST_GB varchar(2) NULL, F_CUST_CLASS varchar(10) NULL, F_CUST_AMT numeric(18,0) NULL, F_CUST_AMT1 numeric(18,0) NULL,
+    R_SALE_METHOD varchar(1) NULL, M_AMT_YN varchar(1) NULL,
+    R_HAL_SNOW varchar(1) NULL, R_HAL_NHT varchar(1) NULL, R_HAL_H varchar(1) NULL, R_HAL_C varchar(1) NULL,
+    R_HAL_RAIN numeric(18,0) NULL, R_HAL_K numeric(18,0) NULL, R_HAL_KONG numeric(18,0) NULL,
+    R_HAL_RSGBN varchar(1) NULL, R_HAL_KHGBN varchar(1) NULL, R_HAL_KNGBN varchar(1) NULL,
+    F_DELYN varchar(1) NULL DEFAULT '1'
 )
 GO

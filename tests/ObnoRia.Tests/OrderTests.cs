@@ -21,6 +21,7 @@ namespace ObnoRia.Tests
         // Logs in, opens the main window as the program does and hands back its order screen.
         internal static frmOrder OpenOrders()
         {
+            OwnContext();
             Ui.Login();
             SUBPRJ main = new SUBPRJ();
             main.Show();
@@ -28,10 +29,22 @@ namespace ObnoRia.Tests
             return main.MdiChildren.OfType<frmOrder>().First();
         }
 
+        // The screen's background workers report back through Mono's WinForms context, which
+        // posts to a control of the first UI thread of the process; each test has its own UI
+        // thread, so that control is made again on the test's.
+        internal static void OwnContext()
+        {
+            Control control = new Control();
+            control.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(null, control);
+        }
+
         internal static DataGridViewRow Inquire(frmOrder order, string compnm)
         {
-            Ui.Click(order, "cmdInq");
             DataGridView grid = order.dataGridView1;
+            grid.Rows.Clear();
+            Ui.Click(order, "cmdInq");
             for (int i = 0; i < 100; i++)
             {
                 Ui.Pump(100);
@@ -47,16 +60,139 @@ namespace ObnoRia.Tests
         [Fact]
         public void InquiryListsTodaysOrderOfTheBranch()
         {
-            string seq = NewOrder("조회상점");
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
             Ui.Run(() =>
             {
                 frmOrder order = OpenOrders();
-                DataGridViewRow row = Inquire(order, "조회상점");
+                DataGridViewRow row = Inquire(order, name);
 
                 Assert.NotNull(row);
                 Assert.Equal(seq, row.Cells["f_seq"].Value.ToString());
                 Assert.Equal("대기", row.Cells["F_STATUSNM"].Value.ToString());
                 Assert.Equal("역삼동", row.Cells["F_CUST_ADDRDONGNM1"].Value.ToString());
+            });
+        }
+    
+        // Runs the action on the first open form of type T (a dialog the screen shows modally).
+        internal static void When<T>(Action<T> action) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                {
+                    timer.Dispose();
+                    action(form);
+                }
+            };
+            timer.Start();
+        }
+
+        // A double-click on the row whose column holds the value, through the handler the dialog wires.
+        internal static void Choose(Form dialog, DataGridView grid, string column, string value)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            grid.CurrentCell = row.Cells[column];
+            dialog.GetType().GetMethod("dataGridView1_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { grid, new DataGridViewCellEventArgs(0, row.Index) });
+        }
+
+        // The status menu item of the order's row, clicked.
+        internal static void Menu(frmOrder order, DataGridViewRow row, string text)
+        {
+            order.dataGridView1.CurrentCell = row.Cells["F_CUST_COMPNM"];
+            order.dataGridView1.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == text).PerformClick();
+        }
+
+        internal static string Status(string seq)
+        {
+            return Ui.Query("select F_STATUS from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0]["F_STATUS"].ToString();
+        }
+
+        [Fact]
+        public void StatusMenuChangesTheOrderStatus()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Menu(order, Inquire(order, name), "접수");
+
+                Assert.Equal("01", Status(seq));
+                Assert.Equal("접수", Inquire(order, name).Cells["F_STATUSNM"].Value.ToString());
+            });
+        }
+
+        [Fact]
+        public void StoreWithTooLittleCreditKeepsItsStatus()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string cust = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_AMT1, R_SALE_METHOD, M_AMT_YN) values ('00001', @p0, 5000, '1', '0')"
+                + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", name).Rows[0]["F_SEQ"].ToString();
+            string seq = NewOrder(name);
+            Ui.Query("update N_ORDER set F_CUSTOMER_SEQ = @p0 where F_SEQ = @p1 select 1 as x", cust, Convert.ToInt32(seq));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Menu(order, Inquire(order, name), "접수");
+
+                Assert.Contains("상점적립금이 부족합니다", Ui.Messages);
+                Assert.Equal("00", Status(seq));
+            });
+        }
+
+        [Fact]
+        public void OrderCopyAddsAWaitingCopy()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Menu(order, Inquire(order, name), "오더복제");
+
+                DataTable copies = Ui.Query("select F_STATUS from N_ORDER where F_CUST_COMPNM = @p0 order by F_SEQ", name);
+                Assert.Equal(2, copies.Rows.Count);
+                Assert.Equal("00", copies.Rows[1]["F_STATUS"].ToString());
+            });
+        }
+
+        [Fact]
+        public void CallPassHandsTheCheckedWaitingOrderToTheChosenBranch()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                DataGridViewRow row = Inquire(order, name);
+                row.Cells[0].Value = true;
+                When<FrmPass>(p => Choose(p, p.dataGridView1, "F_BRAN_CD", "00001"));
+                Ui.Click(order, "button6");
+
+                Assert.Equal("00001", Ui.Query("select O_BRAN_CD from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0]["O_BRAN_CD"].ToString());
+            });
+        }
+
+        [Fact]
+        public void DirectDispatchThroughTheDriverColumnAssignsTheChosenDriver()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                DataGridViewRow row = Inquire(order, name);
+                When<FrmKisapop>(p => Choose(p, p.dataGridView1, "F_KISA_BUN", "101"));
+                order.dataGridView1.CurrentCell = row.Cells[21];
+                typeof(frmOrder).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { order.dataGridView1, new DataGridViewCellEventArgs(21, row.Index) });
+
+                DataTable o = Ui.Query("select a.F_STATUS, b.F_KISA_NM from N_ORDER a join N_KISA b on a.F_KISA_SEQ = convert(varchar, b.F_SEQ) where a.F_SEQ = @p0", Convert.ToInt32(seq));
+                Assert.Equal("김기사", o.Rows[0]["F_KISA_NM"].ToString());
             });
         }
     }
