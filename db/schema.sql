@@ -408,3 +408,10 @@ CREATE TABLE N_CUSTOMER (
     F_DELYN varchar(1) NULL DEFAULT '1'
 )
 GO
+
+-- A branch's run settings: when internet orders stop (N_CODE 006).
+CREATE TABLE N_COMPANY_MANAGE (
+    F_BRAN_CD varchar(10) NOT NULL PRIMARY KEY,
+    F_INTERNETSTOP_TIME1 varchar(2) NULL
+)
+GO

@@ -47,17 +47,8 @@ namespace ObnoRia
 					if (dgv.Columns[k].Visible)
 					{
 						num++;
-						// In the first data row only, the slot for grid column 2 takes the value
-						// of grid column 4. Every other row copies its own cells.
-						if (j == 0 && k == 2)
-						{
-							// A null cell becomes an empty string rather than a missing value.
-							worksheet.Cells[j + 2, num] = (dgv.Rows[0].Cells[4].Value != null) ? dgv.Rows[0].Cells[4].Value.ToString() : "";
-						}
-						else
-						{
-							worksheet.Cells[j + 2, num] = (dgv.Rows[j].Cells[k].Value != null) ? dgv.Rows[j].Cells[k].Value.ToString() : "";
-						}
+						// A null cell becomes an empty string rather than a missing value.
+						worksheet.Cells[j + 2, num] = (dgv.Rows[j].Cells[k].Value != null) ? dgv.Rows[j].Cells[k].Value.ToString() : "";
 					}
 				}
 			}
@@ -90,8 +81,11 @@ namespace ObnoRia
 
 			// Releasing the COM reference does not close Excel. The workbook stays open in the
 			// visible instance.
-			Marshal.ReleaseComObject(application);
-			Marshal.FinalReleaseComObject(application);
+			if (Marshal.IsComObject(application))
+			{
+				Marshal.ReleaseComObject(application);
+				Marshal.FinalReleaseComObject(application);
+			}
 		}
 		public void SetHeaderBold(Microsoft.Office.Interop.Excel.Worksheet worksheet, int row)
 		{

@@ -144,7 +144,7 @@ namespace ObnoRia
                         Status_chg(seq, "07");
                     }
                     break;
-                case "배송":
+                case "직권배송":
                     cmddel_Click(null, null);
                     if (MessageBox.Show("직권배송으로 하시겠습니까?", "알림", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
                     {

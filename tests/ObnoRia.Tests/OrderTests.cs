@@ -12,8 +12,8 @@ namespace ObnoRia.Tests
         internal static string NewOrder(string compnm, string status = "00")
         {
             DataTable t = Ui.Query("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_CUST_COMPNM, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2,"
-                + " F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE, F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, F_CUSTOMER_SEQ1, F_RECV_SEQ)"
-                + " values ('00001', @p0, @p1, @p2, @p3, N'역삼동', N'서초동', 12000, 10000, 2000, '1', '1', '1', '3', '2', '1', '1')"
+                + " F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE, F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, F_CUSTOMER_SEQ1, F_RECV_SEQ, F_DAY_SEQ)"
+                + " values ('00001', @p0, @p1, @p2, @p3, N'역삼동', N'서초동', 12000, 10000, 2000, '1', '1', '1', '3', '2', '1', '1', '1')"
                 + " select max(F_SEQ) as F_SEQ from N_ORDER", status, DateTime.Now.ToString("yyyyMMdd"), DateTime.Now.ToString("HHmm"), compnm);
             return t.Rows[0]["F_SEQ"].ToString();
         }
@@ -193,6 +193,99 @@ namespace ObnoRia.Tests
 
                 DataTable o = Ui.Query("select a.F_STATUS, b.F_KISA_NM from N_ORDER a join N_KISA b on a.F_KISA_SEQ = convert(varchar, b.F_SEQ) where a.F_SEQ = @p0", Convert.ToInt32(seq));
                 Assert.Equal("김기사", o.Rows[0]["F_KISA_NM"].ToString());
+            });
+        }
+    
+        [Fact]
+        public void EnterInTheKeywordBoxListsOnlyMatchingOrders()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            NewOrder(name);
+            NewOrder("다른" + name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                TextBox keyword = Ui.Find<TextBox>(order, "s_comp_nm");
+                keyword.Text = "다른";
+                order.dataGridView1.Rows.Clear();
+                typeof(frmOrder).GetMethod("s_comp_nm_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { keyword, new KeyPressEventArgs((char)13) });
+                Ui.Pump(1500);
+
+                string[] names = order.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value)).ToArray();
+                Assert.Contains("다른" + name, names);
+                Assert.DoesNotContain(name, names);
+            });
+        }
+
+        [Fact]
+        public void NewOrderButtonOpensTheOrderPopup()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "cmdSave");
+
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType() == typeof(FrmOrderPop) && f.Visible);
+            });
+        }
+
+        [Fact]
+        public void DoubleClickLocksTheOrderAndItsHistoryShowsIt()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                DataGridViewRow row = Inquire(order, name);
+                order.dataGridView1.CurrentCell = row.Cells["F_CUST_COMPNM"];
+                typeof(frmOrder).GetMethod("dataGridView1_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { order.dataGridView1, new DataGridViewCellEventArgs(12, row.Index) });
+
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType() == typeof(FrmOrderPop) && f.Visible);
+                Ui.Click(order, "cmdOrderhistory");
+                Ui.Pump();
+                FrmOrderHistory history = Application.OpenForms.OfType<FrmOrderHistory>().Single();
+                Assert.Equal("관리자", history.dataGridView1.Rows[0].Cells["f_recvnm"].Value.ToString());
+                Assert.Equal(seq, history.dataGridView1.Rows[0].Cells["f_seq"].Value.ToString());
+            });
+        }
+
+        [Fact]
+        public void StoreDelaySettingIsSavedForTheBranch()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "button9");
+                Ui.Find<ComboBox>(order, "cmdstorekongi").SelectedIndex = 2;
+                Ui.Click(order, "button20");
+
+                Assert.Equal("30", Ui.Query("select F_STOREKONGI from N_COMPANY where F_BRAN_CD = '00001'").Rows[0]["F_STOREKONGI"].ToString());
+                Assert.False(order.panel7.Visible);
+            });
+        }
+
+        [Fact]
+        public void ExcelExportWritesTheListRowByRow()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Inquire(order, name);
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                Ui.Click(order, "button4");
+                Ui.Pump(500);
+
+                string file = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "excel-*")
+                    .Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderBy(f => System.IO.File.GetLastWriteTime(f)).Last();
+                string[] lines = System.IO.File.ReadAllLines(file);
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(Convert.ToString(order.dataGridView1.Rows[0].Cells["F_ORDER_TIME"].Value), lines[1].Split('\t')[2]);
+                Assert.Contains(lines, l => l.Contains(name));
             });
         }
     }
