@@ -20,7 +20,7 @@ GO
 
 -- == Order screen =============================================================================
 
--- 022: order status; 024: vehicle; 026: payment; 004 / 008: order and customer kinds; 009: order type.
+-- 022: order status; 024: vehicle; 026: payment; 004: driver status; 008: customer kind; 009: order type.
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '00', N'대기')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '01', N'접수')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '02', N'공유')
@@ -33,7 +33,9 @@ INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '02', N'다마스')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '1', N'현금')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '2', N'신용')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '3', N'카드')
-INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('004', '1', N'일반')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('004', '1', N'대기')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('004', '2', N'출근')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('004', '3', N'운행')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '1', N'고객')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('009', '1', N'전화')
 GO
@@ -44,8 +46,8 @@ VALUES ('00001', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
 GO
 
 -- Two drivers of the head office.
-INSERT INTO N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_DELYN, F_KISA_AMT, F_KISA_JFEE, F_KISA_JFEE1, F_KISA_JFEEYN, F_ONE, F_ONE1)
-VALUES ('00001', '101', N'김기사', '01011112222', '1', 100000, 0, 0, 'N', '0', '0')
+INSERT INTO N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_DELYN, F_KISA_AMT, F_KISA_JFEE, F_KISA_JFEE1, F_KISA_JFEEYN, F_ONE, F_ONE1, F_KISA_STATUS)
+VALUES ('00001', '101', N'김기사', '01011112222', '1', 100000, 0, 0, 'N', '0', '0', '2')
 INSERT INTO N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_DELYN, F_KISA_AMT, F_KISA_JFEE, F_KISA_JFEE1, F_KISA_JFEEYN, F_ONE, F_ONE1)
 VALUES ('00001', '102', N'이기사', '01033334444', '1', 0, 0, 0, 'N', '0', '0')
 GO

@@ -288,5 +288,19 @@ namespace ObnoRia.Tests
                 Assert.Contains(lines, l => l.Contains(name));
             });
         }
+    
+        [Fact]
+        public void DriverSideListShowsTheBranchsDriversAtWork()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "cmdKisa");
+
+                string[] names = order.dataGridView2.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["F_CUSTCOMPNM"].Value)).ToArray();
+                Assert.Contains("101-김기사", names);
+                Assert.DoesNotContain("102-이기사", names);
+            });
+        }
     }
 }
