@@ -423,3 +423,26 @@ CREATE TABLE N_COMPANY_MANAGE (
     F_INTERNETSTOP_TIME1 varchar(2) NULL
 )
 GO
+
+-- The branch's balances, SMS credits, surcharge flags and the day range's counts and amounts by
+-- payment (F_ETC4: 1 cash, 2 credit, 3 card, 4 prepaid) over the branch and its call partners.
+CREATE PROCEDURE pr_bran_amt_all
+    @bran_cd varchar(10),
+    @obran_cd varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select isnull(a.F_BRAN_AMT, 0) as f_bran_amt, isnull(a.F_BRAN_AMT1, 0) as f_bran_amt1, isnull(a.F_SMS_JAN, 0) as F_SMS_JAN,
+        isnull(c.R_HAL_SNOW, '0') as R_HAL_SNOW, isnull(c.R_HAL_NHT, '0') as R_HAL_NHT, isnull(c.R_HAL_H, '0') as R_HAL_H, isnull(c.R_HAL_C, '0') as R_HAL_C,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '1' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cashcnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '1' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cashamt,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '2' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as sincnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '2' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as sinamt,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '3' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cardcnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '3' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cardamt,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '4' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as suncnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '4' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as sunamt
+    from N_COMPANY a
+    left join N_CUST_CONFIG c on a.F_BRAN_CD = c.F_BRAN_CD
+    where a.F_BRAN_CD = @bran_cd
+GO

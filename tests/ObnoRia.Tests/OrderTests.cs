@@ -302,5 +302,21 @@ namespace ObnoRia.Tests
                 Assert.DoesNotContain("102-이기사", names);
             });
         }
+    
+        [Fact]
+        public void AutoRefreshPutsTheBranchBalanceInTheStatusBar()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Query("update N_COMPANY set F_BRAN_AMT = 1234000, F_SMS_JAN = 77 where F_BRAN_CD = '00001' select 1 as x");
+                order.s_company.SelectedIndex = 0;
+                Ui.Find<ComboBox>(order, "s_sgbn").SelectedIndex = 4;
+                typeof(frmOrder).GetMethod("timer3_Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal("회사적립금: 1,234,000 원  SMS: 77 건", ((SUBPRJ)order.MdiParent).toolStripStatusLabel4.Text);
+            });
+        }
     }
 }
