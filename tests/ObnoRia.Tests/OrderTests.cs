@@ -318,5 +318,48 @@ namespace ObnoRia.Tests
                 Assert.Equal("회사적립금: 1,234,000 원  SMS: 77 건", ((SUBPRJ)order.MdiParent).toolStripStatusLabel4.Text);
             });
         }
+    
+        [Fact]
+        public void BranchSwitchToAllLocksNewOrdersAndBackToTheBranchOpensThem()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                SUBPRJ main = (SUBPRJ)order.MdiParent;
+                Button save = Ui.Find<Button>(order, "cmdSave");
+
+                // Mono's ComboBox raises no TextChanged on a new selection: the wired handler is called.
+                System.Reflection.MethodInfo changed = typeof(frmOrder).GetMethod("s_company_TextChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                order.s_company.SelectedIndex = 0;
+                changed.Invoke(order, new object[] { order.s_company, EventArgs.Empty });
+                Assert.Equal("전체", order.s_company.Text);
+                Assert.False(save.Enabled);
+                Assert.Equal("00001", frmlogin.global.v_bran_cd);
+
+                order.s_company.SelectedIndex = 1;
+                changed.Invoke(order, new object[] { order.s_company, EventArgs.Empty });
+                Assert.True(save.Enabled);
+                Assert.Equal("본사: 회사코드:00001", main.toolStripStatusLabel2.Text);
+            });
+        }
+
+        [Fact]
+        public void LaunchersOpenTheirScreens()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                When<FrmKong>(f => f.Close());
+                foreach (string picture in new[] { "pictureBox1", "pictureBox3" })
+                {
+                    typeof(frmOrder).GetMethod(picture + "_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(order, new object[] { null, EventArgs.Empty });
+                }
+                Ui.Click(order, "button1");
+
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FrmSms);
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is frmEan13);
+            });
+        }
     }
 }
