@@ -309,11 +309,19 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 frmOrder order = OpenOrders();
+                DataRow before = Ui.Query("select F_BRAN_AMT, F_SMS_JAN from N_COMPANY where F_BRAN_CD = '00001'").Rows[0];
                 Ui.Query("update N_COMPANY set F_BRAN_AMT = 1234000, F_SMS_JAN = 77 where F_BRAN_CD = '00001' select 1 as x");
-                order.s_company.SelectedIndex = 0;
-                Ui.Find<ComboBox>(order, "s_sgbn").SelectedIndex = 4;
-                typeof(frmOrder).GetMethod("timer3_Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(order, new object[] { null, EventArgs.Empty });
+                try
+                {
+                    order.s_company.SelectedIndex = 0;
+                    Ui.Find<ComboBox>(order, "s_sgbn").SelectedIndex = 4;
+                    typeof(frmOrder).GetMethod("timer3_Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(order, new object[] { null, EventArgs.Empty });
+                }
+                finally
+                {
+                    Ui.Query("update N_COMPANY set F_BRAN_AMT = @p0, F_SMS_JAN = @p1 where F_BRAN_CD = '00001' select 1 as x", before["F_BRAN_AMT"], before["F_SMS_JAN"]);
+                }
 
                 Assert.Equal("회사적립금: 1,234,000 원  SMS: 77 건", ((SUBPRJ)order.MdiParent).toolStripStatusLabel4.Text);
             });
