@@ -446,3 +446,24 @@ AS
     left join N_CUST_CONFIG c on a.F_BRAN_CD = c.F_BRAN_CD
     where a.F_BRAN_CD = @bran_cd
 GO
+
+-- Incoming calls (caller ID) of the day; pr_cid_select lists a branch's, newest first.
+CREATE TABLE N_CID (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_order_dte varchar(8) NULL, f_dte varchar(20) NULL, f_hpno varchar(20) NULL, f_nbun varchar(10) NULL, f_nbun1 varchar(10) NULL, f_bun varchar(10) NULL,
+    f_bran_cd varchar(10) NULL, F_BRAN_COMPNM nvarchar(100) NULL, f_obran_cd varchar(10) NULL, gbn varchar(2) NULL, gbnnm nvarchar(20) NULL, seq varchar(10) NULL,
+    f_cust_compnm nvarchar(100) NULL, f_cust_prs nvarchar(50) NULL, f_cust_dept nvarchar(50) NULL, f_cust_telno varchar(20) NULL, f_cust_telno_s varchar(20) NULL,
+    f_cust_addrdongnm nvarchar(50) NULL, f_cust_email varchar(100) NULL, f_recv_seq varchar(10) NULL, f_recv_nm nvarchar(50) NULL,
+    UNIQUEID varchar(50) NULL, UNIQUEID1 varchar(50) NULL
+)
+GO
+
+CREATE PROCEDURE pr_cid_select
+    @bran_cd varchar(10)
+AS
+    select f_seq as NUM, f_seq, f_dte, f_hpno, f_nbun, f_bun, f_bran_cd, F_BRAN_COMPNM, gbn, gbnnm, seq, f_cust_compnm, f_cust_prs, f_cust_dept,
+        f_cust_telno, f_cust_telno_s, f_cust_addrdongnm, f_cust_email, f_recv_nm, UNIQUEID, UNIQUEID1
+    from N_CID
+    where f_bran_cd = @bran_cd and f_order_dte = convert(varchar, getdate(), 112)
+    order by f_seq desc
+GO
