@@ -369,5 +369,49 @@ namespace ObnoRia.Tests
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is frmEan13);
             });
         }
+    
+        // An order dispatched to the seeded driver 101.
+        internal static string DispatchedOrder(string name)
+        {
+            string seq = NewOrder(name);
+            Ui.Query("update N_ORDER set F_KISA_SEQ = (select convert(varchar, F_SEQ) from N_KISA where F_KISA_BUN = '101') where F_SEQ = @p0 select 1 as x", Convert.ToInt32(seq));
+            return seq;
+        }
+
+        [Fact]
+        public void DriverSmsOpensWithTheDriversPhoneAndBranch()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            DispatchedOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.dataGridView1.CurrentCell = Inquire(order, name).Cells["F_CUST_COMPNM"];
+                FrmSmsKisa sms = null;
+                When<FrmSmsKisa>(f => { sms = f; f.Close(); });
+                Ui.Click(order, "button18");
+
+                Assert.Equal("101-김기사", sms.p_kisanm);
+                Assert.Equal("01011112222", sms.p_hpno);
+                Assert.Equal("본사", sms.p_comp);
+            });
+        }
+
+        [Fact]
+        public void DriverInfoOpensForTheOrdersDriver()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            DispatchedOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.dataGridView1.CurrentCell = Inquire(order, name).Cells["F_CUST_COMPNM"];
+                Ui.Click(order, "button17");
+
+                FrmKisaInfo info = Application.OpenForms.OfType<FrmKisaInfo>().Single();
+                Assert.Equal("101-김기사", info.Order_kisa);
+                Assert.Equal(Ui.Query("select F_SEQ from N_KISA where F_KISA_BUN = '101'").Rows[0]["F_SEQ"].ToString(), info.Order_kisaseq);
+            });
+        }
     }
 }
