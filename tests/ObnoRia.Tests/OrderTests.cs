@@ -413,5 +413,22 @@ namespace ObnoRia.Tests
                 Assert.Equal(Ui.Query("select F_SEQ from N_KISA where F_KISA_BUN = '101'").Rows[0]["F_SEQ"].ToString(), info.Order_kisaseq);
             });
         }
+    
+        [Fact]
+        public void StatusToggleLeavesCompletedOrdersOutOfTheList()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            NewOrder(name);
+            NewOrder("완료" + name, "16");
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Assert.NotNull(Inquire(order, "완료" + name));
+                Ui.Click(order, "cmd6");
+
+                Assert.NotNull(Inquire(order, name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "완료" + name);
+            });
+        }
     }
 }
