@@ -279,7 +279,7 @@ namespace ObnoRia
 			OpenComm();
 			// The caller-ID panel is hidden when the registry value CID is "N" or the company type
 			// is "4".
-			if (getReg("CID") == "N" || frmlogin.global.v_F_BRAN_COMPGB == "4")
+			if (getReg3("CID") == "N" || frmlogin.global.v_F_BRAN_COMPGB == "4")
 			{
 				panel5.Visible = false;
 				button33.Text = "CID보기";

@@ -430,5 +430,22 @@ namespace ObnoRia.Tests
                 Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "완료" + name);
             });
         }
+    
+        [Fact]
+        public void HiddenCallerIdPanelStaysHiddenAtTheNextStart()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "button33");
+                Assert.Equal("CID보기", Ui.Find<Button>(order, "button33").Text);
+
+                frmOrder again = OpenOrders();
+                bool hidden = !Ui.Find<Panel>(again, "panel5").Visible;
+                Ui.Click(again, "button33");
+                Assert.True(hidden);
+                Assert.True(Ui.Find<Panel>(again, "panel5").Visible);
+            });
+        }
     }
 }
