@@ -447,5 +447,18 @@ namespace ObnoRia.Tests
                 Assert.True(Ui.Find<Panel>(again, "panel5").Visible);
             });
         }
+    
+        [Fact]
+        public void ColumnLayoutIsSavedForTheUser()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.dataGridView1.Columns["F_CUST_COMPNM"].Width = 155;
+                Ui.Click(order, "button11");
+
+                Assert.Equal("155", Convert.ToString(Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Order").GetValue("F_CUST_COMPNMW")));
+            });
+        }
     }
 }
