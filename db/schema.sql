@@ -323,7 +323,7 @@ CREATE FUNCTION dbo.FN_KISANM1(@seq varchar(10)) RETURNS nvarchar(70) AS BEGIN R
 GO
 CREATE FUNCTION dbo.FN_KISA_JOBGBNM(@seq varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select b.F_CODENM from N_KISA a join N_CODE b on b.F_GB = '016' and b.F_CODE = a.F_KISA_JOBGB where convert(varchar, a.F_SEQ) = @seq) END
 GO
-CREATE FUNCTION dbo.FN_REQ_TIMENM(@code varchar(4)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = 'req1' and F_CODE = @code) END
+CREATE FUNCTION dbo.FN_REQ_TIMENM(@code varchar(4)) RETURNS nvarchar(10) AS BEGIN RETURN (select case when isnull(@code, '') = '' or @code = '00' then N'즉' else @code end) END
 GO
 CREATE FUNCTION dbo.FN_RECVNM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_RECV_NM from N_RECV where convert(varchar, F_SEQ) = @seq) END
 GO

@@ -315,6 +315,8 @@ namespace ObnoRia.Tests
                 {
                     order.s_company.SelectedIndex = 0;
                     Ui.Find<ComboBox>(order, "s_sgbn").SelectedIndex = 4;
+                    // The refresh this starts shares the screen's connection: its tick waits for it.
+                    Ui.Pump(1000);
                     typeof(frmOrder).GetMethod("timer3_Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Invoke(order, new object[] { null, EventArgs.Empty });
                 }
@@ -458,6 +460,24 @@ namespace ObnoRia.Tests
                 Ui.Click(order, "button11");
 
                 Assert.Equal("155", Convert.ToString(Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Order").GetValue("F_CUST_COMPNMW")));
+            });
+        }
+    
+        [Fact]
+        public void UnreadNoticePopsUpOnceWithTheList()
+        {
+            string name = "공지" + DateTime.Now.Ticks;
+            NewOrder(name);
+            Ui.Query("insert into N_KONGI (F_BRAN_CD, F_TITLE, F_BIGO) values ('00001', @p0, N'내용') select 1 as x", name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Inquire(order, name);
+                Ui.Pump(300);
+
+                FrmKongGi notice = Application.OpenForms.OfType<FrmKongGi>().Single();
+                Assert.Equal(name, notice.p_title);
+                Assert.Equal("1", Ui.Query("select count(*) as n from N_KONGI_CONFIRM c join N_KONGI k on c.f_seq = convert(varchar, k.F_SEQ) where k.F_TITLE = @p0", name).Rows[0]["n"].ToString());
             });
         }
     }
