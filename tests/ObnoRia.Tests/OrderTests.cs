@@ -480,5 +480,42 @@ namespace ObnoRia.Tests
                 Assert.Equal("1", Ui.Query("select count(*) as n from N_KONGI_CONFIRM c join N_KONGI k on c.f_seq = convert(varchar, k.F_SEQ) where k.F_TITLE = @p0", name).Rows[0]["n"].ToString());
             });
         }
+    
+        [Fact]
+        public void DriverBarredByTheStoreIsNotDispatchedWhenTheOperatorDeclines()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            string store = "S" + (DateTime.Now.Ticks % 100000000);
+            Ui.Query("update N_ORDER set F_CUSTOMER_SEQ1 = @p0 where F_SEQ = @p1"
+                + " insert into N_STORE_KISALIMIT (f_store_seq, f_kisa_seq) select @p0, convert(varchar, F_SEQ) from N_KISA where F_KISA_BUN = '101' select 1 as x", store, Convert.ToInt32(seq));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                DataGridViewRow row = Inquire(order, name);
+                When<FrmKisapop>(p => { Ui.Answer = DialogResult.Cancel; Choose(p, p.dataGridView1, "F_KISA_BUN", "101"); });
+                Menu(order, row, "직권배차");
+
+                Assert.Contains("기사 제한 등록된 기사입니다 지정배차 진행 하시겠습니까?", Ui.Messages);
+                Assert.Equal("", Ui.Query("select isnull(F_KISA_SEQ, '') as k from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0]["k"].ToString());
+            });
+        }
+
+        [Fact]
+        public void LateOrdersBoxListsOnlyOrdersPastTheirRequestedTime()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string late = NewOrder("지연" + name);
+            NewOrder(name);
+            Ui.Query("update N_ORDER set F_REQ_TIME = '10', F_INPUTDTE = dateadd(mi, -30, getdate()) where F_SEQ = @p0 select 1 as x", Convert.ToInt32(late));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Find<CheckBox>(order, "checkBox3").Checked = true;
+
+                Assert.NotNull(Inquire(order, "지연" + name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == name);
+            });
+        }
     }
 }
