@@ -300,6 +300,8 @@ namespace ObnoRia.Tests
                 string[] names = order.dataGridView2.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["F_CUSTCOMPNM"].Value)).ToArray();
                 Assert.Contains("101-김기사", names);
                 Assert.DoesNotContain("102-이기사", names);
+                string atWork = Ui.Query("select count(*) as n from N_KISA where F_BRAN_CD = '00001' and F_KISA_STATUS = '2'").Rows[0]["n"].ToString();
+                Assert.Equal("출근 " + atWork + " 명", Ui.Find<Label>(order, "label28").Text);
             });
         }
     
@@ -515,6 +517,27 @@ namespace ObnoRia.Tests
 
                 Assert.NotNull(Inquire(order, "지연" + name));
                 Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == name);
+            });
+        }
+    
+        [Fact]
+        public void DriverRowClickListsThatDriversOrders()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            DispatchedOrder(name);
+            NewOrder("다른" + name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "cmdKisa");
+                order.dataGridView2.CurrentCell = order.dataGridView2.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["F_CUSTCOMPNM"].Value) == "101-김기사").Cells["F_CUSTCOMPNM"];
+                order.dataGridView1.Rows.Clear();
+                typeof(frmOrder).GetMethod("dataGridView2_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { order.dataGridView2, EventArgs.Empty });
+
+                string[] names = order.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value)).ToArray();
+                Assert.Contains(name, names);
+                Assert.DoesNotContain("다른" + name, names);
             });
         }
     }
