@@ -410,10 +410,10 @@ CREATE TABLE N_CUSTOMER (
     F_CUST_COMPNM nvarchar(100) NULL, F_CUST_PRS nvarchar(50) NULL, F_CUST_HPNO varchar(20) NULL, F_CUST_TELNO varchar(20) NULL,
     F_CUST_GB varchar(2) NULL, F_CUST_CLASS varchar(10) NULL, F_CUST_AMT numeric(18,0) NULL, F_CUST_AMT1 numeric(18,0) NULL,
     R_SALE_METHOD varchar(1) NULL, M_AMT_YN varchar(1) NULL,
-    R_HAL_SNOW varchar(1) NULL, R_HAL_NHT varchar(1) NULL, R_HAL_H varchar(1) NULL, R_HAL_C varchar(1) NULL,
+    R_HAL_SNOW varchar(1) NULL, R_HAL_NHT varchar(1) NULL, R_HAL_H varchar(1) NULL, R_HAL_C varchar(1) NULL, R_HAL_ICE varchar(1) NULL,
     R_HAL_RAIN numeric(18,0) NULL, R_HAL_K numeric(18,0) NULL, R_HAL_KONG numeric(18,0) NULL,
     R_HAL_RSGBN varchar(1) NULL, R_HAL_KHGBN varchar(1) NULL, R_HAL_KNGBN varchar(1) NULL,
-    F_DELYN varchar(1) NULL DEFAULT '1'
+    F_DELYN varchar(1) NULL DEFAULT '1', F_INPUTDTE datetime NULL
 )
 GO
 

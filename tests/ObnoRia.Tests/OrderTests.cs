@@ -540,5 +540,24 @@ namespace ObnoRia.Tests
                 Assert.DoesNotContain("다른" + name, names);
             });
         }
+    
+        [Fact]
+        public void BranchSurchargeFlagsAreSavedForTheBranchAndItsStores()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string store = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_CLASS, R_HAL_SNOW) values ('00001', @p0, '4', '0')"
+                + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", name).Rows[0]["F_SEQ"].ToString();
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "button9");
+                DataGridView flags = Ui.Find<DataGridView>(order, "dataGridView4");
+                flags.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["F_BRAN_CD1"].Value) == "00001").Cells["R_HAL_SNOW"].Value = "1";
+                Ui.Click(order, "button28");
+
+                Assert.Equal("1", Ui.Query("select R_HAL_SNOW from N_CUST_CONFIG where F_BRAN_CD = '00001'").Rows[0]["R_HAL_SNOW"].ToString());
+                Assert.Equal("1", Ui.Query("select R_HAL_SNOW from N_CUSTOMER where F_SEQ = @p0", Convert.ToInt32(store)).Rows[0]["R_HAL_SNOW"].ToString());
+            });
+        }
     }
 }
