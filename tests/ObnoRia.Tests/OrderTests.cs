@@ -559,5 +559,31 @@ namespace ObnoRia.Tests
                 Assert.Equal("1", Ui.Query("select R_HAL_SNOW from N_CUSTOMER where F_SEQ = @p0", Convert.ToInt32(store)).Rows[0]["R_HAL_SNOW"].ToString());
             });
         }
+    
+        [Fact]
+        public void InternetStopNeedsABranchAndIsSavedForIt()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.s_company.SelectedIndex = 0;
+                Ui.Click(order, "button9");
+                Assert.Equal("대기", Ui.Find<ComboBox>(order, "T_INTERNETSTOP_TIME1").Text);
+                Ui.Click(order, "button35");
+                Assert.Equal(new[] { "회원사를 선택하세요" }, Ui.Messages);
+
+                order.s_company.SelectedIndex = 1;
+                Ui.Find<ComboBox>(order, "T_INTERNETSTOP_TIME1").SelectedIndex = 1;
+                Ui.Click(order, "button35");
+                try
+                {
+                    Assert.Equal("2", Ui.Query("select F_INTERNETSTOP_TIME1 from N_COMPANY_MANAGE where F_BRAN_CD = '00001'").Rows[0]["F_INTERNETSTOP_TIME1"].ToString());
+                }
+                finally
+                {
+                    Ui.Query("update N_COMPANY_MANAGE set F_INTERNETSTOP_TIME1 = '1' where F_BRAN_CD = '00001' select 1 as x");
+                }
+            });
+        }
     }
 }
