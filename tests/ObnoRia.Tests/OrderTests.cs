@@ -585,5 +585,22 @@ namespace ObnoRia.Tests
                 }
             });
         }
+    
+        [Fact]
+        public void YesterdayPresetListsYesterdaysOrdersOnly()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string old = NewOrder("어제" + name);
+            NewOrder(name);
+            Ui.Query("update N_ORDER set F_ORDER_DTE = @p0 where F_SEQ = @p1 select 1 as x", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), Convert.ToInt32(old));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Find<PictureBox>(order, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "어제").PerformClick();
+
+                Assert.NotNull(Inquire(order, "어제" + name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == name);
+            });
+        }
     }
 }
