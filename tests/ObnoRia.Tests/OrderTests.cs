@@ -602,5 +602,27 @@ namespace ObnoRia.Tests
                 Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == name);
             });
         }
+    
+        [Fact]
+        public void CustomerSideListAndItsStoreNoticeMenu()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string cust = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_AMT) values ('00001', @p0, 0)"
+                + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", name).Rows[0]["F_SEQ"].ToString();
+            string seq = NewOrder(name);
+            Ui.Query("update N_ORDER set F_CUSTOMER_SEQ = @p0 where F_SEQ = @p1 select 1 as x", cust, Convert.ToInt32(seq));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "cmdComp");
+                DataGridViewRow row = order.dataGridView2.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["F_CUSTCOMPNM"].Value) == name);
+                order.dataGridView2.CurrentCell = row.Cells["F_CUSTCOMPNM"];
+                order.dataGridView2.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "고객/상점공지").PerformClick();
+
+                FrmKongstore notice = Application.OpenForms.OfType<FrmKongstore>().Single();
+                Assert.Equal(cust, notice.p_cust_SEQ);
+                Assert.Equal(name, notice.p_cust_NM);
+            });
+        }
     }
 }
