@@ -219,14 +219,18 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void NewOrderButtonOpensTheOrderPopup()
+        public void NewOrderButtonsOpenTheOrderPopups()
         {
             Ui.Run(() =>
             {
                 frmOrder order = OpenOrders();
                 Ui.Click(order, "cmdSave");
-
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType() == typeof(FrmOrderPop) && f.Visible);
+
+                Ui.Click(order, "button41");
+                FrmOrderPops many = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Assert.Equal("신규", many.p_gbn);
+                Assert.Equal("00001", many.p_brancd);
             });
         }
 
