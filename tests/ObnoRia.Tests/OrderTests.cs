@@ -44,6 +44,8 @@ namespace ObnoRia.Tests
         {
             DataGridView grid = order.dataGridView1;
             grid.Rows.Clear();
+            // All of the day's orders, not the first 100: other tests add orders too.
+            Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 0;
             Ui.Click(order, "cmdInq");
             for (int i = 0; i < 100; i++)
             {
@@ -626,6 +628,44 @@ namespace ObnoRia.Tests
                 FrmKongstore notice = Application.OpenForms.OfType<FrmKongstore>().Single();
                 Assert.Equal(cust, notice.p_cust_SEQ);
                 Assert.Equal(name, notice.p_cust_NM);
+            });
+        }
+    
+        [Theory]
+        [InlineData("공유", "02")]
+        [InlineData("오더배차", "03")]
+        [InlineData("오더픽업", "04")]
+        [InlineData("직권배송", "08")]
+        [InlineData("배송확인", "14")]
+        [InlineData("배송완료", "16")]
+        [InlineData("취소", "18")]
+        public void EveryStatusItemOfTheMenuSetsItsStatus(string item, string to)
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Menu(order, Inquire(order, name), item);
+
+                Assert.Equal(to, Status(seq));
+            });
+        }
+
+        [Fact]
+        public void PassedCallIsReturnedAndAMissingSignatureIsSaid()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Query("update N_ORDER set O_BRAN_CD = '00001' where F_SEQ = @p0 select 1 as x", Convert.ToInt32(seq));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Menu(order, Inquire(order, name), "서명보기");
+                Assert.Contains("서명이 없습니다", Ui.Messages);
+
+                Menu(order, Inquire(order, name), "콜패스돌려주기");
+                Assert.Equal("", Ui.Query("select isnull(O_BRAN_CD, '') as o from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0]["o"].ToString());
             });
         }
     }
