@@ -668,5 +668,20 @@ namespace ObnoRia.Tests
                 Assert.Equal("", Ui.Query("select isnull(O_BRAN_CD, '') as o from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0]["o"].ToString());
             });
         }
+    
+        [Fact]
+        public void MonthChoiceSetsTheWholeMonthAsTheRange()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Find<ComboBox>(order, "s_month").SelectedIndex = 1;
+                Ui.Pump(100);
+
+                int year = DateTime.Now.Year;
+                Assert.Equal(new DateTime(year, 2, 1), Ui.Find<DateTimePicker>(order, "T_REGDTE").Value.Date);
+                Assert.Equal(new DateTime(year, 2, DateTime.DaysInMonth(year, 2)), order.T_REGDTE1.Value.Date);
+            });
+        }
     }
 }
