@@ -1058,3 +1058,220 @@ AS
     where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
     select '1' as gbn
 GO
+-- == Order screen =============================================================================
+ALTER TABLE N_ORDER ADD F_BRAN_CD1 varchar(10) NULL, F_KISA_NM nvarchar(50) NULL, F_KISA_PNM nvarchar(50) NULL, F_KISA_PSEQ varchar(10) NULL, F_MYSQL_DELV varchar(1) NULL
+GO
+
+
+-- Per-branch driver fees by vehicle type (copied onto an order's driver fee when dispatched).
+CREATE TABLE N_COMPANY_BRANFEE (
+    F_BRAN_CD varchar(10) NOT NULL PRIMARY KEY,
+    f_SUBWAY_FEE numeric(18,0) NULL, f_AUTO_FEE numeric(18,0) NULL, f_DAMAS_FEE numeric(18,0) NULL, f_VAN_FEE numeric(18,0) NULL, f_STON_FEE numeric(18,0) NULL,
+    f_LTON_FEE numeric(18,0) NULL, f_QUICK_FEE numeric(18,0) NULL, F_FOOD_FEE numeric(18,0) NULL, F_DEPART_FEE numeric(18,0) NULL, F_DAERI_FEE numeric(18,0) NULL,
+    F_CYCLE_FEE numeric(18,0) NULL, F_PROV_FEE numeric(18,0) NULL, F_DOCU_FEE numeric(18,0) NULL, F_DAYDELV_FEE numeric(18,0) NULL, F_HANG_FEE numeric(18,0) NULL,
+    F_FOREGIN_FEE numeric(18,0) NULL, F_MOVE_FEE numeric(18,0) NULL, F_FLOWER_FEE numeric(18,0) NULL
+)
+GO
+
+-- An order open for editing (edit lock) and who opened it: also the order's change history.
+CREATE TABLE N_ORDER_MOD (
+    f_seq varchar(10) NOT NULL,
+    f_recvseq varchar(10) NULL,
+    f_recvnm nvarchar(50) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Drivers a store does not want (direct dispatch asks before giving them the order).
+CREATE TABLE N_STORE_KISALIMIT (
+    f_store_seq varchar(10) NOT NULL,
+    f_kisa_seq varchar(10) NOT NULL
+)
+GO
+
+-- Notices: to receptionists (N_KONGI_CONFIRM marks one read), from drivers and customers.
+CREATE TABLE N_KONGI (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_TITLE nvarchar(100) NULL,
+    F_BIGO nvarchar(1000) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE TABLE N_KONGI_CONFIRM (
+    f_seq varchar(10) NOT NULL,
+    s_seq varchar(10) NOT NULL
+)
+GO
+
+CREATE TABLE N_KISAKONGI (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_recvseq varchar(10) NULL,
+    f_title nvarchar(100) NULL,
+    f_bigo nvarchar(1000) NULL,
+    f_gbn varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+CREATE TABLE N_CUSTKONGI (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_bran_cd varchar(10) NULL,
+    f_custseq varchar(10) NULL,
+    f_title nvarchar(100) NULL,
+    f_bigo nvarchar(1000) NULL,
+    f_gbn varchar(1) NULL DEFAULT 'N'
+)
+GO
+GO
+GO
+GO
+GO
+GO
+GO
+GO
+GO
+GO
+ALTER TABLE N_KISA ADD F_KISA_CNT int NULL DEFAULT 0
+GO
+ALTER TABLE N_KISA ADD F_KISA_CNT1 int NULL DEFAULT 0
+GO
+ALTER TABLE N_KISA ADD F_ORDER_TOTFEE numeric(18,0) NULL DEFAULT 0
+GO
+GO
+ALTER TABLE N_COMPANY ADD F_STOREKONGI varchar(10) NULL
+GO
+ALTER TABLE N_COMPANY ADD F_ORDERWAIT varchar(10) NULL
+GO
+ALTER TABLE N_COMPANY ADD F_ADD_DELAY varchar(10) NULL
+GO
+CREATE FUNCTION dbo.FN_OBRANNM(@cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_CALLCENTERCD(@cd varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select F_CALLCENTERCD from N_COMPANY where F_BRAN_CD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_BONSACD(@cd varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select isnull(max(F_BRAN_GPCD), @cd) from N_COMPANY_GP where F_BRAN_DPCD = @cd) END
+GO
+CREATE FUNCTION dbo.FN_KISANM1(@seq varchar(10)) RETURNS nvarchar(70) AS BEGIN RETURN (select F_KISA_BUN + '-' + F_KISA_NM from N_KISA where convert(varchar, F_SEQ) = @seq) END
+GO
+CREATE FUNCTION dbo.FN_KISA_JOBGBNM(@seq varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select b.F_CODENM from N_KISA a join N_CODE b on b.F_GB = '016' and b.F_CODE = a.F_KISA_JOBGB where convert(varchar, a.F_SEQ) = @seq) END
+GO
+CREATE FUNCTION dbo.FN_REQ_TIMENM(@code varchar(4)) RETURNS nvarchar(10) AS BEGIN RETURN (select case when isnull(@code, '') = '' or @code = '00' then N'즉' else @code end) END
+GO
+CREATE FUNCTION dbo.FN_CUSTOMER_AMT(@seq varchar(10)) RETURNS numeric(18,0) AS BEGIN RETURN (select 0) END
+GO
+CREATE FUNCTION dbo.FN_CUST_CLASS(@seq varchar(10)) RETURNS varchar(50) AS BEGIN RETURN (select '') END
+GO
+CREATE FUNCTION dbo.FN_durtime(@inputdte datetime, @req varchar(4)) RETURNS varchar(10) AS BEGIN RETURN (select convert(varchar, datediff(mi, @inputdte, getdate()))) END
+GO
+CREATE FUNCTION dbo.FN_durtimeend(@regdte datetime, @inputdte datetime) RETURNS varchar(10) AS BEGIN RETURN (select convert(varchar, datediff(mi, @inputdte, @regdte))) END
+GO
+
+-- The call-center totals of the day range: count, fares, commissions, delivery fees.
+CREATE PROCEDURE pr_callcenter_total1
+    @cc varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select count(*) as cnt, isnull(sum(a.F_ORDER_TOTFEE), 0) as f_order_totfee, isnull(sum(a.F_ORDER_RATE), 0) as f_order_rate, isnull(sum(a.F_ORDER_TFEE), 0) as F_ORDER_TFEE
+    from N_ORDER a join N_COMPANY b on a.F_BRAN_CD = b.F_BRAN_CD
+    where b.F_CALLCENTERCD1 = @cc and a.F_ORDER_DTE between @sdate and @edate
+GO
+
+-- Notices the receptionist has not seen: office notices (gubun 1, s_seq 0 = unread), driver
+-- notices (2) and customer notices (3) not yet marked read.
+CREATE PROCEDURE pr_mainorder_konginq
+    @recv_seq varchar(10),
+    @bran_cd varchar(10)
+AS
+    select '1' as gubun, convert(varchar, a.F_SEQ) as f_seq, convert(varchar, (select count(*) from N_KONGI_CONFIRM c where c.f_seq = convert(varchar, a.F_SEQ) and c.s_seq = @recv_seq)) as s_seq,
+        a.F_TITLE as f_title, a.F_BIGO as f_bigo, '' as f_custseq
+    from N_KONGI a where a.F_BRAN_CD = @bran_cd
+    union all
+    select '2', convert(varchar, f_seq), '0', f_title, f_bigo, '' from N_KISAKONGI where f_recvseq = @recv_seq and f_gbn = 'N'
+    union all
+    select '3', convert(varchar, f_seq), '0', f_title, f_bigo, f_custseq from N_CUSTKONGI where f_bran_cd = @bran_cd and f_gbn = 'N'
+GO
+
+-- A copy of the order as a new waiting order taken by the receptionist.
+CREATE PROCEDURE pr_ordercopy_proc
+    @seq varchar(10),
+    @recv_seq varchar(10)
+AS
+    insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_CUSTOMER_SEQ1, F_CUSTOMER_SEQ2,
+        F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_HPNO, F_CUST_TELNO, F_CUST_ADDRDONG, F_CUST_ADDR, F_CUST_ADDRDONGNM, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2,
+        F_CUST_COMPNM1, F_CUST_PRS1, F_CUST_HPNO1, F_CUST_TELNO1, F_CUST_ADDRDONG1, F_CUST_ADDR1, F_ORDER_TONGB, F_ORDER_GBN, F_ORDER_BIGO,
+        F_ORDER_FEE, F_ORDER_ADDFEE, F_ORDER_TFEE, F_ORDER_DISFEE, F_ORDER_HALFEE, F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE,
+        F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, F_RECV_SEQ, F_RECV_SEQ1, F_RECV_NM1)
+    select F_BRAN_CD, '00', convert(varchar, getdate(), 112), substring(replace(convert(varchar, getdate(), 114), ':', ''), 1, 4), F_DAY_SEQ, F_CUSTOMER_SEQ, F_CUSTOMER_SEQ1, F_CUSTOMER_SEQ2,
+        F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_HPNO, F_CUST_TELNO, F_CUST_ADDRDONG, F_CUST_ADDR, F_CUST_ADDRDONGNM, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2,
+        F_CUST_COMPNM1, F_CUST_PRS1, F_CUST_HPNO1, F_CUST_TELNO1, F_CUST_ADDRDONG1, F_CUST_ADDR1, F_ORDER_TONGB, F_ORDER_GBN, F_ORDER_BIGO,
+        F_ORDER_FEE, F_ORDER_ADDFEE, F_ORDER_TFEE, F_ORDER_DISFEE, F_ORDER_HALFEE, F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE,
+        F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, @recv_seq, @recv_seq, (select F_RECV_NM from N_RECV where convert(varchar, F_SEQ) = @recv_seq)
+    from N_ORDER where convert(varchar, F_SEQ) = @seq
+GO
+
+-- Surcharge flags a branch applies (rain/snow, night, holiday, card) and the branches it lists
+-- for them.
+CREATE TABLE N_CUST_CONFIG (
+    F_BRAN_CD varchar(10) NOT NULL,
+    R_HAL_SNOW varchar(1) NULL, R_HAL_NHT varchar(1) NULL, R_HAL_H varchar(1) NULL, R_HAL_C varchar(1) NULL,
+    F_RECVSEQ varchar(10) NULL, F_RECVNM nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE N_CUST_CONFIGB (
+    F_BRAN_CD varchar(10) NOT NULL,
+    S_BRAN_CD varchar(10) NOT NULL
+)
+GO
+
+-- A branch's run settings: when internet orders stop (N_CODE 006).
+CREATE TABLE N_COMPANY_MANAGE (
+    F_BRAN_CD varchar(10) NOT NULL PRIMARY KEY,
+    F_INTERNETSTOP_TIME1 varchar(2) NULL
+)
+GO
+
+-- The branch's balances, SMS credits, surcharge flags and the day range's counts and amounts by
+-- payment (F_ETC4: 1 cash, 2 credit, 3 card, 4 prepaid) over the branch and its call partners.
+CREATE PROCEDURE pr_bran_amt_all
+    @bran_cd varchar(10),
+    @obran_cd varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select isnull(a.F_BRAN_AMT, 0) as f_bran_amt, isnull(a.F_BRAN_AMT1, 0) as f_bran_amt1, isnull(a.F_SMS_JAN, 0) as F_SMS_JAN,
+        isnull(c.R_HAL_SNOW, '0') as R_HAL_SNOW, isnull(c.R_HAL_NHT, '0') as R_HAL_NHT, isnull(c.R_HAL_H, '0') as R_HAL_H, isnull(c.R_HAL_C, '0') as R_HAL_C,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '1' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cashcnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '1' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cashamt,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '2' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as sincnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '2' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as sinamt,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '3' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cardcnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '3' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as cardamt,
+        (select count(*) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '4' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as suncnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_ORDER_DTE between @sdate and @edate and o.F_ETC4 = '4' and (o.F_BRAN_CD = @obran_cd or o.F_BRAN_CD in (select F_BRAN_BDCD from N_COMPANY_CALL where F_BRAN_DPCD = @obran_cd))) as sunamt
+    from N_COMPANY a
+    left join N_CUST_CONFIG c on a.F_BRAN_CD = c.F_BRAN_CD
+    where a.F_BRAN_CD = @bran_cd
+GO
+
+-- Incoming calls (caller ID) of the day; pr_cid_select lists a branch's, newest first.
+CREATE TABLE N_CID (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_order_dte varchar(8) NULL, f_dte varchar(20) NULL, f_hpno varchar(20) NULL, f_nbun varchar(10) NULL, f_nbun1 varchar(10) NULL, f_bun varchar(10) NULL,
+    f_bran_cd varchar(10) NULL, F_BRAN_COMPNM nvarchar(100) NULL, f_obran_cd varchar(10) NULL, gbn varchar(2) NULL, gbnnm nvarchar(20) NULL, seq varchar(10) NULL,
+    f_cust_compnm nvarchar(100) NULL, f_cust_prs nvarchar(50) NULL, f_cust_dept nvarchar(50) NULL, f_cust_telno varchar(20) NULL, f_cust_telno_s varchar(20) NULL,
+    f_cust_addrdongnm nvarchar(50) NULL, f_cust_email varchar(100) NULL, f_recv_seq varchar(10) NULL, f_recv_nm nvarchar(50) NULL,
+    UNIQUEID varchar(50) NULL, UNIQUEID1 varchar(50) NULL
+)
+GO
+
+CREATE PROCEDURE pr_cid_select
+    @bran_cd varchar(10)
+AS
+    select f_seq as NUM, f_seq, f_dte, f_hpno, f_nbun, f_bun, f_bran_cd, F_BRAN_COMPNM, gbn, gbnnm, seq, f_cust_compnm, f_cust_prs, f_cust_dept,
+        f_cust_telno, f_cust_telno_s, f_cust_addrdongnm, f_cust_email, f_recv_nm, UNIQUEID, UNIQUEID1
+    from N_CID
+    where f_bran_cd = @bran_cd and f_order_dte = convert(varchar, getdate(), 112)
+    order by f_seq desc
+GO

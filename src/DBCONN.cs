@@ -8,8 +8,8 @@ namespace ObnoRia
     // "ObnoRia" from the program's App.config. Values passed after the SQL become @p0, @p1, ...
     public partial class DBCONN
     {
-        private SqlConnection conn;
-
+        // Each command takes a pooled connection and gives it back, so a screen that never calls
+        // Close holds no connection open.
         public static string ConnectionString
         {
             get
@@ -22,27 +22,14 @@ namespace ObnoRia
 
         public void Open()
         {
-            if (conn == null)
-            {
-                conn = new SqlConnection(ConnectionString);
-            }
-            if (conn.State != ConnectionState.Open)
-            {
-                conn.Open();
-            }
         }
 
         public void Close()
         {
-            if (conn != null)
-            {
-                conn.Close();
-            }
         }
 
-        private SqlCommand Command(string sql, object[] values)
+        private static SqlCommand Command(SqlConnection conn, string sql, object[] values)
         {
-            Open();
             SqlCommand cmd = new SqlCommand(sql, conn);
             for (int i = 0; i < values.Length; i++)
             {
@@ -55,7 +42,8 @@ namespace ObnoRia
         public DataSet GetDataSet(string sql, params object[] values)
         {
             DataSet ds = new DataSet();
-            using (SqlCommand cmd = Command(sql, values))
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            using (SqlCommand cmd = Command(conn, sql, values))
             using (SqlDataAdapter adapter = new SqlDataAdapter(cmd))
             {
                 adapter.Fill(ds);
@@ -65,8 +53,10 @@ namespace ObnoRia
 
         public int ExecuteSQL(string sql, params object[] values)
         {
-            using (SqlCommand cmd = Command(sql, values))
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            using (SqlCommand cmd = Command(conn, sql, values))
             {
+                conn.Open();
                 return cmd.ExecuteNonQuery();
             }
         }

@@ -4,7 +4,5 @@ namespace ObnoRia
 {
     // One-line stand-ins for the screens whose designer code is not written yet; the issue that
     // brings each screen into the build deletes its line, and the last one deletes this file.
-    public class frmOrder : Form { public Panel panel4 = new Panel(); public static string v_bonsacd = ""; }
-
-    public class FrmCalc : Form { }
+    public class FrmCalc : Form { public static void ExcelExport(System.Data.DataTable data, string fileName, bool openAfter) { throw new System.NotImplementedException("the export comes with settlement"); } } // until settlement lands
 }

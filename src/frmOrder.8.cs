@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 
-using Frm_MTMap;
 
 namespace ObnoRia
 {
@@ -240,6 +239,7 @@ namespace ObnoRia
 		/// </summary>
 		private void frmOrder_Load(object sender, EventArgs e)
 		{
+			dataview();
 			if (frmlogin.global.v_cargbnm == "배달대행")
 			{ button1.Visible = false;
 				button6.Visible = false;
@@ -279,7 +279,7 @@ namespace ObnoRia
 			OpenComm();
 			// The caller-ID panel is hidden when the registry value CID is "N" or the company type
 			// is "4".
-			if (getReg("CID") == "N" || frmlogin.global.v_F_BRAN_COMPGB == "4")
+			if (getReg3("CID") == "N" || frmlogin.global.v_F_BRAN_COMPGB == "4")
 			{
 				panel5.Visible = false;
 				button33.Text = "CID보기";
@@ -325,6 +325,7 @@ namespace ObnoRia
 			{ s_sgbn.SelectedIndex = 0;
 				s_sgbn.Enabled = false;
 			} //콜센터이거나 하부인경우 대행콤보 초기화
+			count = 1;
 
 		}
 		public string CLIENTIP //자기 IP주소 return
