@@ -1,4 +1,3 @@
-using HUtil;
 using System;
 using System.Data;
 using System.Management;

@@ -537,15 +537,6 @@ namespace ObnoRia
 			
         }
 
-        /// <summary>
-        /// Doubles single quotes so the value stays inside a quoted SQL literal, and turns null
-        /// into an empty string.
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
         private void dataGridView8_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 

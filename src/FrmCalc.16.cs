@@ -7,15 +7,12 @@ namespace ObnoRia
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Microsoft.Office.Interop.Excel;
-    using AxLGUBASEOPENAPILib;
 
     public partial class FrmCalc : Form
     {
-        public System.Windows.Forms.ComboBox s_company2;
         private System.Windows.Forms.TextBox txtamtk;
         private System.Windows.Forms.TextBox txtamt2;
         private System.Windows.Forms.TextBox txtamt1;
-        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CUST_DEPT;
         private System.Windows.Forms.DataGridView dataGridView13;
         private System.Windows.Forms.TextBox textBox4;
@@ -46,11 +43,6 @@ namespace ObnoRia
         private System.Windows.Forms.DataGridViewTextBoxColumn s3;
         private System.Windows.Forms.DataGridViewTextBoxColumn s4;
         private System.Windows.Forms.DataGridViewTextBoxColumn s5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn f_seq;
-        private System.Windows.Forms.DataGridViewTextBoxColumn f_order_dte;
-        private System.Windows.Forms.DataGridViewTextBoxColumn f_cust_prs;
-        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC2;
 
 		private void button22_Click(object sender, EventArgs e)
 		{

@@ -4,7 +4,6 @@ using System.Data;
 using System.Reflection;
 using Microsoft.Office.Interop.Excel;
 using Excel=Microsoft.Office.Interop.Excel; 
-using ComapnyChk;
 
 namespace ObnoRia
 {

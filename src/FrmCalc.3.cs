@@ -8,7 +8,6 @@ using System.Media;
 using Microsoft.Win32;
 using System.Data;
 using System.Management;
-using CERT;
 
 namespace ObnoRia
 {

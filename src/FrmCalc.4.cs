@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using LGUBASEOPENAPILib;
 
 namespace ObnoRia
 {

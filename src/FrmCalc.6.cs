@@ -551,14 +551,5 @@ namespace ObnoRia
                 fs = null;
             }
         }
-
-        /// <summary>
-        /// Doubles single quotes so that a value can sit inside a quoted SQL string literal. A null
-        /// value becomes an empty string.
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
     }
 }

@@ -13,7 +13,7 @@ namespace ObnoRia
         /// union of three row sources, sorted by company name, registration date and gbn. Returns
         /// without doing anything when no branch is selected in s_company2.
         /// </summary>
-        private void dataview17_exl()
+        private void dataview17_exl(bool grid = false)
         {
             if (this.s_company2.SelectedValue == null)
             {
@@ -162,6 +162,12 @@ namespace ObnoRia
             // Sorting by gbn has no effect here, because every branch sets gbn to 1.
             text += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
             DataSet dataSet = dBCONN.GetDataSet(text);
+            if (grid)
+            {
+                this.dataGridView3.DataSource = dataSet.Tables[0];
+                dBCONN.Close();
+                return;
+            }
             // If the save dialog is cancelled, the connection is closed and nothing is exported.
             // The query has already run at that point.
             string path = "";
@@ -186,7 +192,7 @@ namespace ObnoRia
         /// The column aliases keep the suffix-1 layout, so the sheet headers are these internal
         /// names, not Korean captions.
         /// </summary>
-        private void dataview18_exl()
+        private void dataview18_exl(bool grid = false)
         {
             if (this.s_company2.SelectedValue == null)
             {
@@ -244,6 +250,12 @@ namespace ObnoRia
             text += "  ) a ";
             text += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
             DataSet dataSet = dBCONN.GetDataSet(text);
+            if (grid)
+            {
+                this.dataGridView3.DataSource = dataSet.Tables[0];
+                dBCONN.Close();
+                return;
+            }
             string path = "";
             this.saveFileDialog1.FileName = "TempName";
             this.saveFileDialog1.DefaultExt = "xls";

@@ -58,10 +58,6 @@ namespace ObnoRia
         private System.Windows.Forms.TextBox t_amt1;
         private System.Windows.Forms.PictureBox imgCalendar5;
         public System.Windows.Forms.ComboBox s_company5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn f_seq;
-        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn F_ETC1;
 
 
         private void dataGridView6_cmdInq()

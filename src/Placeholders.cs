@@ -10,8 +10,6 @@ namespace ObnoRia
 
     public class FrmCustomer : Form { }
 
-    public class FrmCalc : Form { }
-
     public class FrmKisa : Form { }
 
     public class FrmAcc : Form { }
