@@ -199,6 +199,7 @@ CREATE TABLE N_CUSTOMER (
     F_CUST_PRS nvarchar(50) NULL,
     F_CUST_HPNO varchar(20) NULL,
     F_CUST_TELNO varchar(20) NULL,
+    F_CUST_ADDRDONGNM nvarchar(100) NULL,
     F_CUST_CLASS varchar(2) NULL,
     F_CUST_AUTH varchar(2) NULL,
     F_PAY_GBN varchar(2) NULL,
@@ -262,6 +263,7 @@ CREATE TABLE N_ORDER (
     F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
     F_KISA_TAXYN1 numeric(18,0) NULL DEFAULT 0,
     F_KISA_SEQ int NULL,
+    F_KISA_NM nvarchar(50) NULL,
     F_KISA_GROUPCD varchar(10) NULL,
     F_ORDER_BARCODE varchar(30) NULL,
     F_ORDER_BIGO nvarchar(200) NULL,
@@ -321,15 +323,16 @@ CREATE TABLE N_CUSTOMER_ACC (
 )
 GO
 
--- A branch's settled order fees by day.
+-- A branch's settled order fees (F_SEQ = the order).
 CREATE TABLE N_COMP_CAC (
-    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_CAC_DTE varchar(8) NULL,
+    F_SEQ int NOT NULL,
     F_BRAN_CD varchar(10) NULL,
-    F_ORDER_SEQ int NULL,
+    F_CAC_DTE varchar(8) NULL,
+    F_ORDER_DTE varchar(8) NULL,
     F_ORDER_AMT numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
-    F_REG_DTE datetime NULL DEFAULT getdate()
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BIGO nvarchar(200) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
 )
 GO
 

@@ -174,8 +174,8 @@ namespace ObnoRia
                 // replaced with totals. The balance cell shows the final running balance, not a
                 // sum of balances.
                 int n = dataGridView14.RowCount - 1;
-                dataGridView14.Rows[n].Cells["f_dte1c"].Value = "";
-                dataGridView14.Rows[n].Cells["f_order_dte1c"].Value = "";
+                dataGridView14.Rows[n].Cells["f_dte1c"].Value = DBNull.Value;
+                dataGridView14.Rows[n].Cells["f_order_dte1c"].Value = DBNull.Value;
                 dataGridView14.Rows[n].Cells["bigo1c"].Value = "";
 
                 dataGridView14.Rows[n].Cells["aa11"].Value = sum61;
