@@ -264,6 +264,7 @@ CREATE TABLE N_ORDER (
     F_KISA_TAXYN1 numeric(18,0) NULL DEFAULT 0,
     F_KISA_SEQ int NULL,
     F_KISA_NM nvarchar(50) NULL,
+    F_KISA_PSEQ int NULL,
     F_KISA_GROUPCD varchar(10) NULL,
     F_ORDER_BARCODE varchar(30) NULL,
     F_ORDER_BIGO nvarchar(200) NULL,

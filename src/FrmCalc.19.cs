@@ -67,7 +67,7 @@ namespace ObnoRia
             // yyyyMMdd strings compare in date order, and BETWEEN includes both the start day and
             // the end day.
             strQuery += "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
-            strQuery += " and b.F_SEQ = '" + brancd + "'";
+            strQuery += " and c.F_BRAN_CD = '" + brancd + "'";
             strQuery += " union all ";
 
             // Normal rows where f_etc2 is not '19'. Example: F_KISA_FEE 5000 and f_order_rate 3000
