@@ -314,8 +314,11 @@ namespace ObnoRia
 
             // Excel stays open and visible for the user; only this process's reference to it is
             // released, the application is not quit.
-            Marshal.ReleaseComObject(excel);
-            Marshal.FinalReleaseComObject(excel);
+            if (Marshal.IsComObject(excel))
+            {
+                Marshal.ReleaseComObject(excel);
+                Marshal.FinalReleaseComObject(excel);
+            }
         }
         public void SetHeaderBold(Microsoft.Office.Interop.Excel.Worksheet worksheet, int row)
         {

@@ -122,10 +122,8 @@ namespace ObnoRia
                 }
 				for (var i = 0; i < ds.Tables[0].Rows.Count; i++)
 				{ 
-					// Dictionary.Add throws ArgumentException on a repeated key. Each F_BRAN_CD
-					// may appear only once in the result, and none may be "" when the "" entry was
-					// already added above.
-					pair.Add(ds.Tables[0].Rows[i]["F_BRAN_CD"].ToString(), ds.Tables[0].Rows[i]["F_BRAN_COMPNM"].ToString());
+					// The query's own "" row (v_BRAN_CALLGB "1") lands on the "" entry added above.
+					pair[ds.Tables[0].Rows[i]["F_BRAN_CD"].ToString()] = ds.Tables[0].Rows[i]["F_BRAN_COMPNM"].ToString();
 				}
 
 				// Each combo box gets its own BindingSource, so each keeps its own selection. A

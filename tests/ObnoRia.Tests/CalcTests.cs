@@ -431,5 +431,147 @@ namespace ObnoRia.Tests
                 Assert.Equal("28,000", Ui.Find<TextBox>(calc, "t_c1").Text);
             });
         }
+    
+        [Fact]
+        public void IncomeReserveRunsTheBranchsDeposits()
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('3', @p0, 6000, @p1, '입금'), ('3', @p0, 4000, @p1, '입금')", bran, Today);
+                FrmCalc calc = Open();
+
+                Tab(calc, "tabPage3");
+                Pick(calc, "s_company2", bran);
+                Tab(calc, "tabPage7");
+                Ui.Click(calc, "button20");
+                DataGridView rows = Ui.Find<DataGridView>(calc, "dataGridView12");
+                Assert.Equal(new[] { "6000", "10000" }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["addamt11"].Value.ToString()).ToArray());
+                Assert.Equal("10,000", Ui.Find<TextBox>(calc, "textamt3").Text);
+            });
+        }
+
+        [Theory]
+        [InlineData("지난달")]
+        [InlineData("최근1주일")]
+        public void CalendarMenuSetsEveryDatePair(string preset)
+        {
+            Ui.Run(() =>
+            {
+                FrmCalc calc = Open();
+                PictureBox icon = Ui.Find<PictureBox>(calc, "imgCalendar2");
+                MenuItem item = icon.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == preset);
+                item.PerformClick();
+
+                DateTime today = DateTime.Today;
+                DateTime from = preset == "지난달" ? new DateTime(today.Year, today.Month, 1).AddMonths(-1) : today.AddDays(-7);
+                DateTime to = preset == "지난달" ? new DateTime(today.Year, today.Month, 1).AddDays(-1) : today.AddDays(-1);
+                foreach (string pair in new[] { "T_REGDTE", "T_REGDTEKB", "T_REGDTEKc" })
+                {
+                    Assert.Equal(from, Ui.Find<DateTimePicker>(calc, pair).Value.Date);
+                    Assert.Equal(to, Ui.Find<DateTimePicker>(calc, pair == "T_REGDTEKc" ? "T_REGDTEK1c" : pair + "1").Value.Date);
+                }
+                Assert.Equal(from, Ui.Find<DateTimePicker>(calc, "txtsdte1").Value.Date);
+            });
+        }
+
+        [Fact]
+        public void MonthComboSetsEveryMonthAndEveryDatePair()
+        {
+            Ui.Run(() =>
+            {
+                FrmCalc calc = Open();
+                int year = Ui.Find<DateTimePicker>(calc, "T_REGDTE").Value.Year;
+                Tab(calc, "tabPage10");
+                Ui.Find<ComboBox>(calc, "s_month8").SelectedIndex = 1;
+
+                Assert.Equal("2월", Ui.Find<ComboBox>(calc, "s_month").Text);
+                Assert.Equal(1, Ui.Find<ComboBox>(calc, "s_month12").SelectedIndex);
+                Assert.Equal(new DateTime(year, 2, 1), Ui.Find<DateTimePicker>(calc, "T_DAYDTE").Value.Date);
+                Assert.Equal(new DateTime(year, 3, 1).AddDays(-1), Ui.Find<DateTimePicker>(calc, "T_DAYDTE1").Value.Date);
+                Assert.Equal(new DateTime(year, 2, 1), Ui.Find<DateTimePicker>(calc, "T_REGDTEKB").Value.Date);
+            });
+        }
+
+        [Fact]
+        public void BranchPickerTypesPicksByEnterAndResetsOnRightClick()
+        {
+            Ui.Run(() =>
+            {
+                string name = "찾기지사" + Guid.NewGuid().ToString("N").Substring(0, 4);
+                string bran = Branch(name);
+                FrmCalc calc = Open();
+                Tab(calc, "tabPage3");
+                ComboBox combo = Ui.Find<ComboBox>(calc, "s_company2");
+
+                Ui.Click(calc, "button11");
+                Assert.Equal(ComboBoxStyle.Simple, combo.DropDownStyle);
+                combo.Text = name.Substring(2);
+                Handle(calc, "s_company2_KeyPress", new KeyPressEventArgs((char)13));
+                Assert.Equal(ComboBoxStyle.DropDownList, combo.DropDownStyle);
+                Assert.Equal(bran, combo.SelectedValue);
+                Handle(calc, "s_company2_MouseDown", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                Assert.Equal(0, combo.SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void CallSharingBranchOpensWithOneAllEntry()
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("공유지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Execute("update N_COMPANY set F_BRAN_GB = '03', F_BRAN_CALLGB = '1' where F_BRAN_CD = @p0", bran);
+                Execute("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', '공유', '1')", bran, "id" + bran);
+                Ui.Login("id" + bran, "1234");
+                FrmCalc calc = new FrmCalc();
+                calc.Show();
+                Ui.Pump();
+
+                ComboBox combo = Ui.Find<ComboBox>(calc, "s_company");
+                Assert.Equal(new[] { "", bran }, combo.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().Select(p => p.Key).ToArray());
+                Assert.Equal(bran, combo.SelectedValue);
+                Assert.False(Ui.Find<TabControl>(calc, "TabPAGES").TabPages.ContainsKey("tabPage4"));
+            });
+        }
+
+        [Fact]
+        public void CustomerOrdersGoToAVisibleExcelSheet()
+        {
+            Ui.Run(() =>
+            {
+                string name = "엑셀고객" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                CustomerWithOrder(name, 15000, 3000);
+                FrmCalc calc = Open();
+                Ui.Find<TextBox>(calc, "s_comp_nm").Text = name;
+                Ui.Click(calc, "cmdInq");
+                Handle(calc, "dataGridView1_Click");
+                DateTime start = DateTime.Now.AddSeconds(-1);
+
+                Ui.Click(calc, "button8");
+                Ui.Pump(500);
+                string sheet = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "excel-*.txt")
+                    .Where(f => System.IO.File.GetLastWriteTime(f) >= start).Select(f => System.IO.File.ReadAllText(f)).Single(t => t.Contains(name));
+                Assert.Contains("s_ORDER_TOTFEE", sheet);
+                Assert.Contains("15,000", sheet);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void ExcelExportWritesAnXmlSpreadsheet()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("접수사");
+            table.Columns.Add("입금", typeof(decimal));
+            table.Rows.Add("본사", 1500m);
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+            FrmCalc.ExcelExport(table, path, false);
+
+            string xml = System.IO.File.ReadAllText(path);
+            Assert.Contains("<ss:Data ss:Type=\"String\">접수사</ss:Data>", xml);
+            Assert.Contains("<ss:Data ss:Type=\"Number\">1500</ss:Data>", xml);
+        }
     }
 }
