@@ -395,7 +395,7 @@ namespace ObnoRia
                 txtamt6.Text = string.Format("{0:#,###}", amt9);
 
                 int rn = dataGridView2.RowCount - 1;
-                dataGridView2.Rows[rn].Cells["f_order_dte"].Value = "";
+                dataGridView2.Rows[rn].Cells["f_order_dte"].Value = DBNull.Value;
                 dataGridView2.Rows[rn].Cells[7].Value = "완료건수";
                 dataGridView2.Rows[rn].Cells[8].Value = textBox6.Text;
                 if (txtamt1.Text == "") txtamt1.Text = "0";

@@ -5243,693 +5243,693 @@ namespace ObnoRia
             // 
             // f_custseq
             // 
-            this.f_custseq.HeaderText = "f_custseq";
+            this.f_custseq.HeaderText = "고객번호";
             this.f_custseq.Name = "f_custseq";
             // 
             // f_cust_compnm
             // 
-            this.f_cust_compnm.HeaderText = "f_cust_compnm";
+            this.f_cust_compnm.HeaderText = "고객명";
             this.f_cust_compnm.Name = "f_cust_compnm";
             // 
             // f_cust_prs
             // 
-            this.f_cust_prs.HeaderText = "f_cust_prs";
+            this.f_cust_prs.HeaderText = "담당자";
             this.f_cust_prs.Name = "f_cust_prs";
             // 
             // cnt
             // 
-            this.cnt.HeaderText = "cnt";
+            this.cnt.HeaderText = "건수";
             this.cnt.Name = "cnt";
             // 
             // s_seq
             // 
-            this.s_seq.HeaderText = "s_seq";
+            this.s_seq.HeaderText = "오더번호";
             this.s_seq.Name = "s_seq";
             // 
             // s_STATUS
             // 
-            this.s_STATUS.HeaderText = "s_STATUS";
+            this.s_STATUS.HeaderText = "상태코드";
             this.s_STATUS.Name = "s_STATUS";
             // 
             // s_BRAN_CD
             // 
-            this.s_BRAN_CD.HeaderText = "s_BRAN_CD";
+            this.s_BRAN_CD.HeaderText = "접수사코드";
             this.s_BRAN_CD.Name = "s_BRAN_CD";
             // 
             // s_ORDER_DTE
             // 
-            this.s_ORDER_DTE.HeaderText = "s_ORDER_DTE";
+            this.s_ORDER_DTE.HeaderText = "접수일자";
             this.s_ORDER_DTE.Name = "s_ORDER_DTE";
             // 
             // s_ORDER_TIME
             // 
-            this.s_ORDER_TIME.HeaderText = "s_ORDER_TIME";
+            this.s_ORDER_TIME.HeaderText = "시간";
             this.s_ORDER_TIME.Name = "s_ORDER_TIME";
             // 
             // s_STATUSNM
             // 
-            this.s_STATUSNM.HeaderText = "s_STATUSNM";
+            this.s_STATUSNM.HeaderText = "배송상태";
             this.s_STATUSNM.Name = "s_STATUSNM";
             // 
             // s_ETC2NM
             // 
-            this.s_ETC2NM.HeaderText = "s_ETC2NM";
+            this.s_ETC2NM.HeaderText = "운행방법";
             this.s_ETC2NM.Name = "s_ETC2NM";
             // 
             // s_ETC4NM
             // 
-            this.s_ETC4NM.HeaderText = "s_ETC4NM";
+            this.s_ETC4NM.HeaderText = "결제";
             this.s_ETC4NM.Name = "s_ETC4NM";
             // 
             // s_DAY_SEQ
             // 
-            this.s_DAY_SEQ.HeaderText = "s_DAY_SEQ";
+            this.s_DAY_SEQ.HeaderText = "번호";
             this.s_DAY_SEQ.Name = "s_DAY_SEQ";
             // 
             // s_CUSTOMER_SEQ
             // 
-            this.s_CUSTOMER_SEQ.HeaderText = "s_CUSTOMER_SEQ";
+            this.s_CUSTOMER_SEQ.HeaderText = "고객번호";
             this.s_CUSTOMER_SEQ.Name = "s_CUSTOMER_SEQ";
             // 
             // s_CUST_COMPNM
             // 
-            this.s_CUST_COMPNM.HeaderText = "s_CUST_COMPNM";
+            this.s_CUST_COMPNM.HeaderText = "회사명";
             this.s_CUST_COMPNM.Name = "s_CUST_COMPNM";
             // 
             // s_CUST_DEPT
             // 
-            this.s_CUST_DEPT.HeaderText = "s_CUST_DEPT";
+            this.s_CUST_DEPT.HeaderText = "부서";
             this.s_CUST_DEPT.Name = "s_CUST_DEPT";
             // 
             // s_CUST_PRS
             // 
-            this.s_CUST_PRS.HeaderText = "s_CUST_PRS";
+            this.s_CUST_PRS.HeaderText = "담당자";
             this.s_CUST_PRS.Name = "s_CUST_PRS";
             // 
             // s_CUST_HPNO
             // 
-            this.s_CUST_HPNO.HeaderText = "s_CUST_HPNO";
+            this.s_CUST_HPNO.HeaderText = "핸드폰";
             this.s_CUST_HPNO.Name = "s_CUST_HPNO";
             // 
             // s_CUST_ADDRDONGNM1
             // 
-            this.s_CUST_ADDRDONGNM1.HeaderText = "s_CUST_ADDRDONGNM1";
+            this.s_CUST_ADDRDONGNM1.HeaderText = "픽업지";
             this.s_CUST_ADDRDONGNM1.Name = "s_CUST_ADDRDONGNM1";
             // 
             // s_CUST_ADDRDONGNM2
             // 
-            this.s_CUST_ADDRDONGNM2.HeaderText = "s_CUST_ADDRDONGNM2";
+            this.s_CUST_ADDRDONGNM2.HeaderText = "도착지";
             this.s_CUST_ADDRDONGNM2.Name = "s_CUST_ADDRDONGNM2";
             // 
             // s_ORDER_TOTFEE
             // 
-            this.s_ORDER_TOTFEE.HeaderText = "s_ORDER_TOTFEE";
+            this.s_ORDER_TOTFEE.HeaderText = "합계요금";
             this.s_ORDER_TOTFEE.Name = "s_ORDER_TOTFEE";
             // 
             // s_KISA_NM1
             // 
-            this.s_KISA_NM1.HeaderText = "s_KISA_NM1";
+            this.s_KISA_NM1.HeaderText = "기사명";
             this.s_KISA_NM1.Name = "s_KISA_NM1";
             // 
             // s_ORDER_BIGO
             // 
-            this.s_ORDER_BIGO.HeaderText = "s_ORDER_BIGO";
+            this.s_ORDER_BIGO.HeaderText = "적요";
             this.s_ORDER_BIGO.Name = "s_ORDER_BIGO";
             // 
             // s_RECV_SEQNM
             // 
-            this.s_RECV_SEQNM.HeaderText = "s_RECV_SEQNM";
+            this.s_RECV_SEQNM.HeaderText = "접수자";
             this.s_RECV_SEQNM.Name = "s_RECV_SEQNM";
             // 
             // s_CUST_TELNO
             // 
-            this.s_CUST_TELNO.HeaderText = "s_CUST_TELNO";
+            this.s_CUST_TELNO.HeaderText = "전화번호";
             this.s_CUST_TELNO.Name = "s_CUST_TELNO";
             // 
             // s_CUST_ADDRDONG
             // 
-            this.s_CUST_ADDRDONG.HeaderText = "s_CUST_ADDRDONG";
+            this.s_CUST_ADDRDONG.HeaderText = "동코드";
             this.s_CUST_ADDRDONG.Name = "s_CUST_ADDRDONG";
             // 
             // s_CUST_POSTNO
             // 
-            this.s_CUST_POSTNO.HeaderText = "s_CUST_POSTNO";
+            this.s_CUST_POSTNO.HeaderText = "우편번호";
             this.s_CUST_POSTNO.Name = "s_CUST_POSTNO";
             // 
             // s_CUST_ADDR
             // 
-            this.s_CUST_ADDR.HeaderText = "s_CUST_ADDR";
+            this.s_CUST_ADDR.HeaderText = "주소";
             this.s_CUST_ADDR.Name = "s_CUST_ADDR";
             // 
             // s_CUST_YAKDO
             // 
-            this.s_CUST_YAKDO.HeaderText = "s_CUST_YAKDO";
+            this.s_CUST_YAKDO.HeaderText = "약도";
             this.s_CUST_YAKDO.Name = "s_CUST_YAKDO";
             // 
             // s_CUST_COMPNM1
             // 
-            this.s_CUST_COMPNM1.HeaderText = "s_CUST_COMPNM1";
+            this.s_CUST_COMPNM1.HeaderText = "도착회사명";
             this.s_CUST_COMPNM1.Name = "s_CUST_COMPNM1";
             // 
             // s_CUST_PRS1
             // 
-            this.s_CUST_PRS1.HeaderText = "s_CUST_PRS1";
+            this.s_CUST_PRS1.HeaderText = "도착담당자";
             this.s_CUST_PRS1.Name = "s_CUST_PRS1";
             // 
             // s_CUST_HPNO1
             // 
-            this.s_CUST_HPNO1.HeaderText = "s_CUST_HPNO1";
+            this.s_CUST_HPNO1.HeaderText = "도착핸드폰";
             this.s_CUST_HPNO1.Name = "s_CUST_HPNO1";
             // 
             // s_CUST_DEPT1
             // 
-            this.s_CUST_DEPT1.HeaderText = "s_CUST_DEPT1";
+            this.s_CUST_DEPT1.HeaderText = "도착부서";
             this.s_CUST_DEPT1.Name = "s_CUST_DEPT1";
             // 
             // s_CUST_TELNO1
             // 
-            this.s_CUST_TELNO1.HeaderText = "s_CUST_TELNO1";
+            this.s_CUST_TELNO1.HeaderText = "도착전화";
             this.s_CUST_TELNO1.Name = "s_CUST_TELNO1";
             // 
             // s_CUST_ADDRDONG1
             // 
-            this.s_CUST_ADDRDONG1.HeaderText = "s_CUST_ADDRDONG1";
+            this.s_CUST_ADDRDONG1.HeaderText = "도착동코드";
             this.s_CUST_ADDRDONG1.Name = "s_CUST_ADDRDONG1";
             // 
             // s_CUST_POSTNO1
             // 
-            this.s_CUST_POSTNO1.HeaderText = "s_CUST_POSTNO1";
+            this.s_CUST_POSTNO1.HeaderText = "도착우편번호";
             this.s_CUST_POSTNO1.Name = "s_CUST_POSTNO1";
             // 
             // s_CUST_ADDR1
             // 
-            this.s_CUST_ADDR1.HeaderText = "s_CUST_ADDR1";
+            this.s_CUST_ADDR1.HeaderText = "도착주소";
             this.s_CUST_ADDR1.Name = "s_CUST_ADDR1";
             // 
             // s_CUST_YAKDO1
             // 
-            this.s_CUST_YAKDO1.HeaderText = "s_CUST_YAKDO1";
+            this.s_CUST_YAKDO1.HeaderText = "도착약도";
             this.s_CUST_YAKDO1.Name = "s_CUST_YAKDO1";
             // 
             // s_ORDER_TONGB
             // 
-            this.s_ORDER_TONGB.HeaderText = "s_ORDER_TONGB";
+            this.s_ORDER_TONGB.HeaderText = "톤구분";
             this.s_ORDER_TONGB.Name = "s_ORDER_TONGB";
             // 
             // s_ORDER_DELV
             // 
-            this.s_ORDER_DELV.HeaderText = "s_ORDER_DELV";
+            this.s_ORDER_DELV.HeaderText = "배송구분";
             this.s_ORDER_DELV.Name = "s_ORDER_DELV";
             // 
             // s_ORDER_FEETYPE
             // 
-            this.s_ORDER_FEETYPE.HeaderText = "s_ORDER_FEETYPE";
+            this.s_ORDER_FEETYPE.HeaderText = "요금구분";
             this.s_ORDER_FEETYPE.Name = "s_ORDER_FEETYPE";
             // 
             // s_ORDER_FEE
             // 
-            this.s_ORDER_FEE.HeaderText = "s_ORDER_FEE";
+            this.s_ORDER_FEE.HeaderText = "기본요금";
             this.s_ORDER_FEE.Name = "s_ORDER_FEE";
             // 
             // s_ORDER_ADDFEE
             // 
-            this.s_ORDER_ADDFEE.HeaderText = "s_ORDER_ADDFEE";
+            this.s_ORDER_ADDFEE.HeaderText = "추가요금";
             this.s_ORDER_ADDFEE.Name = "s_ORDER_ADDFEE";
             // 
             // s_ORDER_TFEE
             // 
-            this.s_ORDER_TFEE.HeaderText = "s_ORDER_TFEE";
+            this.s_ORDER_TFEE.HeaderText = "탁송료";
             this.s_ORDER_TFEE.Name = "s_ORDER_TFEE";
             // 
             // s_ORDER_RATE
             // 
-            this.s_ORDER_RATE.HeaderText = "s_ORDER_RATE";
+            this.s_ORDER_RATE.HeaderText = "수수료";
             this.s_ORDER_RATE.Name = "s_ORDER_RATE";
             // 
             // s_ORDER_DISFEE
             // 
-            this.s_ORDER_DISFEE.HeaderText = "s_ORDER_DISFEE";
+            this.s_ORDER_DISFEE.HeaderText = "할인요금";
             this.s_ORDER_DISFEE.Name = "s_ORDER_DISFEE";
             // 
             // s_ORDER_CARDFEE
             // 
-            this.s_ORDER_CARDFEE.HeaderText = "s_ORDER_CARDFEE";
+            this.s_ORDER_CARDFEE.HeaderText = "카드요금";
             this.s_ORDER_CARDFEE.Name = "s_ORDER_CARDFEE";
             // 
             // s_KISA_SEQ
             // 
-            this.s_KISA_SEQ.HeaderText = "s_KISA_SEQ";
+            this.s_KISA_SEQ.HeaderText = "기사번호";
             this.s_KISA_SEQ.Name = "s_KISA_SEQ";
             // 
             // s_KISA_GROUPCD
             // 
-            this.s_KISA_GROUPCD.HeaderText = "s_KISA_GROUPCD";
+            this.s_KISA_GROUPCD.HeaderText = "기사그룹";
             this.s_KISA_GROUPCD.Name = "s_KISA_GROUPCD";
             // 
             // s_ORDER_BARCODE
             // 
-            this.s_ORDER_BARCODE.HeaderText = "s_ORDER_BARCODE";
+            this.s_ORDER_BARCODE.HeaderText = "바코드";
             this.s_ORDER_BARCODE.Name = "s_ORDER_BARCODE";
             // 
             // s_REGDTE
             // 
-            this.s_REGDTE.HeaderText = "s_REGDTE";
+            this.s_REGDTE.HeaderText = "등록일";
             this.s_REGDTE.Name = "s_REGDTE";
             // 
             // s_KISA_CARGB
             // 
-            this.s_KISA_CARGB.HeaderText = "s_KISA_CARGB";
+            this.s_KISA_CARGB.HeaderText = "차종코드";
             this.s_KISA_CARGB.Name = "s_KISA_CARGB";
             // 
             // s_PAY_GBN
             // 
-            this.s_PAY_GBN.HeaderText = "s_PAY_GBN";
+            this.s_PAY_GBN.HeaderText = "결제구분";
             this.s_PAY_GBN.Name = "s_PAY_GBN";
             // 
             // s_BRAN_CDNM
             // 
-            this.s_BRAN_CDNM.HeaderText = "s_BRAN_CDNM";
+            this.s_BRAN_CDNM.HeaderText = "접수사";
             this.s_BRAN_CDNM.Name = "s_BRAN_CDNM";
             // 
             // s_ETC1NM
             // 
-            this.s_ETC1NM.HeaderText = "s_ETC1NM";
+            this.s_ETC1NM.HeaderText = "운행구분";
             this.s_ETC1NM.Name = "s_ETC1NM";
             // 
             // s_ETC3NM
             // 
-            this.s_ETC3NM.HeaderText = "s_ETC3NM";
+            this.s_ETC3NM.HeaderText = "물품종류";
             this.s_ETC3NM.Name = "s_ETC3NM";
             // 
             // s_ORDER_GBN
             // 
-            this.s_ORDER_GBN.HeaderText = "s_ORDER_GBN";
+            this.s_ORDER_GBN.HeaderText = "주문방법";
             this.s_ORDER_GBN.Name = "s_ORDER_GBN";
             // 
             // F_CAC_DTE
             // 
-            this.F_CAC_DTE.HeaderText = "F_CAC_DTE";
+            this.F_CAC_DTE.HeaderText = "정산일자";
             this.F_CAC_DTE.Name = "F_CAC_DTE";
             // 
             // F_QSEQ
             // 
-            this.F_QSEQ.HeaderText = "F_QSEQ";
+            this.F_QSEQ.HeaderText = "오더번호";
             this.F_QSEQ.Name = "F_QSEQ";
             // 
             // F_QETC2
             // 
-            this.F_QETC2.HeaderText = "F_QETC2";
+            this.F_QETC2.HeaderText = "차종";
             this.F_QETC2.Name = "F_QETC2";
             // 
             // F_FEE_QAMT
             // 
-            this.F_FEE_QAMT.HeaderText = "F_FEE_QAMT";
+            this.F_FEE_QAMT.HeaderText = "수수료";
             this.F_FEE_QAMT.Name = "F_FEE_QAMT";
             // 
             // F_COMP1
             // 
-            this.F_COMP1.HeaderText = "F_COMP1";
+            this.F_COMP1.HeaderText = "회원사1";
             this.F_COMP1.Name = "F_COMP1";
             // 
             // F_COMP1_AMT
             // 
-            this.F_COMP1_AMT.HeaderText = "F_COMP1_AMT";
+            this.F_COMP1_AMT.HeaderText = "금액1";
             this.F_COMP1_AMT.Name = "F_COMP1_AMT";
             // 
             // F_COMP2
             // 
-            this.F_COMP2.HeaderText = "F_COMP2";
+            this.F_COMP2.HeaderText = "회원사2";
             this.F_COMP2.Name = "F_COMP2";
             // 
             // F_COMP2_AMT
             // 
-            this.F_COMP2_AMT.HeaderText = "F_COMP2_AMT";
+            this.F_COMP2_AMT.HeaderText = "금액2";
             this.F_COMP2_AMT.Name = "F_COMP2_AMT";
             // 
             // F_COMP3
             // 
-            this.F_COMP3.HeaderText = "F_COMP3";
+            this.F_COMP3.HeaderText = "회원사3";
             this.F_COMP3.Name = "F_COMP3";
             // 
             // F_COMP3_AMT
             // 
-            this.F_COMP3_AMT.HeaderText = "F_COMP3_AMT";
+            this.F_COMP3_AMT.HeaderText = "금액3";
             this.F_COMP3_AMT.Name = "F_COMP3_AMT";
             // 
             // F_COMP4
             // 
-            this.F_COMP4.HeaderText = "F_COMP4";
+            this.F_COMP4.HeaderText = "회원사4";
             this.F_COMP4.Name = "F_COMP4";
             // 
             // F_COMP4_AMT
             // 
-            this.F_COMP4_AMT.HeaderText = "F_COMP4_AMT";
+            this.F_COMP4_AMT.HeaderText = "금액4";
             this.F_COMP4_AMT.Name = "F_COMP4_AMT";
             // 
             // s_ORDER_DTE1
             // 
-            this.s_ORDER_DTE1.HeaderText = "s_ORDER_DTE1";
+            this.s_ORDER_DTE1.HeaderText = "접수일자";
             this.s_ORDER_DTE1.Name = "s_ORDER_DTE1";
             // 
             // s_ORDER_TIME1
             // 
-            this.s_ORDER_TIME1.HeaderText = "s_ORDER_TIME1";
+            this.s_ORDER_TIME1.HeaderText = "시간";
             this.s_ORDER_TIME1.Name = "s_ORDER_TIME1";
             // 
             // s_DAY_SEQ1
             // 
-            this.s_DAY_SEQ1.HeaderText = "s_DAY_SEQ1";
+            this.s_DAY_SEQ1.HeaderText = "번호";
             this.s_DAY_SEQ1.Name = "s_DAY_SEQ1";
             // 
             // s_ETC2NM1
             // 
-            this.s_ETC2NM1.HeaderText = "s_ETC2NM1";
+            this.s_ETC2NM1.HeaderText = "운행방법";
             this.s_ETC2NM1.Name = "s_ETC2NM1";
             // 
             // s_ETC1NM1
             // 
-            this.s_ETC1NM1.HeaderText = "s_ETC1NM1";
+            this.s_ETC1NM1.HeaderText = "운행구분";
             this.s_ETC1NM1.Name = "s_ETC1NM1";
             // 
             // s_ETC4NM1
             // 
-            this.s_ETC4NM1.HeaderText = "s_ETC4NM1";
+            this.s_ETC4NM1.HeaderText = "결제";
             this.s_ETC4NM1.Name = "s_ETC4NM1";
             // 
             // s_BRAN_CD1
             // 
-            this.s_BRAN_CD1.HeaderText = "s_BRAN_CD1";
+            this.s_BRAN_CD1.HeaderText = "접수사코드";
             this.s_BRAN_CD1.Name = "s_BRAN_CD1";
             // 
             // s_CUST_COMPNM3
             // 
-            this.s_CUST_COMPNM3.HeaderText = "s_CUST_COMPNM3";
+            this.s_CUST_COMPNM3.HeaderText = "회사명";
             this.s_CUST_COMPNM3.Name = "s_CUST_COMPNM3";
             // 
             // s_CUST_PRS3
             // 
-            this.s_CUST_PRS3.HeaderText = "s_CUST_PRS3";
+            this.s_CUST_PRS3.HeaderText = "담당자";
             this.s_CUST_PRS3.Name = "s_CUST_PRS3";
             // 
             // s_CUST_HPNO3
             // 
-            this.s_CUST_HPNO3.HeaderText = "s_CUST_HPNO3";
+            this.s_CUST_HPNO3.HeaderText = "핸드폰";
             this.s_CUST_HPNO3.Name = "s_CUST_HPNO3";
             // 
             // s_CUST_ADDRDONGNMP
             // 
-            this.s_CUST_ADDRDONGNMP.HeaderText = "s_CUST_ADDRDONGNMP";
+            this.s_CUST_ADDRDONGNMP.HeaderText = "픽업지";
             this.s_CUST_ADDRDONGNMP.Name = "s_CUST_ADDRDONGNMP";
             // 
             // s_CUST_ADDRDONGNMA
             // 
-            this.s_CUST_ADDRDONGNMA.HeaderText = "s_CUST_ADDRDONGNMA";
+            this.s_CUST_ADDRDONGNMA.HeaderText = "도착지";
             this.s_CUST_ADDRDONGNMA.Name = "s_CUST_ADDRDONGNMA";
             // 
             // s_ORDER_TOTFEE3
             // 
-            this.s_ORDER_TOTFEE3.HeaderText = "s_ORDER_TOTFEE3";
+            this.s_ORDER_TOTFEE3.HeaderText = "합계요금";
             this.s_ORDER_TOTFEE3.Name = "s_ORDER_TOTFEE3";
             // 
             // s_ORDER_RATE3
             // 
-            this.s_ORDER_RATE3.HeaderText = "s_ORDER_RATE3";
+            this.s_ORDER_RATE3.HeaderText = "수수료";
             this.s_ORDER_RATE3.Name = "s_ORDER_RATE3";
             // 
             // s_BRAN_CDNM3
             // 
-            this.s_BRAN_CDNM3.HeaderText = "s_BRAN_CDNM3";
+            this.s_BRAN_CDNM3.HeaderText = "정산회원사";
             this.s_BRAN_CDNM3.Name = "s_BRAN_CDNM3";
             // 
             // s_CUST_ADDR3
             // 
-            this.s_CUST_ADDR3.HeaderText = "s_CUST_ADDR3";
+            this.s_CUST_ADDR3.HeaderText = "주소";
             this.s_CUST_ADDR3.Name = "s_CUST_ADDR3";
             // 
             // f_custseq1
             // 
-            this.f_custseq1.HeaderText = "f_custseq1";
+            this.f_custseq1.HeaderText = "고객번호";
             this.f_custseq1.Name = "f_custseq1";
             // 
             // f_cust_prsnm1
             // 
-            this.f_cust_prsnm1.HeaderText = "f_cust_prsnm1";
+            this.f_cust_prsnm1.HeaderText = "담당자";
             this.f_cust_prsnm1.Name = "f_cust_prsnm1";
             // 
             // f_cust2_compnm
             // 
-            this.f_cust2_compnm.HeaderText = "f_cust2_compnm";
+            this.f_cust2_compnm.HeaderText = "회사명";
             this.f_cust2_compnm.Name = "f_cust2_compnm";
             // 
             // cnt1
             // 
-            this.cnt1.HeaderText = "cnt1";
+            this.cnt1.HeaderText = "건수";
             this.cnt1.Name = "cnt1";
             // 
             // F_CUST_DEPT1
             // 
-            this.F_CUST_DEPT1.HeaderText = "F_CUST_DEPT1";
+            this.F_CUST_DEPT1.HeaderText = "부서";
             this.F_CUST_DEPT1.Name = "F_CUST_DEPT1";
             // 
             // f_pay1
             // 
-            this.f_pay1.HeaderText = "f_pay1";
+            this.f_pay1.HeaderText = "결제";
             this.f_pay1.Name = "f_pay1";
             // 
             // f_hpphone
             // 
-            this.f_hpphone.HeaderText = "f_hpphone";
+            this.f_hpphone.HeaderText = "핸드폰";
             this.f_hpphone.Name = "f_hpphone";
             // 
             // f_s_amt1
             // 
-            this.f_s_amt1.HeaderText = "f_s_amt1";
+            this.f_s_amt1.HeaderText = "금액";
             this.f_s_amt1.Name = "f_s_amt1";
             // 
             // f_custseq2
             // 
-            this.f_custseq2.HeaderText = "f_custseq2";
+            this.f_custseq2.HeaderText = "고객번호";
             this.f_custseq2.Name = "f_custseq2";
             // 
             // f_cust_prsnm2
             // 
-            this.f_cust_prsnm2.HeaderText = "f_cust_prsnm2";
+            this.f_cust_prsnm2.HeaderText = "담당자";
             this.f_cust_prsnm2.Name = "f_cust_prsnm2";
             // 
             // f_cust1_compnm2
             // 
-            this.f_cust1_compnm2.HeaderText = "f_cust1_compnm2";
+            this.f_cust1_compnm2.HeaderText = "회사명";
             this.f_cust1_compnm2.Name = "f_cust1_compnm2";
             // 
             // cnt2
             // 
-            this.cnt2.HeaderText = "cnt2";
+            this.cnt2.HeaderText = "건수";
             this.cnt2.Name = "cnt2";
             // 
             // F_CUST_DEPT2
             // 
-            this.F_CUST_DEPT2.HeaderText = "F_CUST_DEPT2";
+            this.F_CUST_DEPT2.HeaderText = "부서";
             this.F_CUST_DEPT2.Name = "F_CUST_DEPT2";
             // 
             // f_pay2
             // 
-            this.f_pay2.HeaderText = "f_pay2";
+            this.f_pay2.HeaderText = "결제";
             this.f_pay2.Name = "f_pay2";
             // 
             // f_hpphone2
             // 
-            this.f_hpphone2.HeaderText = "f_hpphone2";
+            this.f_hpphone2.HeaderText = "핸드폰";
             this.f_hpphone2.Name = "f_hpphone2";
             // 
             // f_s_amt2
             // 
-            this.f_s_amt2.HeaderText = "f_s_amt2";
+            this.f_s_amt2.HeaderText = "금액";
             this.f_s_amt2.Name = "f_s_amt2";
             // 
             // d_cust_cd
             // 
-            this.d_cust_cd.HeaderText = "d_cust_cd";
+            this.d_cust_cd.HeaderText = "고객코드";
             this.d_cust_cd.Name = "d_cust_cd";
             // 
             // d_cust_compnm
             // 
-            this.d_cust_compnm.HeaderText = "d_cust_compnm";
+            this.d_cust_compnm.HeaderText = "회사명";
             this.d_cust_compnm.Name = "d_cust_compnm";
             // 
             // d_cust_dept
             // 
-            this.d_cust_dept.HeaderText = "d_cust_dept";
+            this.d_cust_dept.HeaderText = "부서";
             this.d_cust_dept.Name = "d_cust_dept";
             // 
             // d_cust_prs
             // 
-            this.d_cust_prs.HeaderText = "d_cust_prs";
+            this.d_cust_prs.HeaderText = "담당자";
             this.d_cust_prs.Name = "d_cust_prs";
             // 
             // d_amt1
             // 
-            this.d_amt1.HeaderText = "d_amt1";
+            this.d_amt1.HeaderText = "현금";
             this.d_amt1.Name = "d_amt1";
             // 
             // d_cnt1
             // 
-            this.d_cnt1.HeaderText = "d_cnt1";
+            this.d_cnt1.HeaderText = "건";
             this.d_cnt1.Name = "d_cnt1";
             // 
             // d_amt2
             // 
-            this.d_amt2.HeaderText = "d_amt2";
+            this.d_amt2.HeaderText = "신용";
             this.d_amt2.Name = "d_amt2";
             // 
             // d_cnt2
             // 
-            this.d_cnt2.HeaderText = "d_cnt2";
+            this.d_cnt2.HeaderText = "건";
             this.d_cnt2.Name = "d_cnt2";
             // 
             // d_amt3
             // 
-            this.d_amt3.HeaderText = "d_amt3";
+            this.d_amt3.HeaderText = "카드";
             this.d_amt3.Name = "d_amt3";
             // 
             // d_cnt3
             // 
-            this.d_cnt3.HeaderText = "d_cnt3";
+            this.d_cnt3.HeaderText = "건";
             this.d_cnt3.Name = "d_cnt3";
             // 
             // d_amt4
             // 
-            this.d_amt4.HeaderText = "d_amt4";
+            this.d_amt4.HeaderText = "송금";
             this.d_amt4.Name = "d_amt4";
             // 
             // d_cnt4
             // 
-            this.d_cnt4.HeaderText = "d_cnt4";
+            this.d_cnt4.HeaderText = "건";
             this.d_cnt4.Name = "d_cnt4";
             // 
             // dc_amt
             // 
-            this.dc_amt.HeaderText = "dc_amt";
+            this.dc_amt.HeaderText = "할인";
             this.dc_amt.Name = "dc_amt";
             // 
             // dc_totamt
             // 
-            this.dc_totamt.HeaderText = "dc_totamt";
+            this.dc_totamt.HeaderText = "합계";
             this.dc_totamt.Name = "dc_totamt";
             // 
             // dc_vat
             // 
-            this.dc_vat.HeaderText = "dc_vat";
+            this.dc_vat.HeaderText = "부가세";
             this.dc_vat.Name = "dc_vat";
             // 
             // req_amt
             // 
-            this.req_amt.HeaderText = "req_amt";
+            this.req_amt.HeaderText = "청구금액";
             this.req_amt.Name = "req_amt";
             // 
             // dc_camt
             // 
-            this.dc_camt.HeaderText = "dc_camt";
+            this.dc_camt.HeaderText = "현금청구";
             this.dc_camt.Name = "dc_camt";
             // 
             // d_cust_seq
             // 
-            this.d_cust_seq.HeaderText = "d_cust_seq";
+            this.d_cust_seq.HeaderText = "고객번호";
             this.d_cust_seq.Name = "d_cust_seq";
             // 
             // d_ORDER_DTE
             // 
-            this.d_ORDER_DTE.HeaderText = "d_ORDER_DTE";
+            this.d_ORDER_DTE.HeaderText = "접수일자";
             this.d_ORDER_DTE.Name = "d_ORDER_DTE";
             // 
             // d_ORDER_TIME
             // 
-            this.d_ORDER_TIME.HeaderText = "d_ORDER_TIME";
+            this.d_ORDER_TIME.HeaderText = "시간";
             this.d_ORDER_TIME.Name = "d_ORDER_TIME";
             // 
             // d_cust_cd1
             // 
-            this.d_cust_cd1.HeaderText = "d_cust_cd1";
+            this.d_cust_cd1.HeaderText = "고객코드";
             this.d_cust_cd1.Name = "d_cust_cd1";
             // 
             // d_CUST_COMPNM1
             // 
-            this.d_CUST_COMPNM1.HeaderText = "d_CUST_COMPNM1";
+            this.d_CUST_COMPNM1.HeaderText = "회사명";
             this.d_CUST_COMPNM1.Name = "d_CUST_COMPNM1";
             // 
             // d_DAY_SEQ
             // 
-            this.d_DAY_SEQ.HeaderText = "d_DAY_SEQ";
+            this.d_DAY_SEQ.HeaderText = "번호";
             this.d_DAY_SEQ.Name = "d_DAY_SEQ";
             // 
             // d_CUST_DEPT1
             // 
-            this.d_CUST_DEPT1.HeaderText = "d_CUST_DEPT1";
+            this.d_CUST_DEPT1.HeaderText = "부서";
             this.d_CUST_DEPT1.Name = "d_CUST_DEPT1";
             // 
             // d_CUST_PRS1
             // 
-            this.d_CUST_PRS1.HeaderText = "d_CUST_PRS1";
+            this.d_CUST_PRS1.HeaderText = "담당자";
             this.d_CUST_PRS1.Name = "d_CUST_PRS1";
             // 
             // d_CUST_HPNO1
             // 
-            this.d_CUST_HPNO1.HeaderText = "d_CUST_HPNO1";
+            this.d_CUST_HPNO1.HeaderText = "핸드폰";
             this.d_CUST_HPNO1.Name = "d_CUST_HPNO1";
             // 
             // d_CUST_TELNO1
             // 
-            this.d_CUST_TELNO1.HeaderText = "d_CUST_TELNO1";
+            this.d_CUST_TELNO1.HeaderText = "전화";
             this.d_CUST_TELNO1.Name = "d_CUST_TELNO1";
             // 
             // d_ETC4NM
             // 
-            this.d_ETC4NM.HeaderText = "d_ETC4NM";
+            this.d_ETC4NM.HeaderText = "결제";
             this.d_ETC4NM.Name = "d_ETC4NM";
             // 
             // d_ETC2NM
             // 
-            this.d_ETC2NM.HeaderText = "d_ETC2NM";
+            this.d_ETC2NM.HeaderText = "운행방법";
             this.d_ETC2NM.Name = "d_ETC2NM";
             // 
             // d_CUST_ADDRDONGNM1
             // 
-            this.d_CUST_ADDRDONGNM1.HeaderText = "d_CUST_ADDRDONGNM1";
+            this.d_CUST_ADDRDONGNM1.HeaderText = "픽업지";
             this.d_CUST_ADDRDONGNM1.Name = "d_CUST_ADDRDONGNM1";
             // 
             // d_CUST_ADDRDONGNM2
             // 
-            this.d_CUST_ADDRDONGNM2.HeaderText = "d_CUST_ADDRDONGNM2";
+            this.d_CUST_ADDRDONGNM2.HeaderText = "도착지";
             this.d_CUST_ADDRDONGNM2.Name = "d_CUST_ADDRDONGNM2";
             // 
             // d_ORDER_TOTFEE
             // 
-            this.d_ORDER_TOTFEE.HeaderText = "d_ORDER_TOTFEE";
+            this.d_ORDER_TOTFEE.HeaderText = "합계요금";
             this.d_ORDER_TOTFEE.Name = "d_ORDER_TOTFEE";
             // 
             // d_ORDER_TFEE
             // 
-            this.d_ORDER_TFEE.HeaderText = "d_ORDER_TFEE";
+            this.d_ORDER_TFEE.HeaderText = "탁송료";
             this.d_ORDER_TFEE.Name = "d_ORDER_TFEE";
             // 
             // d_ORDER_ADDFEE
             // 
-            this.d_ORDER_ADDFEE.HeaderText = "d_ORDER_ADDFEE";
+            this.d_ORDER_ADDFEE.HeaderText = "추가요금";
             this.d_ORDER_ADDFEE.Name = "d_ORDER_ADDFEE";
             // 
             // d_kisanm
             // 
-            this.d_kisanm.HeaderText = "d_kisanm";
+            this.d_kisanm.HeaderText = "기사";
             this.d_kisanm.Name = "d_kisanm";
             // 
             // d_order_bigo
             // 
-            this.d_order_bigo.HeaderText = "d_order_bigo";
+            this.d_order_bigo.HeaderText = "적요";
             this.d_order_bigo.Name = "d_order_bigo";
             // 
             // bigo1c
             // 
             this.bigo1c.DataPropertyName = "bigo1c";
-            this.bigo1c.HeaderText = "bigo1c";
+            this.bigo1c.HeaderText = "입출금내역";
             this.bigo1c.Name = "bigo1c";
             // 
             // FrmCalc

@@ -132,7 +132,7 @@ namespace ObnoRia.Tests
             return seq;
         }
 
-        [Fact(Skip = "stand-in gap: a UNION column with '0' literals in two parts next to each other and a numeric column elsewhere fails with 42804 (see the report)")]
+        [Fact]
         public void DriverLedgerCarriesTheBalanceThroughDepositsAndFees()
         {
             Ui.Run(() =>
@@ -552,7 +552,7 @@ namespace ObnoRia.Tests
                 Ui.Pump(500);
                 string sheet = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "excel-*.txt")
                     .Where(f => System.IO.File.GetLastWriteTime(f) >= start).Select(f => System.IO.File.ReadAllText(f)).Single(t => t.Contains(name));
-                Assert.Contains("s_ORDER_TOTFEE", sheet);
+                Assert.Contains("합계요금", sheet);
                 Assert.Contains("15,000", sheet);
                 Assert.Empty(Ui.Messages);
             });
