@@ -1201,7 +1201,7 @@ namespace ObnoRia
             // 
             this.label1.Location = new System.Drawing.Point(33, 9);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(20, 18);
+            this.label1.Size = new System.Drawing.Size(23, 18);
             this.label1.TabIndex = 1;
             this.label1.Text = "월";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1223,7 +1223,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month.Location = new System.Drawing.Point(53, 6);
+            this.s_month.Location = new System.Drawing.Point(56, 6);
             this.s_month.Name = "s_month";
             this.s_month.Size = new System.Drawing.Size(110, 21);
             this.s_month.TabIndex = 2;
@@ -1231,9 +1231,9 @@ namespace ObnoRia
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(169, 9);
+            this.label2.Location = new System.Drawing.Point(172, 9);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(54, 18);
+            this.label2.Size = new System.Drawing.Size(62, 18);
             this.label2.TabIndex = 3;
             this.label2.Text = "접수일자";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1241,16 +1241,16 @@ namespace ObnoRia
             // T_REGDTE
             // 
             this.T_REGDTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTE.Location = new System.Drawing.Point(223, 6);
+            this.T_REGDTE.Location = new System.Drawing.Point(234, 6);
             this.T_REGDTE.Name = "T_REGDTE";
             this.T_REGDTE.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTE.TabIndex = 4;
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(339, 9);
+            this.label3.Location = new System.Drawing.Point(350, 9);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(20, 18);
+            this.label3.Size = new System.Drawing.Size(23, 18);
             this.label3.TabIndex = 5;
             this.label3.Text = "~";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1258,16 +1258,16 @@ namespace ObnoRia
             // T_REGDTE1
             // 
             this.T_REGDTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTE1.Location = new System.Drawing.Point(359, 6);
+            this.T_REGDTE1.Location = new System.Drawing.Point(373, 6);
             this.T_REGDTE1.Name = "T_REGDTE1";
             this.T_REGDTE1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTE1.TabIndex = 6;
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(475, 9);
+            this.label4.Location = new System.Drawing.Point(489, 9);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(42, 18);
+            this.label4.Size = new System.Drawing.Size(49, 18);
             this.label4.TabIndex = 7;
             this.label4.Text = "접수사";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1276,7 +1276,7 @@ namespace ObnoRia
             // 
             this.s_company.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company.FormattingEnabled = true;
-            this.s_company.Location = new System.Drawing.Point(517, 6);
+            this.s_company.Location = new System.Drawing.Point(538, 6);
             this.s_company.Name = "s_company";
             this.s_company.Size = new System.Drawing.Size(110, 21);
             this.s_company.TabIndex = 8;
@@ -1285,7 +1285,7 @@ namespace ObnoRia
             // 
             // button10
             // 
-            this.button10.Location = new System.Drawing.Point(633, 6);
+            this.button10.Location = new System.Drawing.Point(654, 6);
             this.button10.Name = "button10";
             this.button10.Size = new System.Drawing.Size(70, 23);
             this.button10.TabIndex = 9;
@@ -1295,16 +1295,16 @@ namespace ObnoRia
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(709, 9);
+            this.label5.Location = new System.Drawing.Point(730, 9);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(42, 18);
+            this.label5.Size = new System.Drawing.Size(49, 18);
             this.label5.TabIndex = 10;
             this.label5.Text = "고객명";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // s_comp_nm
             // 
-            this.s_comp_nm.Location = new System.Drawing.Point(751, 6);
+            this.s_comp_nm.Location = new System.Drawing.Point(779, 6);
             this.s_comp_nm.Name = "s_comp_nm";
             this.s_comp_nm.Size = new System.Drawing.Size(90, 21);
             this.s_comp_nm.TabIndex = 11;
@@ -1312,7 +1312,7 @@ namespace ObnoRia
             // 
             // cmdInq
             // 
-            this.cmdInq.Location = new System.Drawing.Point(847, 6);
+            this.cmdInq.Location = new System.Drawing.Point(875, 6);
             this.cmdInq.Name = "cmdInq";
             this.cmdInq.Size = new System.Drawing.Size(70, 23);
             this.cmdInq.TabIndex = 12;
@@ -1322,7 +1322,7 @@ namespace ObnoRia
             // 
             // button8
             // 
-            this.button8.Location = new System.Drawing.Point(923, 6);
+            this.button8.Location = new System.Drawing.Point(951, 6);
             this.button8.Name = "button8";
             this.button8.Size = new System.Drawing.Size(70, 23);
             this.button8.TabIndex = 13;
@@ -1332,16 +1332,16 @@ namespace ObnoRia
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(999, 9);
+            this.label6.Location = new System.Drawing.Point(6, 37);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(54, 18);
+            this.label6.Size = new System.Drawing.Size(62, 18);
             this.label6.TabIndex = 14;
             this.label6.Text = "합계요금";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txttotamt
             // 
-            this.txttotamt.Location = new System.Drawing.Point(1053, 6);
+            this.txttotamt.Location = new System.Drawing.Point(68, 34);
             this.txttotamt.Name = "txttotamt";
             this.txttotamt.Size = new System.Drawing.Size(90, 21);
             this.txttotamt.TabIndex = 15;
@@ -1349,16 +1349,16 @@ namespace ObnoRia
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(6, 37);
+            this.label7.Location = new System.Drawing.Point(164, 37);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(42, 18);
+            this.label7.Size = new System.Drawing.Size(49, 18);
             this.label7.TabIndex = 16;
             this.label7.Text = "수수료";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtfee
             // 
-            this.txtfee.Location = new System.Drawing.Point(48, 34);
+            this.txtfee.Location = new System.Drawing.Point(213, 34);
             this.txtfee.Name = "txtfee";
             this.txtfee.Size = new System.Drawing.Size(90, 21);
             this.txtfee.TabIndex = 17;
@@ -1457,7 +1457,7 @@ namespace ObnoRia
             // 
             this.label8.Location = new System.Drawing.Point(33, 9);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(20, 18);
+            this.label8.Size = new System.Drawing.Size(23, 18);
             this.label8.TabIndex = 1;
             this.label8.Text = "월";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1479,7 +1479,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month1.Location = new System.Drawing.Point(53, 6);
+            this.s_month1.Location = new System.Drawing.Point(56, 6);
             this.s_month1.Name = "s_month1";
             this.s_month1.Size = new System.Drawing.Size(110, 21);
             this.s_month1.TabIndex = 2;
@@ -1487,9 +1487,9 @@ namespace ObnoRia
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(169, 9);
+            this.label9.Location = new System.Drawing.Point(172, 9);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(30, 18);
+            this.label9.Size = new System.Drawing.Size(36, 18);
             this.label9.TabIndex = 3;
             this.label9.Text = "일자";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1497,16 +1497,16 @@ namespace ObnoRia
             // T_REGDTEK
             // 
             this.T_REGDTEK.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEK.Location = new System.Drawing.Point(199, 6);
+            this.T_REGDTEK.Location = new System.Drawing.Point(208, 6);
             this.T_REGDTEK.Name = "T_REGDTEK";
             this.T_REGDTEK.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEK.TabIndex = 4;
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(315, 9);
+            this.label10.Location = new System.Drawing.Point(324, 9);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(20, 18);
+            this.label10.Size = new System.Drawing.Size(23, 18);
             this.label10.TabIndex = 5;
             this.label10.Text = "~";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1514,16 +1514,16 @@ namespace ObnoRia
             // T_REGDTEK1
             // 
             this.T_REGDTEK1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEK1.Location = new System.Drawing.Point(335, 6);
+            this.T_REGDTEK1.Location = new System.Drawing.Point(347, 6);
             this.T_REGDTEK1.Name = "T_REGDTEK1";
             this.T_REGDTEK1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEK1.TabIndex = 6;
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(451, 9);
+            this.label11.Location = new System.Drawing.Point(463, 9);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(42, 18);
+            this.label11.Size = new System.Drawing.Size(49, 18);
             this.label11.TabIndex = 7;
             this.label11.Text = "접수사";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1532,7 +1532,7 @@ namespace ObnoRia
             // 
             this.s_company1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company1.FormattingEnabled = true;
-            this.s_company1.Location = new System.Drawing.Point(493, 6);
+            this.s_company1.Location = new System.Drawing.Point(512, 6);
             this.s_company1.Name = "s_company1";
             this.s_company1.Size = new System.Drawing.Size(110, 21);
             this.s_company1.TabIndex = 8;
@@ -1541,7 +1541,7 @@ namespace ObnoRia
             // 
             // button6
             // 
-            this.button6.Location = new System.Drawing.Point(609, 6);
+            this.button6.Location = new System.Drawing.Point(628, 6);
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(70, 23);
             this.button6.TabIndex = 9;
@@ -1551,9 +1551,9 @@ namespace ObnoRia
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(685, 9);
+            this.label12.Location = new System.Drawing.Point(704, 9);
             this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(30, 18);
+            this.label12.Size = new System.Drawing.Size(36, 18);
             this.label12.TabIndex = 10;
             this.label12.Text = "차종";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1562,16 +1562,16 @@ namespace ObnoRia
             // 
             this.S_KISA_CARGUBUN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_KISA_CARGUBUN.FormattingEnabled = true;
-            this.S_KISA_CARGUBUN.Location = new System.Drawing.Point(715, 6);
+            this.S_KISA_CARGUBUN.Location = new System.Drawing.Point(740, 6);
             this.S_KISA_CARGUBUN.Name = "S_KISA_CARGUBUN";
             this.S_KISA_CARGUBUN.Size = new System.Drawing.Size(110, 21);
             this.S_KISA_CARGUBUN.TabIndex = 11;
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(831, 9);
+            this.label13.Location = new System.Drawing.Point(856, 9);
             this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(30, 18);
+            this.label13.Size = new System.Drawing.Size(36, 18);
             this.label13.TabIndex = 12;
             this.label13.Text = "상태";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1580,23 +1580,23 @@ namespace ObnoRia
             // 
             this.S_CUST_GB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_CUST_GB.FormattingEnabled = true;
-            this.S_CUST_GB.Location = new System.Drawing.Point(861, 6);
+            this.S_CUST_GB.Location = new System.Drawing.Point(892, 6);
             this.S_CUST_GB.Name = "S_CUST_GB";
             this.S_CUST_GB.Size = new System.Drawing.Size(110, 21);
             this.S_CUST_GB.TabIndex = 13;
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(977, 9);
+            this.label14.Location = new System.Drawing.Point(6, 37);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(78, 18);
+            this.label14.Size = new System.Drawing.Size(88, 18);
             this.label14.TabIndex = 14;
             this.label14.Text = "기사명/번호";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // s_kisa_nm
             // 
-            this.s_kisa_nm.Location = new System.Drawing.Point(1055, 6);
+            this.s_kisa_nm.Location = new System.Drawing.Point(94, 34);
             this.s_kisa_nm.Name = "s_kisa_nm";
             this.s_kisa_nm.Size = new System.Drawing.Size(90, 21);
             this.s_kisa_nm.TabIndex = 15;
@@ -1604,7 +1604,7 @@ namespace ObnoRia
             // 
             // cmdInq1
             // 
-            this.cmdInq1.Location = new System.Drawing.Point(6, 34);
+            this.cmdInq1.Location = new System.Drawing.Point(190, 34);
             this.cmdInq1.Name = "cmdInq1";
             this.cmdInq1.Size = new System.Drawing.Size(70, 23);
             this.cmdInq1.TabIndex = 16;
@@ -1614,7 +1614,7 @@ namespace ObnoRia
             // 
             // cmdkisacac
             // 
-            this.cmdkisacac.Location = new System.Drawing.Point(82, 34);
+            this.cmdkisacac.Location = new System.Drawing.Point(266, 34);
             this.cmdkisacac.Name = "cmdkisacac";
             this.cmdkisacac.Size = new System.Drawing.Size(70, 23);
             this.cmdkisacac.TabIndex = 17;
@@ -1624,7 +1624,7 @@ namespace ObnoRia
             // 
             // button1
             // 
-            this.button1.Location = new System.Drawing.Point(158, 34);
+            this.button1.Location = new System.Drawing.Point(342, 34);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(70, 23);
             this.button1.TabIndex = 18;
@@ -1634,16 +1634,16 @@ namespace ObnoRia
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(234, 37);
+            this.label15.Location = new System.Drawing.Point(418, 37);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(42, 18);
+            this.label15.Size = new System.Drawing.Size(49, 18);
             this.label15.TabIndex = 19;
             this.label15.Text = "적립금";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamtk
             // 
-            this.txtamtk.Location = new System.Drawing.Point(276, 34);
+            this.txtamtk.Location = new System.Drawing.Point(467, 34);
             this.txtamtk.Name = "txtamtk";
             this.txtamtk.Size = new System.Drawing.Size(90, 21);
             this.txtamtk.TabIndex = 20;
@@ -1651,16 +1651,16 @@ namespace ObnoRia
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(372, 37);
+            this.label16.Location = new System.Drawing.Point(563, 37);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(54, 18);
+            this.label16.Size = new System.Drawing.Size(62, 18);
             this.label16.TabIndex = 21;
             this.label16.Text = "출금가능";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamto
             // 
-            this.txtamto.Location = new System.Drawing.Point(426, 34);
+            this.txtamto.Location = new System.Drawing.Point(625, 34);
             this.txtamto.Name = "txtamto";
             this.txtamto.Size = new System.Drawing.Size(90, 21);
             this.txtamto.TabIndex = 22;
@@ -1668,16 +1668,16 @@ namespace ObnoRia
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(522, 37);
+            this.label17.Location = new System.Drawing.Point(721, 37);
             this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(30, 18);
+            this.label17.Size = new System.Drawing.Size(36, 18);
             this.label17.TabIndex = 23;
             this.label17.Text = "입금";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt1
             // 
-            this.txtamt1.Location = new System.Drawing.Point(552, 34);
+            this.txtamt1.Location = new System.Drawing.Point(757, 34);
             this.txtamt1.Name = "txtamt1";
             this.txtamt1.Size = new System.Drawing.Size(90, 21);
             this.txtamt1.TabIndex = 24;
@@ -1685,16 +1685,16 @@ namespace ObnoRia
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(648, 37);
+            this.label18.Location = new System.Drawing.Point(853, 37);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(30, 18);
+            this.label18.Size = new System.Drawing.Size(36, 18);
             this.label18.TabIndex = 25;
             this.label18.Text = "출금";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt2
             // 
-            this.txtamt2.Location = new System.Drawing.Point(678, 34);
+            this.txtamt2.Location = new System.Drawing.Point(889, 34);
             this.txtamt2.Name = "txtamt2";
             this.txtamt2.Size = new System.Drawing.Size(90, 21);
             this.txtamt2.TabIndex = 26;
@@ -1702,16 +1702,16 @@ namespace ObnoRia
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(774, 37);
+            this.label19.Location = new System.Drawing.Point(985, 37);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(42, 18);
+            this.label19.Size = new System.Drawing.Size(49, 18);
             this.label19.TabIndex = 27;
             this.label19.Text = "수수료";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt3
             // 
-            this.txtamt3.Location = new System.Drawing.Point(816, 34);
+            this.txtamt3.Location = new System.Drawing.Point(1034, 34);
             this.txtamt3.Name = "txtamt3";
             this.txtamt3.Size = new System.Drawing.Size(90, 21);
             this.txtamt3.TabIndex = 28;
@@ -1719,16 +1719,16 @@ namespace ObnoRia
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(912, 37);
+            this.label20.Location = new System.Drawing.Point(6, 65);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(42, 18);
+            this.label20.Size = new System.Drawing.Size(49, 18);
             this.label20.TabIndex = 29;
             this.label20.Text = "탁송료";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt4
             // 
-            this.txtamt4.Location = new System.Drawing.Point(954, 34);
+            this.txtamt4.Location = new System.Drawing.Point(55, 62);
             this.txtamt4.Name = "txtamt4";
             this.txtamt4.Size = new System.Drawing.Size(90, 21);
             this.txtamt4.TabIndex = 30;
@@ -1736,16 +1736,16 @@ namespace ObnoRia
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(6, 65);
+            this.label21.Location = new System.Drawing.Point(151, 65);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(30, 18);
+            this.label21.Size = new System.Drawing.Size(36, 18);
             this.label21.TabIndex = 31;
             this.label21.Text = "추가";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt5
             // 
-            this.txtamt5.Location = new System.Drawing.Point(36, 62);
+            this.txtamt5.Location = new System.Drawing.Point(187, 62);
             this.txtamt5.Name = "txtamt5";
             this.txtamt5.Size = new System.Drawing.Size(90, 21);
             this.txtamt5.TabIndex = 32;
@@ -1753,16 +1753,16 @@ namespace ObnoRia
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(132, 65);
+            this.label22.Location = new System.Drawing.Point(283, 65);
             this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(30, 18);
+            this.label22.Size = new System.Drawing.Size(36, 18);
             this.label22.TabIndex = 33;
             this.label22.Text = "잔액";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt6
             // 
-            this.txtamt6.Location = new System.Drawing.Point(162, 62);
+            this.txtamt6.Location = new System.Drawing.Point(319, 62);
             this.txtamt6.Name = "txtamt6";
             this.txtamt6.Size = new System.Drawing.Size(90, 21);
             this.txtamt6.TabIndex = 34;
@@ -1770,16 +1770,16 @@ namespace ObnoRia
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(258, 65);
+            this.label23.Location = new System.Drawing.Point(415, 65);
             this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(54, 18);
+            this.label23.Size = new System.Drawing.Size(62, 18);
             this.label23.TabIndex = 35;
             this.label23.Text = "완료건수";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox6
             // 
-            this.textBox6.Location = new System.Drawing.Point(312, 62);
+            this.textBox6.Location = new System.Drawing.Point(477, 62);
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(90, 21);
             this.textBox6.TabIndex = 36;
@@ -1787,16 +1787,16 @@ namespace ObnoRia
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(408, 65);
+            this.label24.Location = new System.Drawing.Point(573, 65);
             this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(42, 18);
+            this.label24.Size = new System.Drawing.Size(49, 18);
             this.label24.TabIndex = 37;
             this.label24.Text = "건수1";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox8
             // 
-            this.textBox8.Location = new System.Drawing.Point(450, 62);
+            this.textBox8.Location = new System.Drawing.Point(622, 62);
             this.textBox8.Name = "textBox8";
             this.textBox8.Size = new System.Drawing.Size(90, 21);
             this.textBox8.TabIndex = 38;
@@ -1804,16 +1804,16 @@ namespace ObnoRia
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(546, 65);
+            this.label25.Location = new System.Drawing.Point(718, 65);
             this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(42, 18);
+            this.label25.Size = new System.Drawing.Size(49, 18);
             this.label25.TabIndex = 39;
             this.label25.Text = "건수2";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox7
             // 
-            this.textBox7.Location = new System.Drawing.Point(588, 62);
+            this.textBox7.Location = new System.Drawing.Point(767, 62);
             this.textBox7.Name = "textBox7";
             this.textBox7.Size = new System.Drawing.Size(90, 21);
             this.textBox7.TabIndex = 40;
@@ -1854,7 +1854,7 @@ namespace ObnoRia
             // 
             this.label26.Location = new System.Drawing.Point(33, 9);
             this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(20, 18);
+            this.label26.Size = new System.Drawing.Size(23, 18);
             this.label26.TabIndex = 1;
             this.label26.Text = "월";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1876,7 +1876,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month2.Location = new System.Drawing.Point(53, 6);
+            this.s_month2.Location = new System.Drawing.Point(56, 6);
             this.s_month2.Name = "s_month2";
             this.s_month2.Size = new System.Drawing.Size(110, 21);
             this.s_month2.TabIndex = 2;
@@ -1884,9 +1884,9 @@ namespace ObnoRia
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(169, 9);
+            this.label27.Location = new System.Drawing.Point(172, 9);
             this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(30, 18);
+            this.label27.Size = new System.Drawing.Size(36, 18);
             this.label27.TabIndex = 3;
             this.label27.Text = "일자";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1894,16 +1894,16 @@ namespace ObnoRia
             // T_REGDTEKB
             // 
             this.T_REGDTEKB.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKB.Location = new System.Drawing.Point(199, 6);
+            this.T_REGDTEKB.Location = new System.Drawing.Point(208, 6);
             this.T_REGDTEKB.Name = "T_REGDTEKB";
             this.T_REGDTEKB.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEKB.TabIndex = 4;
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(315, 9);
+            this.label28.Location = new System.Drawing.Point(324, 9);
             this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(20, 18);
+            this.label28.Size = new System.Drawing.Size(23, 18);
             this.label28.TabIndex = 5;
             this.label28.Text = "~";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1911,16 +1911,16 @@ namespace ObnoRia
             // T_REGDTEKB1
             // 
             this.T_REGDTEKB1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKB1.Location = new System.Drawing.Point(335, 6);
+            this.T_REGDTEKB1.Location = new System.Drawing.Point(347, 6);
             this.T_REGDTEKB1.Name = "T_REGDTEKB1";
             this.T_REGDTEKB1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEKB1.TabIndex = 6;
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(451, 9);
+            this.label29.Location = new System.Drawing.Point(463, 9);
             this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(42, 18);
+            this.label29.Size = new System.Drawing.Size(49, 18);
             this.label29.TabIndex = 7;
             this.label29.Text = "접수사";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1929,7 +1929,7 @@ namespace ObnoRia
             // 
             this.s_company2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company2.FormattingEnabled = true;
-            this.s_company2.Location = new System.Drawing.Point(493, 6);
+            this.s_company2.Location = new System.Drawing.Point(512, 6);
             this.s_company2.Name = "s_company2";
             this.s_company2.Size = new System.Drawing.Size(110, 21);
             this.s_company2.TabIndex = 8;
@@ -1938,7 +1938,7 @@ namespace ObnoRia
             // 
             // button11
             // 
-            this.button11.Location = new System.Drawing.Point(609, 6);
+            this.button11.Location = new System.Drawing.Point(628, 6);
             this.button11.Name = "button11";
             this.button11.Size = new System.Drawing.Size(70, 23);
             this.button11.TabIndex = 9;
@@ -1948,9 +1948,9 @@ namespace ObnoRia
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(685, 9);
+            this.label30.Location = new System.Drawing.Point(704, 9);
             this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(30, 18);
+            this.label30.Size = new System.Drawing.Size(36, 18);
             this.label30.TabIndex = 10;
             this.label30.Text = "구분";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1968,16 +1968,16 @@ namespace ObnoRia
             "오더정산출금",
             "지분수수료입금",
             "적립금"});
-            this.s_gbn1.Location = new System.Drawing.Point(715, 6);
+            this.s_gbn1.Location = new System.Drawing.Point(740, 6);
             this.s_gbn1.Name = "s_gbn1";
             this.s_gbn1.Size = new System.Drawing.Size(110, 21);
             this.s_gbn1.TabIndex = 11;
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(831, 9);
+            this.label31.Location = new System.Drawing.Point(856, 9);
             this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(30, 18);
+            this.label31.Size = new System.Drawing.Size(36, 18);
             this.label31.TabIndex = 12;
             this.label31.Text = "결제";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1986,16 +1986,16 @@ namespace ObnoRia
             // 
             this.s_etc4_c.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_etc4_c.FormattingEnabled = true;
-            this.s_etc4_c.Location = new System.Drawing.Point(861, 6);
+            this.s_etc4_c.Location = new System.Drawing.Point(892, 6);
             this.s_etc4_c.Name = "s_etc4_c";
             this.s_etc4_c.Size = new System.Drawing.Size(110, 21);
             this.s_etc4_c.TabIndex = 13;
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(977, 9);
+            this.label32.Location = new System.Drawing.Point(1008, 9);
             this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(30, 18);
+            this.label32.Size = new System.Drawing.Size(36, 18);
             this.label32.TabIndex = 14;
             this.label32.Text = "검색";
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2008,7 +2008,7 @@ namespace ObnoRia
             "회사명",
             "기사명",
             "적요"});
-            this.S_SIDO.Location = new System.Drawing.Point(1007, 6);
+            this.S_SIDO.Location = new System.Drawing.Point(1044, 6);
             this.S_SIDO.Name = "S_SIDO";
             this.S_SIDO.Size = new System.Drawing.Size(110, 21);
             this.S_SIDO.TabIndex = 15;
@@ -2046,7 +2046,7 @@ namespace ObnoRia
             // 
             this.label33.Location = new System.Drawing.Point(284, 37);
             this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(42, 18);
+            this.label33.Size = new System.Drawing.Size(49, 18);
             this.label33.TabIndex = 19;
             this.label33.Text = "정산일";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2054,23 +2054,23 @@ namespace ObnoRia
             // T_CACDTE
             // 
             this.T_CACDTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_CACDTE.Location = new System.Drawing.Point(326, 34);
+            this.T_CACDTE.Location = new System.Drawing.Point(333, 34);
             this.T_CACDTE.Name = "T_CACDTE";
             this.T_CACDTE.Size = new System.Drawing.Size(110, 21);
             this.T_CACDTE.TabIndex = 20;
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(442, 37);
+            this.label34.Location = new System.Drawing.Point(449, 37);
             this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(30, 18);
+            this.label34.Size = new System.Drawing.Size(36, 18);
             this.label34.TabIndex = 21;
             this.label34.Text = "요금";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textamt1
             // 
-            this.textamt1.Location = new System.Drawing.Point(472, 34);
+            this.textamt1.Location = new System.Drawing.Point(485, 34);
             this.textamt1.Name = "textamt1";
             this.textamt1.Size = new System.Drawing.Size(90, 21);
             this.textamt1.TabIndex = 22;
@@ -2078,16 +2078,16 @@ namespace ObnoRia
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(568, 37);
+            this.label35.Location = new System.Drawing.Point(581, 37);
             this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(42, 18);
+            this.label35.Size = new System.Drawing.Size(49, 18);
             this.label35.TabIndex = 23;
             this.label35.Text = "수수료";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textamt2
             // 
-            this.textamt2.Location = new System.Drawing.Point(610, 34);
+            this.textamt2.Location = new System.Drawing.Point(630, 34);
             this.textamt2.Name = "textamt2";
             this.textamt2.Size = new System.Drawing.Size(90, 21);
             this.textamt2.TabIndex = 24;
@@ -2095,16 +2095,16 @@ namespace ObnoRia
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(706, 37);
+            this.label36.Location = new System.Drawing.Point(726, 37);
             this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(30, 18);
+            this.label36.Size = new System.Drawing.Size(36, 18);
             this.label36.TabIndex = 25;
             this.label36.Text = "입금";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textamt3
             // 
-            this.textamt3.Location = new System.Drawing.Point(736, 34);
+            this.textamt3.Location = new System.Drawing.Point(762, 34);
             this.textamt3.Name = "textamt3";
             this.textamt3.Size = new System.Drawing.Size(90, 21);
             this.textamt3.TabIndex = 26;
@@ -2112,16 +2112,16 @@ namespace ObnoRia
             // 
             // label37
             // 
-            this.label37.Location = new System.Drawing.Point(832, 37);
+            this.label37.Location = new System.Drawing.Point(858, 37);
             this.label37.Name = "label37";
-            this.label37.Size = new System.Drawing.Size(30, 18);
+            this.label37.Size = new System.Drawing.Size(36, 18);
             this.label37.TabIndex = 27;
             this.label37.Text = "출금";
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textamt4
             // 
-            this.textamt4.Location = new System.Drawing.Point(862, 34);
+            this.textamt4.Location = new System.Drawing.Point(894, 34);
             this.textamt4.Name = "textamt4";
             this.textamt4.Size = new System.Drawing.Size(90, 21);
             this.textamt4.TabIndex = 28;
@@ -2129,16 +2129,16 @@ namespace ObnoRia
             // 
             // label38
             // 
-            this.label38.Location = new System.Drawing.Point(958, 37);
+            this.label38.Location = new System.Drawing.Point(990, 37);
             this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(42, 18);
+            this.label38.Size = new System.Drawing.Size(49, 18);
             this.label38.TabIndex = 29;
             this.label38.Text = "탁송료";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textamt5
             // 
-            this.textamt5.Location = new System.Drawing.Point(1000, 34);
+            this.textamt5.Location = new System.Drawing.Point(1039, 34);
             this.textamt5.Name = "textamt5";
             this.textamt5.Size = new System.Drawing.Size(90, 21);
             this.textamt5.TabIndex = 30;
@@ -2148,14 +2148,14 @@ namespace ObnoRia
             // 
             this.label39.Location = new System.Drawing.Point(6, 65);
             this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(42, 18);
+            this.label39.Size = new System.Drawing.Size(49, 18);
             this.label39.TabIndex = 31;
             this.label39.Text = "적립금";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textamt6
             // 
-            this.textamt6.Location = new System.Drawing.Point(48, 62);
+            this.textamt6.Location = new System.Drawing.Point(55, 62);
             this.textamt6.Name = "textamt6";
             this.textamt6.Size = new System.Drawing.Size(90, 21);
             this.textamt6.TabIndex = 32;
@@ -2185,7 +2185,7 @@ namespace ObnoRia
             // 
             this.label40.Location = new System.Drawing.Point(33, 9);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(20, 18);
+            this.label40.Size = new System.Drawing.Size(23, 18);
             this.label40.TabIndex = 1;
             this.label40.Text = "월";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2207,7 +2207,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month3.Location = new System.Drawing.Point(53, 6);
+            this.s_month3.Location = new System.Drawing.Point(56, 6);
             this.s_month3.Name = "s_month3";
             this.s_month3.Size = new System.Drawing.Size(110, 21);
             this.s_month3.TabIndex = 2;
@@ -2215,9 +2215,9 @@ namespace ObnoRia
             // 
             // label41
             // 
-            this.label41.Location = new System.Drawing.Point(169, 9);
+            this.label41.Location = new System.Drawing.Point(172, 9);
             this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(42, 18);
+            this.label41.Size = new System.Drawing.Size(49, 18);
             this.label41.TabIndex = 3;
             this.label41.Text = "접수사";
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2226,7 +2226,7 @@ namespace ObnoRia
             // 
             this.s_company3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company3.FormattingEnabled = true;
-            this.s_company3.Location = new System.Drawing.Point(211, 6);
+            this.s_company3.Location = new System.Drawing.Point(221, 6);
             this.s_company3.Name = "s_company3";
             this.s_company3.Size = new System.Drawing.Size(110, 21);
             this.s_company3.TabIndex = 4;
@@ -2235,7 +2235,7 @@ namespace ObnoRia
             // 
             // button13
             // 
-            this.button13.Location = new System.Drawing.Point(327, 6);
+            this.button13.Location = new System.Drawing.Point(337, 6);
             this.button13.Name = "button13";
             this.button13.Size = new System.Drawing.Size(70, 23);
             this.button13.TabIndex = 5;
@@ -2245,25 +2245,25 @@ namespace ObnoRia
             // 
             // label42
             // 
-            this.label42.Location = new System.Drawing.Point(403, 9);
+            this.label42.Location = new System.Drawing.Point(413, 9);
             this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(42, 18);
+            this.label42.Size = new System.Drawing.Size(49, 18);
             this.label42.TabIndex = 6;
             this.label42.Text = "회사명";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // s_comp_nm3
             // 
-            this.s_comp_nm3.Location = new System.Drawing.Point(445, 6);
+            this.s_comp_nm3.Location = new System.Drawing.Point(462, 6);
             this.s_comp_nm3.Name = "s_comp_nm3";
             this.s_comp_nm3.Size = new System.Drawing.Size(90, 21);
             this.s_comp_nm3.TabIndex = 7;
             // 
             // label43
             // 
-            this.label43.Location = new System.Drawing.Point(541, 9);
+            this.label43.Location = new System.Drawing.Point(558, 9);
             this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(30, 18);
+            this.label43.Size = new System.Drawing.Size(36, 18);
             this.label43.TabIndex = 8;
             this.label43.Text = "차종";
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2272,16 +2272,16 @@ namespace ObnoRia
             // 
             this.S_ORDERGB1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_ORDERGB1.FormattingEnabled = true;
-            this.S_ORDERGB1.Location = new System.Drawing.Point(571, 6);
+            this.S_ORDERGB1.Location = new System.Drawing.Point(594, 6);
             this.S_ORDERGB1.Name = "S_ORDERGB1";
             this.S_ORDERGB1.Size = new System.Drawing.Size(110, 21);
             this.S_ORDERGB1.TabIndex = 9;
             // 
             // label44
             // 
-            this.label44.Location = new System.Drawing.Point(687, 9);
+            this.label44.Location = new System.Drawing.Point(710, 9);
             this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(30, 18);
+            this.label44.Size = new System.Drawing.Size(36, 18);
             this.label44.TabIndex = 10;
             this.label44.Text = "결제";
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2290,16 +2290,16 @@ namespace ObnoRia
             // 
             this.s_etc4_b.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_etc4_b.FormattingEnabled = true;
-            this.s_etc4_b.Location = new System.Drawing.Point(717, 6);
+            this.s_etc4_b.Location = new System.Drawing.Point(746, 6);
             this.s_etc4_b.Name = "s_etc4_b";
             this.s_etc4_b.Size = new System.Drawing.Size(110, 21);
             this.s_etc4_b.TabIndex = 11;
             // 
             // label45
             // 
-            this.label45.Location = new System.Drawing.Point(833, 9);
+            this.label45.Location = new System.Drawing.Point(862, 9);
             this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(30, 18);
+            this.label45.Size = new System.Drawing.Size(36, 18);
             this.label45.TabIndex = 12;
             this.label45.Text = "일자";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2307,16 +2307,16 @@ namespace ObnoRia
             // T_REGDTEQH
             // 
             this.T_REGDTEQH.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEQH.Location = new System.Drawing.Point(863, 6);
+            this.T_REGDTEQH.Location = new System.Drawing.Point(898, 6);
             this.T_REGDTEQH.Name = "T_REGDTEQH";
             this.T_REGDTEQH.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEQH.TabIndex = 13;
             // 
             // label46
             // 
-            this.label46.Location = new System.Drawing.Point(979, 9);
+            this.label46.Location = new System.Drawing.Point(1014, 9);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(20, 18);
+            this.label46.Size = new System.Drawing.Size(23, 18);
             this.label46.TabIndex = 14;
             this.label46.Text = "~";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2324,7 +2324,7 @@ namespace ObnoRia
             // T_REGDTEQH1
             // 
             this.T_REGDTEQH1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEQH1.Location = new System.Drawing.Point(999, 6);
+            this.T_REGDTEQH1.Location = new System.Drawing.Point(1037, 6);
             this.T_REGDTEQH1.Name = "T_REGDTEQH1";
             this.T_REGDTEQH1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEQH1.TabIndex = 15;
@@ -2353,14 +2353,14 @@ namespace ObnoRia
             // 
             this.label47.Location = new System.Drawing.Point(158, 37);
             this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(54, 18);
+            this.label47.Size = new System.Drawing.Size(62, 18);
             this.label47.TabIndex = 18;
             this.label47.Text = "합계요금";
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txttotamt3
             // 
-            this.txttotamt3.Location = new System.Drawing.Point(212, 34);
+            this.txttotamt3.Location = new System.Drawing.Point(220, 34);
             this.txttotamt3.Name = "txttotamt3";
             this.txttotamt3.Size = new System.Drawing.Size(90, 21);
             this.txttotamt3.TabIndex = 19;
@@ -2368,16 +2368,16 @@ namespace ObnoRia
             // 
             // label48
             // 
-            this.label48.Location = new System.Drawing.Point(308, 37);
+            this.label48.Location = new System.Drawing.Point(316, 37);
             this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(42, 18);
+            this.label48.Size = new System.Drawing.Size(49, 18);
             this.label48.TabIndex = 20;
             this.label48.Text = "수수료";
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtfee3
             // 
-            this.txtfee3.Location = new System.Drawing.Point(350, 34);
+            this.txtfee3.Location = new System.Drawing.Point(365, 34);
             this.txtfee3.Name = "txtfee3";
             this.txtfee3.Size = new System.Drawing.Size(90, 21);
             this.txtfee3.TabIndex = 21;
@@ -2423,7 +2423,7 @@ namespace ObnoRia
             // 
             this.label49.Location = new System.Drawing.Point(33, 9);
             this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(20, 18);
+            this.label49.Size = new System.Drawing.Size(23, 18);
             this.label49.TabIndex = 1;
             this.label49.Text = "월";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2445,7 +2445,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month4.Location = new System.Drawing.Point(53, 6);
+            this.s_month4.Location = new System.Drawing.Point(56, 6);
             this.s_month4.Name = "s_month4";
             this.s_month4.Size = new System.Drawing.Size(110, 21);
             this.s_month4.TabIndex = 2;
@@ -2453,9 +2453,9 @@ namespace ObnoRia
             // 
             // label50
             // 
-            this.label50.Location = new System.Drawing.Point(169, 9);
+            this.label50.Location = new System.Drawing.Point(172, 9);
             this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(42, 18);
+            this.label50.Size = new System.Drawing.Size(49, 18);
             this.label50.TabIndex = 3;
             this.label50.Text = "접수사";
             this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2464,7 +2464,7 @@ namespace ObnoRia
             // 
             this.s_company4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company4.FormattingEnabled = true;
-            this.s_company4.Location = new System.Drawing.Point(211, 6);
+            this.s_company4.Location = new System.Drawing.Point(221, 6);
             this.s_company4.Name = "s_company4";
             this.s_company4.Size = new System.Drawing.Size(110, 21);
             this.s_company4.TabIndex = 4;
@@ -2473,7 +2473,7 @@ namespace ObnoRia
             // 
             // button12
             // 
-            this.button12.Location = new System.Drawing.Point(327, 6);
+            this.button12.Location = new System.Drawing.Point(337, 6);
             this.button12.Name = "button12";
             this.button12.Size = new System.Drawing.Size(70, 23);
             this.button12.TabIndex = 5;
@@ -2483,9 +2483,9 @@ namespace ObnoRia
             // 
             // label51
             // 
-            this.label51.Location = new System.Drawing.Point(403, 9);
+            this.label51.Location = new System.Drawing.Point(413, 9);
             this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(30, 18);
+            this.label51.Size = new System.Drawing.Size(36, 18);
             this.label51.TabIndex = 6;
             this.label51.Text = "차종";
             this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2494,16 +2494,16 @@ namespace ObnoRia
             // 
             this.S_ORDERGB2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_ORDERGB2.FormattingEnabled = true;
-            this.S_ORDERGB2.Location = new System.Drawing.Point(433, 6);
+            this.S_ORDERGB2.Location = new System.Drawing.Point(449, 6);
             this.S_ORDERGB2.Name = "S_ORDERGB2";
             this.S_ORDERGB2.Size = new System.Drawing.Size(110, 21);
             this.S_ORDERGB2.TabIndex = 7;
             // 
             // label52
             // 
-            this.label52.Location = new System.Drawing.Point(549, 9);
+            this.label52.Location = new System.Drawing.Point(565, 9);
             this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(30, 18);
+            this.label52.Size = new System.Drawing.Size(36, 18);
             this.label52.TabIndex = 8;
             this.label52.Text = "결제";
             this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2512,16 +2512,16 @@ namespace ObnoRia
             // 
             this.s_etc4_s.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_etc4_s.FormattingEnabled = true;
-            this.s_etc4_s.Location = new System.Drawing.Point(579, 6);
+            this.s_etc4_s.Location = new System.Drawing.Point(601, 6);
             this.s_etc4_s.Name = "s_etc4_s";
             this.s_etc4_s.Size = new System.Drawing.Size(110, 21);
             this.s_etc4_s.TabIndex = 9;
             // 
             // label53
             // 
-            this.label53.Location = new System.Drawing.Point(695, 9);
+            this.label53.Location = new System.Drawing.Point(717, 9);
             this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(30, 18);
+            this.label53.Size = new System.Drawing.Size(36, 18);
             this.label53.TabIndex = 10;
             this.label53.Text = "일자";
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2529,16 +2529,16 @@ namespace ObnoRia
             // T_REGDTEQ
             // 
             this.T_REGDTEQ.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEQ.Location = new System.Drawing.Point(725, 6);
+            this.T_REGDTEQ.Location = new System.Drawing.Point(753, 6);
             this.T_REGDTEQ.Name = "T_REGDTEQ";
             this.T_REGDTEQ.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEQ.TabIndex = 11;
             // 
             // label54
             // 
-            this.label54.Location = new System.Drawing.Point(841, 9);
+            this.label54.Location = new System.Drawing.Point(869, 9);
             this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(20, 18);
+            this.label54.Size = new System.Drawing.Size(23, 18);
             this.label54.TabIndex = 12;
             this.label54.Text = "~";
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2546,14 +2546,14 @@ namespace ObnoRia
             // T_REGDTEQ1
             // 
             this.T_REGDTEQ1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEQ1.Location = new System.Drawing.Point(861, 6);
+            this.T_REGDTEQ1.Location = new System.Drawing.Point(892, 6);
             this.T_REGDTEQ1.Name = "T_REGDTEQ1";
             this.T_REGDTEQ1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEQ1.TabIndex = 13;
             // 
             // button2
             // 
-            this.button2.Location = new System.Drawing.Point(977, 6);
+            this.button2.Location = new System.Drawing.Point(1008, 6);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(70, 23);
             this.button2.TabIndex = 14;
@@ -2563,7 +2563,7 @@ namespace ObnoRia
             // 
             // button5
             // 
-            this.button5.Location = new System.Drawing.Point(1053, 6);
+            this.button5.Location = new System.Drawing.Point(1084, 6);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(70, 23);
             this.button5.TabIndex = 15;
@@ -2585,14 +2585,14 @@ namespace ObnoRia
             // 
             this.label55.Location = new System.Drawing.Point(82, 37);
             this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(54, 18);
+            this.label55.Size = new System.Drawing.Size(62, 18);
             this.label55.TabIndex = 17;
             this.label55.Text = "회원사1";
             this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_amt1
             // 
-            this.t_amt1.Location = new System.Drawing.Point(136, 34);
+            this.t_amt1.Location = new System.Drawing.Point(144, 34);
             this.t_amt1.Name = "t_amt1";
             this.t_amt1.Size = new System.Drawing.Size(90, 21);
             this.t_amt1.TabIndex = 18;
@@ -2600,16 +2600,16 @@ namespace ObnoRia
             // 
             // label56
             // 
-            this.label56.Location = new System.Drawing.Point(232, 37);
+            this.label56.Location = new System.Drawing.Point(240, 37);
             this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(54, 18);
+            this.label56.Size = new System.Drawing.Size(62, 18);
             this.label56.TabIndex = 19;
             this.label56.Text = "회원사2";
             this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_amt2
             // 
-            this.t_amt2.Location = new System.Drawing.Point(286, 34);
+            this.t_amt2.Location = new System.Drawing.Point(302, 34);
             this.t_amt2.Name = "t_amt2";
             this.t_amt2.Size = new System.Drawing.Size(90, 21);
             this.t_amt2.TabIndex = 20;
@@ -2617,16 +2617,16 @@ namespace ObnoRia
             // 
             // label57
             // 
-            this.label57.Location = new System.Drawing.Point(382, 37);
+            this.label57.Location = new System.Drawing.Point(398, 37);
             this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(54, 18);
+            this.label57.Size = new System.Drawing.Size(62, 18);
             this.label57.TabIndex = 21;
             this.label57.Text = "회원사3";
             this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_amt3
             // 
-            this.t_amt3.Location = new System.Drawing.Point(436, 34);
+            this.t_amt3.Location = new System.Drawing.Point(460, 34);
             this.t_amt3.Name = "t_amt3";
             this.t_amt3.Size = new System.Drawing.Size(90, 21);
             this.t_amt3.TabIndex = 22;
@@ -2634,16 +2634,16 @@ namespace ObnoRia
             // 
             // label58
             // 
-            this.label58.Location = new System.Drawing.Point(532, 37);
+            this.label58.Location = new System.Drawing.Point(556, 37);
             this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(54, 18);
+            this.label58.Size = new System.Drawing.Size(62, 18);
             this.label58.TabIndex = 23;
             this.label58.Text = "회원사4";
             this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_amt4
             // 
-            this.t_amt4.Location = new System.Drawing.Point(586, 34);
+            this.t_amt4.Location = new System.Drawing.Point(618, 34);
             this.t_amt4.Name = "t_amt4";
             this.t_amt4.Size = new System.Drawing.Size(90, 21);
             this.t_amt4.TabIndex = 24;
@@ -2685,7 +2685,7 @@ namespace ObnoRia
             // 
             this.label59.Location = new System.Drawing.Point(33, 9);
             this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(20, 18);
+            this.label59.Size = new System.Drawing.Size(23, 18);
             this.label59.TabIndex = 1;
             this.label59.Text = "월";
             this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2707,7 +2707,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month5.Location = new System.Drawing.Point(53, 6);
+            this.s_month5.Location = new System.Drawing.Point(56, 6);
             this.s_month5.Name = "s_month5";
             this.s_month5.Size = new System.Drawing.Size(110, 21);
             this.s_month5.TabIndex = 2;
@@ -2715,9 +2715,9 @@ namespace ObnoRia
             // 
             // label60
             // 
-            this.label60.Location = new System.Drawing.Point(169, 9);
+            this.label60.Location = new System.Drawing.Point(172, 9);
             this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(30, 18);
+            this.label60.Size = new System.Drawing.Size(36, 18);
             this.label60.TabIndex = 3;
             this.label60.Text = "일자";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2725,16 +2725,16 @@ namespace ObnoRia
             // T_REGDTED
             // 
             this.T_REGDTED.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTED.Location = new System.Drawing.Point(199, 6);
+            this.T_REGDTED.Location = new System.Drawing.Point(208, 6);
             this.T_REGDTED.Name = "T_REGDTED";
             this.T_REGDTED.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTED.TabIndex = 4;
             // 
             // label61
             // 
-            this.label61.Location = new System.Drawing.Point(315, 9);
+            this.label61.Location = new System.Drawing.Point(324, 9);
             this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(20, 18);
+            this.label61.Size = new System.Drawing.Size(23, 18);
             this.label61.TabIndex = 5;
             this.label61.Text = "~";
             this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2742,16 +2742,16 @@ namespace ObnoRia
             // T_REGDTED1
             // 
             this.T_REGDTED1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTED1.Location = new System.Drawing.Point(335, 6);
+            this.T_REGDTED1.Location = new System.Drawing.Point(347, 6);
             this.T_REGDTED1.Name = "T_REGDTED1";
             this.T_REGDTED1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTED1.TabIndex = 6;
             // 
             // label62
             // 
-            this.label62.Location = new System.Drawing.Point(451, 9);
+            this.label62.Location = new System.Drawing.Point(463, 9);
             this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(42, 18);
+            this.label62.Size = new System.Drawing.Size(49, 18);
             this.label62.TabIndex = 7;
             this.label62.Text = "접수사";
             this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2760,7 +2760,7 @@ namespace ObnoRia
             // 
             this.s_company5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company5.FormattingEnabled = true;
-            this.s_company5.Location = new System.Drawing.Point(493, 6);
+            this.s_company5.Location = new System.Drawing.Point(512, 6);
             this.s_company5.Name = "s_company5";
             this.s_company5.Size = new System.Drawing.Size(110, 21);
             this.s_company5.TabIndex = 8;
@@ -2769,7 +2769,7 @@ namespace ObnoRia
             // 
             // button14
             // 
-            this.button14.Location = new System.Drawing.Point(609, 6);
+            this.button14.Location = new System.Drawing.Point(628, 6);
             this.button14.Name = "button14";
             this.button14.Size = new System.Drawing.Size(70, 23);
             this.button14.TabIndex = 9;
@@ -2779,9 +2779,9 @@ namespace ObnoRia
             // 
             // label63
             // 
-            this.label63.Location = new System.Drawing.Point(685, 9);
+            this.label63.Location = new System.Drawing.Point(704, 9);
             this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(30, 18);
+            this.label63.Size = new System.Drawing.Size(36, 18);
             this.label63.TabIndex = 10;
             this.label63.Text = "결제";
             this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2790,14 +2790,14 @@ namespace ObnoRia
             // 
             this.s_etc4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_etc4.FormattingEnabled = true;
-            this.s_etc4.Location = new System.Drawing.Point(715, 6);
+            this.s_etc4.Location = new System.Drawing.Point(740, 6);
             this.s_etc4.Name = "s_etc4";
             this.s_etc4.Size = new System.Drawing.Size(110, 21);
             this.s_etc4.TabIndex = 11;
             // 
             // button16
             // 
-            this.button16.Location = new System.Drawing.Point(831, 6);
+            this.button16.Location = new System.Drawing.Point(856, 6);
             this.button16.Name = "button16";
             this.button16.Size = new System.Drawing.Size(70, 23);
             this.button16.TabIndex = 12;
@@ -2807,16 +2807,16 @@ namespace ObnoRia
             // 
             // label64
             // 
-            this.label64.Location = new System.Drawing.Point(907, 9);
+            this.label64.Location = new System.Drawing.Point(932, 9);
             this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(30, 18);
+            this.label64.Size = new System.Drawing.Size(36, 18);
             this.label64.TabIndex = 13;
             this.label64.Text = "건수";
             this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtdcnt1
             // 
-            this.txtdcnt1.Location = new System.Drawing.Point(937, 6);
+            this.txtdcnt1.Location = new System.Drawing.Point(968, 6);
             this.txtdcnt1.Name = "txtdcnt1";
             this.txtdcnt1.Size = new System.Drawing.Size(90, 21);
             this.txtdcnt1.TabIndex = 14;
@@ -2826,14 +2826,14 @@ namespace ObnoRia
             // 
             this.label65.Location = new System.Drawing.Point(6, 37);
             this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(30, 18);
+            this.label65.Size = new System.Drawing.Size(36, 18);
             this.label65.TabIndex = 15;
             this.label65.Text = "금액";
             this.label65.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtdsamt1
             // 
-            this.txtdsamt1.Location = new System.Drawing.Point(36, 34);
+            this.txtdsamt1.Location = new System.Drawing.Point(42, 34);
             this.txtdsamt1.Name = "txtdsamt1";
             this.txtdsamt1.Size = new System.Drawing.Size(90, 21);
             this.txtdsamt1.TabIndex = 16;
@@ -2841,16 +2841,16 @@ namespace ObnoRia
             // 
             // label66
             // 
-            this.label66.Location = new System.Drawing.Point(132, 37);
+            this.label66.Location = new System.Drawing.Point(138, 37);
             this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(30, 18);
+            this.label66.Size = new System.Drawing.Size(36, 18);
             this.label66.TabIndex = 17;
             this.label66.Text = "건수";
             this.label66.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtdcnt2
             // 
-            this.txtdcnt2.Location = new System.Drawing.Point(162, 34);
+            this.txtdcnt2.Location = new System.Drawing.Point(174, 34);
             this.txtdcnt2.Name = "txtdcnt2";
             this.txtdcnt2.Size = new System.Drawing.Size(90, 21);
             this.txtdcnt2.TabIndex = 18;
@@ -2858,16 +2858,16 @@ namespace ObnoRia
             // 
             // label67
             // 
-            this.label67.Location = new System.Drawing.Point(258, 37);
+            this.label67.Location = new System.Drawing.Point(270, 37);
             this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(30, 18);
+            this.label67.Size = new System.Drawing.Size(36, 18);
             this.label67.TabIndex = 19;
             this.label67.Text = "금액";
             this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtdsamt2
             // 
-            this.txtdsamt2.Location = new System.Drawing.Point(288, 34);
+            this.txtdsamt2.Location = new System.Drawing.Point(306, 34);
             this.txtdsamt2.Name = "txtdsamt2";
             this.txtdsamt2.Size = new System.Drawing.Size(90, 21);
             this.txtdsamt2.TabIndex = 20;
@@ -2875,16 +2875,16 @@ namespace ObnoRia
             // 
             // label68
             // 
-            this.label68.Location = new System.Drawing.Point(384, 37);
+            this.label68.Location = new System.Drawing.Point(402, 37);
             this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(30, 18);
+            this.label68.Size = new System.Drawing.Size(36, 18);
             this.label68.TabIndex = 21;
             this.label68.Text = "현금";
             this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt1
             // 
-            this.tamt1.Location = new System.Drawing.Point(414, 34);
+            this.tamt1.Location = new System.Drawing.Point(438, 34);
             this.tamt1.Name = "tamt1";
             this.tamt1.Size = new System.Drawing.Size(90, 21);
             this.tamt1.TabIndex = 22;
@@ -2892,16 +2892,16 @@ namespace ObnoRia
             // 
             // label69
             // 
-            this.label69.Location = new System.Drawing.Point(510, 37);
+            this.label69.Location = new System.Drawing.Point(534, 37);
             this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(20, 18);
+            this.label69.Size = new System.Drawing.Size(23, 18);
             this.label69.TabIndex = 23;
             this.label69.Text = "건";
             this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tcnt1
             // 
-            this.tcnt1.Location = new System.Drawing.Point(530, 34);
+            this.tcnt1.Location = new System.Drawing.Point(557, 34);
             this.tcnt1.Name = "tcnt1";
             this.tcnt1.Size = new System.Drawing.Size(90, 21);
             this.tcnt1.TabIndex = 24;
@@ -2909,16 +2909,16 @@ namespace ObnoRia
             // 
             // label70
             // 
-            this.label70.Location = new System.Drawing.Point(626, 37);
+            this.label70.Location = new System.Drawing.Point(653, 37);
             this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(30, 18);
+            this.label70.Size = new System.Drawing.Size(36, 18);
             this.label70.TabIndex = 25;
             this.label70.Text = "신용";
             this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt2
             // 
-            this.tamt2.Location = new System.Drawing.Point(656, 34);
+            this.tamt2.Location = new System.Drawing.Point(689, 34);
             this.tamt2.Name = "tamt2";
             this.tamt2.Size = new System.Drawing.Size(90, 21);
             this.tamt2.TabIndex = 26;
@@ -2926,16 +2926,16 @@ namespace ObnoRia
             // 
             // label71
             // 
-            this.label71.Location = new System.Drawing.Point(752, 37);
+            this.label71.Location = new System.Drawing.Point(785, 37);
             this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(20, 18);
+            this.label71.Size = new System.Drawing.Size(23, 18);
             this.label71.TabIndex = 27;
             this.label71.Text = "건";
             this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tcnt2
             // 
-            this.tcnt2.Location = new System.Drawing.Point(772, 34);
+            this.tcnt2.Location = new System.Drawing.Point(808, 34);
             this.tcnt2.Name = "tcnt2";
             this.tcnt2.Size = new System.Drawing.Size(90, 21);
             this.tcnt2.TabIndex = 28;
@@ -2943,16 +2943,16 @@ namespace ObnoRia
             // 
             // label72
             // 
-            this.label72.Location = new System.Drawing.Point(868, 37);
+            this.label72.Location = new System.Drawing.Point(904, 37);
             this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(30, 18);
+            this.label72.Size = new System.Drawing.Size(36, 18);
             this.label72.TabIndex = 29;
             this.label72.Text = "카드";
             this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt3
             // 
-            this.tamt3.Location = new System.Drawing.Point(898, 34);
+            this.tamt3.Location = new System.Drawing.Point(940, 34);
             this.tamt3.Name = "tamt3";
             this.tamt3.Size = new System.Drawing.Size(90, 21);
             this.tamt3.TabIndex = 30;
@@ -2960,16 +2960,16 @@ namespace ObnoRia
             // 
             // label73
             // 
-            this.label73.Location = new System.Drawing.Point(994, 37);
+            this.label73.Location = new System.Drawing.Point(1036, 37);
             this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(20, 18);
+            this.label73.Size = new System.Drawing.Size(23, 18);
             this.label73.TabIndex = 31;
             this.label73.Text = "건";
             this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tcnt3
             // 
-            this.tcnt3.Location = new System.Drawing.Point(1014, 34);
+            this.tcnt3.Location = new System.Drawing.Point(1059, 34);
             this.tcnt3.Name = "tcnt3";
             this.tcnt3.Size = new System.Drawing.Size(90, 21);
             this.tcnt3.TabIndex = 32;
@@ -2979,14 +2979,14 @@ namespace ObnoRia
             // 
             this.label74.Location = new System.Drawing.Point(6, 65);
             this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(30, 18);
+            this.label74.Size = new System.Drawing.Size(36, 18);
             this.label74.TabIndex = 33;
             this.label74.Text = "송금";
             this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt4
             // 
-            this.tamt4.Location = new System.Drawing.Point(36, 62);
+            this.tamt4.Location = new System.Drawing.Point(42, 62);
             this.tamt4.Name = "tamt4";
             this.tamt4.Size = new System.Drawing.Size(90, 21);
             this.tamt4.TabIndex = 34;
@@ -2994,16 +2994,16 @@ namespace ObnoRia
             // 
             // label75
             // 
-            this.label75.Location = new System.Drawing.Point(132, 65);
+            this.label75.Location = new System.Drawing.Point(138, 65);
             this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(20, 18);
+            this.label75.Size = new System.Drawing.Size(23, 18);
             this.label75.TabIndex = 35;
             this.label75.Text = "건";
             this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tcnt4
             // 
-            this.tcnt4.Location = new System.Drawing.Point(152, 62);
+            this.tcnt4.Location = new System.Drawing.Point(161, 62);
             this.tcnt4.Name = "tcnt4";
             this.tcnt4.Size = new System.Drawing.Size(90, 21);
             this.tcnt4.TabIndex = 36;
@@ -3011,16 +3011,16 @@ namespace ObnoRia
             // 
             // label76
             // 
-            this.label76.Location = new System.Drawing.Point(248, 65);
+            this.label76.Location = new System.Drawing.Point(257, 65);
             this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(30, 18);
+            this.label76.Size = new System.Drawing.Size(36, 18);
             this.label76.TabIndex = 37;
             this.label76.Text = "할인";
             this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt5
             // 
-            this.tamt5.Location = new System.Drawing.Point(278, 62);
+            this.tamt5.Location = new System.Drawing.Point(293, 62);
             this.tamt5.Name = "tamt5";
             this.tamt5.Size = new System.Drawing.Size(90, 21);
             this.tamt5.TabIndex = 38;
@@ -3028,16 +3028,16 @@ namespace ObnoRia
             // 
             // label77
             // 
-            this.label77.Location = new System.Drawing.Point(374, 65);
+            this.label77.Location = new System.Drawing.Point(389, 65);
             this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(30, 18);
+            this.label77.Size = new System.Drawing.Size(36, 18);
             this.label77.TabIndex = 39;
             this.label77.Text = "합계";
             this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt6
             // 
-            this.tamt6.Location = new System.Drawing.Point(404, 62);
+            this.tamt6.Location = new System.Drawing.Point(425, 62);
             this.tamt6.Name = "tamt6";
             this.tamt6.Size = new System.Drawing.Size(90, 21);
             this.tamt6.TabIndex = 40;
@@ -3045,16 +3045,16 @@ namespace ObnoRia
             // 
             // label78
             // 
-            this.label78.Location = new System.Drawing.Point(500, 65);
+            this.label78.Location = new System.Drawing.Point(521, 65);
             this.label78.Name = "label78";
-            this.label78.Size = new System.Drawing.Size(42, 18);
+            this.label78.Size = new System.Drawing.Size(49, 18);
             this.label78.TabIndex = 41;
             this.label78.Text = "부가세";
             this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt7
             // 
-            this.tamt7.Location = new System.Drawing.Point(542, 62);
+            this.tamt7.Location = new System.Drawing.Point(570, 62);
             this.tamt7.Name = "tamt7";
             this.tamt7.Size = new System.Drawing.Size(90, 21);
             this.tamt7.TabIndex = 42;
@@ -3062,16 +3062,16 @@ namespace ObnoRia
             // 
             // label79
             // 
-            this.label79.Location = new System.Drawing.Point(638, 65);
+            this.label79.Location = new System.Drawing.Point(666, 65);
             this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(30, 18);
+            this.label79.Size = new System.Drawing.Size(36, 18);
             this.label79.TabIndex = 43;
             this.label79.Text = "청구";
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt8
             // 
-            this.tamt8.Location = new System.Drawing.Point(668, 62);
+            this.tamt8.Location = new System.Drawing.Point(702, 62);
             this.tamt8.Name = "tamt8";
             this.tamt8.Size = new System.Drawing.Size(90, 21);
             this.tamt8.TabIndex = 44;
@@ -3079,16 +3079,16 @@ namespace ObnoRia
             // 
             // label80
             // 
-            this.label80.Location = new System.Drawing.Point(764, 65);
+            this.label80.Location = new System.Drawing.Point(798, 65);
             this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(54, 18);
+            this.label80.Size = new System.Drawing.Size(62, 18);
             this.label80.TabIndex = 45;
             this.label80.Text = "현금청구";
             this.label80.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt9
             // 
-            this.tamt9.Location = new System.Drawing.Point(818, 62);
+            this.tamt9.Location = new System.Drawing.Point(860, 62);
             this.tamt9.Name = "tamt9";
             this.tamt9.Size = new System.Drawing.Size(90, 21);
             this.tamt9.TabIndex = 46;
@@ -3096,16 +3096,16 @@ namespace ObnoRia
             // 
             // label81
             // 
-            this.label81.Location = new System.Drawing.Point(914, 65);
+            this.label81.Location = new System.Drawing.Point(956, 65);
             this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(30, 18);
+            this.label81.Size = new System.Drawing.Size(36, 18);
             this.label81.TabIndex = 47;
             this.label81.Text = "요금";
             this.label81.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbamt1
             // 
-            this.tbamt1.Location = new System.Drawing.Point(944, 62);
+            this.tbamt1.Location = new System.Drawing.Point(992, 62);
             this.tbamt1.Name = "tbamt1";
             this.tbamt1.Size = new System.Drawing.Size(90, 21);
             this.tbamt1.TabIndex = 48;
@@ -3115,14 +3115,14 @@ namespace ObnoRia
             // 
             this.label82.Location = new System.Drawing.Point(6, 93);
             this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(42, 18);
+            this.label82.Size = new System.Drawing.Size(49, 18);
             this.label82.TabIndex = 49;
             this.label82.Text = "탁송료";
             this.label82.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbamt2
             // 
-            this.tbamt2.Location = new System.Drawing.Point(48, 90);
+            this.tbamt2.Location = new System.Drawing.Point(55, 90);
             this.tbamt2.Name = "tbamt2";
             this.tbamt2.Size = new System.Drawing.Size(90, 21);
             this.tbamt2.TabIndex = 50;
@@ -3130,16 +3130,16 @@ namespace ObnoRia
             // 
             // label83
             // 
-            this.label83.Location = new System.Drawing.Point(144, 93);
+            this.label83.Location = new System.Drawing.Point(151, 93);
             this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(54, 18);
+            this.label83.Size = new System.Drawing.Size(62, 18);
             this.label83.TabIndex = 51;
             this.label83.Text = "추가요금";
             this.label83.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbamt3
             // 
-            this.tbamt3.Location = new System.Drawing.Point(198, 90);
+            this.tbamt3.Location = new System.Drawing.Point(213, 90);
             this.tbamt3.Name = "tbamt3";
             this.tbamt3.Size = new System.Drawing.Size(90, 21);
             this.tbamt3.TabIndex = 52;
@@ -3268,7 +3268,7 @@ namespace ObnoRia
             // 
             this.label84.Location = new System.Drawing.Point(33, 9);
             this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(20, 18);
+            this.label84.Size = new System.Drawing.Size(23, 18);
             this.label84.TabIndex = 1;
             this.label84.Text = "월";
             this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3290,7 +3290,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month6.Location = new System.Drawing.Point(53, 6);
+            this.s_month6.Location = new System.Drawing.Point(56, 6);
             this.s_month6.Name = "s_month6";
             this.s_month6.Size = new System.Drawing.Size(110, 21);
             this.s_month6.TabIndex = 2;
@@ -3298,9 +3298,9 @@ namespace ObnoRia
             // 
             // label85
             // 
-            this.label85.Location = new System.Drawing.Point(169, 9);
+            this.label85.Location = new System.Drawing.Point(172, 9);
             this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(42, 18);
+            this.label85.Size = new System.Drawing.Size(49, 18);
             this.label85.TabIndex = 3;
             this.label85.Text = "접수사";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3309,7 +3309,7 @@ namespace ObnoRia
             // 
             this.s_company6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company6.FormattingEnabled = true;
-            this.s_company6.Location = new System.Drawing.Point(211, 6);
+            this.s_company6.Location = new System.Drawing.Point(221, 6);
             this.s_company6.Name = "s_company6";
             this.s_company6.Size = new System.Drawing.Size(110, 21);
             this.s_company6.TabIndex = 4;
@@ -3318,7 +3318,7 @@ namespace ObnoRia
             // 
             // button17
             // 
-            this.button17.Location = new System.Drawing.Point(327, 6);
+            this.button17.Location = new System.Drawing.Point(337, 6);
             this.button17.Name = "button17";
             this.button17.Size = new System.Drawing.Size(70, 23);
             this.button17.TabIndex = 5;
@@ -3328,7 +3328,7 @@ namespace ObnoRia
             // 
             // button20
             // 
-            this.button20.Location = new System.Drawing.Point(403, 6);
+            this.button20.Location = new System.Drawing.Point(413, 6);
             this.button20.Name = "button20";
             this.button20.Size = new System.Drawing.Size(70, 23);
             this.button20.TabIndex = 6;
@@ -3338,7 +3338,7 @@ namespace ObnoRia
             // 
             // button19
             // 
-            this.button19.Location = new System.Drawing.Point(479, 6);
+            this.button19.Location = new System.Drawing.Point(489, 6);
             this.button19.Name = "button19";
             this.button19.Size = new System.Drawing.Size(70, 23);
             this.button19.TabIndex = 7;
@@ -3369,7 +3369,7 @@ namespace ObnoRia
             // 
             this.label86.Location = new System.Drawing.Point(33, 9);
             this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(20, 18);
+            this.label86.Size = new System.Drawing.Size(23, 18);
             this.label86.TabIndex = 1;
             this.label86.Text = "월";
             this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3391,7 +3391,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month7.Location = new System.Drawing.Point(53, 6);
+            this.s_month7.Location = new System.Drawing.Point(56, 6);
             this.s_month7.Name = "s_month7";
             this.s_month7.Size = new System.Drawing.Size(110, 21);
             this.s_month7.TabIndex = 2;
@@ -3399,9 +3399,9 @@ namespace ObnoRia
             // 
             // label87
             // 
-            this.label87.Location = new System.Drawing.Point(169, 9);
+            this.label87.Location = new System.Drawing.Point(172, 9);
             this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(30, 18);
+            this.label87.Size = new System.Drawing.Size(36, 18);
             this.label87.TabIndex = 3;
             this.label87.Text = "일자";
             this.label87.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3409,16 +3409,16 @@ namespace ObnoRia
             // kdte1
             // 
             this.kdte1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.kdte1.Location = new System.Drawing.Point(199, 6);
+            this.kdte1.Location = new System.Drawing.Point(208, 6);
             this.kdte1.Name = "kdte1";
             this.kdte1.Size = new System.Drawing.Size(110, 21);
             this.kdte1.TabIndex = 4;
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(315, 9);
+            this.label88.Location = new System.Drawing.Point(324, 9);
             this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(20, 18);
+            this.label88.Size = new System.Drawing.Size(23, 18);
             this.label88.TabIndex = 5;
             this.label88.Text = "~";
             this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3426,16 +3426,16 @@ namespace ObnoRia
             // kdte2
             // 
             this.kdte2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.kdte2.Location = new System.Drawing.Point(335, 6);
+            this.kdte2.Location = new System.Drawing.Point(347, 6);
             this.kdte2.Name = "kdte2";
             this.kdte2.Size = new System.Drawing.Size(110, 21);
             this.kdte2.TabIndex = 6;
             // 
             // label89
             // 
-            this.label89.Location = new System.Drawing.Point(451, 9);
+            this.label89.Location = new System.Drawing.Point(463, 9);
             this.label89.Name = "label89";
-            this.label89.Size = new System.Drawing.Size(42, 18);
+            this.label89.Size = new System.Drawing.Size(49, 18);
             this.label89.TabIndex = 7;
             this.label89.Text = "접수사";
             this.label89.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3444,7 +3444,7 @@ namespace ObnoRia
             // 
             this.s_company7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company7.FormattingEnabled = true;
-            this.s_company7.Location = new System.Drawing.Point(493, 6);
+            this.s_company7.Location = new System.Drawing.Point(512, 6);
             this.s_company7.Name = "s_company7";
             this.s_company7.Size = new System.Drawing.Size(110, 21);
             this.s_company7.TabIndex = 8;
@@ -3453,7 +3453,7 @@ namespace ObnoRia
             // 
             // button15
             // 
-            this.button15.Location = new System.Drawing.Point(609, 6);
+            this.button15.Location = new System.Drawing.Point(628, 6);
             this.button15.Name = "button15";
             this.button15.Size = new System.Drawing.Size(70, 23);
             this.button15.TabIndex = 9;
@@ -3463,9 +3463,9 @@ namespace ObnoRia
             // 
             // label90
             // 
-            this.label90.Location = new System.Drawing.Point(685, 9);
+            this.label90.Location = new System.Drawing.Point(704, 9);
             this.label90.Name = "label90";
-            this.label90.Size = new System.Drawing.Size(30, 18);
+            this.label90.Size = new System.Drawing.Size(36, 18);
             this.label90.TabIndex = 10;
             this.label90.Text = "차종";
             this.label90.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3474,16 +3474,16 @@ namespace ObnoRia
             // 
             this.k_etc4_b.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.k_etc4_b.FormattingEnabled = true;
-            this.k_etc4_b.Location = new System.Drawing.Point(715, 6);
+            this.k_etc4_b.Location = new System.Drawing.Point(740, 6);
             this.k_etc4_b.Name = "k_etc4_b";
             this.k_etc4_b.Size = new System.Drawing.Size(110, 21);
             this.k_etc4_b.TabIndex = 11;
             // 
             // label91
             // 
-            this.label91.Location = new System.Drawing.Point(831, 9);
+            this.label91.Location = new System.Drawing.Point(856, 9);
             this.label91.Name = "label91";
-            this.label91.Size = new System.Drawing.Size(30, 18);
+            this.label91.Size = new System.Drawing.Size(36, 18);
             this.label91.TabIndex = 12;
             this.label91.Text = "결제";
             this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3492,16 +3492,16 @@ namespace ObnoRia
             // 
             this.k_etc4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.k_etc4.FormattingEnabled = true;
-            this.k_etc4.Location = new System.Drawing.Point(861, 6);
+            this.k_etc4.Location = new System.Drawing.Point(892, 6);
             this.k_etc4.Name = "k_etc4";
             this.k_etc4.Size = new System.Drawing.Size(110, 21);
             this.k_etc4.TabIndex = 13;
             // 
             // label92
             // 
-            this.label92.Location = new System.Drawing.Point(977, 9);
+            this.label92.Location = new System.Drawing.Point(1008, 9);
             this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(42, 18);
+            this.label92.Size = new System.Drawing.Size(49, 18);
             this.label92.TabIndex = 14;
             this.label92.Text = "정산일";
             this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3509,7 +3509,7 @@ namespace ObnoRia
             // T_REGDTEKS
             // 
             this.T_REGDTEKS.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKS.Location = new System.Drawing.Point(1019, 6);
+            this.T_REGDTEKS.Location = new System.Drawing.Point(1057, 6);
             this.T_REGDTEKS.Name = "T_REGDTEKS";
             this.T_REGDTEKS.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEKS.TabIndex = 15;
@@ -3518,7 +3518,7 @@ namespace ObnoRia
             // 
             this.label93.Location = new System.Drawing.Point(6, 37);
             this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(20, 18);
+            this.label93.Size = new System.Drawing.Size(23, 18);
             this.label93.TabIndex = 16;
             this.label93.Text = "~";
             this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3526,23 +3526,23 @@ namespace ObnoRia
             // T_REGDTEKS1
             // 
             this.T_REGDTEKS1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKS1.Location = new System.Drawing.Point(26, 34);
+            this.T_REGDTEKS1.Location = new System.Drawing.Point(29, 34);
             this.T_REGDTEKS1.Name = "T_REGDTEKS1";
             this.T_REGDTEKS1.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEKS1.TabIndex = 17;
             // 
             // label94
             // 
-            this.label94.Location = new System.Drawing.Point(142, 37);
+            this.label94.Location = new System.Drawing.Point(145, 37);
             this.label94.Name = "label94";
-            this.label94.Size = new System.Drawing.Size(42, 18);
+            this.label94.Size = new System.Drawing.Size(49, 18);
             this.label94.TabIndex = 18;
             this.label94.Text = "기사명";
             this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox1
             // 
-            this.textBox1.Location = new System.Drawing.Point(184, 34);
+            this.textBox1.Location = new System.Drawing.Point(194, 34);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(90, 21);
             this.textBox1.TabIndex = 19;
@@ -3550,7 +3550,7 @@ namespace ObnoRia
             // 
             // button22
             // 
-            this.button22.Location = new System.Drawing.Point(280, 34);
+            this.button22.Location = new System.Drawing.Point(290, 34);
             this.button22.Name = "button22";
             this.button22.Size = new System.Drawing.Size(70, 23);
             this.button22.TabIndex = 20;
@@ -3560,7 +3560,7 @@ namespace ObnoRia
             // 
             // button21
             // 
-            this.button21.Location = new System.Drawing.Point(356, 34);
+            this.button21.Location = new System.Drawing.Point(366, 34);
             this.button21.Name = "button21";
             this.button21.Size = new System.Drawing.Size(70, 23);
             this.button21.TabIndex = 21;
@@ -3570,16 +3570,16 @@ namespace ObnoRia
             // 
             // label95
             // 
-            this.label95.Location = new System.Drawing.Point(432, 37);
+            this.label95.Location = new System.Drawing.Point(442, 37);
             this.label95.Name = "label95";
-            this.label95.Size = new System.Drawing.Size(54, 18);
+            this.label95.Size = new System.Drawing.Size(62, 18);
             this.label95.TabIndex = 22;
             this.label95.Text = "합계요금";
             this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox5
             // 
-            this.textBox5.Location = new System.Drawing.Point(486, 34);
+            this.textBox5.Location = new System.Drawing.Point(504, 34);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(90, 21);
             this.textBox5.TabIndex = 23;
@@ -3587,16 +3587,16 @@ namespace ObnoRia
             // 
             // label96
             // 
-            this.label96.Location = new System.Drawing.Point(582, 37);
+            this.label96.Location = new System.Drawing.Point(600, 37);
             this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(42, 18);
+            this.label96.Size = new System.Drawing.Size(49, 18);
             this.label96.TabIndex = 24;
             this.label96.Text = "수수료";
             this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox4
             // 
-            this.textBox4.Location = new System.Drawing.Point(624, 34);
+            this.textBox4.Location = new System.Drawing.Point(649, 34);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(90, 21);
             this.textBox4.TabIndex = 25;
@@ -3625,7 +3625,7 @@ namespace ObnoRia
             // 
             this.label97.Location = new System.Drawing.Point(33, 9);
             this.label97.Name = "label97";
-            this.label97.Size = new System.Drawing.Size(20, 18);
+            this.label97.Size = new System.Drawing.Size(23, 18);
             this.label97.TabIndex = 1;
             this.label97.Text = "월";
             this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3647,7 +3647,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month1c.Location = new System.Drawing.Point(53, 6);
+            this.s_month1c.Location = new System.Drawing.Point(56, 6);
             this.s_month1c.Name = "s_month1c";
             this.s_month1c.Size = new System.Drawing.Size(110, 21);
             this.s_month1c.TabIndex = 2;
@@ -3655,9 +3655,9 @@ namespace ObnoRia
             // 
             // label98
             // 
-            this.label98.Location = new System.Drawing.Point(169, 9);
+            this.label98.Location = new System.Drawing.Point(172, 9);
             this.label98.Name = "label98";
-            this.label98.Size = new System.Drawing.Size(30, 18);
+            this.label98.Size = new System.Drawing.Size(36, 18);
             this.label98.TabIndex = 3;
             this.label98.Text = "일자";
             this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3665,16 +3665,16 @@ namespace ObnoRia
             // T_REGDTEKc
             // 
             this.T_REGDTEKc.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKc.Location = new System.Drawing.Point(199, 6);
+            this.T_REGDTEKc.Location = new System.Drawing.Point(208, 6);
             this.T_REGDTEKc.Name = "T_REGDTEKc";
             this.T_REGDTEKc.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEKc.TabIndex = 4;
             // 
             // label99
             // 
-            this.label99.Location = new System.Drawing.Point(315, 9);
+            this.label99.Location = new System.Drawing.Point(324, 9);
             this.label99.Name = "label99";
-            this.label99.Size = new System.Drawing.Size(20, 18);
+            this.label99.Size = new System.Drawing.Size(23, 18);
             this.label99.TabIndex = 5;
             this.label99.Text = "~";
             this.label99.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3682,16 +3682,16 @@ namespace ObnoRia
             // T_REGDTEK1c
             // 
             this.T_REGDTEK1c.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEK1c.Location = new System.Drawing.Point(335, 6);
+            this.T_REGDTEK1c.Location = new System.Drawing.Point(347, 6);
             this.T_REGDTEK1c.Name = "T_REGDTEK1c";
             this.T_REGDTEK1c.Size = new System.Drawing.Size(110, 21);
             this.T_REGDTEK1c.TabIndex = 6;
             // 
             // label100
             // 
-            this.label100.Location = new System.Drawing.Point(451, 9);
+            this.label100.Location = new System.Drawing.Point(463, 9);
             this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(42, 18);
+            this.label100.Size = new System.Drawing.Size(49, 18);
             this.label100.TabIndex = 7;
             this.label100.Text = "접수사";
             this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3700,7 +3700,7 @@ namespace ObnoRia
             // 
             this.s_company1c.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company1c.FormattingEnabled = true;
-            this.s_company1c.Location = new System.Drawing.Point(493, 6);
+            this.s_company1c.Location = new System.Drawing.Point(512, 6);
             this.s_company1c.Name = "s_company1c";
             this.s_company1c.Size = new System.Drawing.Size(110, 21);
             this.s_company1c.TabIndex = 8;
@@ -3709,7 +3709,7 @@ namespace ObnoRia
             // 
             // button18
             // 
-            this.button18.Location = new System.Drawing.Point(609, 6);
+            this.button18.Location = new System.Drawing.Point(628, 6);
             this.button18.Name = "button18";
             this.button18.Size = new System.Drawing.Size(70, 23);
             this.button18.TabIndex = 9;
@@ -3719,16 +3719,16 @@ namespace ObnoRia
             // 
             // label101
             // 
-            this.label101.Location = new System.Drawing.Point(685, 9);
+            this.label101.Location = new System.Drawing.Point(704, 9);
             this.label101.Name = "label101";
-            this.label101.Size = new System.Drawing.Size(42, 18);
+            this.label101.Size = new System.Drawing.Size(49, 18);
             this.label101.TabIndex = 10;
             this.label101.Text = "상점명";
             this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox2
             // 
-            this.textBox2.Location = new System.Drawing.Point(727, 6);
+            this.textBox2.Location = new System.Drawing.Point(753, 6);
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(90, 21);
             this.textBox2.TabIndex = 11;
@@ -3736,7 +3736,7 @@ namespace ObnoRia
             // 
             // button25
             // 
-            this.button25.Location = new System.Drawing.Point(823, 6);
+            this.button25.Location = new System.Drawing.Point(849, 6);
             this.button25.Name = "button25";
             this.button25.Size = new System.Drawing.Size(70, 23);
             this.button25.TabIndex = 12;
@@ -3746,7 +3746,7 @@ namespace ObnoRia
             // 
             // button24
             // 
-            this.button24.Location = new System.Drawing.Point(899, 6);
+            this.button24.Location = new System.Drawing.Point(925, 6);
             this.button24.Name = "button24";
             this.button24.Size = new System.Drawing.Size(70, 23);
             this.button24.TabIndex = 13;
@@ -3756,16 +3756,16 @@ namespace ObnoRia
             // 
             // label102
             // 
-            this.label102.Location = new System.Drawing.Point(975, 9);
+            this.label102.Location = new System.Drawing.Point(6, 37);
             this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(66, 18);
+            this.label102.Size = new System.Drawing.Size(75, 18);
             this.label102.TabIndex = 14;
             this.label102.Text = "적립금합계";
             this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamtkc
             // 
-            this.txtamtkc.Location = new System.Drawing.Point(1041, 6);
+            this.txtamtkc.Location = new System.Drawing.Point(81, 34);
             this.txtamtkc.Name = "txtamtkc";
             this.txtamtkc.Size = new System.Drawing.Size(90, 21);
             this.txtamtkc.TabIndex = 15;
@@ -3773,16 +3773,16 @@ namespace ObnoRia
             // 
             // label103
             // 
-            this.label103.Location = new System.Drawing.Point(6, 37);
+            this.label103.Location = new System.Drawing.Point(177, 37);
             this.label103.Name = "label103";
-            this.label103.Size = new System.Drawing.Size(42, 18);
+            this.label103.Size = new System.Drawing.Size(49, 18);
             this.label103.TabIndex = 16;
             this.label103.Text = "수수료";
             this.label103.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt2c
             // 
-            this.txtamt2c.Location = new System.Drawing.Point(48, 34);
+            this.txtamt2c.Location = new System.Drawing.Point(226, 34);
             this.txtamt2c.Name = "txtamt2c";
             this.txtamt2c.Size = new System.Drawing.Size(90, 21);
             this.txtamt2c.TabIndex = 17;
@@ -3790,16 +3790,16 @@ namespace ObnoRia
             // 
             // label104
             // 
-            this.label104.Location = new System.Drawing.Point(144, 37);
+            this.label104.Location = new System.Drawing.Point(322, 37);
             this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(30, 18);
+            this.label104.Size = new System.Drawing.Size(36, 18);
             this.label104.TabIndex = 18;
             this.label104.Text = "입금";
             this.label104.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt3c
             // 
-            this.txtamt3c.Location = new System.Drawing.Point(174, 34);
+            this.txtamt3c.Location = new System.Drawing.Point(358, 34);
             this.txtamt3c.Name = "txtamt3c";
             this.txtamt3c.Size = new System.Drawing.Size(90, 21);
             this.txtamt3c.TabIndex = 19;
@@ -3807,16 +3807,16 @@ namespace ObnoRia
             // 
             // label105
             // 
-            this.label105.Location = new System.Drawing.Point(270, 37);
+            this.label105.Location = new System.Drawing.Point(454, 37);
             this.label105.Name = "label105";
-            this.label105.Size = new System.Drawing.Size(30, 18);
+            this.label105.Size = new System.Drawing.Size(36, 18);
             this.label105.TabIndex = 20;
             this.label105.Text = "출금";
             this.label105.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt4c
             // 
-            this.txtamt4c.Location = new System.Drawing.Point(300, 34);
+            this.txtamt4c.Location = new System.Drawing.Point(490, 34);
             this.txtamt4c.Name = "txtamt4c";
             this.txtamt4c.Size = new System.Drawing.Size(90, 21);
             this.txtamt4c.TabIndex = 21;
@@ -3824,16 +3824,16 @@ namespace ObnoRia
             // 
             // label106
             // 
-            this.label106.Location = new System.Drawing.Point(396, 37);
+            this.label106.Location = new System.Drawing.Point(586, 37);
             this.label106.Name = "label106";
-            this.label106.Size = new System.Drawing.Size(30, 18);
+            this.label106.Size = new System.Drawing.Size(36, 18);
             this.label106.TabIndex = 22;
             this.label106.Text = "잔액";
             this.label106.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt5c
             // 
-            this.txtamt5c.Location = new System.Drawing.Point(426, 34);
+            this.txtamt5c.Location = new System.Drawing.Point(622, 34);
             this.txtamt5c.Name = "txtamt5c";
             this.txtamt5c.Size = new System.Drawing.Size(90, 21);
             this.txtamt5c.TabIndex = 23;
@@ -3841,14 +3841,14 @@ namespace ObnoRia
             // 
             // panel44
             // 
-            this.panel44.Location = new System.Drawing.Point(522, 34);
+            this.panel44.Location = new System.Drawing.Point(718, 34);
             this.panel44.Name = "panel44";
             this.panel44.Size = new System.Drawing.Size(60, 23);
             this.panel44.TabIndex = 24;
             // 
             // panel7
             // 
-            this.panel7.Location = new System.Drawing.Point(588, 34);
+            this.panel7.Location = new System.Drawing.Point(784, 34);
             this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(60, 23);
             this.panel7.TabIndex = 25;
@@ -3889,7 +3889,7 @@ namespace ObnoRia
             // 
             this.label107.Location = new System.Drawing.Point(33, 9);
             this.label107.Name = "label107";
-            this.label107.Size = new System.Drawing.Size(20, 18);
+            this.label107.Size = new System.Drawing.Size(23, 18);
             this.label107.TabIndex = 1;
             this.label107.Text = "월";
             this.label107.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3911,7 +3911,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month8.Location = new System.Drawing.Point(53, 6);
+            this.s_month8.Location = new System.Drawing.Point(56, 6);
             this.s_month8.Name = "s_month8";
             this.s_month8.Size = new System.Drawing.Size(110, 21);
             this.s_month8.TabIndex = 2;
@@ -3919,9 +3919,9 @@ namespace ObnoRia
             // 
             // label108
             // 
-            this.label108.Location = new System.Drawing.Point(169, 9);
+            this.label108.Location = new System.Drawing.Point(172, 9);
             this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(30, 18);
+            this.label108.Size = new System.Drawing.Size(36, 18);
             this.label108.TabIndex = 3;
             this.label108.Text = "일자";
             this.label108.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3929,16 +3929,16 @@ namespace ObnoRia
             // T_DAYDTE
             // 
             this.T_DAYDTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DAYDTE.Location = new System.Drawing.Point(199, 6);
+            this.T_DAYDTE.Location = new System.Drawing.Point(208, 6);
             this.T_DAYDTE.Name = "T_DAYDTE";
             this.T_DAYDTE.Size = new System.Drawing.Size(110, 21);
             this.T_DAYDTE.TabIndex = 4;
             // 
             // label109
             // 
-            this.label109.Location = new System.Drawing.Point(315, 9);
+            this.label109.Location = new System.Drawing.Point(324, 9);
             this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(20, 18);
+            this.label109.Size = new System.Drawing.Size(23, 18);
             this.label109.TabIndex = 5;
             this.label109.Text = "~";
             this.label109.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3946,16 +3946,16 @@ namespace ObnoRia
             // T_DAYDTE1
             // 
             this.T_DAYDTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DAYDTE1.Location = new System.Drawing.Point(335, 6);
+            this.T_DAYDTE1.Location = new System.Drawing.Point(347, 6);
             this.T_DAYDTE1.Name = "T_DAYDTE1";
             this.T_DAYDTE1.Size = new System.Drawing.Size(110, 21);
             this.T_DAYDTE1.TabIndex = 6;
             // 
             // label110
             // 
-            this.label110.Location = new System.Drawing.Point(451, 9);
+            this.label110.Location = new System.Drawing.Point(463, 9);
             this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(42, 18);
+            this.label110.Size = new System.Drawing.Size(49, 18);
             this.label110.TabIndex = 7;
             this.label110.Text = "접수사";
             this.label110.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3964,7 +3964,7 @@ namespace ObnoRia
             // 
             this.s_company8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company8.FormattingEnabled = true;
-            this.s_company8.Location = new System.Drawing.Point(493, 6);
+            this.s_company8.Location = new System.Drawing.Point(512, 6);
             this.s_company8.Name = "s_company8";
             this.s_company8.Size = new System.Drawing.Size(110, 21);
             this.s_company8.TabIndex = 8;
@@ -3973,7 +3973,7 @@ namespace ObnoRia
             // 
             // button23
             // 
-            this.button23.Location = new System.Drawing.Point(609, 6);
+            this.button23.Location = new System.Drawing.Point(628, 6);
             this.button23.Name = "button23";
             this.button23.Size = new System.Drawing.Size(70, 23);
             this.button23.TabIndex = 9;
@@ -3983,7 +3983,7 @@ namespace ObnoRia
             // 
             // button28
             // 
-            this.button28.Location = new System.Drawing.Point(685, 6);
+            this.button28.Location = new System.Drawing.Point(704, 6);
             this.button28.Name = "button28";
             this.button28.Size = new System.Drawing.Size(70, 23);
             this.button28.TabIndex = 10;
@@ -3993,7 +3993,7 @@ namespace ObnoRia
             // 
             // button27
             // 
-            this.button27.Location = new System.Drawing.Point(761, 6);
+            this.button27.Location = new System.Drawing.Point(780, 6);
             this.button27.Name = "button27";
             this.button27.Size = new System.Drawing.Size(70, 23);
             this.button27.TabIndex = 11;
@@ -4003,16 +4003,16 @@ namespace ObnoRia
             // 
             // label111
             // 
-            this.label111.Location = new System.Drawing.Point(837, 9);
+            this.label111.Location = new System.Drawing.Point(856, 9);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(30, 18);
+            this.label111.Size = new System.Drawing.Size(36, 18);
             this.label111.TabIndex = 12;
             this.label111.Text = "합계";
             this.label111.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t1
             // 
-            this.t1.Location = new System.Drawing.Point(867, 6);
+            this.t1.Location = new System.Drawing.Point(892, 6);
             this.t1.Name = "t1";
             this.t1.Size = new System.Drawing.Size(90, 21);
             this.t1.TabIndex = 13;
@@ -4020,16 +4020,16 @@ namespace ObnoRia
             // 
             // label112
             // 
-            this.label112.Location = new System.Drawing.Point(963, 9);
+            this.label112.Location = new System.Drawing.Point(988, 9);
             this.label112.Name = "label112";
-            this.label112.Size = new System.Drawing.Size(42, 18);
+            this.label112.Size = new System.Drawing.Size(49, 18);
             this.label112.TabIndex = 14;
             this.label112.Text = "입금1";
             this.label112.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t2
             // 
-            this.t2.Location = new System.Drawing.Point(1005, 6);
+            this.t2.Location = new System.Drawing.Point(1037, 6);
             this.t2.Name = "t2";
             this.t2.Size = new System.Drawing.Size(90, 21);
             this.t2.TabIndex = 15;
@@ -4039,14 +4039,14 @@ namespace ObnoRia
             // 
             this.label113.Location = new System.Drawing.Point(6, 37);
             this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(42, 18);
+            this.label113.Size = new System.Drawing.Size(49, 18);
             this.label113.TabIndex = 16;
             this.label113.Text = "입금2";
             this.label113.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t3
             // 
-            this.t3.Location = new System.Drawing.Point(48, 34);
+            this.t3.Location = new System.Drawing.Point(55, 34);
             this.t3.Name = "t3";
             this.t3.Size = new System.Drawing.Size(90, 21);
             this.t3.TabIndex = 17;
@@ -4054,16 +4054,16 @@ namespace ObnoRia
             // 
             // label114
             // 
-            this.label114.Location = new System.Drawing.Point(144, 37);
+            this.label114.Location = new System.Drawing.Point(151, 37);
             this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(42, 18);
+            this.label114.Size = new System.Drawing.Size(49, 18);
             this.label114.TabIndex = 18;
             this.label114.Text = "입금3";
             this.label114.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t4
             // 
-            this.t4.Location = new System.Drawing.Point(186, 34);
+            this.t4.Location = new System.Drawing.Point(200, 34);
             this.t4.Name = "t4";
             this.t4.Size = new System.Drawing.Size(90, 21);
             this.t4.TabIndex = 19;
@@ -4071,16 +4071,16 @@ namespace ObnoRia
             // 
             // label115
             // 
-            this.label115.Location = new System.Drawing.Point(282, 37);
+            this.label115.Location = new System.Drawing.Point(296, 37);
             this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(42, 18);
+            this.label115.Size = new System.Drawing.Size(49, 18);
             this.label115.TabIndex = 20;
             this.label115.Text = "입금4";
             this.label115.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t5
             // 
-            this.t5.Location = new System.Drawing.Point(324, 34);
+            this.t5.Location = new System.Drawing.Point(345, 34);
             this.t5.Name = "t5";
             this.t5.Size = new System.Drawing.Size(90, 21);
             this.t5.TabIndex = 21;
@@ -4088,16 +4088,16 @@ namespace ObnoRia
             // 
             // label116
             // 
-            this.label116.Location = new System.Drawing.Point(420, 37);
+            this.label116.Location = new System.Drawing.Point(441, 37);
             this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(42, 18);
+            this.label116.Size = new System.Drawing.Size(49, 18);
             this.label116.TabIndex = 22;
             this.label116.Text = "입금5";
             this.label116.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t6
             // 
-            this.t6.Location = new System.Drawing.Point(462, 34);
+            this.t6.Location = new System.Drawing.Point(490, 34);
             this.t6.Name = "t6";
             this.t6.Size = new System.Drawing.Size(90, 21);
             this.t6.TabIndex = 23;
@@ -4105,16 +4105,16 @@ namespace ObnoRia
             // 
             // label117
             // 
-            this.label117.Location = new System.Drawing.Point(558, 37);
+            this.label117.Location = new System.Drawing.Point(586, 37);
             this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(42, 18);
+            this.label117.Size = new System.Drawing.Size(49, 18);
             this.label117.TabIndex = 24;
             this.label117.Text = "입금6";
             this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t7
             // 
-            this.t7.Location = new System.Drawing.Point(600, 34);
+            this.t7.Location = new System.Drawing.Point(635, 34);
             this.t7.Name = "t7";
             this.t7.Size = new System.Drawing.Size(90, 21);
             this.t7.TabIndex = 25;
@@ -4122,16 +4122,16 @@ namespace ObnoRia
             // 
             // label118
             // 
-            this.label118.Location = new System.Drawing.Point(696, 37);
+            this.label118.Location = new System.Drawing.Point(731, 37);
             this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(42, 18);
+            this.label118.Size = new System.Drawing.Size(49, 18);
             this.label118.TabIndex = 26;
             this.label118.Text = "입금7";
             this.label118.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t8
             // 
-            this.t8.Location = new System.Drawing.Point(738, 34);
+            this.t8.Location = new System.Drawing.Point(780, 34);
             this.t8.Name = "t8";
             this.t8.Size = new System.Drawing.Size(90, 21);
             this.t8.TabIndex = 27;
@@ -4139,16 +4139,16 @@ namespace ObnoRia
             // 
             // label119
             // 
-            this.label119.Location = new System.Drawing.Point(834, 37);
+            this.label119.Location = new System.Drawing.Point(876, 37);
             this.label119.Name = "label119";
-            this.label119.Size = new System.Drawing.Size(42, 18);
+            this.label119.Size = new System.Drawing.Size(49, 18);
             this.label119.TabIndex = 28;
             this.label119.Text = "입금8";
             this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t9
             // 
-            this.t9.Location = new System.Drawing.Point(876, 34);
+            this.t9.Location = new System.Drawing.Point(925, 34);
             this.t9.Name = "t9";
             this.t9.Size = new System.Drawing.Size(90, 21);
             this.t9.TabIndex = 29;
@@ -4177,7 +4177,7 @@ namespace ObnoRia
             // 
             this.label120.Location = new System.Drawing.Point(33, 9);
             this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(20, 18);
+            this.label120.Size = new System.Drawing.Size(23, 18);
             this.label120.TabIndex = 1;
             this.label120.Text = "월";
             this.label120.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4199,7 +4199,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month9.Location = new System.Drawing.Point(53, 6);
+            this.s_month9.Location = new System.Drawing.Point(56, 6);
             this.s_month9.Name = "s_month9";
             this.s_month9.Size = new System.Drawing.Size(110, 21);
             this.s_month9.TabIndex = 2;
@@ -4207,9 +4207,9 @@ namespace ObnoRia
             // 
             // label121
             // 
-            this.label121.Location = new System.Drawing.Point(169, 9);
+            this.label121.Location = new System.Drawing.Point(172, 9);
             this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(30, 18);
+            this.label121.Size = new System.Drawing.Size(36, 18);
             this.label121.TabIndex = 3;
             this.label121.Text = "일자";
             this.label121.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4217,16 +4217,16 @@ namespace ObnoRia
             // T_DAYODTE
             // 
             this.T_DAYODTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DAYODTE.Location = new System.Drawing.Point(199, 6);
+            this.T_DAYODTE.Location = new System.Drawing.Point(208, 6);
             this.T_DAYODTE.Name = "T_DAYODTE";
             this.T_DAYODTE.Size = new System.Drawing.Size(110, 21);
             this.T_DAYODTE.TabIndex = 4;
             // 
             // label122
             // 
-            this.label122.Location = new System.Drawing.Point(315, 9);
+            this.label122.Location = new System.Drawing.Point(324, 9);
             this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(20, 18);
+            this.label122.Size = new System.Drawing.Size(23, 18);
             this.label122.TabIndex = 5;
             this.label122.Text = "~";
             this.label122.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4234,16 +4234,16 @@ namespace ObnoRia
             // T_DAYODTE1
             // 
             this.T_DAYODTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DAYODTE1.Location = new System.Drawing.Point(335, 6);
+            this.T_DAYODTE1.Location = new System.Drawing.Point(347, 6);
             this.T_DAYODTE1.Name = "T_DAYODTE1";
             this.T_DAYODTE1.Size = new System.Drawing.Size(110, 21);
             this.T_DAYODTE1.TabIndex = 6;
             // 
             // label123
             // 
-            this.label123.Location = new System.Drawing.Point(451, 9);
+            this.label123.Location = new System.Drawing.Point(463, 9);
             this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(42, 18);
+            this.label123.Size = new System.Drawing.Size(49, 18);
             this.label123.TabIndex = 7;
             this.label123.Text = "접수사";
             this.label123.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4252,7 +4252,7 @@ namespace ObnoRia
             // 
             this.s_company9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company9.FormattingEnabled = true;
-            this.s_company9.Location = new System.Drawing.Point(493, 6);
+            this.s_company9.Location = new System.Drawing.Point(512, 6);
             this.s_company9.Name = "s_company9";
             this.s_company9.Size = new System.Drawing.Size(110, 21);
             this.s_company9.TabIndex = 8;
@@ -4261,7 +4261,7 @@ namespace ObnoRia
             // 
             // button29
             // 
-            this.button29.Location = new System.Drawing.Point(609, 6);
+            this.button29.Location = new System.Drawing.Point(628, 6);
             this.button29.Name = "button29";
             this.button29.Size = new System.Drawing.Size(70, 23);
             this.button29.TabIndex = 9;
@@ -4271,7 +4271,7 @@ namespace ObnoRia
             // 
             // button32
             // 
-            this.button32.Location = new System.Drawing.Point(685, 6);
+            this.button32.Location = new System.Drawing.Point(704, 6);
             this.button32.Name = "button32";
             this.button32.Size = new System.Drawing.Size(70, 23);
             this.button32.TabIndex = 10;
@@ -4281,7 +4281,7 @@ namespace ObnoRia
             // 
             // button31
             // 
-            this.button31.Location = new System.Drawing.Point(761, 6);
+            this.button31.Location = new System.Drawing.Point(780, 6);
             this.button31.Name = "button31";
             this.button31.Size = new System.Drawing.Size(70, 23);
             this.button31.TabIndex = 11;
@@ -4291,16 +4291,16 @@ namespace ObnoRia
             // 
             // label124
             // 
-            this.label124.Location = new System.Drawing.Point(837, 9);
+            this.label124.Location = new System.Drawing.Point(856, 9);
             this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(30, 18);
+            this.label124.Size = new System.Drawing.Size(36, 18);
             this.label124.TabIndex = 12;
             this.label124.Text = "합계";
             this.label124.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a1
             // 
-            this.a1.Location = new System.Drawing.Point(867, 6);
+            this.a1.Location = new System.Drawing.Point(892, 6);
             this.a1.Name = "a1";
             this.a1.Size = new System.Drawing.Size(90, 21);
             this.a1.TabIndex = 13;
@@ -4308,16 +4308,16 @@ namespace ObnoRia
             // 
             // label125
             // 
-            this.label125.Location = new System.Drawing.Point(963, 9);
+            this.label125.Location = new System.Drawing.Point(988, 9);
             this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(42, 18);
+            this.label125.Size = new System.Drawing.Size(49, 18);
             this.label125.TabIndex = 14;
             this.label125.Text = "출금1";
             this.label125.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a2
             // 
-            this.a2.Location = new System.Drawing.Point(1005, 6);
+            this.a2.Location = new System.Drawing.Point(1037, 6);
             this.a2.Name = "a2";
             this.a2.Size = new System.Drawing.Size(90, 21);
             this.a2.TabIndex = 15;
@@ -4327,14 +4327,14 @@ namespace ObnoRia
             // 
             this.label126.Location = new System.Drawing.Point(6, 37);
             this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(42, 18);
+            this.label126.Size = new System.Drawing.Size(49, 18);
             this.label126.TabIndex = 16;
             this.label126.Text = "출금2";
             this.label126.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a3
             // 
-            this.a3.Location = new System.Drawing.Point(48, 34);
+            this.a3.Location = new System.Drawing.Point(55, 34);
             this.a3.Name = "a3";
             this.a3.Size = new System.Drawing.Size(90, 21);
             this.a3.TabIndex = 17;
@@ -4342,16 +4342,16 @@ namespace ObnoRia
             // 
             // label127
             // 
-            this.label127.Location = new System.Drawing.Point(144, 37);
+            this.label127.Location = new System.Drawing.Point(151, 37);
             this.label127.Name = "label127";
-            this.label127.Size = new System.Drawing.Size(42, 18);
+            this.label127.Size = new System.Drawing.Size(49, 18);
             this.label127.TabIndex = 18;
             this.label127.Text = "출금3";
             this.label127.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a4
             // 
-            this.a4.Location = new System.Drawing.Point(186, 34);
+            this.a4.Location = new System.Drawing.Point(200, 34);
             this.a4.Name = "a4";
             this.a4.Size = new System.Drawing.Size(90, 21);
             this.a4.TabIndex = 19;
@@ -4359,16 +4359,16 @@ namespace ObnoRia
             // 
             // label128
             // 
-            this.label128.Location = new System.Drawing.Point(282, 37);
+            this.label128.Location = new System.Drawing.Point(296, 37);
             this.label128.Name = "label128";
-            this.label128.Size = new System.Drawing.Size(42, 18);
+            this.label128.Size = new System.Drawing.Size(49, 18);
             this.label128.TabIndex = 20;
             this.label128.Text = "출금4";
             this.label128.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a5
             // 
-            this.a5.Location = new System.Drawing.Point(324, 34);
+            this.a5.Location = new System.Drawing.Point(345, 34);
             this.a5.Name = "a5";
             this.a5.Size = new System.Drawing.Size(90, 21);
             this.a5.TabIndex = 21;
@@ -4376,16 +4376,16 @@ namespace ObnoRia
             // 
             // label129
             // 
-            this.label129.Location = new System.Drawing.Point(420, 37);
+            this.label129.Location = new System.Drawing.Point(441, 37);
             this.label129.Name = "label129";
-            this.label129.Size = new System.Drawing.Size(42, 18);
+            this.label129.Size = new System.Drawing.Size(49, 18);
             this.label129.TabIndex = 22;
             this.label129.Text = "출금5";
             this.label129.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a6
             // 
-            this.a6.Location = new System.Drawing.Point(462, 34);
+            this.a6.Location = new System.Drawing.Point(490, 34);
             this.a6.Name = "a6";
             this.a6.Size = new System.Drawing.Size(90, 21);
             this.a6.TabIndex = 23;
@@ -4393,16 +4393,16 @@ namespace ObnoRia
             // 
             // label130
             // 
-            this.label130.Location = new System.Drawing.Point(558, 37);
+            this.label130.Location = new System.Drawing.Point(586, 37);
             this.label130.Name = "label130";
-            this.label130.Size = new System.Drawing.Size(42, 18);
+            this.label130.Size = new System.Drawing.Size(49, 18);
             this.label130.TabIndex = 24;
             this.label130.Text = "출금6";
             this.label130.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a7
             // 
-            this.a7.Location = new System.Drawing.Point(600, 34);
+            this.a7.Location = new System.Drawing.Point(635, 34);
             this.a7.Name = "a7";
             this.a7.Size = new System.Drawing.Size(90, 21);
             this.a7.TabIndex = 25;
@@ -4431,7 +4431,7 @@ namespace ObnoRia
             // 
             this.label131.Location = new System.Drawing.Point(33, 9);
             this.label131.Name = "label131";
-            this.label131.Size = new System.Drawing.Size(20, 18);
+            this.label131.Size = new System.Drawing.Size(23, 18);
             this.label131.TabIndex = 1;
             this.label131.Text = "월";
             this.label131.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4453,7 +4453,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month10.Location = new System.Drawing.Point(53, 6);
+            this.s_month10.Location = new System.Drawing.Point(56, 6);
             this.s_month10.Name = "s_month10";
             this.s_month10.Size = new System.Drawing.Size(110, 21);
             this.s_month10.TabIndex = 2;
@@ -4461,9 +4461,9 @@ namespace ObnoRia
             // 
             // label132
             // 
-            this.label132.Location = new System.Drawing.Point(169, 9);
+            this.label132.Location = new System.Drawing.Point(172, 9);
             this.label132.Name = "label132";
-            this.label132.Size = new System.Drawing.Size(30, 18);
+            this.label132.Size = new System.Drawing.Size(36, 18);
             this.label132.TabIndex = 3;
             this.label132.Text = "일자";
             this.label132.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4471,16 +4471,16 @@ namespace ObnoRia
             // txtsdte1
             // 
             this.txtsdte1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.txtsdte1.Location = new System.Drawing.Point(199, 6);
+            this.txtsdte1.Location = new System.Drawing.Point(208, 6);
             this.txtsdte1.Name = "txtsdte1";
             this.txtsdte1.Size = new System.Drawing.Size(110, 21);
             this.txtsdte1.TabIndex = 4;
             // 
             // label133
             // 
-            this.label133.Location = new System.Drawing.Point(315, 9);
+            this.label133.Location = new System.Drawing.Point(324, 9);
             this.label133.Name = "label133";
-            this.label133.Size = new System.Drawing.Size(20, 18);
+            this.label133.Size = new System.Drawing.Size(23, 18);
             this.label133.TabIndex = 5;
             this.label133.Text = "~";
             this.label133.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4488,16 +4488,16 @@ namespace ObnoRia
             // txtsdte2
             // 
             this.txtsdte2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.txtsdte2.Location = new System.Drawing.Point(335, 6);
+            this.txtsdte2.Location = new System.Drawing.Point(347, 6);
             this.txtsdte2.Name = "txtsdte2";
             this.txtsdte2.Size = new System.Drawing.Size(110, 21);
             this.txtsdte2.TabIndex = 6;
             // 
             // label134
             // 
-            this.label134.Location = new System.Drawing.Point(451, 9);
+            this.label134.Location = new System.Drawing.Point(463, 9);
             this.label134.Name = "label134";
-            this.label134.Size = new System.Drawing.Size(42, 18);
+            this.label134.Size = new System.Drawing.Size(49, 18);
             this.label134.TabIndex = 7;
             this.label134.Text = "접수사";
             this.label134.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4506,7 +4506,7 @@ namespace ObnoRia
             // 
             this.s_company10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company10.FormattingEnabled = true;
-            this.s_company10.Location = new System.Drawing.Point(493, 6);
+            this.s_company10.Location = new System.Drawing.Point(512, 6);
             this.s_company10.Name = "s_company10";
             this.s_company10.Size = new System.Drawing.Size(110, 21);
             this.s_company10.TabIndex = 8;
@@ -4515,7 +4515,7 @@ namespace ObnoRia
             // 
             // button26
             // 
-            this.button26.Location = new System.Drawing.Point(609, 6);
+            this.button26.Location = new System.Drawing.Point(628, 6);
             this.button26.Name = "button26";
             this.button26.Size = new System.Drawing.Size(70, 23);
             this.button26.TabIndex = 9;
@@ -4525,23 +4525,23 @@ namespace ObnoRia
             // 
             // label135
             // 
-            this.label135.Location = new System.Drawing.Point(685, 9);
+            this.label135.Location = new System.Drawing.Point(704, 9);
             this.label135.Name = "label135";
-            this.label135.Size = new System.Drawing.Size(42, 18);
+            this.label135.Size = new System.Drawing.Size(49, 18);
             this.label135.TabIndex = 10;
             this.label135.Text = "상점명";
             this.label135.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox3
             // 
-            this.textBox3.Location = new System.Drawing.Point(727, 6);
+            this.textBox3.Location = new System.Drawing.Point(753, 6);
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new System.Drawing.Size(90, 21);
             this.textBox3.TabIndex = 11;
             // 
             // button34
             // 
-            this.button34.Location = new System.Drawing.Point(823, 6);
+            this.button34.Location = new System.Drawing.Point(849, 6);
             this.button34.Name = "button34";
             this.button34.Size = new System.Drawing.Size(70, 23);
             this.button34.TabIndex = 12;
@@ -4551,7 +4551,7 @@ namespace ObnoRia
             // 
             // button33
             // 
-            this.button33.Location = new System.Drawing.Point(899, 6);
+            this.button33.Location = new System.Drawing.Point(925, 6);
             this.button33.Name = "button33";
             this.button33.Size = new System.Drawing.Size(70, 23);
             this.button33.TabIndex = 13;
@@ -4561,16 +4561,16 @@ namespace ObnoRia
             // 
             // label136
             // 
-            this.label136.Location = new System.Drawing.Point(975, 9);
+            this.label136.Location = new System.Drawing.Point(1001, 9);
             this.label136.Name = "label136";
-            this.label136.Size = new System.Drawing.Size(30, 18);
+            this.label136.Size = new System.Drawing.Size(36, 18);
             this.label136.TabIndex = 14;
             this.label136.Text = "건수";
             this.label136.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamtkc1
             // 
-            this.txtamtkc1.Location = new System.Drawing.Point(1005, 6);
+            this.txtamtkc1.Location = new System.Drawing.Point(1037, 6);
             this.txtamtkc1.Name = "txtamtkc1";
             this.txtamtkc1.Size = new System.Drawing.Size(90, 21);
             this.txtamtkc1.TabIndex = 15;
@@ -4580,14 +4580,14 @@ namespace ObnoRia
             // 
             this.label137.Location = new System.Drawing.Point(6, 37);
             this.label137.Name = "label137";
-            this.label137.Size = new System.Drawing.Size(30, 18);
+            this.label137.Size = new System.Drawing.Size(36, 18);
             this.label137.TabIndex = 16;
             this.label137.Text = "메모";
             this.label137.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox17
             // 
-            this.textBox17.Location = new System.Drawing.Point(36, 34);
+            this.textBox17.Location = new System.Drawing.Point(42, 34);
             this.textBox17.Name = "textBox17";
             this.textBox17.Size = new System.Drawing.Size(90, 21);
             this.textBox17.TabIndex = 17;
@@ -4595,16 +4595,16 @@ namespace ObnoRia
             // 
             // label138
             // 
-            this.label138.Location = new System.Drawing.Point(132, 37);
+            this.label138.Location = new System.Drawing.Point(138, 37);
             this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(30, 18);
+            this.label138.Size = new System.Drawing.Size(36, 18);
             this.label138.TabIndex = 18;
             this.label138.Text = "요금";
             this.label138.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a1
             // 
-            this.t_a1.Location = new System.Drawing.Point(162, 34);
+            this.t_a1.Location = new System.Drawing.Point(174, 34);
             this.t_a1.Name = "t_a1";
             this.t_a1.Size = new System.Drawing.Size(90, 21);
             this.t_a1.TabIndex = 19;
@@ -4612,16 +4612,16 @@ namespace ObnoRia
             // 
             // label139
             // 
-            this.label139.Location = new System.Drawing.Point(258, 37);
+            this.label139.Location = new System.Drawing.Point(270, 37);
             this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(42, 18);
+            this.label139.Size = new System.Drawing.Size(49, 18);
             this.label139.TabIndex = 20;
             this.label139.Text = "수수료";
             this.label139.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a2
             // 
-            this.t_a2.Location = new System.Drawing.Point(300, 34);
+            this.t_a2.Location = new System.Drawing.Point(319, 34);
             this.t_a2.Name = "t_a2";
             this.t_a2.Size = new System.Drawing.Size(90, 21);
             this.t_a2.TabIndex = 21;
@@ -4629,16 +4629,16 @@ namespace ObnoRia
             // 
             // label140
             // 
-            this.label140.Location = new System.Drawing.Point(396, 37);
+            this.label140.Location = new System.Drawing.Point(415, 37);
             this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(30, 18);
+            this.label140.Size = new System.Drawing.Size(36, 18);
             this.label140.TabIndex = 22;
             this.label140.Text = "입금";
             this.label140.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a3
             // 
-            this.t_a3.Location = new System.Drawing.Point(426, 34);
+            this.t_a3.Location = new System.Drawing.Point(451, 34);
             this.t_a3.Name = "t_a3";
             this.t_a3.Size = new System.Drawing.Size(90, 21);
             this.t_a3.TabIndex = 23;
@@ -4646,16 +4646,16 @@ namespace ObnoRia
             // 
             // label141
             // 
-            this.label141.Location = new System.Drawing.Point(522, 37);
+            this.label141.Location = new System.Drawing.Point(547, 37);
             this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(30, 18);
+            this.label141.Size = new System.Drawing.Size(36, 18);
             this.label141.TabIndex = 24;
             this.label141.Text = "출금";
             this.label141.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a4
             // 
-            this.t_a4.Location = new System.Drawing.Point(552, 34);
+            this.t_a4.Location = new System.Drawing.Point(583, 34);
             this.t_a4.Name = "t_a4";
             this.t_a4.Size = new System.Drawing.Size(90, 21);
             this.t_a4.TabIndex = 25;
@@ -4663,16 +4663,16 @@ namespace ObnoRia
             // 
             // label142
             // 
-            this.label142.Location = new System.Drawing.Point(648, 37);
+            this.label142.Location = new System.Drawing.Point(679, 37);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(30, 18);
+            this.label142.Size = new System.Drawing.Size(36, 18);
             this.label142.TabIndex = 26;
             this.label142.Text = "잔액";
             this.label142.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a5
             // 
-            this.t_a5.Location = new System.Drawing.Point(678, 34);
+            this.t_a5.Location = new System.Drawing.Point(715, 34);
             this.t_a5.Name = "t_a5";
             this.t_a5.Size = new System.Drawing.Size(90, 21);
             this.t_a5.TabIndex = 27;
@@ -4711,7 +4711,7 @@ namespace ObnoRia
             // 
             this.label143.Location = new System.Drawing.Point(33, 9);
             this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(20, 18);
+            this.label143.Size = new System.Drawing.Size(23, 18);
             this.label143.TabIndex = 1;
             this.label143.Text = "월";
             this.label143.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4733,7 +4733,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month11.Location = new System.Drawing.Point(53, 6);
+            this.s_month11.Location = new System.Drawing.Point(56, 6);
             this.s_month11.Name = "s_month11";
             this.s_month11.Size = new System.Drawing.Size(110, 21);
             this.s_month11.TabIndex = 2;
@@ -4741,9 +4741,9 @@ namespace ObnoRia
             // 
             // label144
             // 
-            this.label144.Location = new System.Drawing.Point(169, 9);
+            this.label144.Location = new System.Drawing.Point(172, 9);
             this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(30, 18);
+            this.label144.Size = new System.Drawing.Size(36, 18);
             this.label144.TabIndex = 3;
             this.label144.Text = "일자";
             this.label144.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4751,16 +4751,16 @@ namespace ObnoRia
             // txtkdte1
             // 
             this.txtkdte1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.txtkdte1.Location = new System.Drawing.Point(199, 6);
+            this.txtkdte1.Location = new System.Drawing.Point(208, 6);
             this.txtkdte1.Name = "txtkdte1";
             this.txtkdte1.Size = new System.Drawing.Size(110, 21);
             this.txtkdte1.TabIndex = 4;
             // 
             // label145
             // 
-            this.label145.Location = new System.Drawing.Point(315, 9);
+            this.label145.Location = new System.Drawing.Point(324, 9);
             this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(20, 18);
+            this.label145.Size = new System.Drawing.Size(23, 18);
             this.label145.TabIndex = 5;
             this.label145.Text = "~";
             this.label145.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4768,16 +4768,16 @@ namespace ObnoRia
             // txtkdte2
             // 
             this.txtkdte2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.txtkdte2.Location = new System.Drawing.Point(335, 6);
+            this.txtkdte2.Location = new System.Drawing.Point(347, 6);
             this.txtkdte2.Name = "txtkdte2";
             this.txtkdte2.Size = new System.Drawing.Size(110, 21);
             this.txtkdte2.TabIndex = 6;
             // 
             // label146
             // 
-            this.label146.Location = new System.Drawing.Point(451, 9);
+            this.label146.Location = new System.Drawing.Point(463, 9);
             this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(42, 18);
+            this.label146.Size = new System.Drawing.Size(49, 18);
             this.label146.TabIndex = 7;
             this.label146.Text = "접수사";
             this.label146.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4786,7 +4786,7 @@ namespace ObnoRia
             // 
             this.s_company11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company11.FormattingEnabled = true;
-            this.s_company11.Location = new System.Drawing.Point(493, 6);
+            this.s_company11.Location = new System.Drawing.Point(512, 6);
             this.s_company11.Name = "s_company11";
             this.s_company11.Size = new System.Drawing.Size(110, 21);
             this.s_company11.TabIndex = 8;
@@ -4795,7 +4795,7 @@ namespace ObnoRia
             // 
             // button35
             // 
-            this.button35.Location = new System.Drawing.Point(609, 6);
+            this.button35.Location = new System.Drawing.Point(628, 6);
             this.button35.Name = "button35";
             this.button35.Size = new System.Drawing.Size(70, 23);
             this.button35.TabIndex = 9;
@@ -4805,9 +4805,9 @@ namespace ObnoRia
             // 
             // label147
             // 
-            this.label147.Location = new System.Drawing.Point(685, 9);
+            this.label147.Location = new System.Drawing.Point(704, 9);
             this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(30, 18);
+            this.label147.Size = new System.Drawing.Size(36, 18);
             this.label147.TabIndex = 10;
             this.label147.Text = "차종";
             this.label147.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4816,16 +4816,16 @@ namespace ObnoRia
             // 
             this.S_KISA_CARGUBUN1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_KISA_CARGUBUN1.FormattingEnabled = true;
-            this.S_KISA_CARGUBUN1.Location = new System.Drawing.Point(715, 6);
+            this.S_KISA_CARGUBUN1.Location = new System.Drawing.Point(740, 6);
             this.S_KISA_CARGUBUN1.Name = "S_KISA_CARGUBUN1";
             this.S_KISA_CARGUBUN1.Size = new System.Drawing.Size(110, 21);
             this.S_KISA_CARGUBUN1.TabIndex = 11;
             // 
             // label148
             // 
-            this.label148.Location = new System.Drawing.Point(831, 9);
+            this.label148.Location = new System.Drawing.Point(856, 9);
             this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(30, 18);
+            this.label148.Size = new System.Drawing.Size(36, 18);
             this.label148.TabIndex = 12;
             this.label148.Text = "상태";
             this.label148.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -4834,30 +4834,30 @@ namespace ObnoRia
             // 
             this.S_CUST_GB1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_CUST_GB1.FormattingEnabled = true;
-            this.S_CUST_GB1.Location = new System.Drawing.Point(861, 6);
+            this.S_CUST_GB1.Location = new System.Drawing.Point(892, 6);
             this.S_CUST_GB1.Name = "S_CUST_GB1";
             this.S_CUST_GB1.Size = new System.Drawing.Size(110, 21);
             this.S_CUST_GB1.TabIndex = 13;
             // 
             // label149
             // 
-            this.label149.Location = new System.Drawing.Point(977, 9);
+            this.label149.Location = new System.Drawing.Point(6, 37);
             this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(78, 18);
+            this.label149.Size = new System.Drawing.Size(88, 18);
             this.label149.TabIndex = 14;
             this.label149.Text = "기사명/번호";
             this.label149.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // s_kisa_nm11
             // 
-            this.s_kisa_nm11.Location = new System.Drawing.Point(1055, 6);
+            this.s_kisa_nm11.Location = new System.Drawing.Point(94, 34);
             this.s_kisa_nm11.Name = "s_kisa_nm11";
             this.s_kisa_nm11.Size = new System.Drawing.Size(90, 21);
             this.s_kisa_nm11.TabIndex = 15;
             // 
             // button38
             // 
-            this.button38.Location = new System.Drawing.Point(6, 34);
+            this.button38.Location = new System.Drawing.Point(190, 34);
             this.button38.Name = "button38";
             this.button38.Size = new System.Drawing.Size(70, 23);
             this.button38.TabIndex = 16;
@@ -4867,7 +4867,7 @@ namespace ObnoRia
             // 
             // button37
             // 
-            this.button37.Location = new System.Drawing.Point(82, 34);
+            this.button37.Location = new System.Drawing.Point(266, 34);
             this.button37.Name = "button37";
             this.button37.Size = new System.Drawing.Size(70, 23);
             this.button37.TabIndex = 17;
@@ -4877,32 +4877,32 @@ namespace ObnoRia
             // 
             // label150
             // 
-            this.label150.Location = new System.Drawing.Point(158, 37);
+            this.label150.Location = new System.Drawing.Point(342, 37);
             this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(66, 18);
+            this.label150.Size = new System.Drawing.Size(75, 18);
             this.label150.TabIndex = 18;
             this.label150.Text = "적립금합계";
             this.label150.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox21
             // 
-            this.textBox21.Location = new System.Drawing.Point(224, 34);
+            this.textBox21.Location = new System.Drawing.Point(417, 34);
             this.textBox21.Name = "textBox21";
             this.textBox21.Size = new System.Drawing.Size(90, 21);
             this.textBox21.TabIndex = 19;
             // 
             // label151
             // 
-            this.label151.Location = new System.Drawing.Point(320, 37);
+            this.label151.Location = new System.Drawing.Point(513, 37);
             this.label151.Name = "label151";
-            this.label151.Size = new System.Drawing.Size(30, 18);
+            this.label151.Size = new System.Drawing.Size(36, 18);
             this.label151.TabIndex = 20;
             this.label151.Text = "요금";
             this.label151.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b1
             // 
-            this.t_b1.Location = new System.Drawing.Point(350, 34);
+            this.t_b1.Location = new System.Drawing.Point(549, 34);
             this.t_b1.Name = "t_b1";
             this.t_b1.Size = new System.Drawing.Size(90, 21);
             this.t_b1.TabIndex = 21;
@@ -4910,16 +4910,16 @@ namespace ObnoRia
             // 
             // label152
             // 
-            this.label152.Location = new System.Drawing.Point(446, 37);
+            this.label152.Location = new System.Drawing.Point(645, 37);
             this.label152.Name = "label152";
-            this.label152.Size = new System.Drawing.Size(42, 18);
+            this.label152.Size = new System.Drawing.Size(49, 18);
             this.label152.TabIndex = 22;
             this.label152.Text = "수수료";
             this.label152.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b2
             // 
-            this.t_b2.Location = new System.Drawing.Point(488, 34);
+            this.t_b2.Location = new System.Drawing.Point(694, 34);
             this.t_b2.Name = "t_b2";
             this.t_b2.Size = new System.Drawing.Size(90, 21);
             this.t_b2.TabIndex = 23;
@@ -4927,16 +4927,16 @@ namespace ObnoRia
             // 
             // label153
             // 
-            this.label153.Location = new System.Drawing.Point(584, 37);
+            this.label153.Location = new System.Drawing.Point(790, 37);
             this.label153.Name = "label153";
-            this.label153.Size = new System.Drawing.Size(30, 18);
+            this.label153.Size = new System.Drawing.Size(36, 18);
             this.label153.TabIndex = 24;
             this.label153.Text = "입금";
             this.label153.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b3
             // 
-            this.t_b3.Location = new System.Drawing.Point(614, 34);
+            this.t_b3.Location = new System.Drawing.Point(826, 34);
             this.t_b3.Name = "t_b3";
             this.t_b3.Size = new System.Drawing.Size(90, 21);
             this.t_b3.TabIndex = 25;
@@ -4944,16 +4944,16 @@ namespace ObnoRia
             // 
             // label154
             // 
-            this.label154.Location = new System.Drawing.Point(710, 37);
+            this.label154.Location = new System.Drawing.Point(922, 37);
             this.label154.Name = "label154";
-            this.label154.Size = new System.Drawing.Size(30, 18);
+            this.label154.Size = new System.Drawing.Size(36, 18);
             this.label154.TabIndex = 26;
             this.label154.Text = "출금";
             this.label154.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b4
             // 
-            this.t_b4.Location = new System.Drawing.Point(740, 34);
+            this.t_b4.Location = new System.Drawing.Point(958, 34);
             this.t_b4.Name = "t_b4";
             this.t_b4.Size = new System.Drawing.Size(90, 21);
             this.t_b4.TabIndex = 27;
@@ -4961,16 +4961,16 @@ namespace ObnoRia
             // 
             // label155
             // 
-            this.label155.Location = new System.Drawing.Point(836, 37);
+            this.label155.Location = new System.Drawing.Point(6, 65);
             this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(30, 18);
+            this.label155.Size = new System.Drawing.Size(36, 18);
             this.label155.TabIndex = 28;
             this.label155.Text = "잔액";
             this.label155.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b5
             // 
-            this.t_b5.Location = new System.Drawing.Point(866, 34);
+            this.t_b5.Location = new System.Drawing.Point(42, 62);
             this.t_b5.Name = "t_b5";
             this.t_b5.Size = new System.Drawing.Size(90, 21);
             this.t_b5.TabIndex = 29;
@@ -4980,9 +4980,9 @@ namespace ObnoRia
             // 
             this.dataGridView19.AllowUserToAddRows = false;
             this.dataGridView19.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView19.Location = new System.Drawing.Point(6, 66);
+            this.dataGridView19.Location = new System.Drawing.Point(6, 94);
             this.dataGridView19.Name = "dataGridView19";
-            this.dataGridView19.Size = new System.Drawing.Size(300, 454);
+            this.dataGridView19.Size = new System.Drawing.Size(300, 426);
             this.dataGridView19.TabIndex = 30;
             this.dataGridView19.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView19_CellClick);
             // 
@@ -4990,9 +4990,9 @@ namespace ObnoRia
             // 
             this.dataGridView22.AllowUserToAddRows = false;
             this.dataGridView22.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView22.Location = new System.Drawing.Point(312, 66);
+            this.dataGridView22.Location = new System.Drawing.Point(312, 94);
             this.dataGridView22.Name = "dataGridView22";
-            this.dataGridView22.Size = new System.Drawing.Size(858, 454);
+            this.dataGridView22.Size = new System.Drawing.Size(858, 426);
             this.dataGridView22.TabIndex = 31;
             // 
             // imgCalendar12
@@ -5009,7 +5009,7 @@ namespace ObnoRia
             // 
             this.label156.Location = new System.Drawing.Point(33, 9);
             this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(20, 18);
+            this.label156.Size = new System.Drawing.Size(23, 18);
             this.label156.TabIndex = 1;
             this.label156.Text = "월";
             this.label156.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -5031,7 +5031,7 @@ namespace ObnoRia
             "10월",
             "11월",
             "12월"});
-            this.s_month12.Location = new System.Drawing.Point(53, 6);
+            this.s_month12.Location = new System.Drawing.Point(56, 6);
             this.s_month12.Name = "s_month12";
             this.s_month12.Size = new System.Drawing.Size(110, 21);
             this.s_month12.TabIndex = 2;
@@ -5039,9 +5039,9 @@ namespace ObnoRia
             // 
             // label157
             // 
-            this.label157.Location = new System.Drawing.Point(169, 9);
+            this.label157.Location = new System.Drawing.Point(172, 9);
             this.label157.Name = "label157";
-            this.label157.Size = new System.Drawing.Size(30, 18);
+            this.label157.Size = new System.Drawing.Size(36, 18);
             this.label157.TabIndex = 3;
             this.label157.Text = "일자";
             this.label157.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -5049,16 +5049,16 @@ namespace ObnoRia
             // txthdte1
             // 
             this.txthdte1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.txthdte1.Location = new System.Drawing.Point(199, 6);
+            this.txthdte1.Location = new System.Drawing.Point(208, 6);
             this.txthdte1.Name = "txthdte1";
             this.txthdte1.Size = new System.Drawing.Size(110, 21);
             this.txthdte1.TabIndex = 4;
             // 
             // label158
             // 
-            this.label158.Location = new System.Drawing.Point(315, 9);
+            this.label158.Location = new System.Drawing.Point(324, 9);
             this.label158.Name = "label158";
-            this.label158.Size = new System.Drawing.Size(20, 18);
+            this.label158.Size = new System.Drawing.Size(23, 18);
             this.label158.TabIndex = 5;
             this.label158.Text = "~";
             this.label158.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -5066,16 +5066,16 @@ namespace ObnoRia
             // txthdte2
             // 
             this.txthdte2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.txthdte2.Location = new System.Drawing.Point(335, 6);
+            this.txthdte2.Location = new System.Drawing.Point(347, 6);
             this.txthdte2.Name = "txthdte2";
             this.txthdte2.Size = new System.Drawing.Size(110, 21);
             this.txthdte2.TabIndex = 6;
             // 
             // label159
             // 
-            this.label159.Location = new System.Drawing.Point(451, 9);
+            this.label159.Location = new System.Drawing.Point(463, 9);
             this.label159.Name = "label159";
-            this.label159.Size = new System.Drawing.Size(42, 18);
+            this.label159.Size = new System.Drawing.Size(49, 18);
             this.label159.TabIndex = 7;
             this.label159.Text = "접수사";
             this.label159.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -5084,7 +5084,7 @@ namespace ObnoRia
             // 
             this.s_company12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company12.FormattingEnabled = true;
-            this.s_company12.Location = new System.Drawing.Point(493, 6);
+            this.s_company12.Location = new System.Drawing.Point(512, 6);
             this.s_company12.Name = "s_company12";
             this.s_company12.Size = new System.Drawing.Size(110, 21);
             this.s_company12.TabIndex = 8;
@@ -5093,7 +5093,7 @@ namespace ObnoRia
             // 
             // button39
             // 
-            this.button39.Location = new System.Drawing.Point(609, 6);
+            this.button39.Location = new System.Drawing.Point(628, 6);
             this.button39.Name = "button39";
             this.button39.Size = new System.Drawing.Size(70, 23);
             this.button39.TabIndex = 9;
@@ -5103,23 +5103,23 @@ namespace ObnoRia
             // 
             // label160
             // 
-            this.label160.Location = new System.Drawing.Point(685, 9);
+            this.label160.Location = new System.Drawing.Point(704, 9);
             this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(54, 18);
+            this.label160.Size = new System.Drawing.Size(62, 18);
             this.label160.TabIndex = 10;
             this.label160.Text = "회원사명";
             this.label160.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox23
             // 
-            this.textBox23.Location = new System.Drawing.Point(739, 6);
+            this.textBox23.Location = new System.Drawing.Point(766, 6);
             this.textBox23.Name = "textBox23";
             this.textBox23.Size = new System.Drawing.Size(90, 21);
             this.textBox23.TabIndex = 11;
             // 
             // button42
             // 
-            this.button42.Location = new System.Drawing.Point(835, 6);
+            this.button42.Location = new System.Drawing.Point(862, 6);
             this.button42.Name = "button42";
             this.button42.Size = new System.Drawing.Size(70, 23);
             this.button42.TabIndex = 12;
@@ -5129,7 +5129,7 @@ namespace ObnoRia
             // 
             // button41
             // 
-            this.button41.Location = new System.Drawing.Point(911, 6);
+            this.button41.Location = new System.Drawing.Point(938, 6);
             this.button41.Name = "button41";
             this.button41.Size = new System.Drawing.Size(70, 23);
             this.button41.TabIndex = 13;
@@ -5139,16 +5139,16 @@ namespace ObnoRia
             // 
             // label161
             // 
-            this.label161.Location = new System.Drawing.Point(987, 9);
+            this.label161.Location = new System.Drawing.Point(1014, 9);
             this.label161.Name = "label161";
-            this.label161.Size = new System.Drawing.Size(30, 18);
+            this.label161.Size = new System.Drawing.Size(36, 18);
             this.label161.TabIndex = 14;
             this.label161.Text = "요금";
             this.label161.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c1
             // 
-            this.t_c1.Location = new System.Drawing.Point(1017, 6);
+            this.t_c1.Location = new System.Drawing.Point(1050, 6);
             this.t_c1.Name = "t_c1";
             this.t_c1.Size = new System.Drawing.Size(90, 21);
             this.t_c1.TabIndex = 15;
@@ -5158,14 +5158,14 @@ namespace ObnoRia
             // 
             this.label162.Location = new System.Drawing.Point(6, 37);
             this.label162.Name = "label162";
-            this.label162.Size = new System.Drawing.Size(42, 18);
+            this.label162.Size = new System.Drawing.Size(49, 18);
             this.label162.TabIndex = 16;
             this.label162.Text = "수수료";
             this.label162.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c2
             // 
-            this.t_c2.Location = new System.Drawing.Point(48, 34);
+            this.t_c2.Location = new System.Drawing.Point(55, 34);
             this.t_c2.Name = "t_c2";
             this.t_c2.Size = new System.Drawing.Size(90, 21);
             this.t_c2.TabIndex = 17;
@@ -5173,16 +5173,16 @@ namespace ObnoRia
             // 
             // label163
             // 
-            this.label163.Location = new System.Drawing.Point(144, 37);
+            this.label163.Location = new System.Drawing.Point(151, 37);
             this.label163.Name = "label163";
-            this.label163.Size = new System.Drawing.Size(30, 18);
+            this.label163.Size = new System.Drawing.Size(36, 18);
             this.label163.TabIndex = 18;
             this.label163.Text = "입금";
             this.label163.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c3
             // 
-            this.t_c3.Location = new System.Drawing.Point(174, 34);
+            this.t_c3.Location = new System.Drawing.Point(187, 34);
             this.t_c3.Name = "t_c3";
             this.t_c3.Size = new System.Drawing.Size(90, 21);
             this.t_c3.TabIndex = 19;
@@ -5190,16 +5190,16 @@ namespace ObnoRia
             // 
             // label164
             // 
-            this.label164.Location = new System.Drawing.Point(270, 37);
+            this.label164.Location = new System.Drawing.Point(283, 37);
             this.label164.Name = "label164";
-            this.label164.Size = new System.Drawing.Size(30, 18);
+            this.label164.Size = new System.Drawing.Size(36, 18);
             this.label164.TabIndex = 20;
             this.label164.Text = "출금";
             this.label164.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c4
             // 
-            this.t_c4.Location = new System.Drawing.Point(300, 34);
+            this.t_c4.Location = new System.Drawing.Point(319, 34);
             this.t_c4.Name = "t_c4";
             this.t_c4.Size = new System.Drawing.Size(90, 21);
             this.t_c4.TabIndex = 21;
@@ -5207,16 +5207,16 @@ namespace ObnoRia
             // 
             // label165
             // 
-            this.label165.Location = new System.Drawing.Point(396, 37);
+            this.label165.Location = new System.Drawing.Point(415, 37);
             this.label165.Name = "label165";
-            this.label165.Size = new System.Drawing.Size(30, 18);
+            this.label165.Size = new System.Drawing.Size(36, 18);
             this.label165.TabIndex = 22;
             this.label165.Text = "잔액";
             this.label165.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c5
             // 
-            this.t_c5.Location = new System.Drawing.Point(426, 34);
+            this.t_c5.Location = new System.Drawing.Point(451, 34);
             this.t_c5.Name = "t_c5";
             this.t_c5.Size = new System.Drawing.Size(90, 21);
             this.t_c5.TabIndex = 23;
