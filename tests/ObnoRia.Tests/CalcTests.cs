@@ -216,6 +216,29 @@ namespace ObnoRia.Tests
             });
         }
 
+        [Theory]
+        [InlineData(3, 2)]
+        [InlineData(4, 1)]
+        [InlineData(6, 1)]
+        public void DepositViewsPickTheirKindOfMovement(int view, int rows)
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("입금지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                string order = OrderOf(CustomerWithOrder("입금고객" + bran, 10000, 5000));
+                Execute("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
+                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO) values (@p0, @p1, @p2, 5000, '2', '오더정산 입금'), (@p0, 0, @p2, 2000, '1', '지분수수료입금')", bran, order, Today);
+                FrmCalc calc = Open();
+
+                Tab(calc, "tabPage3");
+                Pick(calc, "s_company2", bran);
+                Ui.Find<ComboBox>(calc, "s_gbn1").SelectedIndex = view;
+                Ui.Click(calc, "cmdInq2");
+                Assert.Equal(rows, Ui.Find<DataGridView>(calc, "dataGridView3").Rows.Count);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
         [Fact]
         public void ReserveViewShowsTheBranchsReserveMovements()
         {
