@@ -175,7 +175,7 @@ AS
     where F_BRAN_CD = @bran_cd
 GO
 
--- == SECTION Settlement ========================================================================
+-- == Settlement ================================================================================
 
 ALTER TABLE N_KISA ADD F_KISA_CARGB varchar(2) NULL
 GO

@@ -18,7 +18,7 @@ INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('030', '2', N'접수자')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('030', '3', N'상담원')
 GO
 
--- == SECTION Settlement ========================================================================
+-- == Settlement ================================================================================
 
 -- 008 payment types, 024 car types, 004 driver/customer status, 016 order kinds, 022 order
 -- status, 023 run types, 025 goods, 009 order channels.
