@@ -48,7 +48,7 @@ namespace ObnoRia.Tests
         // A new active branch: returns its code.
         private static string Branch(string name)
         {
-            string code = "9" + new Random().Next(1000, 9999);
+            string code = "9" + ((Guid.NewGuid().GetHashCode() & 0x7fffffff) % 100000).ToString("D5");
             Execute("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", code, name);
             return code;
         }
@@ -58,11 +58,11 @@ namespace ObnoRia.Tests
             return Ui.Query("select max(F_SEQ) as seq from N_ORDER where F_CUSTOMER_SEQ = @p0", customer).Rows[0]["seq"].ToString();
         }
 
-        // An order's fee row (N_ORDER1) by driver 1 of the seed.
+        // An order's fee row (N_ORDER1) by the order's driver.
         private static void FeeRow(string order, string gbn, string etc2, int fee, int rate)
         {
-            Execute("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_CUST_MILEAGE, F_ORDER_GBN, F_BIGO) "
-                + "select F_SEQ, @p1, F_BRAN_CD, 1, F_ORDER_DTE, '1', @p2, '2', 'Y', '1', @p3, @p4, 0, 0, 0, '1', '' from N_ORDER where F_SEQ = @p0", order, gbn, etc2, fee, rate);
+            Execute("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_CUST_MILEAGE, F_ORDER_GBN, F_BIGO, F_REG_DTE) "
+                + "select F_SEQ, @p1, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, '1', @p2, '2', 'Y', '1', @p3, @p4, 0, 0, 0, '1', '', dateadd(hh, 12, F_ORDER_DTE) from N_ORDER where F_SEQ = @p0", order, gbn, etc2, fee, rate);
         }
 
         private static void Pick(FrmCalc calc, string combo, object value)
@@ -72,13 +72,13 @@ namespace ObnoRia.Tests
 
         private static string Today { get { return DateTime.Now.ToString("yyyyMMdd"); } }
 
-        // A customer with a completed order of today: returns the customer's seq.
+        // A customer with a completed order of today by the first driver: returns the customer's seq.
         private static string CustomerWithOrder(string name, int fee, int rate)
         {
             Execute("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_CLASS) values ('00001', @p0, @p1, '4')", name, "담당");
             string seq = Ui.Query("select max(F_SEQ) as seq from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0]["seq"].ToString();
             Execute("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_ETC1, F_ETC2, F_ETC4, F_CUST_COMPNM, F_CUST_PRS, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_ORDER_FEE, F_ORDER_TFEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_KISA_SEQ, F_ORDER_GBN, F_RECV_SEQ) "
-                + "values ('00001', '16', @p0, '0930', 1, @p1, '1', '02', '2', @p2, '담당', '역삼동', '서초동', @p3, 0, @p3, @p4, @p3, 1, '1', 1)", Today, seq, name, fee, rate);
+                + "values ('00001', '16', @p0, '0930', 1, @p1, '1', '02', '2', @p2, '담당', '역삼동', '서초동', @p3, 0, @p3, @p4, @p3, (select min(F_SEQ) from N_KISA), '1', 1)", Today, seq, name, fee, rate);
             return seq;
         }
 
@@ -139,10 +139,10 @@ namespace ObnoRia.Tests
             {
                 string name = "기사" + Guid.NewGuid().ToString("N").Substring(0, 6);
                 string kisa = Driver(name, 10000);
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 5000, @p1, '충전')", kisa, Today);
+                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('1', @p0, 5000, @p1, dateadd(hh, 12, @p1), '충전')", kisa, Today);
                 string cust = CustomerWithOrder("기사오더" + name, 15000, 3000);
-                Execute("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_GBN, F_BIGO) "
-                    + "select F_SEQ, 'Y', '00001', @p0, F_ORDER_DTE, '1', '02', '2', 'Y', '1', 15000, 3000, '1', '' from N_ORDER where F_CUSTOMER_SEQ = @p1", kisa, cust);
+                Execute("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_GBN, F_BIGO, F_REG_DTE) "
+                    + "select F_SEQ, 'Y', '00001', @p0, F_ORDER_DTE, '1', '02', '2', 'Y', '1', 15000, 3000, '1', '', dateadd(hh, 12, F_ORDER_DTE) from N_ORDER where F_CUSTOMER_SEQ = @p1", kisa, cust);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage2");
@@ -171,8 +171,9 @@ namespace ObnoRia.Tests
                 Tab(calc, "tabPage3");
                 Assert.True(Ui.Find<DateTimePicker>(calc, "T_CACDTE").Visible);
 
+                string kisa = Driver("정산기사" + Guid.NewGuid().ToString("N").Substring(0, 4), 50000);
                 Handle(calc, "cmdkisacac_Click");
-                Assert.NotEmpty(Ui.Query("select * from N_KISA_ACC where F_KISA_SEQ = 1 and F_CAC_DTE = @p0 and F_KISA_AMT = 50000", Today).Rows);
+                Assert.NotEmpty(Ui.Query("select * from N_KISA_ACC where F_KISA_SEQ = @p0 and F_CAC_DTE = @p1 and F_KISA_AMT = 50000", kisa, Today).Rows);
                 Ui.Find<DateTimePicker>(calc, "T_CACDTE").Value = new DateTime(2026, 3, 31);
                 Handle(calc, "cmdbrancac_Click");
                 Assert.NotEmpty(Ui.Query("select * from N_COMP_ACC where F_BRAN_CD = '00001' and F_CAC_DTE = '20260331'").Rows);
@@ -187,8 +188,8 @@ namespace ObnoRia.Tests
             {
                 string bran = Branch("원장지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
                 Execute("insert into N_COMP_ACC (F_CAC_DTE, F_BRAN_CD, F_BRAN_AMT) values (@p0, @p1, 100000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), bran);
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('3', @p0, 20000, @p1, '입금')", bran, Today);
-                Execute("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO) values (@p0, 5000, '출금')", bran);
+                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 20000, @p1, dateadd(hh, 12, @p1), '입금')", bran, Today);
+                Execute("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO, F_REG_DTE) values (@p0, 5000, '출금', dateadd(hh, 12, @p1))", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -227,7 +228,7 @@ namespace ObnoRia.Tests
                 string bran = Branch("입금지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
                 string order = OrderOf(CustomerWithOrder("입금고객" + bran, 10000, 5000));
                 Execute("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
-                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO) values (@p0, @p1, @p2, 5000, '2', '오더정산 입금'), (@p0, 0, @p2, 2000, '1', '지분수수료입금')", bran, order, Today);
+                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, @p1, @p2, 5000, '2', '오더정산 입금', dateadd(hh, 12, @p2)), (@p0, 0, @p2, 2000, '1', '지분수수료입금', dateadd(hh, 12, @p2))", bran, order, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -245,7 +246,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("적립지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('3', @p0, -7000, @p1, '환급')", bran, Today);
+                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, -7000, @p1, dateadd(hh, 12, @p1), '환급')", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -352,7 +353,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("일자지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO) values (@p0, 0, @p1, 1000, '1', '입금'), (@p0, 0, @p1, 2000, '2', '입금'), (@p0, 0, @p1, -3000, '1', '출금')", bran, Today);
+                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, 0, @p1, 1000, '1', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, 2000, '2', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, -3000, '1', '출금', dateadd(hh, 12, @p1))", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage10");
@@ -375,7 +376,7 @@ namespace ObnoRia.Tests
                 string name = "적립상점" + Guid.NewGuid().ToString("N").Substring(0, 6);
                 string store = CustomerWithOrder(name, 10000, 1000);
                 Execute("insert into N_CUSTOMER_ACC (F_CAC_DTE, F_SEQ, F_BRAN_AMT) values (@p0, @p1, 20000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), store);
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_DELVGBN, F_BIGO) values ('2', @p0, 10000, @p1, 'Y', '충전')", store, Today);
+                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_DELVGBN, F_BIGO) values ('2', @p0, 10000, @p1, dateadd(hh, 12, @p1), 'Y', '충전')", store, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage9");
@@ -461,7 +462,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('3', @p0, 6000, @p1, '입금'), ('3', @p0, 4000, @p1, '입금')", bran, Today);
+                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금')", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
