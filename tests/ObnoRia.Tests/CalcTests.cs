@@ -539,13 +539,16 @@ namespace ObnoRia.Tests
             });
         }
 
-        [Fact]
-        public void CallSharingBranchOpensWithOneAllEntry()
+        // A call-sharing agency (03, 1) sees "전체" once and its own branch; a call centre (04, 2) only its own.
+        [Theory]
+        [InlineData("03", "1", true)]
+        [InlineData("04", "2", false)]
+        public void BranchListsFollowTheLoginsBranchScope(string gb, string callgb, bool all)
         {
             Ui.Run(() =>
             {
-                string bran = Branch("공유지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("update N_COMPANY set F_BRAN_GB = '03', F_BRAN_CALLGB = '1' where F_BRAN_CD = @p0", bran);
+                string bran = Branch("범위지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Execute("update N_COMPANY set F_BRAN_GB = @p1, F_BRAN_CALLGB = @p2 where F_BRAN_CD = @p0", bran, gb, callgb);
                 Execute("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', '공유', '1')", bran, "id" + bran);
                 Ui.Login("id" + bran, "1234");
                 FrmCalc calc = new FrmCalc();
@@ -553,7 +556,7 @@ namespace ObnoRia.Tests
                 Ui.Pump();
 
                 ComboBox combo = Ui.Find<ComboBox>(calc, "s_company");
-                Assert.Equal(new[] { "", bran }, combo.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().Select(p => p.Key).ToArray());
+                Assert.Equal(all ? new[] { "", bran } : new[] { bran }, combo.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().Select(p => p.Key).ToArray());
                 Assert.Equal(bran, combo.SelectedValue);
                 Assert.False(Ui.Find<TabControl>(calc, "TabPAGES").TabPages.ContainsKey("tabPage4"));
             });
