@@ -77,8 +77,8 @@ namespace ObnoRia.Tests
         {
             Execute("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_CLASS) values ('00001', @p0, @p1, '4')", name, "담당");
             string seq = Ui.Query("select max(F_SEQ) as seq from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0]["seq"].ToString();
-            Execute("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_ETC1, F_ETC2, F_ETC4, F_CUST_COMPNM, F_CUST_PRS, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_ORDER_FEE, F_ORDER_TFEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_KISA_SEQ, F_ORDER_GBN, F_RECV_SEQ) "
-                + "values ('00001', '16', @p0, '0930', 1, @p1, '1', '02', '2', @p2, '담당', '역삼동', '서초동', @p3, 0, @p3, @p4, @p3, (select min(F_SEQ) from N_KISA), '1', 1)", Today, seq, name, fee, rate);
+            Execute("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_ETC1, F_ETC2, F_ETC4, F_CUST_COMPNM, F_CUST_PRS, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_ORDER_FEE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_ORDER_DISFEE, F_ORDER_CARDFEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_KISA_SEQ, F_ORDER_GBN, F_RECV_SEQ) "
+                + "values ('00001', '16', @p0, '0930', 1, @p1, '1', '02', '2', @p2, '담당', '역삼동', '서초동', @p3, 0, 0, 0, 0, @p3, @p4, @p3, (select min(F_SEQ) from N_KISA), '1', 1)", Today, seq, name, fee, rate);
             return seq;
         }
 
