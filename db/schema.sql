@@ -175,37 +175,546 @@ AS
     where F_BRAN_CD = @bran_cd
 GO
 
--- == Settlement ================================================================================
+-- == Order popup ===============================================================================
 
-ALTER TABLE N_KISA ADD F_KISA_CARGB varchar(2) NULL
-GO
-ALTER TABLE N_KISA ADD F_KISA_STATUS varchar(2) NULL
-GO
-ALTER TABLE N_KISA ADD F_KISA_AMT numeric(18,0) NULL
-GO
-ALTER TABLE N_KISA ADD F_KISA_AMT1 numeric(18,0) NULL
-GO
-ALTER TABLE N_COMPANY ADD F_BRAN_HPNO varchar(20) NULL
+-- N_ORDER: until the order screen's section lands
+CREATE TABLE N_ORDER (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    CARD_NUM varchar(50) NULL,
+    CARD_NUM1 varchar(50) NULL,
+    F_BLD nvarchar(200) NULL,
+    F_BRAN_CD varchar(50) NULL,
+    F_BUNGI varchar(50) NULL,
+    F_CARDAMT numeric(18,0) NULL,
+    F_CREDIT varchar(50) NULL,
+    F_CUSTOMER_SEQ varchar(50) NULL,
+    F_CUSTOMER_SEQ1 varchar(50) NULL,
+    F_CUSTOMER_SEQ2 varchar(50) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_ADDR1 nvarchar(200) NULL,
+    F_CUST_ADDR1_DETAIL nvarchar(200) NULL,
+    F_CUST_ADDR2 nvarchar(200) NULL,
+    F_CUST_ADDR2_DETAIL nvarchar(200) NULL,
+    F_CUST_ADDRDONG nvarchar(200) NULL,
+    F_CUST_ADDRDONG1 nvarchar(200) NULL,
+    F_CUST_ADDRDONG2 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM2 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O1 nvarchar(200) NULL,
+    F_CUST_ADDRDONGNM_O2 nvarchar(200) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL,
+    F_CUST_B_GBN varchar(50) NULL,
+    F_CUST_COMPNM nvarchar(200) NULL,
+    F_CUST_COMPNM1 nvarchar(200) NULL,
+    F_CUST_COMPNM2 nvarchar(200) NULL,
+    F_CUST_DEPT nvarchar(200) NULL,
+    F_CUST_DEPT1 nvarchar(200) NULL,
+    F_CUST_DEPT2 nvarchar(200) NULL,
+    F_CUST_E_GBN varchar(50) NULL,
+    F_CUST_FARE numeric(18,0) NULL,
+    F_CUST_HPNO varchar(50) NULL,
+    F_CUST_HPNO1 varchar(50) NULL,
+    F_CUST_HPNO2 varchar(50) NULL,
+    F_CUST_MILEAGE numeric(18,0) NULL,
+    F_CUST_POSTNO varchar(50) NULL,
+    F_CUST_POSTNO1 varchar(50) NULL,
+    F_CUST_POSTNO2 varchar(50) NULL,
+    F_CUST_PRS nvarchar(200) NULL,
+    F_CUST_PRS1 nvarchar(200) NULL,
+    F_CUST_PRS2 nvarchar(200) NULL,
+    F_CUST_TELNO varchar(50) NULL,
+    F_CUST_TELNO1 varchar(50) NULL,
+    F_CUST_TELNO2 varchar(50) NULL,
+    F_CUST_YAKDO nvarchar(200) NULL,
+    F_CUST_YAKDO1 nvarchar(200) NULL,
+    F_CUST_YAKDO2 nvarchar(200) NULL,
+    F_DAY_SEQ varchar(50) NULL,
+    F_DELV_GBN varchar(50) NULL,
+    F_DISTANCE varchar(50) NULL,
+    F_DISTANCEK varchar(50) NULL,
+    F_DONGHO varchar(50) NULL,
+    F_END_TIME varchar(4) NULL,
+    F_ETC1 varchar(50) NULL,
+    F_ETC2 varchar(50) NULL,
+    F_ETC3 varchar(50) NULL,
+    F_ETC4 varchar(50) NULL,
+    F_FOOD_AMT numeric(18,0) NULL,
+    F_FOOD_NM nvarchar(200) NULL,
+    F_FOOD_PRICE numeric(18,0) NULL,
+    F_INPUTDTE datetime NULL,
+    F_KISA_FEE numeric(18,0) NULL,
+    F_KISA_GROUPCD varchar(50) NULL,
+    F_KISA_SEQ varchar(50) NULL,
+    F_KISA_TAXYN1 varchar(50) NULL,
+    F_LAT varchar(50) NULL,
+    F_LNG varchar(50) NULL,
+    F_ORDER_ADDFEE numeric(18,0) NULL,
+    F_ORDER_BARCODE varchar(50) NULL,
+    F_ORDER_BIGO nvarchar(200) NULL,
+    F_ORDER_BUNGI varchar(50) NULL,
+    F_ORDER_BUNGI1 varchar(50) NULL,
+    F_ORDER_BUNGI2 varchar(50) NULL,
+    F_ORDER_CARDFEE numeric(18,0) NULL,
+    F_ORDER_DELV varchar(50) NULL,
+    F_ORDER_DISFEE numeric(18,0) NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_ORDER_FEE numeric(18,0) NULL,
+    F_ORDER_FEETYPE varchar(50) NULL,
+    F_ORDER_GBN varchar(50) NULL,
+    F_ORDER_HALFEE numeric(18,0) NULL,
+    F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_RSVCHK varchar(50) NULL,
+    F_ORDER_RSVDTE varchar(8) NULL,
+    F_ORDER_RSVMINUTE varchar(50) NULL,
+    F_ORDER_RSVTIME varchar(4) NULL,
+    F_ORDER_TFEE numeric(18,0) NULL,
+    F_ORDER_TIME varchar(4) NULL,
+    F_ORDER_TONGB varchar(50) NULL,
+    F_ORDER_TOTFEE numeric(18,0) NULL,
+    F_PICK_TIME varchar(4) NULL,
+    F_RECV_NM1 nvarchar(200) NULL,
+    F_RECV_SEQ varchar(50) NULL,
+    F_RECV_SEQ1 varchar(50) NULL,
+    F_REGDTE datetime NULL,
+    F_REQ_TIME varchar(4) NULL,
+    F_SELECT_TIME varchar(4) NULL,
+    F_SIGN varchar(50) NULL,
+    F_STATUS varchar(50) NULL,
+    G_LAT varchar(50) NULL,
+    G_LNG varchar(50) NULL,
+    OK_NUM varchar(50) NULL,
+    OK_NUM1 varchar(50) NULL,
+    O_BRAN_CD varchar(50) NULL
+)
 GO
 
--- Customers and stores (F_CUST_CLASS '4' = store; F_CUST_AUTH '01' = department head).
+-- N_CUSTOMER: until the customers' section lands
 CREATE TABLE N_CUSTOMER (
     F_SEQ int IDENTITY(1,1) PRIMARY KEY,
     F_BRAN_CD varchar(10) NULL,
-    F_CUST_CD varchar(20) NULL,
     F_CUST_COMPNM nvarchar(100) NULL,
-    F_CUST_COMPNO varchar(20) NULL,
-    F_CUST_DEPT nvarchar(100) NULL,
     F_CUST_PRS nvarchar(50) NULL,
+    F_CUST_DEPT nvarchar(50) NULL,
     F_CUST_HPNO varchar(20) NULL,
     F_CUST_TELNO varchar(20) NULL,
-    F_CUST_ADDRDONGNM nvarchar(100) NULL,
-    F_CUST_CLASS varchar(2) NULL,
-    F_CUST_AUTH varchar(2) NULL,
+    F_CUST_ADDRDONG varchar(20) NULL,
+    F_CUST_ADDRDONGNM nvarchar(50) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(50) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL,
+    F_CUST_YAKDO nvarchar(200) NULL,
+    F_CUST_POSTNO varchar(10) NULL,
+    F_CUST_BUNGI nvarchar(50) NULL,
+    F_CUST_BIGO nvarchar(200) NULL,
+    F_CUST_COUPON numeric(18,0) NULL,
+    F_CUST_COUPON_STD numeric(18,0) NULL,
+    F_CUST_B_GBN varchar(1) NULL,
+    F_CUST_E_GBN varchar(1) NULL,
+    F_CUST_AMT numeric(18,0) NULL,
     F_PAY_GBN varchar(2) NULL,
-    F_CUST_AMT numeric(18,0) NULL DEFAULT 0,
-    F_CUST_AMT1 numeric(18,0) NULL DEFAULT 0
+    F_REQ_TIME varchar(2) NULL,
+    F_ADJUST_AMT numeric(18,0) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_DELYN varchar(1) NULL
 )
+GO
+
+-- N_CUSTOMER_DTS: until the customers' section lands (a store's distance fares)
+CREATE TABLE N_CUSTOMER_DTS (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+-- n_addr_code_2, n_area_code: until the main window's section lands (dong addresses, a branch's areas)
+CREATE TABLE n_addr_code_2 (
+    f_buildingbun varchar(30) NULL,
+    f_dong_name nvarchar(50) NULL,
+    f_addr_name_2 nvarchar(200) NULL,
+    f_zip_code varchar(10) NULL,
+    f_area_cd varchar(10) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL,
+    f_test varchar(10) NULL
+)
+GO
+
+CREATE TABLE n_area_code (
+    f_bran_cd varchar(10) NULL,
+    f_area_cd varchar(10) NULL,
+    f_seq int NULL
+)
+GO
+
+-- N_BRAN_dts, N_BRAN_AMTMILE: until the main window's section lands (FrmDistancefare's distance and amount bands)
+CREATE TABLE N_BRAN_dts (
+    seq int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_ETC1 varchar(10) NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_AMTMILE (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_S_AMT numeric(18,0) NULL,
+    F_E_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+-- == Member companies ==========================================================================
+
+-- The member editor's fields (FrmCompany, frmcomp): contact, address, accounts, tax-invoice data,
+-- options and fees. Amounts are numeric; codes, flags and yyyyMMdd dates are text.
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ID varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_PWD varchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_HPNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_TELNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_FAXNO varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_EMAIL varchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_HOMEPAGE varchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONG varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONGNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDRDONGNM1 nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_POSTNO varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDR nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_ADDR_DETAIL nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_YAKDO nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_BIGO nvarchar(500) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MEMO nvarchar(1000) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_BANKCD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO_NAME nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO1 varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_BANKCD1 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_DEPNO_NAME1 nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_OUTMONEYGB varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MANAGEGB varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_FEE varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CALL_CD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CALL_FEE varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_FEEOPT varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_KONGYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_CARDGB varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_DOMAIN_CD varchar(20) NULL
+ALTER TABLE N_COMPANY ADD F_PRGDTE varchar(8) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_DEPNM nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNM nvarchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_ADDR nvarchar(200) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_BANKCD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_DEPNO varchar(30) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_DEPNO_NAME nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNO varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNO1 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_COMPNO2 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_CORPNO varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_CORPNO1 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_CORPNO2 varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_UPT nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_TAXBRAN_MOK nvarchar(50) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER1 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER2 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER3 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER4 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER5 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER6 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER7 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER8 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER9 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_BRAN_MORDER10 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_DELV_FEE numeric(18,0) NULL
+ALTER TABLE N_COMPANY ADD F_KISA_CANCELYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_KISA_CANCELYN1 varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_KISA_CARDYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_TOTAL_FEE numeric(18,0) NULL
+ALTER TABLE N_COMPANY ADD F_TOTAL_FEEW varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_FEE numeric(18,0) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_FEEW varchar(2) NULL
+ALTER TABLE N_COMPANY ADD F_KISACENTERCD varchar(10) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_MAMTYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_DEPNO_YN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_CUSTOMER_LIMITAMT numeric(18,0) NULL DEFAULT 0
+ALTER TABLE N_COMPANY ADD F_STORE_AREA nvarchar(100) NULL
+ALTER TABLE N_COMPANY ADD F_LOGIN_YN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_ORDERYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_IDLOGIN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_STORE_VIEW varchar(1) NULL
+ALTER TABLE N_COMPANY ADD F_STORECAC_VIEWYN varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_compv varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_custv varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_kisav varchar(1) NULL
+ALTER TABLE N_COMPANY ADD f_kisa_outchkyn varchar(1) NULL
+GO
+
+CREATE TABLE N_BANK (
+    f_bankcd varchar(10) NOT NULL PRIMARY KEY,
+    f_banknm nvarchar(50) NULL
+)
+GO
+
+-- A branch's sales areas (addresses it serves).
+CREATE TABLE N_COMPANY_AREA (
+    f_bran_cd varchar(10) NOT NULL,
+    f_addr_code varchar(30) NOT NULL,
+    f_dong_name nvarchar(100) NULL
+)
+GO
+
+-- A member company's withdrawal requests and their fees.
+CREATE TABLE N_COMPANYAMT_OUT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(100) NULL,
+    F_YN varchar(1) NULL
+)
+GO
+
+-- Withdrawals waiting to be paid out: F_GBN 'C' = member company (F_SEQ its code).
+CREATE TABLE N_KISAAMT_OUT_W (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_GBN varchar(1) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
+GO
+
+CREATE FUNCTION dbo.FN_BANKNM(@bankcd varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select f_banknm from N_BANK where f_bankcd = @bankcd) END
+GO
+
+CREATE FUNCTION dbo.FN_BRANNM(@brancd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @brancd) END
+GO
+
+-- 01012345678 -> 010-1234-5678, 0212345678 -> 02-1234-5678; other text as it is.
+CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@hpno) = 11 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 4) + '-' + substring(@hpno, 8, 4) when len(@hpno) = 10 and substring(@hpno, 1, 2) = '02' then substring(@hpno, 1, 2) + '-' + substring(@hpno, 3, 4) + '-' + substring(@hpno, 7, 4) when len(@hpno) = 10 then substring(@hpno, 1, 3) + '-' + substring(@hpno, 4, 3) + '-' + substring(@hpno, 7, 4) else @hpno end) END
+GO
+
+-- yyyyMMdd -> yyyy-MM-dd.
+CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select case when len(@dte) = 8 then substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2) else @dte end) END
+GO
+
+-- Driver-limit sync: every member company takes the head office's driver reserve limit.
+CREATE PROCEDURE pr_kisalimit_equal
+AS
+    update N_COMPANY set F_SAVE_KISAAMT = (select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = '00001')
+    where F_BRAN_CD <> '00001'
+GO
+
+-- The members a branch may transfer reserve to: itself and the members under it (N_COMPANY_DP).
+CREATE PROCEDURE pr_call_bran
+    @bran_cd varchar(10)
+AS
+    select F_BRAN_CD, F_BRAN_COMPNM, F_REGDTE from N_COMPANY where F_BRAN_CD = @bran_cd
+    union all
+    select b.F_BRAN_CD, b.F_BRAN_COMPNM, b.F_REGDTE from N_COMPANY_DP a join N_COMPANY b on a.F_BRAN_BDCD = b.F_BRAN_CD
+    where a.F_BRAN_DPCD = @bran_cd
+    order by 3
+GO
+
+-- == Drivers =====================================================================================
+
+-- Driver (기사) details the driver screen (FrmKisa) reads and saves. Dates are 'yyyyMMdd' text;
+-- rates are fractions (0.03 = 3 %); F_KISA_STATUS is N_CODE group 004 ('8' 퇴사), F_DELYN group 012.
+ALTER TABLE N_KISA ADD F_KISA_ID varchar(30) NULL, F_KISA_PWD varchar(50) NULL, F_KISA_HPNO1 varchar(20) NULL,
+    F_KISA_TELNO varchar(20) NULL, F_KISA_TELNO1 varchar(20) NULL, F_KISA_JUMIN1 varchar(20) NULL, F_KISA_JUMIN2 varchar(20) NULL,
+    F_KISA_GROUP nvarchar(50) NULL, F_KISA_DRVGB varchar(10) NULL, F_KISA_JOBGB varchar(10) NULL, F_KISA_CARGB varchar(10) NULL,
+    F_KISA_JOBTYPE varchar(10) NULL, F_KISA_POSTNO varchar(10) NULL, F_KISA_ADDR nvarchar(200) NULL, F_KISA_ADDRDONG varchar(20) NULL,
+    F_KISA_ADDRDONGNM nvarchar(100) NULL, F_KISA_ADDRDONGNM1 nvarchar(100) NULL, F_KISA_BIGO nvarchar(500) NULL,
+    F_KISA_DEPNO varchar(30) NULL, F_KISA_DEPNONM nvarchar(50) NULL, F_KISA_BANKCD varchar(10) NULL, F_KISA_BANKCD1 varchar(10) NULL,
+    F_KISA_DEPNO_NAME1 nvarchar(50) NULL, F_KISA_FEE numeric(18,0) NULL DEFAULT 0, F_KISA_OUTREQ varchar(10) NULL, F_KISA_KDEPNO varchar(30) NULL,
+    F_KISA_AMT numeric(18,0) NULL DEFAULT 0, F_KISA_AMT1 numeric(18,0) NULL DEFAULT 0, F_KISA_MEMO nvarchar(500) NULL,
+    F_KISA_RETIREDTE varchar(8) NULL, F_KISA_STOPDTE varchar(8) NULL, F_KISA_IPSADTE varchar(8) NULL, F_KISA_CARNUM nvarchar(20) NULL,
+    F_KISA_DEGREE varchar(10) NULL, F_KISA_INS varchar(10) NULL, F_KISA_SHINCARD varchar(30) NULL, F_KISA_STOPCD varchar(10) NULL,
+    F_KISA_JUNGGP varchar(10) NULL, F_KISA_DAYAMT numeric(18,0) NULL DEFAULT 0, F_KISA_DAYAMT1 varchar(20) NULL, F_KISA_DAYEND varchar(8) NULL,
+    F_KISA_DAYEND1 varchar(20) NULL, F_KISA_ADDAMT numeric(18,0) NULL, F_KISA_ADDAMT1 varchar(20) NULL, F_KISA_ADDEND varchar(8) NULL,
+    F_KISA_ADDEND1 varchar(20) NULL, F_KISA_SEX varchar(10) NULL, F_KISA_CERTI varchar(1) NULL, F_KISA_STATUS varchar(10) NULL,
+    F_KISA_KFEE numeric(18,4) NULL, F_KISA_JFEE numeric(18,4) NULL, F_KISA_JFEE1 numeric(18,4) NULL, F_KISA_JFEEYN varchar(1) NULL,
+    F_KISA_JFEEFLUS numeric(18,4) NULL, F_KISA_JFEEFLUSA numeric(18,0) NULL, F_KISA_KMIN varchar(10) NULL, F_KISA_KCNT varchar(10) NULL,
+    F_KISA_JMIN varchar(10) NULL, F_KISA_JCNT varchar(10) NULL, F_KISA_ORDER1 varchar(1) NULL, F_KISA_ORDER2 varchar(1) NULL,
+    F_KISA_ORDER3 varchar(1) NULL, F_KISA_ORDER4 varchar(1) NULL, F_KISA_ORDER5 varchar(1) NULL, F_KISA_ORDER6 varchar(1) NULL,
+    F_KISA_ORDER7 varchar(1) NULL, F_KISA_ORDER8 varchar(1) NULL, F_KISA_ORDER9 varchar(1) NULL, F_KISA_ORDER10 varchar(1) NULL,
+    F_KISA_ORDER11 varchar(1) NULL, F_KISA_ORDER12 varchar(1) NULL, F_KISA_MFEE numeric(18,0) NULL DEFAULT 0, F_KISA_INSDTE varchar(8) NULL,
+    F_KISA_CONTENTDTE varchar(8) NULL, F_KISA_ORDERYN varchar(1) NULL, F_KISA_SCORE varchar(10) NULL, F_KISA_TAXYN varchar(1) NULL,
+    F_KISA_TAXYN1 varchar(1) NULL, F_KISA_TAXYN2 varchar(1) NULL, F_KISA_LIMITAMT numeric(18,0) NULL, F_KISA_BADYN varchar(1) NULL,
+    F_DELYN varchar(10) NULL, F_REGDTE datetime NULL DEFAULT getdate(), F_ONE varchar(1) NULL, F_ONE1 varchar(1) NULL, F_ONE2 varchar(1) NULL,
+    f_stime1 varchar(10) NULL, f_etime1 varchar(10) NULL, f_cnt1 varchar(10) NULL, f_stime2 varchar(10) NULL, f_etime2 varchar(10) NULL,
+    f_cnt2 varchar(10) NULL, F_DAY_CANCELCNT varchar(10) NULL, F_CANCEL_TIMEF varchar(10) NULL, F_CANCEL_TIMEE varchar(10) NULL,
+    F_CANCEL_CNT varchar(10) NULL, F_CANCEL_TIMEF1 varchar(10) NULL, F_CANCEL_TIMEE1 varchar(10) NULL, F_CANCEL_CNT1 varchar(10) NULL,
+    F_CANCEL_TIMEF2 varchar(10) NULL, F_CANCEL_TIMEE2 varchar(10) NULL, F_CANCEL_CNT2 varchar(10) NULL, F_MINUS_DTE varchar(8) NULL,
+    F_PAY_UPNO varchar(1) NULL, F_ORDERLIMT_TIMEF varchar(10) NULL, F_ORDERLIMT_TIMEE varchar(10) NULL, F_ORDERLIMT_TIMEF1 varchar(10) NULL,
+    F_ORDERLIMT_TIMEE1 varchar(10) NULL, F_GPSON varchar(1) NULL
+GO
+
+-- Service areas of a driver.
+CREATE TABLE N_KISA_SIGU (
+    F_SEQ int NOT NULL,
+    F_ADDR_NAME_2 nvarchar(50) NULL
+)
+GO
+
+-- Reserve (적립금) moves: F_GBN '1' a driver's (F_SEQ = driver seq), '3' a member company's (F_SEQ = branch code).
+CREATE TABLE N_ALLOWANCE (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_GBN varchar(1) NULL,
+    F_SEQ varchar(10) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_REGDTE varchar(8) NULL,
+    f_reg_dte datetime NULL DEFAULT getdate(),
+    F_RECVSEQ varchar(10) NULL,
+    F_RECVNM nvarchar(50) NULL,
+    f_delvgbn varchar(2) NULL,
+    F_VAT numeric(18,0) NULL,
+    F_FEE numeric(18,0) NULL,
+    F_SAMT numeric(18,0) NULL,
+    F_TAX numeric(18,0) NULL,
+    F_TAX1 numeric(18,0) NULL,
+    F_CURAMT numeric(18,0) NULL
+)
+GO
+
+-- Memo changes of a reserve move.
+CREATE TABLE N_ALLOWANCE_HIS (
+    F_HSEQ int IDENTITY(1,1) PRIMARY KEY,
+    SEQ varchar(10) NULL,
+    F_RECVSEQ varchar(10) NULL,
+    F_RECVNM nvarchar(50) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Virtual-account pools, one per head office; F_SEQ is the driver holding the account ('' = free).
+CREATE TABLE N_DEPNOW (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+CREATE TABLE N_DEPNOW1 (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+CREATE TABLE N_DEPNO (
+    F_DEPNO varchar(30) NOT NULL PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_GBN varchar(2) NULL
+)
+GO
+
+-- A branch's money history (extra fees and daily deductions of its drivers among them).
+CREATE TABLE N_BRAN_AMTHIS (
+    F_HSEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_BIGO nvarchar(500) NULL,
+    F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    f_reg_dte datetime NULL DEFAULT getdate()
+)
+GO
+
+-- Adjustment-fee shares: driver F_SEQ gives driver S_SEQ an amount and a fee.
+CREATE TABLE N_KISA_GIVEAMT (
+    F_SEQ int NOT NULL,
+    S_SEQ int NOT NULL,
+    F_ADDAMT numeric(18,0) NULL,
+    F_FEE numeric(18,0) NULL
+)
+GO
+
+-- Driver attendance: one row per driver and day.
+CREATE TABLE N_KISA_INOUT (
+    F_HSEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_KISA_SEQ int NOT NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_INOUT_DTE varchar(8) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+-- Virtual accounts: the driver takes the lowest free account of the pool; the account comes back as F_CUST_DEPNO1.
+CREATE PROCEDURE pr_kisa_kdepnow
+    @kisa_seq varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = @kisa_seq, F_GBN = 'K'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW where isnull(F_SEQ, '') = '')
+      and not exists (select 1 from N_DEPNOW where F_SEQ = @kisa_seq)
+    update N_KISA set F_KISA_KDEPNO = (select min(F_DEPNO) from N_DEPNOW where F_SEQ = @kisa_seq)
+    where F_SEQ = @kisa_seq and exists (select 1 from N_DEPNOW where F_SEQ = @kisa_seq)
+    select F_DEPNO as F_CUST_DEPNO1 from N_DEPNOW where F_SEQ = @kisa_seq
+GO
+
+CREATE PROCEDURE pr_kisa_kdepnow1
+    @kisa_seq varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = @kisa_seq, F_GBN = 'K'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW1 where isnull(F_SEQ, '') = '')
+      and not exists (select 1 from N_DEPNOW1 where F_SEQ = @kisa_seq)
+    update N_KISA set F_KISA_KDEPNO = (select min(F_DEPNO) from N_DEPNOW1 where F_SEQ = @kisa_seq)
+    where F_SEQ = @kisa_seq and exists (select 1 from N_DEPNOW1 where F_SEQ = @kisa_seq)
+    select F_DEPNO as F_CUST_DEPNO1 from N_DEPNOW1 where F_SEQ = @kisa_seq
+GO
+
+CREATE PROCEDURE pr_kisa_kdepno
+    @kisa_seq varchar(10)
+AS
+    update N_DEPNO set F_SEQ = @kisa_seq, F_GBN = 'K'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNO where isnull(F_SEQ, '') = '')
+      and not exists (select 1 from N_DEPNO where F_SEQ = @kisa_seq)
+    update N_KISA set F_KISA_KDEPNO = (select min(F_DEPNO) from N_DEPNO where F_SEQ = @kisa_seq)
+    where F_SEQ = @kisa_seq and exists (select 1 from N_DEPNO where F_SEQ = @kisa_seq)
+    select F_DEPNO as F_CUST_DEPNO1 from N_DEPNO where F_SEQ = @kisa_seq
+GO
+
+-- Attendance of a branch's drivers in one month ('yyyyMM'), by name or number: days and amount.
+CREATE PROCEDURE pr_kisa_inoutcacinq
+    @bran_cd varchar(10),
+    @month varchar(6),
+    @text nvarchar(50)
+AS
+    select a.F_KISA_BUN as f_kisa_bun, a.F_KISA_NM as f_kisa_nm, dbo.FN_HANDPH(a.F_KISA_HPNO) as f_kisa_hpno,
+           count(b.F_HSEQ) as totcnt, isnull(sum(b.F_AMT), 0) as totamt
+    from N_KISA a
+    join N_KISA_INOUT b on b.F_KISA_SEQ = a.F_SEQ and substring(b.F_INOUT_DTE, 1, 6) = @month
+    where a.F_BRAN_CD = @bran_cd
+      and (a.F_KISA_NM like '%' + @text + '%' or a.F_KISA_BUN = @text)
+    group by a.F_KISA_BUN, a.F_KISA_NM, a.F_KISA_HPNO
+    order by a.F_KISA_BUN
+GO
+
+-- == Settlement ================================================================================
+
+-- Customers and stores (F_CUST_CLASS '4' = store; F_CUST_AUTH '01' = department head).
+ALTER TABLE N_CUSTOMER ADD F_CUST_CD varchar(20) NULL
+GO
+ALTER TABLE N_CUSTOMER ADD F_CUST_COMPNO varchar(20) NULL
+GO
+ALTER TABLE N_CUSTOMER ADD F_CUST_CLASS varchar(2) NULL
+GO
+ALTER TABLE N_CUSTOMER ADD F_CUST_AUTH varchar(2) NULL
+GO
+ALTER TABLE N_CUSTOMER ADD F_CUST_AMT1 numeric(18,0) NULL DEFAULT 0
 GO
 
 -- A department head's staff (both are N_CUSTOMER rows).
@@ -216,62 +725,9 @@ CREATE TABLE N_CUSTOMER_DEPT (
 GO
 
 -- Orders; F_STATUS '16' = completed.
-CREATE TABLE N_ORDER (
-    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL,
-    F_STATUS varchar(2) NULL,
-    F_ORDER_DTE varchar(8) NULL,
-    F_ORDER_TIME varchar(6) NULL,
-    F_DAY_SEQ int NULL,
-    F_CUSTOMER_SEQ int NULL,
-    F_ETC1 varchar(2) NULL,
-    F_ETC2 varchar(2) NULL,
-    F_ETC3 varchar(2) NULL,
-    F_ETC4 varchar(2) NULL,
-    F_CUST_COMPNM nvarchar(100) NULL,
-    F_CUST_DEPT nvarchar(100) NULL,
-    F_CUST_PRS nvarchar(50) NULL,
-    F_CUST_HPNO varchar(20) NULL,
-    F_CUST_TELNO varchar(20) NULL,
-    F_CUST_ADDRDONG varchar(10) NULL,
-    F_CUST_ADDRDONGNM1 nvarchar(100) NULL,
-    F_CUST_ADDRDONGNM2 nvarchar(100) NULL,
-    F_CUST_POSTNO varchar(10) NULL,
-    F_CUST_ADDR nvarchar(200) NULL,
-    F_CUST_ADDR2 nvarchar(200) NULL,
-    F_CUST_YAKDO nvarchar(200) NULL,
-    F_CUST_COMPNM1 nvarchar(100) NULL,
-    F_CUST_PRS1 nvarchar(50) NULL,
-    F_CUST_HPNO1 varchar(20) NULL,
-    F_CUST_DEPT1 nvarchar(100) NULL,
-    F_CUST_TELNO1 varchar(20) NULL,
-    F_CUST_ADDRDONG1 varchar(10) NULL,
-    F_CUST_POSTNO1 varchar(10) NULL,
-    F_CUST_ADDR1 nvarchar(200) NULL,
-    F_CUST_YAKDO1 nvarchar(200) NULL,
-    F_CUST_MILEAGE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_TONGB varchar(2) NULL,
-    F_ORDER_DELV varchar(2) NULL,
-    F_ORDER_FEETYPE varchar(2) NULL,
-    F_ORDER_FEE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_ADDFEE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_TFEE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_DISFEE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_CARDFEE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_TOTFEE numeric(18,0) NULL DEFAULT 0,
-    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
-    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
-    F_KISA_TAXYN1 numeric(18,0) NULL DEFAULT 0,
-    F_KISA_SEQ int NULL,
-    F_KISA_NM nvarchar(50) NULL,
-    F_KISA_PSEQ int NULL,
-    F_KISA_GROUPCD varchar(10) NULL,
-    F_ORDER_BARCODE varchar(30) NULL,
-    F_ORDER_BIGO nvarchar(200) NULL,
-    F_ORDER_GBN varchar(2) NULL,
-    F_RECV_SEQ int NULL,
-    F_REGDTE datetime NULL DEFAULT getdate()
-)
+ALTER TABLE N_ORDER ADD F_KISA_NM nvarchar(50) NULL
+GO
+ALTER TABLE N_ORDER ADD F_KISA_PSEQ int NULL
 GO
 
 -- The fee rows of an order (F_SEQ = the order): F_GBN 'Y' charged, 'C' cancelled.
@@ -338,16 +794,9 @@ CREATE TABLE N_COMP_CAC (
 GO
 
 -- A branch's deposit movements (O_SEQ = the order, 0 for none; F_ETC4 'x' = store reserve).
-CREATE TABLE N_BRAN_AMTHIS (
-    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL,
-    O_SEQ int NULL DEFAULT 0,
-    F_ORDER_DTE varchar(8) NULL,
-    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
-    F_ETC4 varchar(2) NULL,
-    F_BIGO nvarchar(200) NULL,
-    F_REG_DTE datetime NULL DEFAULT getdate()
-)
+ALTER TABLE N_BRAN_AMTHIS ADD O_SEQ int NULL DEFAULT 0
+GO
+ALTER TABLE N_BRAN_AMTHIS ADD F_ETC4 varchar(2) NULL
 GO
 
 -- A driver's deposit movements by order (F_SEQ = the driver).
@@ -364,29 +813,10 @@ CREATE TABLE N_KISA_AMTHIS (
 GO
 
 -- Reserve deposits/withdrawals: F_GBN 1 driver, 2 store, 3 branch; F_SEQ = driver, customer or branch code.
-CREATE TABLE N_ALLOWANCE (
-    F_NO int IDENTITY(1,1) PRIMARY KEY,
-    F_GBN varchar(1) NULL,
-    F_SEQ varchar(10) NULL,
-    F_AMT numeric(18,0) NULL DEFAULT 0,
-    F_REGDTE varchar(8) NULL,
-    F_REG_DTE datetime NULL DEFAULT getdate(),
-    F_ORDER_SEQ varchar(10) NULL,
-    F_DELVGBN varchar(1) NULL,
-    F_BIGO nvarchar(200) NULL
-)
+ALTER TABLE N_ALLOWANCE ADD F_ORDER_SEQ varchar(10) NULL
 GO
 
--- Withdrawal requests of branches (N_COMPANYAMT_OUT) and drivers (N_KISAAMT_OUT, F_SEQ = the driver).
-CREATE TABLE N_COMPANYAMT_OUT (
-    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL,
-    F_AMT numeric(18,0) NULL DEFAULT 0,
-    F_BIGO nvarchar(200) NULL,
-    F_REG_DTE datetime NULL DEFAULT getdate()
-)
-GO
-
+-- Drivers' withdrawal requests (F_SEQ = the driver).
 CREATE TABLE N_KISAAMT_OUT (
     F_NO int IDENTITY(1,1) PRIMARY KEY,
     F_SEQ int NULL,
@@ -411,20 +841,6 @@ CREATE TABLE N_EXTRA_CAC (
     F_COMP4 varchar(10) NULL,
     F_COMP4_AMT numeric(18,0) NULL DEFAULT 0
 )
-GO
-
--- 'yyyyMMdd' -> 'yyyy-MM-dd'.
-CREATE FUNCTION dbo.FN_CONDTE(@dte varchar(8)) RETURNS varchar(10) AS BEGIN RETURN (select substring(@dte, 1, 4) + '-' + substring(@dte, 5, 2) + '-' + substring(@dte, 7, 2)) END
-GO
-
-CREATE FUNCTION dbo.FN_CODENM(@gb varchar(10), @code varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_CODENM from N_CODE where F_GB = @gb and F_CODE = @code) END
-GO
-
-CREATE FUNCTION dbo.FN_BRANNM(@bran_cd varchar(10)) RETURNS nvarchar(100) AS BEGIN RETURN (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @bran_cd) END
-GO
-
--- A phone number as it is shown (stored as it was typed).
-CREATE FUNCTION dbo.FN_HANDPH(@hpno varchar(20)) RETURNS varchar(20) AS BEGIN RETURN (select @hpno) END
 GO
 
 CREATE FUNCTION dbo.FN_KISANM(@kisa_seq int) RETURNS nvarchar(50) AS BEGIN RETURN (select F_KISA_NM from N_KISA where F_SEQ = @kisa_seq) END

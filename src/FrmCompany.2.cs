@@ -8,13 +8,6 @@ namespace ObnoRia
 {
 	public partial class FrmCompany : Form
 	{
-		private static string SqlText(string value)
-		{
-			// Doubles each single quote so the value stays inside one quoted SQL literal, e.g.
-			// O'Neil becomes O''Neil; null becomes an empty string.
-			return value == null ? "" : value.Replace("'", "''");
-		}
-
 		private void dataview()
 		{
 			DBCONN dBCONN = new DBCONN();
@@ -114,7 +107,8 @@ namespace ObnoRia
 			// With no rows, both company boxes keep whatever source they had before.
 			if (set.Tables[7].Rows.Count > 0)
 			{
-				if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+				// With v_BRAN_CALLGB "1" the query's own first row is '전체' already.
+				if ((frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03") && frmlogin.global.v_BRAN_CALLGB != "1")
 				{
 					dictionary.Add("", "전체");
 				}

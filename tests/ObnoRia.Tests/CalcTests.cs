@@ -9,7 +9,9 @@ namespace ObnoRia.Tests
     // The settlement screen (정산관리), opened from the main window's menu as SUBPRJ does.
     public class CalcTests
     {
-        private static FrmCalc Open()
+        // Opens the screen; with head, every tab's branch combo is set to the head office 00001 (the
+        // lists are in registration-date order, and other branches may share its date).
+        private static FrmCalc Open(bool head = true)
         {
             Ui.Login();
             SUBPRJ main = new SUBPRJ();
@@ -19,6 +21,11 @@ namespace ObnoRia.Tests
             calc.WindowState = FormWindowState.Maximized;
             calc.Show();
             Ui.Pump();
+            string[] combos = { "s_company", "s_company1", "s_company1c", "s_company2", "s_company3", "s_company5", "s_company6", "s_company7", "s_company8", "s_company9", "s_company10", "s_company11", "s_company12" };
+            foreach (string combo in head ? combos : new string[0])
+            {
+                Pick(calc, combo, "00001");
+            }
             return calc;
         }
 
@@ -48,7 +55,8 @@ namespace ObnoRia.Tests
         // A new active branch: returns its code.
         private static string Branch(string name)
         {
-            string code = "9" + ((Guid.NewGuid().GetHashCode() & 0x7fffffff) % 100000).ToString("D5");
+            object last = Ui.Query("select max(F_BRAN_CD) as cd from N_COMPANY where F_BRAN_CD like '8____'").Rows[0]["cd"];
+            string code = last == DBNull.Value ? "80001" : (Convert.ToInt32(last) + 1).ToString();
             Execute("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", code, name);
             return code;
         }
@@ -87,10 +95,11 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                FrmCalc calc = Open();
+                FrmCalc calc = Open(false);
 
                 Assert.Empty(Ui.Messages);
-                Assert.Equal("00001", Ui.Find<ComboBox>(calc, "s_company").SelectedValue);
+                Assert.Equal("", Ui.Find<ComboBox>(calc, "s_company").Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().First().Key);
+                Assert.Equal(1, Ui.Find<ComboBox>(calc, "s_company").SelectedIndex);
                 Assert.Equal(DateTime.Today, Ui.Find<DateTimePicker>(calc, "T_REGDTEKB").Value.Date);
                 Assert.Equal(DateTime.Now.Month - 1, Ui.Find<ComboBox>(calc, "s_month8").SelectedIndex);
             });
