@@ -217,7 +217,7 @@ CREATE TABLE N_ORDER (
     F_CUST_HPNO varchar(50) NULL,
     F_CUST_HPNO1 varchar(50) NULL,
     F_CUST_HPNO2 varchar(50) NULL,
-    F_CUST_MILEAGE numeric(18,0) NULL,
+    F_CUST_MILEAGE numeric(18,0) NULL DEFAULT 0,
     F_CUST_POSTNO varchar(50) NULL,
     F_CUST_POSTNO1 varchar(50) NULL,
     F_CUST_POSTNO2 varchar(50) NULL,
@@ -244,40 +244,40 @@ CREATE TABLE N_ORDER (
     F_FOOD_NM nvarchar(200) NULL,
     F_FOOD_PRICE numeric(18,0) NULL,
     F_INPUTDTE datetime NULL,
-    F_KISA_FEE numeric(18,0) NULL,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
     F_KISA_GROUPCD varchar(50) NULL,
     F_KISA_SEQ varchar(50) NULL,
     F_KISA_TAXYN1 varchar(50) NULL,
     F_LAT varchar(50) NULL,
     F_LNG varchar(50) NULL,
-    F_ORDER_ADDFEE numeric(18,0) NULL,
+    F_ORDER_ADDFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_BARCODE varchar(50) NULL,
     F_ORDER_BIGO nvarchar(200) NULL,
     F_ORDER_BUNGI varchar(50) NULL,
     F_ORDER_BUNGI1 varchar(50) NULL,
     F_ORDER_BUNGI2 varchar(50) NULL,
-    F_ORDER_CARDFEE numeric(18,0) NULL,
+    F_ORDER_CARDFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_DELV varchar(50) NULL,
-    F_ORDER_DISFEE numeric(18,0) NULL,
+    F_ORDER_DISFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_DTE varchar(8) NULL,
-    F_ORDER_FEE numeric(18,0) NULL,
+    F_ORDER_FEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_FEETYPE varchar(50) NULL,
     F_ORDER_GBN varchar(50) NULL,
     F_ORDER_HALFEE numeric(18,0) NULL,
-    F_ORDER_RATE numeric(18,0) NULL,
+    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_RSVCHK varchar(50) NULL,
     F_ORDER_RSVDTE varchar(8) NULL,
     F_ORDER_RSVMINUTE varchar(50) NULL,
     F_ORDER_RSVTIME varchar(4) NULL,
-    F_ORDER_TFEE numeric(18,0) NULL,
+    F_ORDER_TFEE numeric(18,0) NULL DEFAULT 0,
     F_ORDER_TIME varchar(4) NULL,
     F_ORDER_TONGB varchar(50) NULL,
-    F_ORDER_TOTFEE numeric(18,0) NULL,
+    F_ORDER_TOTFEE numeric(18,0) NULL DEFAULT 0,
     F_PICK_TIME varchar(4) NULL,
     F_RECV_NM1 nvarchar(200) NULL,
     F_RECV_SEQ varchar(50) NULL,
     F_RECV_SEQ1 varchar(50) NULL,
-    F_REGDTE datetime NULL,
+    F_REGDTE datetime NULL DEFAULT getdate(),
     F_REQ_TIME varchar(4) NULL,
     F_SELECT_TIME varchar(4) NULL,
     F_SIGN varchar(50) NULL,
@@ -329,47 +329,6 @@ CREATE TABLE N_CUSTOMER_DTS (
     F_S_KM numeric(18,3) NULL,
     F_E_KM numeric(18,3) NULL,
     F_AMT numeric(18,0) NULL
-)
-GO
-
--- n_addr_code_2, n_area_code: until the main window's section lands (dong addresses, a branch's areas)
-CREATE TABLE n_addr_code_2 (
-    f_buildingbun varchar(30) NULL,
-    f_dong_name nvarchar(50) NULL,
-    f_addr_name_2 nvarchar(200) NULL,
-    f_zip_code varchar(10) NULL,
-    f_area_cd varchar(10) NULL,
-    f_lat varchar(20) NULL,
-    f_lng varchar(20) NULL,
-    f_test varchar(10) NULL
-)
-GO
-
-CREATE TABLE n_area_code (
-    f_bran_cd varchar(10) NULL,
-    f_area_cd varchar(10) NULL,
-    f_seq int NULL
-)
-GO
-
--- N_BRAN_dts, N_BRAN_AMTMILE: until the main window's section lands (FrmDistancefare's distance and amount bands)
-CREATE TABLE N_BRAN_dts (
-    seq int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL,
-    F_ETC1 varchar(10) NULL,
-    F_S_KM numeric(18,3) NULL,
-    F_E_KM numeric(18,3) NULL,
-    F_AMT numeric(18,0) NULL,
-    F_MILE numeric(18,0) NULL
-)
-GO
-
-CREATE TABLE N_BRAN_AMTMILE (
-    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
-    F_BRAN_CD varchar(10) NULL,
-    F_S_AMT numeric(18,0) NULL,
-    F_E_AMT numeric(18,0) NULL,
-    F_MILE numeric(18,0) NULL
 )
 GO
 
@@ -461,14 +420,6 @@ GO
 CREATE TABLE N_BANK (
     f_bankcd varchar(10) NOT NULL PRIMARY KEY,
     f_banknm nvarchar(50) NULL
-)
-GO
-
--- A branch's sales areas (addresses it serves).
-CREATE TABLE N_COMPANY_AREA (
-    f_bran_cd varchar(10) NOT NULL,
-    f_addr_code varchar(30) NOT NULL,
-    f_dong_name nvarchar(100) NULL
 )
 GO
 
@@ -703,26 +654,412 @@ AS
     order by a.F_KISA_BUN
 GO
 
--- == Settlement ================================================================================
+-- == Main window and small screens ===========================================================
 
--- Customers and stores (F_CUST_CLASS '4' = store; F_CUST_AUTH '01' = department head).
-ALTER TABLE N_CUSTOMER ADD F_CUST_CD varchar(20) NULL
-GO
-ALTER TABLE N_CUSTOMER ADD F_CUST_COMPNO varchar(20) NULL
-GO
-ALTER TABLE N_CUSTOMER ADD F_CUST_CLASS varchar(2) NULL
-GO
-ALTER TABLE N_CUSTOMER ADD F_CUST_AUTH varchar(2) NULL
-GO
-ALTER TABLE N_CUSTOMER ADD F_CUST_AMT1 numeric(18,0) NULL DEFAULT 0
-GO
-
--- A department head's staff (both are N_CUSTOMER rows).
-CREATE TABLE N_CUSTOMER_DEPT (
-    F_ADMIN_SEQ int NOT NULL,
-    F_SAWON_SEQ int NOT NULL
+-- SMS credits bought from a branch's deposit (FrmCompSms).
+CREATE TABLE N_COMPANY_SMSM (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_JANGO numeric(18,0) NULL,
+    F_SMSJANGO numeric(18,0) NULL,
+    F_BUYCNT numeric(18,0) NULL,
+    F_BUYDANGA numeric(18,0) NULL,
+    F_TOTAL numeric(18,0) NULL,
+    F_REGDTE datetime NULL DEFAULT getdate()
 )
 GO
+
+-- Distance bands of a branch per fare class (N_CODE 024), surcharges, mileage and amount bands (FrmDistancefare).
+CREATE TABLE N_BRAN_dts (
+    seq int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_ETC1 varchar(10) NULL,
+    F_S_KM numeric(18,3) NULL,
+    F_E_KM numeric(18,3) NULL,
+    F_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_DTS_H (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_EARLY numeric(18,0) NULL,
+    F_DAYOFF numeric(18,0) NULL,
+    F_NIGHT numeric(18,0) NULL,
+    F_SNOW numeric(18,0) NULL,
+    F_EARLYCHK varchar(1) NULL,
+    F_DAYOFFCHK varchar(1) NULL,
+    F_NIGHTCHK varchar(1) NULL,
+    F_SNOWCHK varchar(1) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_MILE (
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_CUST_MILE numeric(18,0) NULL,
+    F_CUST_MILEC varchar(1) NULL,
+    F_REC_MILE numeric(18,0) NULL,
+    F_REC_MILEC varchar(1) NULL,
+    F_DEPNO_MILE numeric(18,0) NULL,
+    F_DEPNO_MILEC varchar(1) NULL,
+    F_CUST_CALLMILE numeric(18,0) NULL,
+    F_REC_CALLMILE numeric(18,0) NULL,
+    F_CALL_MILEC varchar(1) NULL
+)
+GO
+
+CREATE TABLE N_BRAN_AMTMILE (
+    F_SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_S_AMT numeric(18,0) NULL,
+    F_E_AMT numeric(18,0) NULL,
+    F_MILE numeric(18,0) NULL
+)
+GO
+
+-- Address tables: lot addresses (n_addr_code_2) and road addresses (n_newaddr) by area, the areas a
+-- branch serves (n_area_code), the city/district codes (n_addr_code_1, N_ADDR_SIGU), a customer's saved
+-- delivery addresses (N_DELV_DONGDETAILCUST) and a branch's sales area (N_COMPANY_AREA).
+CREATE TABLE n_addr_code_1 (
+    f_addr_cd varchar(10) NOT NULL PRIMARY KEY,
+    f_addr_name nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE N_ADDR_SIGU (
+    f_seq int NOT NULL,
+    f_addr_code_1 varchar(10) NOT NULL,
+    f_addr_si_do nvarchar(50) NULL,
+    f_addr_gu_gun nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE n_addr_code_2 (
+    f_buildingbun varchar(30) NOT NULL,
+    f_area_cd varchar(10) NULL,
+    f_addr_code_1 varchar(10) NULL,
+    f_dong_name nvarchar(50) NULL,
+    f_addr_name_2 nvarchar(200) NULL,
+    f_zip_code varchar(10) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL,
+    f_test int NULL
+)
+GO
+
+CREATE TABLE n_newaddr (
+    f_buildingbun varchar(30) NOT NULL,
+    f_area_cd varchar(10) NULL,
+    f_addr_code_1 varchar(10) NULL,
+    f_Sido nvarchar(50) NULL,
+    f_SiGunGu nvarchar(50) NULL,
+    f_bupjungupdong nvarchar(50) NULL,
+    f_roadnm nvarchar(50) NULL,
+    f_buildingb varchar(10) NULL,
+    f_buildingb1 varchar(10) NULL,
+    f_buildingnm nvarchar(100) NULL,
+    f_postno varchar(6) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL
+)
+GO
+
+CREATE TABLE n_area_code (
+    f_bran_cd varchar(10) NOT NULL,
+    f_area_cd varchar(10) NOT NULL,
+    f_seq int NULL
+)
+GO
+
+CREATE TABLE N_DELV_DONGDETAILCUST (
+    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    f_bran_cd varchar(10) NULL,
+    f_custseq varchar(10) NULL,
+    f_addr_code_1 varchar(10) NULL,
+    f_buildingbun varchar(30) NULL,
+    f_dong_name nvarchar(50) NULL,
+    f_bungi nvarchar(20) NULL,
+    f_addr nvarchar(100) NULL,
+    f_lat varchar(20) NULL,
+    f_lng varchar(20) NULL,
+    f_amt numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_COMPANY_AREA (
+    f_bran_cd varchar(10) NOT NULL,
+    f_addr_code varchar(30) NOT NULL,
+    f_dong_name nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE N_CARDPAY (
+    f_cseq int IDENTITY(1,1) PRIMARY KEY,
+    f_seq varchar(10) NULL,
+    f_customer_seq varchar(10) NULL,
+    f_gbn varchar(1) NULL,
+    resultCd varchar(10) NULL,
+    transactionDate varchar(20) NULL,
+    authCd varchar(20) NULL,
+    trackId varchar(50) NULL,
+    amount numeric(18,0) NULL,
+    f_nm nvarchar(50) NULL,
+    f_goods nvarchar(100) NULL,
+    f_email varchar(100) NULL,
+    f_hpno varchar(20) NULL,
+    f_card varchar(20) NULL,
+    f_yymm varchar(4) NULL,
+    f_regdte varchar(8) NULL
+)
+GO
+
+-- == Bookkeeping (FrmAcc 경리관리, FrmAmt 적립금관리) ===============================================
+
+ALTER TABLE N_CUSTOMER ADD F_CUST_CLASS varchar(2) NULL, F_CUST_DEPNO1 varchar(30) NULL, F_CUST_SAUPNO varchar(20) NULL, F_CUST_COMPNO varchar(20) NULL, F_CUST_UPT nvarchar(50) NULL, F_CUST_MOK nvarchar(50) NULL, F_CUST_MEMO nvarchar(500) NULL, F_TAX_GBN varchar(1) NULL, F_TAX_DEPNM nvarchar(50) NULL, F_BIRTH varchar(8) NULL, F_TID varchar(20) NULL, F_LOGIN varchar(30) NULL, F_PWD varchar(30) NULL, F_REQYN varchar(1) NULL, F_REQYNDTE varchar(8) NULL, F_REQYNDTEEND varchar(8) NULL, F_CARDRECV varchar(20) NULL, F_CARDRECV1 varchar(10) NULL
+GO
+
+
+-- Settlements: per driver and per branch, one row per settled order.
+CREATE TABLE N_KISA_CAC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_KISA_SEQ int NOT NULL,
+    F_SEQ int NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE N_COMP_CAC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_SEQ int NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- A driver's deposit balance at the end of each day.
+CREATE TABLE N_KISA_ACC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_KISA_SEQ int NOT NULL,
+    F_KISA_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- Fee charges booked on a driver's deposit (F_ETC4 '9').
+CREATE TABLE N_KISA_AMTHIS (
+    F_SEQ int NOT NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
+    F_ETC4 varchar(2) NULL,
+    F_BIGO nvarchar(200) NULL
+)
+GO
+ALTER TABLE N_ALLOWANCE ADD F_ORDER_SEQ varchar(10) NULL
+GO
+
+
+-- Withdrawal requests of customers (F_SEQ customer), drivers (F_SEQ driver) and branches; F_YN 'Y' = paid.
+CREATE TABLE N_MILEOUT (
+    F_SEQ int NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+
+CREATE TABLE N_KISAAMT_OUT (
+    F_SEQ int NOT NULL,
+    F_REG_DTE datetime NOT NULL,
+    F_AMT numeric(18,0) NULL DEFAULT 0,
+    F_BANKNM nvarchar(30) NULL,
+    F_DEPNO varchar(30) NULL,
+    F_DEPNONM nvarchar(30) NULL,
+    F_BIGO nvarchar(200) NULL,
+    F_YN varchar(1) NULL DEFAULT 'N'
+)
+GO
+ALTER TABLE N_COMPANYAMT_OUT ADD F_BANKNM nvarchar(30) NULL, F_DEPNO varchar(30) NULL, F_DEPNONM nvarchar(30) NULL
+GO
+
+
+CREATE FUNCTION dbo.FN_KISANM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_KISA_NM from N_KISA where convert(varchar(10), F_SEQ) = @seq) END
+GO
+
+CREATE FUNCTION dbo.FN_RECVNM(@seq varchar(10)) RETURNS nvarchar(50) AS BEGIN RETURN (select F_RECV_NM from N_RECV where convert(varchar(10), F_SEQ) = @seq) END
+GO
+
+-- Card-terminal requests still open: first row today's, second row those requested in the range.
+CREATE PROCEDURE pr_card_reqinq
+    @sdate varchar(8),
+    @edate varchar(8),
+    @bran_cd varchar(10),
+    @gbn varchar(1)
+AS
+    select 1 as f_no, count(*) as cnt from N_CUSTOMER
+    where F_REQYN = '0' and F_REQYNDTE = convert(varchar(8), getdate(), 112) and (@bran_cd = '' or F_BRAN_CD = @bran_cd)
+    union all
+    select 2 as f_no, count(*) as cnt from N_CUSTOMER
+    where F_REQYN = '0' and F_REQYNDTE between @sdate and @edate and (@bran_cd = '' or F_BRAN_CD = @bran_cd)
+    order by 1
+GO
+
+-- Commission statement of a customer's completed orders: fare, commission, driver's share, withholding
+-- (income tax 3%, local tax 0.3%) and the amount paid.
+CREATE PROCEDURE pr_kisawontaxinq
+    @cust_seq varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8),
+    @name nvarchar(100)
+AS
+    select dbo.FN_CONDTE(a.F_ORDER_DTE) as b, dbo.FN_KISANM(a.F_KISA_SEQ) as c, a.F_CUST_ADDRDONGNM2 as d,
+           a.F_ORDER_TOTFEE as e, a.F_ORDER_RATE as f, a.F_ORDER_TOTFEE - a.F_ORDER_RATE as g,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) as h,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as i,
+           convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) + convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as j,
+           a.F_ORDER_TOTFEE - a.F_ORDER_RATE - convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 100) - convert(int, (a.F_ORDER_TOTFEE - a.F_ORDER_RATE) * 3 / 1000) as k
+    from N_ORDER a
+    where convert(varchar(10), a.F_CUSTOMER_SEQ) = @cust_seq and a.F_STATUS = '16'
+      and a.F_ORDER_DTE between @sdate and @edate
+      and a.F_CUST_COMPNM like '%' + @name + '%'
+    order by a.F_ORDER_DTE, a.F_SEQ
+GO
+-- == Customers ====================================================================================
+ALTER TABLE N_CUSTOMER ADD F_CUST_CD varchar(50) NULL, F_CUST_GB varchar(50) NULL, F_CUST_ID varchar(50) NULL, F_CUST_PWD varchar(50) NULL, F_CUST_TELNO_S varchar(50) NULL, F_CUST_FAXNO varchar(50) NULL, F_CUST_SUGUM varchar(50) NULL, F_CUST_MAGAMS varchar(50) NULL, F_CUST_MAGAME varchar(50) NULL, F_TAX_YN nvarchar(100) NULL, F_ORDER_GBN varchar(50) NULL, F_CUST_EMAIL varchar(50) NULL, F_CUST_HP varchar(50) NULL, F_CUST_DC varchar(50) NULL, F_CUST_DC_STD varchar(50) NULL, F_CUST_FEE varchar(50) NULL, F_CUST_BANKCD varchar(50) NULL, F_CUST_DEPNO varchar(50) NULL, F_CUST_DEPNO_NAME nvarchar(100) NULL, F_CUST_FEETYPE varchar(50) NULL, F_CUST_KOIL varchar(50) NULL, F_TAX_NM nvarchar(100) NULL, F_CUST_AUTH varchar(50) NULL, F_CUST_DEPNO_NAME1 nvarchar(100) NULL, F_CUST_BANKCD1 varchar(50) NULL, F_CUST_OUTREQ varchar(50) NULL, F_CUST_CARGB varchar(50) NULL, R_CONTRACT_CTD varchar(50) NULL, R_CONTRACT_CALLCNT varchar(50) NULL, R_CONTRACT_DTES varchar(50) NULL, R_CONTRACT_DTEE varchar(50) NULL, R_MON_FEE varchar(50) NULL, R_MINUS_DTE varchar(50) NULL, R_DELV_YN varchar(50) NULL, R_FEE_YN varchar(50) NULL, R_CONN_YN varchar(50) NULL, R_TIME_STD varchar(50) NULL, R_BASIC_AMT varchar(50) NULL, R_BASIC_DISTANCE varchar(50) NULL, R_SALE_METHOD varchar(50) NULL, R_AMT_HAL varchar(50) NULL, R_HAL_TIMEF varchar(50) NULL, R_HAL_TIMEE varchar(50) NULL, R_HAL_RAIN varchar(50) NULL, R_HAL_SNOW varchar(50) NULL, R_HAL_RSGBN varchar(50) NULL, R_OPEN_TIMEF varchar(50) NULL, R_OPEN_TIMEE varchar(50) NULL, R_HAL_K varchar(50) NULL, R_HAL_H varchar(50) NULL, R_HAL_KHGBN varchar(50) NULL, R_NHT1_TIMEF varchar(50) NULL, R_NHT1_TIMEE varchar(50) NULL, R_HAL_KONG varchar(50) NULL, R_HAL_NHT varchar(50) NULL, R_HAL_KNGBN varchar(50) NULL, R_HAL_W varchar(50) NULL, R_HAL_R varchar(50) NULL, R_HAL_WRGBN varchar(50) NULL, R_HAL_U varchar(50) NULL, R_HAL_UGBN varchar(50) NULL, R_ADD_METER varchar(50) NULL, R_ADD_AMT varchar(50) NULL, R_CONTRACT_AUTO varchar(50) NULL, R_BASIC_DISTANCEM numeric(18,0) NULL, M_AMT_YN varchar(50) NULL, VAT_YN varchar(50) NULL, F_STORE_ADMINAMT varchar(50) NULL, F_ONE varchar(50) NULL, R_HAL_C varchar(50) NULL, R_HAL_CGBN varchar(50) NULL, R_DAY_FEE varchar(50) NULL, F_CUST_DAYEND varchar(50) NULL, F_INTERNETSTOP_TIME1 varchar(50) NULL, R_BASIC_DISTANCEM1 numeric(18,0) NULL, R_TIME_STDCHK numeric(18,0) NULL, F_ADDAMT varchar(50) NULL, F_ADDFEE varchar(50) NULL, F_SPC_CD varchar(50) NULL, F_STORE_ADMINAMT1 varchar(50) NULL, R_HAL_I varchar(50) NULL, R_HAL_IGBN varchar(50) NULL, F_VAT_CHK varchar(50) NULL, F_D_AMT varchar(50) NULL, F_VAT_CHK1 varchar(50) NULL, f_cardpay_gbn varchar(50) NULL, f_cardpay_rate varchar(50) NULL, F_CUST_P_GBN varchar(50) NULL, R_MON_FEE1 varchar(50) NULL, R_MINUS_DTE1 varchar(50) NULL, F_BRAN_CD1 varchar(50) NULL, F_CUST_AMT1 numeric(18,0) NULL DEFAULT 0, F_BRAN_CDS varchar(10) NULL, R_CONTRACT_USECNT varchar(10) NULL, R_HAL_ICE varchar(10) NULL, F_INPUTDTE datetime NULL, F_REGDTE datetime NULL DEFAULT getdate()
+GO
+
+ALTER TABLE N_ALLOWANCE ADD F_INPUTDTE datetime NULL DEFAULT getdate()
+GO
+
+ALTER TABLE N_CUSTOMER_DTS ADD F_INPUTDTE datetime NULL DEFAULT getdate()
+GO
+
+
+CREATE TABLE N_CUSTOMER_WHT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ int NULL,
+    F_WHT numeric(18,0) NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+
+CREATE TABLE N_STORE_CONTRACTCNT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ int NULL,
+    F_MON_AMT numeric(18,0) NULL,
+    F_CONTRACT_CNT numeric(18,0) NULL
+)
+GO
+
+-- Admin customer -> staff customer links.
+CREATE TABLE N_CUSTOMER_DEPT (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADMIN_SEQ varchar(10) NULL,
+    F_SAWON_SEQ varchar(10) NULL
+)
+GO
+
+-- Dong fares: a branch's dongs for a store, their details and the store's own copy.
+CREATE TABLE N_DELV_DONG (
+    F_BRAN_CD varchar(10) NULL,
+    F_CUSTSEQ varchar(10) NULL,
+    F_BUN varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL
+)
+GO
+
+CREATE TABLE N_DELV_DONGDETAIL (
+    F_BUNHO varchar(20) NULL,
+    F_BUN varchar(20) NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_ADDR_CODE_1 varchar(20) NULL,
+    F_ADDR_CODE_2 varchar(20) NULL,
+    F_DONG_NAME nvarchar(50) NULL,
+    F_ADDR_CODE varchar(20) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL,
+    F_BUILDINGBUN varchar(30) NULL,
+    F_GBN varchar(2) NULL,
+    F_ADDR nvarchar(200) NULL,
+    F_BUNGI varchar(30) NULL,
+    F_EXTRA nvarchar(100) NULL,
+    F_REG_DTE datetime NULL,
+    F_AMT numeric(18,0) NULL
+)
+GO
+ALTER TABLE N_DELV_DONGDETAILCUST ADD F_BUNHO varchar(20) NULL, F_BUN varchar(20) NULL, F_ADDR_CODE_2 varchar(20) NULL, F_ADDR_CODE varchar(20) NULL, F_GBN varchar(2) NULL, F_EXTRA nvarchar(100) NULL, F_REG_DTE datetime NULL
+GO
+
+
+-- Number of staff linked to an admin customer.
+CREATE FUNCTION dbo.FN_CUSTOMERDEPT_CNT(@seq varchar(10)) RETURNS int AS BEGIN RETURN (select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = @seq) END
+GO
+
+-- 'N' for a customer that no longer takes orders (F_DELYN '0'), else 'Y'.
+CREATE FUNCTION dbo.FN_CUST_ORDER(@seq varchar(10)) RETURNS varchar(1) AS BEGIN RETURN (select case when isnull(F_DELYN, '1') = '0' then 'N' else 'Y' end from N_CUSTOMER where F_SEQ = @seq) END
+GO
+
+-- The admin customer's own seq.
+CREATE FUNCTION dbo.FN_ADMINSEQ(@seq varchar(10)) RETURNS varchar(10) AS BEGIN RETURN (select @seq) END
+GO
+ALTER TABLE N_NEWADDR ADD F_BUPJUNGDONGCD varchar(10) NULL
+GO
+
+
+-- Gives the customer the first free account of the pool and returns it.
+CREATE PROCEDURE pr_customer_kdepnow
+    @seq varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = @seq, F_GBN = '1'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW where isnull(F_SEQ, '') = '')
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW where F_SEQ = @seq)
+    where F_SEQ = @seq
+    select F_CUST_DEPNO1 from N_CUSTOMER where F_SEQ = @seq
+GO
+
+CREATE PROCEDURE pr_customer_kdepnow1
+    @seq varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = @seq, F_GBN = '1'
+    where F_DEPNO = (select min(F_DEPNO) from N_DEPNOW1 where isnull(F_SEQ, '') = '')
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW1 where F_SEQ = @seq)
+    where F_SEQ = @seq
+    select F_CUST_DEPNO1 from N_CUSTOMER where F_SEQ = @seq
+GO
+
+-- Gives every store of the branch without an account a free one, newest store first; gbn '1'.
+CREATE PROCEDURE pr_customer_kdepnoallw
+    @bran_cd varchar(10)
+AS
+    update N_DEPNOW set F_SEQ = convert(varchar, c.F_SEQ), F_GBN = '1'
+    from (select F_SEQ, row_number() over (order by F_SEQ desc) as rn from N_CUSTOMER where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = '') c
+    join (select F_DEPNO, row_number() over (order by F_DEPNO) as rn from N_DEPNOW where isnull(F_SEQ, '') = '') d on c.rn = d.rn
+    where N_DEPNOW.F_DEPNO = d.F_DEPNO
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW where N_DEPNOW.F_SEQ = convert(varchar, N_CUSTOMER.F_SEQ))
+    where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
+    select '1' as gbn
+GO
+
+CREATE PROCEDURE pr_customer_kdepnoallw1
+    @bran_cd varchar(10)
+AS
+    update N_DEPNOW1 set F_SEQ = convert(varchar, c.F_SEQ), F_GBN = '1'
+    from (select F_SEQ, row_number() over (order by F_SEQ desc) as rn from N_CUSTOMER where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = '') c
+    join (select F_DEPNO, row_number() over (order by F_DEPNO) as rn from N_DEPNOW1 where isnull(F_SEQ, '') = '') d on c.rn = d.rn
+    where N_DEPNOW1.F_DEPNO = d.F_DEPNO
+    update N_CUSTOMER set F_CUST_DEPNO1 = (select min(F_DEPNO) from N_DEPNOW1 where N_DEPNOW1.F_SEQ = convert(varchar, N_CUSTOMER.F_SEQ))
+    where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
+    select '1' as gbn
+GO
+
+-- == Settlement ================================================================================
 
 -- Orders; F_STATUS '16' = completed.
 ALTER TABLE N_ORDER ADD F_KISA_NM nvarchar(50) NULL
@@ -766,13 +1103,6 @@ CREATE TABLE N_COMP_ACC (
 )
 GO
 
-CREATE TABLE N_KISA_ACC (
-    F_CAC_DTE varchar(8) NOT NULL,
-    F_KISA_SEQ int NOT NULL,
-    F_KISA_AMT numeric(18,0) NULL DEFAULT 0
-)
-GO
-
 CREATE TABLE N_CUSTOMER_ACC (
     F_CAC_DTE varchar(8) NOT NULL,
     F_SEQ int NOT NULL,
@@ -781,16 +1111,9 @@ CREATE TABLE N_CUSTOMER_ACC (
 GO
 
 -- A branch's settled order fees (F_SEQ = the order).
-CREATE TABLE N_COMP_CAC (
-    F_SEQ int NOT NULL,
-    F_BRAN_CD varchar(10) NULL,
-    F_CAC_DTE varchar(8) NULL,
-    F_ORDER_DTE varchar(8) NULL,
-    F_ORDER_AMT numeric(18,0) NULL DEFAULT 0,
-    F_AMT numeric(18,0) NULL DEFAULT 0,
-    F_BIGO nvarchar(200) NULL,
-    F_REGDTE datetime NULL DEFAULT getdate()
-)
+ALTER TABLE N_COMP_CAC ADD F_BIGO nvarchar(200) NULL
+GO
+ALTER TABLE N_COMP_CAC ADD F_REGDTE datetime NULL DEFAULT getdate()
 GO
 
 -- A branch's deposit movements (O_SEQ = the order, 0 for none; F_ETC4 'x' = store reserve).
@@ -800,30 +1123,13 @@ ALTER TABLE N_BRAN_AMTHIS ADD F_ETC4 varchar(2) NULL
 GO
 
 -- A driver's deposit movements by order (F_SEQ = the driver).
-CREATE TABLE N_KISA_AMTHIS (
-    F_NO int IDENTITY(1,1) PRIMARY KEY,
-    F_SEQ int NULL,
-    O_SEQ int NULL DEFAULT 0,
-    F_ORDER_DTE varchar(8) NULL,
-    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
-    F_ETC4 varchar(2) NULL,
-    F_BIGO nvarchar(200) NULL,
-    F_REG_DTE datetime NULL DEFAULT getdate()
-)
+ALTER TABLE N_KISA_AMTHIS ADD O_SEQ int NULL DEFAULT 0
 GO
-
--- Reserve deposits/withdrawals: F_GBN 1 driver, 2 store, 3 branch; F_SEQ = driver, customer or branch code.
-ALTER TABLE N_ALLOWANCE ADD F_ORDER_SEQ varchar(10) NULL
+ALTER TABLE N_KISA_AMTHIS ADD F_REG_DTE datetime NULL DEFAULT getdate()
 GO
 
 -- Drivers' withdrawal requests (F_SEQ = the driver).
-CREATE TABLE N_KISAAMT_OUT (
-    F_NO int IDENTITY(1,1) PRIMARY KEY,
-    F_SEQ int NULL,
-    F_AMT numeric(18,0) NULL DEFAULT 0,
-    BIGO nvarchar(200) NULL,
-    F_REG_DTE datetime NULL DEFAULT getdate()
-)
+ALTER TABLE N_KISAAMT_OUT ADD BIGO nvarchar(200) NULL
 GO
 
 -- Head-office quick settlement: an order's fee split among up to four companies.
@@ -841,12 +1147,6 @@ CREATE TABLE N_EXTRA_CAC (
     F_COMP4 varchar(10) NULL,
     F_COMP4_AMT numeric(18,0) NULL DEFAULT 0
 )
-GO
-
-CREATE FUNCTION dbo.FN_KISANM(@kisa_seq int) RETURNS nvarchar(50) AS BEGIN RETURN (select F_KISA_NM from N_KISA where F_SEQ = @kisa_seq) END
-GO
-
-CREATE FUNCTION dbo.FN_RECVNM(@recv_seq int) RETURNS nvarchar(50) AS BEGIN RETURN (select F_RECV_NM from N_RECV where F_SEQ = @recv_seq) END
 GO
 
 -- The VAT charged on a store's order: a tenth of its delivery fee.

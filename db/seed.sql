@@ -6,7 +6,7 @@
 INSERT INTO N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_STATUS, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_AMT1, F_SMS_JAN, F_CARGB,
     F_LTON_FEE, F_DAMAS_FEE, F_VAN_FEE, F_STON_FEE, F_SUBWAY_FEE, F_AUTO_FEE, F_ORDER_FEE, F_SAVE_COMPAMT, F_SAVE_KISAAMT, F_ADDR_GBN, F_MAP_YN, F_YN, F_REGDTE)
 VALUES ('00001', N'본사', '01', '2', '1', '1', 1000000, 0, 500, '01',
-    0, 0, 0, 0, 0, 0, 0, 0, 0, '1', 'N', 'N', '20200101')
+    0, 0, 0, 0, 0, 0, 0, 0, 0, '1', 'N', 'N', '20000101')
 GO
 
 INSERT INTO N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) VALUES ('00001', 'admin', '1234', N'관리자', '1')
@@ -220,6 +220,165 @@ GO
 INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('56201000001', '', '')
 INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('56201000002', '', '')
 INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('56201000003', '', '')
+GO
+
+-- == Main window and small screens ===========================================================
+
+-- A second active branch (the branch lists of FrmDistancefare start a head office at its second entry).
+INSERT INTO N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_STATUS, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_AMT1, F_SMS_JAN, F_CARGB, F_ADDR_GBN, F_MAP_YN, F_YN, F_REGDTE)
+VALUES ('00002', N'중구지사', '04', '2', '1', '1', 200000, 0, 0, '01', '1', 'N', 'N', '2020-01-02')
+GO
+
+INSERT INTO N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO) VALUES ('00001', '201', N'김기사', '01077770001')
+INSERT INTO N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO) VALUES ('00001', '202', N'이기사', '01077770002')
+GO
+
+-- A few addresses of one district (서울 중구), area A01, served by branch 00001.
+INSERT INTO n_addr_code_1 (f_addr_cd, f_addr_name) VALUES ('11140', N'서울특별시 중구')
+INSERT INTO N_ADDR_SIGU (f_seq, f_addr_code_1, f_addr_si_do, f_addr_gu_gun) VALUES (1, '11140', N'서울특별시', N'중구')
+INSERT INTO n_area_code (f_bran_cd, f_area_cd, f_seq) VALUES ('00001', 'A01', 1)
+INSERT INTO n_addr_code_2 (f_buildingbun, f_area_cd, f_addr_code_1, f_dong_name, f_addr_name_2, f_zip_code, f_lat, f_lng, f_test)
+VALUES ('1114010100', 'A01', '11140', N'명동1가', N'서울특별시 중구 명동1가', '100-021', '37.5637', '126.9838', 1)
+INSERT INTO n_addr_code_2 (f_buildingbun, f_area_cd, f_addr_code_1, f_dong_name, f_addr_name_2, f_zip_code, f_lat, f_lng, f_test)
+VALUES ('1114010200', 'A01', '11140', N'명동2가', N'서울특별시 중구 명동2가', '100-022', '37.5609', '126.9856', 2)
+INSERT INTO n_addr_code_2 (f_buildingbun, f_area_cd, f_addr_code_1, f_dong_name, f_addr_name_2, f_zip_code, f_lat, f_lng, f_test)
+VALUES ('1114010300', 'A01', '11140', N'을지로1가', N'서울특별시 중구 을지로1가', '100-191', '37.5660', '126.9810', 3)
+INSERT INTO n_newaddr (f_buildingbun, f_area_cd, f_addr_code_1, f_Sido, f_SiGunGu, f_bupjungupdong, f_roadnm, f_buildingb, f_buildingb1, f_buildingnm, f_postno, f_lat, f_lng)
+VALUES ('1114010300100010000', 'A01', '11140', N'서울특별시', N'중구', N'태평로1가', N'세종대로', '110', '0', N'서울시청', '100744', '37.5663', '126.9779')
+INSERT INTO n_newaddr (f_buildingbun, f_area_cd, f_addr_code_1, f_Sido, f_SiGunGu, f_bupjungupdong, f_roadnm, f_buildingb, f_buildingb1, f_buildingnm, f_postno, f_lat, f_lng)
+VALUES ('1114010300100020000', 'A01', '11140', N'서울특별시', N'중구', N'태평로1가', N'세종대로', '124', '0', N'프레스센터', '100745', '37.5673', '126.9780')
+INSERT INTO n_newaddr (f_buildingbun, f_area_cd, f_addr_code_1, f_Sido, f_SiGunGu, f_bupjungupdong, f_roadnm, f_buildingb, f_buildingb1, f_buildingnm, f_postno, f_lat, f_lng)
+VALUES ('1114010100100030000', 'A01', '11140', N'서울특별시', N'중구', N'명동1가', N'명동길', '14', '0', N'명동빌딩', '100021', '37.5637', '126.9838')
+GO
+
+-- == Bookkeeping (FrmAcc 경리관리, FrmAmt 적립금관리) ===============================================
+
+-- 016: driver job types; 026: order kinds; 022: order status names; 008: payment kinds.
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '1', N'지입')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '2', N'일반')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '1', N'일반')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '2', N'제휴')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '16', N'완료')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '18', N'취소')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '1', N'현금')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '2', N'신용')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '3', N'카드')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '7', N'송금')
+GO
+
+-- A member branch with a card terminal contract, a store of it and a driver with a deposit.
+INSERT INTO N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_DEPNM, F_BRAN_HPNO, F_BRAN_TELNO, F_BRAN_CARDGB, F_BRAN_COMPGB)
+VALUES ('10001', N'한빛퀵', '04', '2', '1', 300000, N'김대표', '01012345678', '0212345678', '4', '1')
+GO
+
+INSERT INTO N_CUSTOMER (F_BRAN_CD, F_CUST_CLASS, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO, F_CUST_AMT, F_TAX_GBN)
+VALUES ('10001', '4', N'가나상회', N'이상점', '01022223333', 0, '1')
+GO
+
+INSERT INTO N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_JOBGB, F_KISA_AMT)
+VALUES ('10001', '101', N'박기사', '01044445555', '1', 0)
+GO
+
+-- == Customers ====================================================================================
+
+-- 007 customer type, 008 pay type, 009 order type, 010 discount basis, 011 customer class, 012 yes/no,
+-- 013 out request, 024 car type, 032 fee type, 033 authority, 036 contract type, 037 time basis, 038 fee.
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('007', '1', N'일반')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('007', '2', N'거래처')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('007', '7', N'상점')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('009', '1', N'전화')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('009', '2', N'인터넷')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('010', '1', N'금액')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('010', '2', N'율')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('011', '1', N'일반')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('011', '2', N'우수')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('011', '3', N'VIP')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('011', '4', N'상점')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('012', 'N', N'N(아니오)')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('012', 'Y', N'Y(예)')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('013', '1', N'요청')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('013', '2', N'미요청')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('032', '1', N'기본요금')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('032', '2', N'거리요금')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('033', '01', N'관리자')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('033', '02', N'직원')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('036', '1', N'일반')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('036', '2', N'월계약')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('037', '03', N'30분')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('037', '05', N'50분')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('038', '1', N'부과')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('038', '2', N'미부과')
+GO
+
+GO
+
+-- Two customers of the head office: a store (class 4) and a plain customer.
+INSERT INTO N_CUSTOMER (F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_COMPNM, F_CUST_PRS, F_CUST_DEPT, F_CUST_CLASS, F_CUST_TELNO, F_CUST_HPNO,
+    F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_CUST_COUPON, F_CUST_COUPON_STD, F_CUST_DC, F_CUST_DC_STD, F_CUST_FEE,
+    F_DELYN, F_CUST_BANKCD, F_CUST_FEETYPE, F_CUST_AUTH, F_CUST_BANKCD1, F_CUST_OUTREQ, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, R_DAY_FEE)
+VALUES ('00001', '1', '1', N'가나상사', N'김철수', N'총무부', '1', '0212345678', '01012345678',
+    N'역삼동', N'서울 강남구 역삼동 1', '1', 'N', '1', 0, 0, '0', '1', '0', '1', '003', '1', '01', '003', '1', '01', 0, 0, '0')
+INSERT INTO N_CUSTOMER (F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_COMPNM, F_CUST_PRS, F_CUST_DEPT, F_CUST_CLASS, F_CUST_TELNO, F_CUST_HPNO,
+    F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_CUST_COUPON, F_CUST_COUPON_STD, F_CUST_DC, F_CUST_DC_STD, F_CUST_FEE,
+    F_DELYN, F_CUST_BANKCD, F_CUST_FEETYPE, F_CUST_AUTH, F_CUST_BANKCD1, F_CUST_OUTREQ, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, R_DAY_FEE)
+VALUES ('00001', '2', '1', N'다라치킨', N'이영희', N'', '4', '0223456789', '01023456789',
+    N'삼성동', N'서울 강남구 삼성동 2', '2', 'Y', '1', 1000, 10000, '0', '1', '0', '1', '003', '1', '01', '003', '1', '01', 5000, 0, '0')
+GO
+
+INSERT INTO N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) VALUES ('2', 0, 3, 3000)
+INSERT INTO N_CUSTOMER_DTS (F_SEQ, F_S_KM, F_E_KM, F_AMT) VALUES ('2', 3, 5, 4000)
+GO
+
+INSERT INTO N_ADDR_SIGU (F_SEQ, F_ADDR_SI_DO, F_ADDR_GU_GUN, F_ADDR_CODE_1) VALUES (1, N'서울', N'강남구', '11680')
+INSERT INTO N_ADDR_SIGU (F_SEQ, F_ADDR_SI_DO, F_ADDR_GU_GUN, F_ADDR_CODE_1) VALUES (2, N'서울', N'서초구', '11650')
+GO
+
+-- Free virtual accounts.
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000001', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000002', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000003', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000004', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000005', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000006', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000007', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000008', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000009', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000010', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000011', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000012', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000013', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000014', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000015', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000016', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000017', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000018', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000019', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000020', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000021', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000022', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000023', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000024', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000025', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000026', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000027', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000028', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000029', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000030', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000031', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000032', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000033', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000034', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000035', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000036', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000037', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000038', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000039', '', '')
+INSERT INTO N_DEPNOW (F_DEPNO, F_SEQ, F_GBN) VALUES ('562000000040', '', '')
+INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000001', '', '')
+INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000002', '', '')
+INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000003', '', '')
+INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000004', '', '')
+INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000005', '', '')
 GO
 
 -- == Settlement ================================================================================

@@ -9,14 +9,12 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel.Channels;
 using System.Management;
-using AxLGUBASEOPENAPILib;
 using System.IO.Ports;
 using System.Net.Sockets;
 using Microsoft.Office.Interop.Excel;
 
 namespace ObnoRia
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : Form
     {
@@ -316,7 +314,7 @@ namespace ObnoRia
 
         private void button80_Click(object sender, EventArgs e)
         {
-            if (System.Windows.Forms.DialogResult.OK == System.Windows.Forms.MessageBox.Show(s_company.Text + " 회원사 상점에 좌표를 일괄 적용하시겠습니까", "알림", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning))
+            if (System.Windows.Forms.DialogResult.OK == System.Windows.Forms.MessageBox.Show(s_company.Text + " 회원사 상점에 요금여부 기준적용하시겠습니까", "알림", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning))
             {
                 string strsql = "";
                 DBCONN CN = new DBCONN();
@@ -374,13 +372,13 @@ namespace ObnoRia
             // together with the adjustment amount stripped of commas and the selected company
             // code.
             if (dataGridView1.Rows.Count < 1) return;
-              FrmKisaaddfeeamt1 f = new FrmKisaaddfeeamt1();
+              FrmKisaaddfeeamt f = new FrmKisaaddfeeamt();
               string seq = dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
               string cust_compnm = dataGridView1.CurrentRow.Cells["F_CUST_COMPNM"].Value.ToString();
               string cust_brancd = s_company.SelectedValue.ToString();
               
               f.p_Seq =seq;
-              f.p_CUST_COMPNM =cust_compnm;
+              f.p_KISA_NM =cust_compnm;
               f.p_ADJUST_AMT = T_ADJUST_AMT.Text.Replace(",","");
               f.p_brancd =cust_brancd;
               // Opens modally, so the rest of this form waits until the dialog closes.
@@ -426,51 +424,51 @@ namespace ObnoRia
             {
                 case "1월":
                     this.s_month3.SelectedIndex = 0; lastday1 = Common.GetLastDayOfMonth(lastday, 1).ToString();
-                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "2월":
                     this.s_month3.SelectedIndex = 1; lastday1 = Common.GetLastDayOfMonth(lastday, 2).ToString();
-                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "3월":
                     this.s_month3.SelectedIndex = 2; lastday1 = Common.GetLastDayOfMonth(lastday, 3).ToString();
-                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "4월":
                     this.s_month3.SelectedIndex = 3; lastday1 = Common.GetLastDayOfMonth(lastday, 4).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "5월":
                     this.s_month3.SelectedIndex = 4; lastday1 = Common.GetLastDayOfMonth(lastday, 5).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "6월":
                     this.s_month3.SelectedIndex = 5; lastday1 = Common.GetLastDayOfMonth(lastday, 6).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "7월":
                     this.s_month3.SelectedIndex = 6; lastday1 = Common.GetLastDayOfMonth(lastday, 7).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "8월":
                     this.s_month3.SelectedIndex = 7; lastday1 = Common.GetLastDayOfMonth(lastday, 8).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "9월":
                     this.s_month3.SelectedIndex = 8; lastday1 = Common.GetLastDayOfMonth(lastday, 9).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "10월":
                     this.s_month3.SelectedIndex = 9; lastday1 = Common.GetLastDayOfMonth(lastday, 10).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "11월":
                     this.s_month3.SelectedIndex = 10; lastday1 = Common.GetLastDayOfMonth(lastday, 11).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 case "12월":
                     this.s_month3.SelectedIndex = 11; lastday1 = Common.GetLastDayOfMonth(lastday, 12).ToString();
-                    fromdate1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01"; todt1 = this.T_DTE8.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + lastday1;
+                    fromdate1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01"; todt1 = this.T_DTE7.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + lastday1;
                     this.T_DTE7.Text = fromdate1; this.T_DTE8.Text = todt1; break;
                 default: break;
             }
