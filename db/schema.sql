@@ -1275,3 +1275,172 @@ AS
     where f_bran_cd = @bran_cd and f_order_dte = convert(varchar, getdate(), 112)
     order by f_seq desc
 GO
+
+-- == Settlement ================================================================================
+
+-- The fee rows of an order (F_SEQ = the order): F_GBN 'Y' charged, 'C' cancelled.
+CREATE TABLE N_ORDER1 (
+    F_NO int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ int NOT NULL,
+    F_GBN varchar(1) NULL,
+    F_BRAN_CD varchar(10) NULL,
+    F_KISA_SEQ int NULL,
+    F_ORDER_DTE varchar(8) NULL,
+    F_REG_DTE datetime NULL DEFAULT getdate(),
+    F_ETC1 varchar(2) NULL,
+    F_ETC2 varchar(2) NULL,
+    F_ETC4 varchar(2) NULL,
+    F_CREDIT varchar(1) NULL,
+    R_SALE_METHOD varchar(1) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_CUST_PRS nvarchar(50) NULL,
+    F_CUST_ADDRDONGNM1 nvarchar(100) NULL,
+    F_CUST_ADDRDONGNM2 nvarchar(100) NULL,
+    F_KISA_FEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_RATE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_TFEE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_ADDFEE numeric(18,0) NULL DEFAULT 0,
+    F_CUST_MILEAGE numeric(18,0) NULL DEFAULT 0,
+    F_ORDER_GBN varchar(2) NULL,
+    F_BIGO nvarchar(200) NULL
+)
+GO
+
+-- Daily closing balances: branches (N_COMP_ACC), drivers (N_KISA_ACC), stores (N_CUSTOMER_ACC).
+CREATE TABLE N_COMP_ACC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_BRAN_CD varchar(10) NOT NULL,
+    F_BRAN_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE N_CUSTOMER_ACC (
+    F_CAC_DTE varchar(8) NOT NULL,
+    F_SEQ int NOT NULL,
+    F_BRAN_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- A branch's settled order fees (F_SEQ = the order).
+ALTER TABLE N_COMP_CAC ADD F_BIGO nvarchar(200) NULL
+GO
+ALTER TABLE N_COMP_CAC ADD F_REGDTE datetime NULL DEFAULT getdate()
+GO
+
+-- A branch's deposit movements (O_SEQ = the order, 0 for none; F_ETC4 'x' = store reserve).
+ALTER TABLE N_BRAN_AMTHIS ADD O_SEQ int NULL DEFAULT 0
+GO
+ALTER TABLE N_BRAN_AMTHIS ADD F_ETC4 varchar(2) NULL
+GO
+
+-- A driver's deposit movements by order (F_SEQ = the driver).
+ALTER TABLE N_KISA_AMTHIS ADD O_SEQ int NULL DEFAULT 0
+GO
+ALTER TABLE N_KISA_AMTHIS ADD F_REG_DTE datetime NULL DEFAULT getdate()
+GO
+
+-- Drivers' withdrawal requests (F_SEQ = the driver).
+ALTER TABLE N_KISAAMT_OUT ADD BIGO nvarchar(200) NULL
+GO
+
+-- Head-office quick settlement: an order's fee split among up to four companies.
+CREATE TABLE N_EXTRA_CAC (
+    F_SEQ int NOT NULL,
+    F_CAC_DTE varchar(8) NULL,
+    F_ETC2 varchar(2) NULL,
+    F_FEE_AMT numeric(18,0) NULL DEFAULT 0,
+    F_COMP1 varchar(10) NULL,
+    F_COMP1_AMT numeric(18,0) NULL DEFAULT 0,
+    F_COMP2 varchar(10) NULL,
+    F_COMP2_AMT numeric(18,0) NULL DEFAULT 0,
+    F_COMP3 varchar(10) NULL,
+    F_COMP3_AMT numeric(18,0) NULL DEFAULT 0,
+    F_COMP4 varchar(10) NULL,
+    F_COMP4_AMT numeric(18,0) NULL DEFAULT 0
+)
+GO
+
+-- The VAT charged on a store's order: a tenth of its delivery fee.
+CREATE FUNCTION dbo.FN_f_vatamt(@order_seq int) RETURNS numeric(18,0) AS BEGIN RETURN (select round(F_ORDER_TFEE / 10, 0) from N_ORDER where F_SEQ = @order_seq) END
+GO
+
+-- Driver settlement: today's closing balance of every driver.
+CREATE PROCEDURE pr_kisa_cac_j
+AS
+    delete from N_KISA_ACC where F_CAC_DTE = convert(varchar, getdate(), 112)
+    insert into N_KISA_ACC (F_CAC_DTE, F_KISA_SEQ, F_KISA_AMT)
+    select convert(varchar, getdate(), 112), F_SEQ, isnull(F_KISA_AMT, 0) from N_KISA
+GO
+
+-- Branch settlement of a day: the closing balance of every branch.
+CREATE PROCEDURE pr_qn_jungsan
+    @cac_dte varchar(8)
+AS
+    delete from N_COMP_ACC where F_CAC_DTE = @cac_dte
+    insert into N_COMP_ACC (F_CAC_DTE, F_BRAN_CD, F_BRAN_AMT)
+    select @cac_dte, F_BRAN_CD, isnull(F_BRAN_AMT, 0) from N_COMPANY
+GO
+
+-- Head-office quick settlement of today's completed quick orders (car type other than 01): the
+-- fee goes to the receiving branch and the driver's branch, half each.
+CREATE PROCEDURE pr_extra_cac
+AS
+    delete from N_EXTRA_CAC where F_CAC_DTE = convert(varchar, getdate(), 112)
+    insert into N_EXTRA_CAC (F_SEQ, F_CAC_DTE, F_ETC2, F_FEE_AMT, F_COMP1, F_COMP1_AMT, F_COMP2, F_COMP2_AMT, F_COMP3, F_COMP3_AMT, F_COMP4, F_COMP4_AMT)
+    select a.F_SEQ, convert(varchar, getdate(), 112), a.F_ETC2, isnull(a.F_ORDER_RATE, 0),
+           a.F_BRAN_CD, round(isnull(a.F_ORDER_RATE, 0) / 2, 0), b.F_BRAN_CD, isnull(a.F_ORDER_RATE, 0) - round(isnull(a.F_ORDER_RATE, 0) / 2, 0), '', 0, '', 0
+    from N_ORDER a
+    left join N_KISA b on a.F_KISA_SEQ = b.F_SEQ
+    where a.F_STATUS = '16' and a.F_ETC2 <> '01' and a.F_ORDER_DTE = convert(varchar, getdate(), 112)
+GO
+
+-- A driver's counts in a date range: completed orders, charged and cancelled fee rows.
+CREATE PROCEDURE pr_kisa_inoutamt
+    @kisa_seq varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select (select count(*) from N_ORDER where F_KISA_SEQ = @kisa_seq and F_STATUS = '16' and F_ORDER_DTE between @sdate and @edate) as cnt,
+           (select count(*) from N_ORDER1 where F_KISA_SEQ = @kisa_seq and F_GBN = 'Y' and F_ORDER_DTE between @sdate and @edate) as cnt1,
+           (select count(*) from N_ORDER1 where F_KISA_SEQ = @kisa_seq and F_GBN = 'C' and F_ORDER_DTE between @sdate and @edate) as cnt2
+GO
+
+-- A branch's deposits by day and payment type (N_CODE 008: f_amt = 1 .. f_amt7 = 8).
+CREATE PROCEDURE pr_daily_inamt
+    @bran_cd varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select convert(varchar, F_REG_DTE, 112) as f_dte,
+           sum(case when F_ETC4 = '1' then F_ORDER_RATE else 0 end) as f_amt,
+           sum(case when F_ETC4 = '2' then F_ORDER_RATE else 0 end) as f_amt1,
+           sum(case when F_ETC4 = '3' then F_ORDER_RATE else 0 end) as f_amt2,
+           sum(case when F_ETC4 = '4' then F_ORDER_RATE else 0 end) as f_amt3,
+           sum(case when F_ETC4 = '5' then F_ORDER_RATE else 0 end) as f_amt4,
+           sum(case when F_ETC4 = '6' then F_ORDER_RATE else 0 end) as f_amt5,
+           sum(case when F_ETC4 = '7' then F_ORDER_RATE else 0 end) as f_amt6,
+           sum(case when F_ETC4 = '8' then F_ORDER_RATE else 0 end) as f_amt7
+    from N_BRAN_AMTHIS
+    where F_BRAN_CD = @bran_cd and F_ORDER_RATE > 0 and convert(varchar, F_REG_DTE, 112) between @sdate and @edate
+    group by convert(varchar, F_REG_DTE, 112)
+    order by 1
+GO
+
+-- A branch's withdrawals by day and payment type (s_amt = 1 .. s_amt5 = 6).
+CREATE PROCEDURE pr_daily_outamt
+    @bran_cd varchar(10),
+    @sdate varchar(8),
+    @edate varchar(8)
+AS
+    select convert(varchar, F_REG_DTE, 112) as s_dte,
+           sum(case when F_ETC4 = '1' then F_ORDER_RATE * -1 else 0 end) as s_amt,
+           sum(case when F_ETC4 = '2' then F_ORDER_RATE * -1 else 0 end) as s_amt1,
+           sum(case when F_ETC4 = '3' then F_ORDER_RATE * -1 else 0 end) as s_amt2,
+           sum(case when F_ETC4 = '4' then F_ORDER_RATE * -1 else 0 end) as s_amt3,
+           sum(case when F_ETC4 = '5' then F_ORDER_RATE * -1 else 0 end) as s_amt4,
+           sum(case when F_ETC4 = '6' then F_ORDER_RATE * -1 else 0 end) as s_amt5
+    from N_BRAN_AMTHIS
+    where F_BRAN_CD = @bran_cd and F_ORDER_RATE < 0 and convert(varchar, F_REG_DTE, 112) between @sdate and @edate
+    group by convert(varchar, F_REG_DTE, 112)
+    order by 1
+GO

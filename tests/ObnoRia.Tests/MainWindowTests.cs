@@ -313,13 +313,16 @@ namespace ObnoRia.Tests
                     Ui.Login();
                     SUBPRJ main = Open();
 
-                    Item(main, "관제ToolStripMenuItem").PerformClick();
-                    Item(main, "상점기사관제ToolStripMenuItem").PerformClick();
-                    Item(main, "배차판ToolStripMenuItem").PerformClick();
-                    DateTime end = DateTime.Now.AddSeconds(30);
-                    while ((!File.Exists(log) || File.ReadAllLines(log).Length < 3) && DateTime.Now < end)
+                    // One at a time, so that the programs' lines don't meet in the log.
+                    string[] menus = { "관제ToolStripMenuItem", "상점기사관제ToolStripMenuItem", "배차판ToolStripMenuItem" };
+                    for (int i = 0; i < menus.Length; i++)
                     {
-                        Ui.Pump(200);
+                        Item(main, menus[i]).PerformClick();
+                        DateTime end = DateTime.Now.AddSeconds(30);
+                        while ((!File.Exists(log) || File.ReadAllLines(log).Length < i + 1) && DateTime.Now < end)
+                        {
+                            Ui.Pump(200);
+                        }
                     }
                 });
                 string[] lines = File.ReadAllLines(log);
