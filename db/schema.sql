@@ -1058,3 +1058,62 @@ AS
     where F_BRAN_CD = @bran_cd and isnull(F_CUST_DEPNO1, '') = ''
     select '1' as gbn
 GO
+
+-- == Customers 2 ===============================================================================
+
+-- Fee income (관리비입금현황): the order a branch fee line was charged for.
+ALTER TABLE N_BRAN_AMTHIS ADD o_seq int NULL
+GO
+
+-- Admin-staff links: the day a link was made ('yyyyMMdd').
+ALTER TABLE N_CUSTOMER_DEPT ADD F_REGDTE varchar(8) NULL
+GO
+
+-- An admin customer's address book (F_SEQ = the admin's or a linked staff member's customer seq).
+CREATE TABLE N_CUSTOMER_CUST (
+    SEQ int IDENTITY(1,1) PRIMARY KEY,
+    F_SEQ varchar(10) NULL,
+    F_CUST_COMPNM nvarchar(100) NULL,
+    F_CUST_PRS nvarchar(50) NULL,
+    F_CUST_DEPT nvarchar(50) NULL,
+    F_CUST_HPNO varchar(20) NULL,
+    F_CUST_TELNO varchar(20) NULL,
+    F_CUST_EMAIL varchar(50) NULL,
+    F_CUST_ADDRDONG varchar(20) NULL,
+    F_CUST_ADDRDONGNM nvarchar(50) NULL,
+    F_CUST_ADDR nvarchar(200) NULL,
+    F_CUST_ADDR_DETAIL nvarchar(200) NULL,
+    F_CUST_POSTNO varchar(10) NULL,
+    F_LAT varchar(20) NULL,
+    F_LNG varchar(20) NULL
+)
+GO
+
+-- A branch's minimum reserve balance setting (0 = the balance may go down to 0).
+CREATE TABLE N_COMPANY_MANAGE (
+    F_BRAN_CD varchar(10) NULL,
+    F_SAVE_COMPAMT numeric(18,0) NULL
+)
+GO
+
+-- Store daily stats: per order day (a1) and store (a2) of the branch between two 'yyyyMMdd' days,
+-- stores by name: orders, total fare, fare, extra fee, discount, card fee, branch fee, driver fee.
+CREATE PROCEDURE pr_store_daycacinq
+    @bran_cd varchar(10),
+    @sdte varchar(8),
+    @edte varchar(8),
+    @text nvarchar(50)
+AS
+    select b.F_ORDER_DTE as a1, a.F_CUST_COMPNM as a2, count(b.F_SEQ) as a3,
+           isnull(sum(b.F_ORDER_TOTFEE), 0) as a4, isnull(sum(b.F_ORDER_FEE), 0) as a5,
+           isnull(sum(b.F_ORDER_ADDFEE), 0) as a6, isnull(sum(b.F_ORDER_DISFEE), 0) as a7,
+           isnull(sum(b.F_ORDER_CARDFEE), 0) as a8, isnull(sum(b.F_ORDER_RATE), 0) as a9,
+           isnull(sum(b.F_KISA_FEE), 0) as a10
+    from N_CUSTOMER a
+    join N_ORDER b on a.F_SEQ = b.F_CUSTOMER_SEQ
+    where a.F_BRAN_CD = @bran_cd
+      and b.F_ORDER_DTE between @sdte and @edte
+      and a.F_CUST_COMPNM like '%' + @text + '%'
+    group by b.F_ORDER_DTE, a.F_CUST_COMPNM
+    order by b.F_ORDER_DTE, a.F_CUST_COMPNM
+GO

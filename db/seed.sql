@@ -380,3 +380,18 @@ INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000003', '', '')
 INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000004', '', '')
 INSERT INTO N_DEPNOW1 (F_DEPNO, F_SEQ, F_GBN) VALUES ('777000000005', '', '')
 GO
+
+-- == Customers 2 ===============================================================================
+
+-- A road address in 강남구 역삼동, the dong the region tree lists under 서울 강남구.
+INSERT INTO n_newaddr (f_buildingbun, f_area_cd, f_addr_code_1, f_Sido, f_SiGunGu, f_bupjungupdong, f_roadnm, f_buildingb, f_buildingb1, f_buildingnm, f_postno, f_lat, f_lng, F_BUPJUNGDONGCD)
+VALUES ('1168010100100010000', 'A01', '11680', N'서울특별시', N'강남구', N'역삼동', N'테헤란로', '152', '0', N'강남파이낸스센터', '06236', '37.5000', '127.0363', '1168010100')
+GO
+
+-- A member company (08001, login cust2/1234) whose store reserve moves mirror into its own balance
+-- (F_KISA_AMTYN 'N') and whose screens show amounts (F_STOREAMTYN 'Y').
+INSERT INTO N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_STATUS, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_AMT1, F_SMS_JAN, F_CARGB, F_B_CHK, F_BRAN_COMPGB,
+    F_SAVE_COMPAMT, F_SAVE_KISAAMT, F_KISA_AMTYN, F_STOREAMTYN, F_REGDTE)
+VALUES ('08001', N'적립금지사', '05', '2', '1', '1', 100000, 0, 0, '01', '0', '4', 0, 0, 'N', 'Y', '20200101')
+INSERT INTO N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) VALUES ('08001', 'cust2', '1234', N'적립담당', '1')
+GO

@@ -256,9 +256,7 @@ namespace ObnoRia
         }
         private void button71_Click(object sender, EventArgs e)
         {
-            // This reuses dataGridView15 under the fee income title, so the file holds the same
-            // grid as the deposit export.
-            SendDataToExcel(dataGridView15, "상점관리비입금현황");
+            SendDataToExcel(dataGridView16, "상점관리비입금현황");
         }
         /// <summary>
         /// Exports fee income for the period T_DTE5 to T_DTE6. The comboBox1 text picks monthly

@@ -142,9 +142,9 @@ namespace ObnoRia
 			mySql = mySql + " join n_newaddr b with(nolock) on b.f_buildingbun = a.F_CUST_ADDRDONG";
 			//20230213 건물번호 추가 - e
 				
-			mySql = mySql + " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-			mySql = mySql + " and a.F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-			mySql = mySql + " and a.F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+			mySql = mySql + " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm2.Text.Replace("'", "''") + "' + '%'";
+			mySql = mySql + " and a.F_CUST_DEPT like '%'+'" + s_dept_nm2.Text.Replace("'", "''") + "' + '%'";
+			mySql = mySql + " and a.F_CUST_PRS like '%'+'" + s_user_nm2.Text.Replace("'", "''") + "' + '%'";
 
 			// Branch scope for v_BRAN_CALLGB "1": with no branch chosen in s_company2, the user
 			// sees its own branch plus every f_bran_bdcd listed in N_COMPANY_CALL under it; with a

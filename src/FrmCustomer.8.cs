@@ -119,9 +119,9 @@ namespace ObnoRia
 
             SQL = SQL + " from N_CUSTOMER  with(nolock) ";
 
-            SQL = SQL + " where F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            SQL = SQL + " and F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            SQL = SQL + " and F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            SQL = SQL + " where F_CUST_COMPNM like '%'+'" + s_comp_nm4.Text.Replace("'", "''") + "' + '%'";
+            SQL = SQL + " and F_CUST_DEPT like '%'+'" + s_dept_nm4.Text.Replace("'", "''") + "' + '%'";
+            SQL = SQL + " and F_CUST_PRS like '%'+'" + s_user_nm4.Text.Replace("'", "''") + "' + '%'";
             SQL = SQL + " and F_CUST_GB in ('2','3') ";
 
             if (frmlogin.global.v_BRAN_CALLGB == "1")

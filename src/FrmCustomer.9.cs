@@ -88,8 +88,11 @@ namespace ObnoRia
 
             // The COM reference to the application is released, but Excel stays open because it is
             // visible to the user.
-            Marshal.ReleaseComObject(oExcel);
-            Marshal.FinalReleaseComObject(oExcel);
+            if (Marshal.IsComObject(oExcel))
+            {
+                Marshal.ReleaseComObject(oExcel);
+                Marshal.FinalReleaseComObject(oExcel);
+            }
         }
 
         public void SetHeaderBold(Excel.Worksheet worksheet, int row)

@@ -2970,6 +2970,7 @@ namespace ObnoRia {
             this.cmdInq4.TabIndex = 10;
             this.cmdInq4.Text = "조회";
             this.cmdInq4.UseVisualStyleBackColor = true;
+            this.cmdInq4.Click += new System.EventHandler(this.cmdInq4_Click);
             // 
             // dataGridView5
             // 
@@ -4964,6 +4965,7 @@ namespace ObnoRia {
             this.dataGridView13.Name = "dataGridView13";
             this.dataGridView13.Size = new System.Drawing.Size(1472, 260);
             this.dataGridView13.TabIndex = 3;
+            this.dataGridView13.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView13_CellClick);
             // 
             // panel37
             // 
@@ -5463,6 +5465,8 @@ namespace ObnoRia {
             // 
             this.chk1.HeaderText = "chk1";
             this.chk1.DataPropertyName = "chk1";
+            this.chk1.FalseValue = "0";
+            this.chk1.TrueValue = "1";
             this.chk1.Name = "chk1";
             // 
             // f_sawonc
