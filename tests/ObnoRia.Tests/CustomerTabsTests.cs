@@ -137,6 +137,29 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The region list loads 50 rows; scrolling to its end loads the rest.
+        [Fact]
+        public void RegionListLoadsTheNextPageOnScroll()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("지역페이지");
+                Ui.Query(string.Concat(Enumerable.Range(0, 55).Select(i => "insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS, F_CUST_ADDRDONG)"
+                    + " values ('00001', @p0, '', '', '1168010100100010000') ")) + "select 1", name);
+                FrmCustomer form = Open("tabPage3");
+                Type(form, "s_comp_nm2", name);
+                Ui.Click(form, "cmdInq2");
+                DataGridView grid = Grid(form, "dataGridView3");
+                Assert.Equal(50, grid.Rows.Count);
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                int shown = (int)typeof(FrmCustomer).GetMethod("GetDisplayedRowsCount3", flags).Invoke(form, null);
+                typeof(FrmCustomer).GetMethod("dataGridView3_Scroll", flags).Invoke(form,
+                    new object[] { grid, new ScrollEventArgs(ScrollEventType.SmallIncrement, 49 - shown, 50 - shown) });
+
+                Assert.Equal(55, grid.Rows.Count);
+            });
+        }
+
         [Fact]
         public void UsageCustomersCountTheirOrdersInThePeriod()
         {
@@ -338,10 +361,10 @@ namespace ObnoRia.Tests
         }
 
         // For a member company that keeps the reserve (F_KISA_AMTYN 'N'), a deposit is taken off the
-        // company's balance with a mirrored company entry; a deposit above that balance and a
-        // withdrawal above the store's balance are refused.
+        // company's balance and a withdrawal given back, each with a mirrored company entry; a
+        // deposit above that balance and a withdrawal above the store's balance are refused.
         [Fact]
-        public void MemberCompanyDepositMirrorsIntoItsBalanceAndBalancesAreChecked()
+        public void MemberCompanyMovesMirrorIntoItsBalanceAndBalancesAreChecked()
         {
             Ui.Run(() =>
             {
@@ -351,15 +374,16 @@ namespace ObnoRia.Tests
                 int before = company();
                 FrmCustomer form = OpenStore(name, "cust2");
                 Deposit(form, "3000", "");
+                Deposit(form, "-1000", "");
                 Deposit(form, "-5000", "");
-                Deposit(form, (before + 1).ToString(), "");
+                Deposit(form, (company() + 1).ToString(), "");
 
-                Assert.Equal(new[] { "저장되었습니다", "고객 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다", "회원사 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다" }, Ui.Messages);
-                Assert.Equal(before - 3000, company());
-                DataTable mirror = Ui.Query("select F_AMT, F_BIGO from N_ALLOWANCE where F_GBN = '3' and F_SEQ = '08001' and F_BIGO like @p0", name + "%");
-                Assert.Equal(-3000, Convert.ToInt32(mirror.Rows[0][0]));
-                Assert.Equal(name + " 회사적립금차감(cust2:적립담당)", mirror.Rows[0][1]);
-                Assert.Equal(3000, Convert.ToInt32(Ui.Query("select F_CUST_AMT1 from N_CUSTOMER where F_SEQ = @p0", seq).Rows[0][0]));
+                Assert.Equal(new[] { "저장되었습니다", "저장되었습니다", "고객 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다", "회원사 적립금잔액이 부족합니다 잔액이 0원 이상 가능합니다" }, Ui.Messages);
+                Assert.Equal(before - 2000, company());
+                DataTable mirror = Ui.Query("select F_AMT, F_BIGO from N_ALLOWANCE where F_GBN = '3' and F_SEQ = '08001' and F_BIGO like @p0 order by SEQ", name + "%");
+                Assert.Equal(new[] { "-3000:" + name + " 회사적립금차감(cust2:적립담당)", "1000:" + name + " 회사적립금입금(cust2:적립담당)" },
+                    mirror.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0]) + ":" + r[1]));
+                Assert.Equal(2000, Convert.ToInt32(Ui.Query("select F_CUST_AMT1 from N_CUSTOMER where F_SEQ = @p0", seq).Rows[0][0]));
             });
         }
 
