@@ -11051,61 +11051,61 @@ namespace ObnoRia {
             // 
             // a1
             // 
-            this.a1.HeaderText = "a1";
+            this.a1.HeaderText = "일자";
             this.a1.DataPropertyName = "a1";
             this.a1.Name = "a1";
             // 
             // a2
             // 
-            this.a2.HeaderText = "a2";
+            this.a2.HeaderText = "상점명";
             this.a2.DataPropertyName = "a2";
             this.a2.Name = "a2";
             // 
             // a3
             // 
-            this.a3.HeaderText = "a3";
+            this.a3.HeaderText = "건수";
             this.a3.DataPropertyName = "a3";
             this.a3.Name = "a3";
             // 
             // a4
             // 
-            this.a4.HeaderText = "a4";
+            this.a4.HeaderText = "총요금";
             this.a4.DataPropertyName = "a4";
             this.a4.Name = "a4";
             // 
             // a5
             // 
-            this.a5.HeaderText = "a5";
+            this.a5.HeaderText = "요금";
             this.a5.DataPropertyName = "a5";
             this.a5.Name = "a5";
             // 
             // a6
             // 
-            this.a6.HeaderText = "a6";
+            this.a6.HeaderText = "추가요금";
             this.a6.DataPropertyName = "a6";
             this.a6.Name = "a6";
             // 
             // a7
             // 
-            this.a7.HeaderText = "a7";
+            this.a7.HeaderText = "할인";
             this.a7.DataPropertyName = "a7";
             this.a7.Name = "a7";
             // 
             // a8
             // 
-            this.a8.HeaderText = "a8";
+            this.a8.HeaderText = "카드수수료";
             this.a8.DataPropertyName = "a8";
             this.a8.Name = "a8";
             // 
             // a9
             // 
-            this.a9.HeaderText = "a9";
+            this.a9.HeaderText = "관리비";
             this.a9.DataPropertyName = "a9";
             this.a9.Name = "a9";
             // 
             // a10
             // 
-            this.a10.HeaderText = "a10";
+            this.a10.HeaderText = "기사수수료";
             this.a10.DataPropertyName = "a10";
             this.a10.Name = "a10";
             // 
