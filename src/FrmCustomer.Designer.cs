@@ -2970,6 +2970,7 @@ namespace ObnoRia {
             this.cmdInq4.TabIndex = 10;
             this.cmdInq4.Text = "조회";
             this.cmdInq4.UseVisualStyleBackColor = true;
+            this.cmdInq4.Click += new System.EventHandler(this.cmdInq4_Click);
             // 
             // dataGridView5
             // 
@@ -4964,6 +4965,7 @@ namespace ObnoRia {
             this.dataGridView13.Name = "dataGridView13";
             this.dataGridView13.Size = new System.Drawing.Size(1472, 260);
             this.dataGridView13.TabIndex = 3;
+            this.dataGridView13.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView13_CellClick);
             // 
             // panel37
             // 
@@ -5463,6 +5465,8 @@ namespace ObnoRia {
             // 
             this.chk1.HeaderText = "chk1";
             this.chk1.DataPropertyName = "chk1";
+            this.chk1.FalseValue = "0";
+            this.chk1.TrueValue = "1";
             this.chk1.Name = "chk1";
             // 
             // f_sawonc
@@ -11047,61 +11051,61 @@ namespace ObnoRia {
             // 
             // a1
             // 
-            this.a1.HeaderText = "a1";
+            this.a1.HeaderText = "일자";
             this.a1.DataPropertyName = "a1";
             this.a1.Name = "a1";
             // 
             // a2
             // 
-            this.a2.HeaderText = "a2";
+            this.a2.HeaderText = "상점명";
             this.a2.DataPropertyName = "a2";
             this.a2.Name = "a2";
             // 
             // a3
             // 
-            this.a3.HeaderText = "a3";
+            this.a3.HeaderText = "건수";
             this.a3.DataPropertyName = "a3";
             this.a3.Name = "a3";
             // 
             // a4
             // 
-            this.a4.HeaderText = "a4";
+            this.a4.HeaderText = "총요금";
             this.a4.DataPropertyName = "a4";
             this.a4.Name = "a4";
             // 
             // a5
             // 
-            this.a5.HeaderText = "a5";
+            this.a5.HeaderText = "요금";
             this.a5.DataPropertyName = "a5";
             this.a5.Name = "a5";
             // 
             // a6
             // 
-            this.a6.HeaderText = "a6";
+            this.a6.HeaderText = "추가요금";
             this.a6.DataPropertyName = "a6";
             this.a6.Name = "a6";
             // 
             // a7
             // 
-            this.a7.HeaderText = "a7";
+            this.a7.HeaderText = "할인";
             this.a7.DataPropertyName = "a7";
             this.a7.Name = "a7";
             // 
             // a8
             // 
-            this.a8.HeaderText = "a8";
+            this.a8.HeaderText = "카드수수료";
             this.a8.DataPropertyName = "a8";
             this.a8.Name = "a8";
             // 
             // a9
             // 
-            this.a9.HeaderText = "a9";
+            this.a9.HeaderText = "관리비";
             this.a9.DataPropertyName = "a9";
             this.a9.Name = "a9";
             // 
             // a10
             // 
-            this.a10.HeaderText = "a10";
+            this.a10.HeaderText = "기사수수료";
             this.a10.DataPropertyName = "a10";
             this.a10.Name = "a10";
             // 
