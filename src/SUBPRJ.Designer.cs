@@ -744,7 +744,6 @@ namespace ObnoRia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
             this.ClientSize = new System.Drawing.Size(1486, 730);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.statusStrip1);
