@@ -1495,3 +1495,35 @@ AS
     group by b.F_ORDER_DTE, a.F_CUST_COMPNM
     order by b.F_ORDER_DTE, a.F_CUST_COMPNM
 GO
+
+-- == Caller ID =================================================================================
+
+-- The telephony server's lines: which branch owns a dialled line (f_kuk_bun) of a callee branch code.
+CREATE TABLE N_LG_CALL (
+    f_bran_cd varchar(10) NULL,
+    f_obran_cd varchar(10) NULL,
+    f_kuk_bun varchar(10) NULL
+)
+GO
+
+-- Records an incoming call of a branch: a known customer (gbn 1) or driver (gbn 2) by the caller's number.
+-- The caller-ID box passes '' as @uniqueid (brumi_pop stamps it); the telephony server passes its call id.
+CREATE PROCEDURE pr_cid_insert_brumi
+    @cid varchar(20),
+    @bran_cd varchar(10),
+    @uniqueid varchar(50),
+    @nbun varchar(10)
+AS
+    insert into N_CID (f_order_dte, f_dte, f_hpno, f_nbun, f_bran_cd, F_BRAN_COMPNM, f_obran_cd, gbn, gbnnm, seq,
+        f_cust_compnm, f_cust_prs, f_cust_dept, f_cust_telno, f_cust_telno_s, f_cust_addrdongnm, f_cust_email, f_bun, UNIQUEID, UNIQUEID1)
+    select convert(varchar, getdate(), 112), convert(varchar, getdate(), 108), @cid, @nbun, @bran_cd,
+        (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @bran_cd),
+        (select isnull(F_CALLCENTERCD, '') from N_COMPANY where F_BRAN_CD = @bran_cd),
+        case when exists (select 1 from N_CUSTOMER where F_CUST_HPNO = @cid) then '1' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then '2' else '3' end,
+        case when exists (select 1 from N_CUSTOMER where F_CUST_HPNO = @cid) then N'고객' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then N'기사' else N'신규' end,
+        convert(varchar, (select count(*) + 1 from N_CID)),
+        isnull((select top 1 F_CUST_COMPNM from N_CUSTOMER where F_CUST_HPNO = @cid), (select top 1 F_KISA_NM from N_KISA where F_KISA_HPNO = @cid)),
+        isnull((select top 1 F_CUST_PRS from N_CUSTOMER where F_CUST_HPNO = @cid), (select top 1 F_KISA_NM from N_KISA where F_KISA_HPNO = @cid)),
+        (select top 1 F_CUST_DEPT from N_CUSTOMER where F_CUST_HPNO = @cid), @cid, '', '', '',
+        (select top 1 F_KISA_BUN from N_KISA where F_KISA_HPNO = @cid), @uniqueid, ''
+GO

@@ -440,3 +440,8 @@ INSERT INTO N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRA
 VALUES ('08001', N'적립금지사', '05', '2', '1', '1', 100000, 0, 0, '01', '0', '4', 0, 0, 'N', 'Y', '20200101')
 INSERT INTO N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) VALUES ('08001', 'cust2', '1234', N'적립담당', '1')
 GO
+
+-- == Caller ID =================================================================================
+
+INSERT INTO N_LG_CALL (f_bran_cd, f_obran_cd, f_kuk_bun) VALUES ('00001', '', '0215')
+GO

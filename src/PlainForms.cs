@@ -154,8 +154,30 @@ namespace ObnoRia
         public Frmtotalcac() { Text = "통합정산"; }
     }
 
+    // The day's incoming calls of the login branch (pr_cid_select).
     public class FrmCidList : Form
     {
-        public FrmCidList() { Text = "CID목록"; }
+        private DataGridView dataGridView1;
+
+        public FrmCidList()
+        {
+            dataGridView1 = new DataGridView();
+            dataGridView1.Name = "dataGridView1";
+            dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.ReadOnly = true;
+            dataGridView1.AllowUserToAddRows = false;
+            Controls.Add(dataGridView1);
+            ClientSize = new System.Drawing.Size(760, 400);
+            Text = "CID목록";
+            Load += FrmCidList_Load;
+        }
+
+        private void FrmCidList_Load(object sender, System.EventArgs e)
+        {
+            DBCONN db = new DBCONN();
+            db.Open();
+            dataGridView1.DataSource = db.GetDataSet("exec [dbo].[pr_cid_select] @p0", frmlogin.global.o_bran_cd ?? "").Tables[0];
+            db.Close();
+        }
     }
 }

@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    public class CallerIdTests
+    {
+        // A customer of the head office whose phone number is the caller's.
+        static string NewCaller(string compnm)
+        {
+            string hpno = "010" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO) values ('00001', @p0, N'담당', @p1) select 1 as ok", compnm, hpno);
+            return hpno;
+        }
+
+        static T WaitFor<T>(Func<T> get) where T : class
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                Ui.Pump(100);
+                T found = get();
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void TelephonyServerCallPopsUpTheCustomersOrderAndListsTheCall()
+        {
+            string name = "전화고객" + DateTime.Now.Ticks;
+            string hpno = NewCaller(name);
+            string uniqueid = (DateTime.Now.Ticks % 1000000000).ToString();
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmOrder order = OrderTests.OpenOrders();
+                    order.panel4.Visible = true;
+                    Ui.Find<TextBox>(order, "f_telserveip").Text = "127.0.0.1";
+                    Ui.Find<TextBox>(order, "f_telserverport").Text = ((IPEndPoint)server.LocalEndpoint).Port.ToString();
+                    Ui.Find<TextBox>(order, "f_id").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_pwd").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_nbun").Text = "1001";
+                    Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                    Ui.Click(order, "button3");
+                    Assert.Equal("127.0.0.1", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("TELCLIENT").GetValue("call_server"));
+                    Assert.False(order.panel4.Visible);
+
+                    // The server records the call, then tells the desk of extension 1001.
+                    TcpClient desk = null;
+                    server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
+                    Assert.NotNull(WaitFor(() => desk));
+                    Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '1001' select 1 as ok", hpno, uniqueid);
+                    byte[] message = Encoding.UTF8.GetBytes("send:" + hpno + ":SIP/70-1001:" + uniqueid + "\n");
+                    desk.GetStream().Write(message, 0, message.Length);
+
+                    Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    Assert.Equal("1", Ui.Query("select f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid).Rows[0][0].ToString());
+                    Assert.Equal("00001", frmlogin.global.v_bran_cd);
+
+                    // The call list shows it after a refresh.
+                    Ui.Click(order, "button7");
+                    DataGridView calls = order.dataGridView3;
+                    Assert.NotNull(WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
+                    desk.Close();
+                });
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
