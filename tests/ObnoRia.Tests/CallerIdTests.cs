@@ -81,5 +81,41 @@ namespace ObnoRia.Tests
                 server.Stop();
             }
         }
+
+        // Mono's SerialPort opens no pseudo-terminal (its stream sets the modem lines, which a pty
+        // refuses), so the box's frame is handed to SetText1 as sp2_DataReceived hands it on.
+        [Fact]
+        public void CallerIdBoxFramePopsUpTheCustomersOrder()
+        {
+            string name = "부르미고객" + DateTime.Now.Ticks;
+            string hpno = NewCaller(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Find<ComboBox>(order, "comboBox1").Text = "부르미";
+                Ui.Find<ComboBox>(order, "c_port").Text = "COM3";
+                Ui.Find<ComboBox>(order, "c_bit").Text = "9600";
+                Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                Ui.Click(order, "button40");
+                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("ResCust");
+                Assert.Equal("부르미", key.GetValue("CIDGBN"));
+                Assert.Equal("COM3", key.GetValue("CIDID"));
+                Assert.Equal("9600", key.GetValue("CIDPWD"));
+
+                order.SetText1("I" + hpno + "\r");
+
+                Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                DataTable call = Ui.Query("select gbn, UNIQUEID, f_recv_seq from N_CID where f_hpno = @p0", hpno);
+                Assert.Equal("1", call.Rows[0]["gbn"].ToString());
+                Assert.Equal(hpno, call.Rows[0]["UNIQUEID"].ToString());
+                Assert.Equal("1", call.Rows[0]["f_recv_seq"].ToString());
+
+                // The next screens open without the box again.
+                key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("ResCust");
+                key.DeleteValue("CIDGBN");
+                key.DeleteValue("CIDID");
+                key.DeleteValue("CIDPWD");
+            });
+        }
     }
 }
