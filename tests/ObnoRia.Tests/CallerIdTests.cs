@@ -117,5 +117,37 @@ namespace ObnoRia.Tests
                 key.DeleteValue("CIDPWD");
             });
         }
+
+        [Fact]
+        public void CallListRowOfADriverOpensTheDriverWindowAndTheListWindowShowsTheCall()
+        {
+            string name = "전화기사" + DateTime.Now.Ticks % 100000;
+            string hpno = "011" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            Ui.Query("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO) values ('00001', '9" + hpno.Substring(7) + "', @p0, @p1) select 1 as ok", name, hpno);
+            Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '1001' select 1 as ok", hpno, "7" + hpno.Substring(3));
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Click(order, "button7");
+                DataGridView calls = order.dataGridView3;
+                DataGridViewRow row = WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno));
+                Assert.NotNull(row);
+                Assert.Equal("기사", row.Cells["gbnnm"].Value);
+                Assert.Equal(name, row.Cells["c_kisa_nm"].Value);
+
+                calls.CurrentCell = row.Cells["C_HPNO"];
+                order.GetType().GetMethod("dataGridView3_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { calls, new DataGridViewCellEventArgs(0, row.Index) });
+                FrmKisaInfo driver = WaitFor(() => Application.OpenForms.OfType<FrmKisaInfo>().FirstOrDefault(f => f.Visible));
+                Assert.NotNull(driver);
+                Assert.Equal(name, driver.Order_kisa);
+
+                Ui.Click(order, "button8");
+                FrmCidList list = WaitFor(() => Application.OpenForms.OfType<FrmCidList>().FirstOrDefault(f => f.Visible));
+                Assert.NotNull(list);
+                DataGridView grid = Ui.Find<DataGridView>(list, "dataGridView1");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["f_hpno"].Value) == hpno);
+            });
+        }
     }
 }
