@@ -443,5 +443,5 @@ GO
 
 -- == Caller ID =================================================================================
 
-INSERT INTO N_LG_CALL (f_bran_cd, f_obran_cd, f_kuk_bun) VALUES ('00001', '', '0215')
+INSERT INTO N_LG_CALL (f_bran_cd, f_obran_cd, f_kuk_bun) VALUES ('00001', '00001', '0215')
 GO

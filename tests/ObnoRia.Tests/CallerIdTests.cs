@@ -149,5 +149,52 @@ namespace ObnoRia.Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["f_hpno"].Value) == hpno);
             });
         }
+
+        // Server 2 and the "ldkp" form: the dialled line (N_LG_CALL 0215 of callee 00001) names the branch.
+        [Fact]
+        public void SecondServerLineCallNamesTheBranchOfTheDialledLine()
+        {
+            string hpno = NewCaller("회선고객" + DateTime.Now.Ticks);
+            string uniqueid = "8" + hpno.Substring(3);
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmOrder order = OrderTests.OpenOrders();
+                    order.panel4.Visible = true;
+                    Ui.Find<TextBox>(order, "f_telserveip1").Text = "127.0.0.1";
+                    Ui.Find<TextBox>(order, "f_telserverport1").Text = ((IPEndPoint)server.LocalEndpoint).Port.ToString();
+                    Ui.Find<TextBox>(order, "f_id1").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_pwd1").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_2nbun").Text = "1002";
+                    Ui.Find<TextBox>(order, "f_nbun").Text = "1002";
+                    Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                    Ui.Click(order, "button26");
+                    Assert.Equal("1002", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("TELCLIENT").GetValue("call_2nbun"));
+
+                    TcpClient desk = null;
+                    server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
+                    Assert.NotNull(WaitFor(() => desk));
+                    Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '' select 1 as ok", hpno, uniqueid);
+                    Ui.Click(order, "button7");
+                    Assert.NotNull(WaitFor(() => order.dataGridView3.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
+                    byte[] message = Encoding.UTF8.GetBytes("ldkp:" + uniqueid + ":1002:02155555:00001\n");
+                    desk.GetStream().Write(message, 0, message.Length);
+
+                    Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    DataTable call = Ui.Query("select f_nbun, f_nbun1, f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid);
+                    Assert.Equal("0215", call.Rows[0]["f_nbun"].ToString());
+                    Assert.Equal("1002", call.Rows[0]["f_nbun1"].ToString());
+                    Assert.Equal("1", call.Rows[0]["f_recv_seq"].ToString());
+                    desk.Close();
+                });
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
     }
 }
