@@ -1,0 +1,200 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObnoRia.Tests
+{
+    public class CallerIdTests
+    {
+        // A customer of the head office whose phone number is the caller's.
+        static string NewCaller(string compnm)
+        {
+            string hpno = "010" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO) values ('00001', @p0, N'담당', @p1) select 1 as ok", compnm, hpno);
+            return hpno;
+        }
+
+        static T WaitFor<T>(Func<T> get) where T : class
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                Ui.Pump(100);
+                T found = get();
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void TelephonyServerCallPopsUpTheCustomersOrderAndListsTheCall()
+        {
+            string name = "전화고객" + DateTime.Now.Ticks;
+            string hpno = NewCaller(name);
+            string uniqueid = (DateTime.Now.Ticks % 1000000000).ToString();
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmOrder order = OrderTests.OpenOrders();
+                    order.panel4.Visible = true;
+                    Ui.Find<TextBox>(order, "f_telserveip").Text = "127.0.0.1";
+                    Ui.Find<TextBox>(order, "f_telserverport").Text = ((IPEndPoint)server.LocalEndpoint).Port.ToString();
+                    Ui.Find<TextBox>(order, "f_id").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_pwd").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_nbun").Text = "1001";
+                    Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                    Ui.Click(order, "button3");
+                    Assert.Equal("127.0.0.1", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("TELCLIENT").GetValue("call_server"));
+                    Assert.False(order.panel4.Visible);
+
+                    // The server records the call, then tells the desk of extension 1001.
+                    TcpClient desk = null;
+                    server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
+                    Assert.NotNull(WaitFor(() => desk));
+                    Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '1001' select 1 as ok", hpno, uniqueid);
+                    byte[] message = Encoding.UTF8.GetBytes("send:" + hpno + ":SIP/70-1001:" + uniqueid + "\n");
+                    desk.GetStream().Write(message, 0, message.Length);
+
+                    Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    Assert.Equal("1", Ui.Query("select f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid).Rows[0][0].ToString());
+                    Assert.Equal("00001", frmlogin.global.v_bran_cd);
+
+                    // The call list shows it after a refresh.
+                    Ui.Click(order, "button7");
+                    DataGridView calls = order.dataGridView3;
+                    Assert.NotNull(WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
+                    desk.Close();
+                });
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        // Mono's SerialPort opens no pseudo-terminal (its stream sets the modem lines, which a pty
+        // refuses), so the box's frame is handed to SetText1 as sp2_DataReceived hands it on.
+        [Fact]
+        public void CallerIdBoxFramePopsUpTheCustomersOrder()
+        {
+            string name = "부르미고객" + DateTime.Now.Ticks;
+            string hpno = NewCaller(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Find<ComboBox>(order, "comboBox1").Text = "부르미";
+                Ui.Find<ComboBox>(order, "c_port").Text = "COM3";
+                Ui.Find<ComboBox>(order, "c_bit").Text = "9600";
+                Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                Ui.Click(order, "button40");
+                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("ResCust");
+                Assert.Equal("부르미", key.GetValue("CIDGBN"));
+                Assert.Equal("COM3", key.GetValue("CIDID"));
+                Assert.Equal("9600", key.GetValue("CIDPWD"));
+
+                order.SetText1("I" + hpno + "\r");
+
+                Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                DataTable call = Ui.Query("select gbn, UNIQUEID, f_recv_seq from N_CID where f_hpno = @p0", hpno);
+                Assert.Equal("1", call.Rows[0]["gbn"].ToString());
+                Assert.Equal(hpno, call.Rows[0]["UNIQUEID"].ToString());
+                Assert.Equal("1", call.Rows[0]["f_recv_seq"].ToString());
+
+                // The next screens open without the box again.
+                key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("ResCust");
+                key.DeleteValue("CIDGBN");
+                key.DeleteValue("CIDID");
+                key.DeleteValue("CIDPWD");
+            });
+        }
+
+        [Fact]
+        public void CallListRowOfADriverOpensTheDriverWindowAndTheListWindowShowsTheCall()
+        {
+            string name = "전화기사" + DateTime.Now.Ticks % 100000;
+            string hpno = "011" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            Ui.Query("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO) values ('00001', '9" + hpno.Substring(7) + "', @p0, @p1) select 1 as ok", name, hpno);
+            Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '1001' select 1 as ok", hpno, "7" + hpno.Substring(3));
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Click(order, "button7");
+                DataGridView calls = order.dataGridView3;
+                DataGridViewRow row = WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno));
+                Assert.NotNull(row);
+                Assert.Equal("기사", row.Cells["gbnnm"].Value);
+                Assert.Equal(name, row.Cells["c_kisa_nm"].Value);
+
+                calls.CurrentCell = row.Cells["C_HPNO"];
+                order.GetType().GetMethod("dataGridView3_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { calls, new DataGridViewCellEventArgs(0, row.Index) });
+                FrmKisaInfo driver = WaitFor(() => Application.OpenForms.OfType<FrmKisaInfo>().FirstOrDefault(f => f.Visible));
+                Assert.NotNull(driver);
+                Assert.Equal(name, driver.Order_kisa);
+
+                Ui.Click(order, "button8");
+                FrmCidList list = WaitFor(() => Application.OpenForms.OfType<FrmCidList>().FirstOrDefault(f => f.Visible));
+                Assert.NotNull(list);
+                DataGridView grid = Ui.Find<DataGridView>(list, "dataGridView1");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["f_hpno"].Value) == hpno);
+            });
+        }
+
+        // Server 2 and the "ldkp" form: the dialled line (N_LG_CALL 0215 of callee 00001) names the branch.
+        [Fact]
+        public void SecondServerLineCallNamesTheBranchOfTheDialledLine()
+        {
+            string hpno = NewCaller("회선고객" + DateTime.Now.Ticks);
+            string uniqueid = "8" + hpno.Substring(3);
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmOrder order = OrderTests.OpenOrders();
+                    order.panel4.Visible = true;
+                    Ui.Find<TextBox>(order, "f_telserveip1").Text = "127.0.0.1";
+                    Ui.Find<TextBox>(order, "f_telserverport1").Text = ((IPEndPoint)server.LocalEndpoint).Port.ToString();
+                    Ui.Find<TextBox>(order, "f_id1").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_pwd1").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_2nbun").Text = "1002";
+                    Ui.Find<TextBox>(order, "f_nbun").Text = "1002";
+                    Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                    Ui.Click(order, "button26");
+                    Assert.Equal("1002", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("TELCLIENT").GetValue("call_2nbun"));
+
+                    TcpClient desk = null;
+                    server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
+                    Assert.NotNull(WaitFor(() => desk));
+                    Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '' select 1 as ok", hpno, uniqueid);
+                    Ui.Click(order, "button7");
+                    Assert.NotNull(WaitFor(() => order.dataGridView3.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
+                    byte[] message = Encoding.UTF8.GetBytes("ldkp:" + uniqueid + ":1002:02155555:00001\n");
+                    desk.GetStream().Write(message, 0, message.Length);
+
+                    Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    DataTable call = Ui.Query("select f_nbun, f_nbun1, f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid);
+                    Assert.Equal("0215", call.Rows[0]["f_nbun"].ToString());
+                    Assert.Equal("1002", call.Rows[0]["f_nbun1"].ToString());
+                    Assert.Equal("1", call.Rows[0]["f_recv_seq"].ToString());
+                    desk.Close();
+                });
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
