@@ -1256,8 +1256,10 @@ AS
 GO
 
 -- Incoming calls (caller ID) of the day; pr_cid_select lists a branch's, newest first.
+-- One incoming call; f_seq is the caller's customer or driver seq.
 CREATE TABLE N_CID (
-    f_seq int IDENTITY(1,1) PRIMARY KEY,
+    F_NUM int IDENTITY(1,1) PRIMARY KEY,
+    f_seq int NULL,
     f_order_dte varchar(8) NULL, f_dte varchar(20) NULL, f_hpno varchar(20) NULL, f_nbun varchar(10) NULL, f_nbun1 varchar(10) NULL, f_bun varchar(10) NULL,
     f_bran_cd varchar(10) NULL, F_BRAN_COMPNM nvarchar(100) NULL, f_obran_cd varchar(10) NULL, gbn varchar(2) NULL, gbnnm nvarchar(20) NULL, seq varchar(10) NULL,
     f_cust_compnm nvarchar(100) NULL, f_cust_prs nvarchar(50) NULL, f_cust_dept nvarchar(50) NULL, f_cust_telno varchar(20) NULL, f_cust_telno_s varchar(20) NULL,
@@ -1269,7 +1271,7 @@ GO
 CREATE PROCEDURE pr_cid_select
     @bran_cd varchar(10)
 AS
-    select f_seq as NUM, f_seq, f_dte, f_hpno, f_nbun, f_bun, f_bran_cd, F_BRAN_COMPNM, gbn, gbnnm, seq, f_cust_compnm, f_cust_prs, f_cust_dept,
+    select F_NUM as NUM, f_seq, f_dte, f_hpno, f_nbun, f_bun, f_bran_cd, F_BRAN_COMPNM, gbn, gbnnm, seq, f_cust_compnm, f_cust_prs, f_cust_dept,
         f_cust_telno, f_cust_telno_s, f_cust_addrdongnm, f_cust_email, f_recv_nm, UNIQUEID, UNIQUEID1
     from N_CID
     where f_bran_cd = @bran_cd and f_order_dte = convert(varchar, getdate(), 112)
@@ -1514,9 +1516,10 @@ CREATE PROCEDURE pr_cid_insert_brumi
     @uniqueid varchar(50),
     @nbun varchar(10)
 AS
-    insert into N_CID (f_order_dte, f_dte, f_hpno, f_nbun, f_bran_cd, F_BRAN_COMPNM, f_obran_cd, gbn, gbnnm, seq,
+    insert into N_CID (f_seq, f_order_dte, f_dte, f_hpno, f_nbun, f_bran_cd, F_BRAN_COMPNM, f_obran_cd, gbn, gbnnm, seq,
         f_cust_compnm, f_cust_prs, f_cust_dept, f_cust_telno, f_cust_telno_s, f_cust_addrdongnm, f_cust_email, f_bun, UNIQUEID, UNIQUEID1)
-    select convert(varchar, getdate(), 112), convert(varchar, getdate(), 108), @cid, @nbun, @bran_cd,
+    select isnull((select top 1 F_SEQ from N_CUSTOMER where F_CUST_HPNO = @cid), (select top 1 F_SEQ from N_KISA where F_KISA_HPNO = @cid)),
+        convert(varchar, getdate(), 112), convert(varchar, getdate(), 108), @cid, @nbun, @bran_cd,
         (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @bran_cd),
         (select isnull(F_CALLCENTERCD, '') from N_COMPANY where F_BRAN_CD = @bran_cd),
         case when exists (select 1 from N_CUSTOMER where F_CUST_HPNO = @cid) then '1' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then '2' else '3' end,

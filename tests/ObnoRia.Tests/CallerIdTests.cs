@@ -141,6 +141,7 @@ namespace ObnoRia.Tests
                 FrmKisaInfo driver = WaitFor(() => Application.OpenForms.OfType<FrmKisaInfo>().FirstOrDefault(f => f.Visible));
                 Assert.NotNull(driver);
                 Assert.Equal(name, driver.Order_kisa);
+                Assert.Equal(Ui.Query("select F_SEQ from N_KISA where F_KISA_HPNO = @p0", hpno).Rows[0][0].ToString(), driver.Order_kisaseq);
 
                 Ui.Click(order, "button8");
                 FrmCidList list = WaitFor(() => Application.OpenForms.OfType<FrmCidList>().FirstOrDefault(f => f.Visible));
