@@ -164,15 +164,26 @@ AS
     where F_BRAN_CD = @bran_cd and F_GBN = 'K' and F_SEQ1 = 0 and (@hpno = '' or F_HPNO = @hpno)
 GO
 
--- A branch's deposit, second balance and SMS credits.
+-- A branch's deposit, second balance and SMS credits, its surcharge flags, and the count and sum of
+-- its orders by payment type (F_ETC4 1 cash, 2 credit, 3 card, 4 transfer) between the two dates.
 CREATE PROCEDURE pr_bran_amt
     @bran_cd varchar(10),
     @sdate varchar(8) = '',
     @edate varchar(8) = ''
 AS
-    select isnull(F_BRAN_AMT, 0) as f_bran_amt, isnull(F_BRAN_AMT1, 0) as f_bran_amt1, isnull(F_SMS_JAN, 0) as F_SMS_JAN
-    from N_COMPANY
-    where F_BRAN_CD = @bran_cd
+    select isnull(a.F_BRAN_AMT, 0) as f_bran_amt, isnull(a.F_BRAN_AMT1, 0) as f_bran_amt1, isnull(a.F_SMS_JAN, 0) as F_SMS_JAN,
+        isnull(c.R_HAL_SNOW, '0') as R_HAL_SNOW, isnull(c.R_HAL_NHT, '0') as R_HAL_NHT, isnull(c.R_HAL_H, '0') as R_HAL_H, isnull(c.R_HAL_C, '0') as R_HAL_C,
+        (select count(*) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '1' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as cashcnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '1' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as cashamt,
+        (select count(*) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '2' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as sincnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '2' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as sinamt,
+        (select count(*) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '3' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as cardcnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '3' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as cardamt,
+        (select count(*) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '4' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as suncnt,
+        (select isnull(sum(o.F_ORDER_TOTFEE), 0) from N_ORDER o where o.F_BRAN_CD = @bran_cd and o.F_ETC4 = '4' and (@sdate = '' or o.F_ORDER_DTE between @sdate and @edate)) as sunamt
+    from N_COMPANY a
+    left join N_CUST_CONFIG c on a.F_BRAN_CD = c.F_BRAN_CD
+    where a.F_BRAN_CD = @bran_cd
 GO
 
 -- == Order popup ===============================================================================
@@ -1255,8 +1266,8 @@ AS
     where a.F_BRAN_CD = @bran_cd
 GO
 
--- Incoming calls (caller ID) of the day; pr_cid_select lists a branch's, newest first.
--- One incoming call; f_seq is the caller's customer or driver seq.
+-- Incoming calls (caller ID) of the day; pr_cid_select lists a branch's, newest first. f_seq is the
+-- caller's customer or driver seq.
 CREATE TABLE N_CID (
     F_NUM int IDENTITY(1,1) PRIMARY KEY,
     f_seq int NULL,
