@@ -311,8 +311,10 @@ namespace ObnoRia.Tests
             });
         }
     
-        [Fact]
-        public void AutoRefreshPutsTheBranchBalanceInTheStatusBar()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void AutoRefreshPutsTheBranchBalanceInTheStatusBar(int company)
         {
             Ui.Run(() =>
             {
@@ -321,7 +323,8 @@ namespace ObnoRia.Tests
                 Ui.Query("update N_COMPANY set F_BRAN_AMT = 1234000, F_SMS_JAN = 77 where F_BRAN_CD = '00001' select 1 as x");
                 try
                 {
-                    order.s_company.SelectedIndex = 0;
+                    // 전체 reads pr_bran_amt_all, one branch pr_bran_amt.
+                    order.s_company.SelectedIndex = company;
                     Ui.Find<ComboBox>(order, "s_sgbn").SelectedIndex = 4;
                     // The refresh this starts shares the screen's connection: its tick waits for it.
                     Ui.Pump(1000);
