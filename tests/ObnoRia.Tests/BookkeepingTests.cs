@@ -13,16 +13,10 @@ namespace ObnoRia.Tests
     {
         private static readonly string Today = DateTime.Now.ToString("yyyyMMdd");
 
-        private static void Exec(string sql, params object[] values)
-        {
-            DBCONN db = new DBCONN();
-            try { db.ExecuteSQL(sql, values); } finally { db.Close(); }
-        }
-
         private static string NewBranch()
         {
             string code = "B" + (DateTime.Now.Ticks / 1000 % 100000000).ToString("00000000");
-            Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_DEPNM, F_BRAN_HPNO, F_BRAN_TELNO, F_BRAN_CARDGB) values (@p0, @p1, '04', '2', '1', 70000, N'대표', '0101', '0201', '4')",
+            Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_DEPNM, F_BRAN_HPNO, F_BRAN_TELNO, F_BRAN_CARDGB) values (@p0, @p1, '04', '2', '1', 70000, N'대표', '0101', '0201', '4')",
                 code, "지점" + code);
             System.Threading.Thread.Sleep(2);
             return code;
@@ -30,13 +24,13 @@ namespace ObnoRia.Tests
 
         private static string NewCustomer(string branch, string name, int amount = 0)
         {
-            Exec("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO, F_CUST_AMT, F_TAX_GBN, F_CUST_CLASS) values (@p0, @p1, N'담당', '0102', @p2, '1', '1')", branch, name, amount);
+            Ui.Exec("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO, F_CUST_AMT, F_TAX_GBN, F_CUST_CLASS) values (@p0, @p1, N'담당', '0102', @p2, '1', '1')", branch, name, amount);
             return Ui.Query("select max(F_SEQ) as s from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0]["s"].ToString();
         }
 
         private static string NewDriver(string branch, string name, int amount = 0)
         {
-            Exec("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_JOBGB, F_KISA_AMT) values (@p0, '7', @p1, '0103', '1', @p2)", branch, name, amount);
+            Ui.Exec("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_JOBGB, F_KISA_AMT) values (@p0, '7', @p1, '0103', '1', @p2)", branch, name, amount);
             return Ui.Query("select max(F_SEQ) as s from N_KISA where F_KISA_NM = @p0", name).Rows[0]["s"].ToString();
         }
 
@@ -44,7 +38,7 @@ namespace ObnoRia.Tests
         private static void NewOrder(string branch, string customer, string name, string driver, int fee, int rate,
             string status = "16", string payment = "2", int mileage = 0, string date = null)
         {
-            Exec("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_CUSTOMER_SEQ, F_CUST_COMPNM, F_CUST_ADDRDONG1, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_KISA_SEQ, F_ETC4, F_CREDIT, F_ORDER_FEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_CUST_MILEAGE) values (@p0, @p1, @p2, '1030', @p3, @p4, 'A1', N'역삼동', N'서초동', @p5, @p6, 'Y', @p7, @p7, @p8, @p7, @p9)",
+            Ui.Exec("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_CUSTOMER_SEQ, F_CUST_COMPNM, F_CUST_ADDRDONG1, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_KISA_SEQ, F_ETC4, F_CREDIT, F_ORDER_FEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_CUST_MILEAGE) values (@p0, @p1, @p2, '1030', @p3, @p4, 'A1', N'역삼동', N'서초동', @p5, @p6, 'Y', @p7, @p7, @p8, @p7, @p9)",
                 branch, status, date ?? Today, Convert.ToInt32(customer), name, Convert.ToInt32(driver ?? "0"), payment, fee, rate, mileage);
         }
 
@@ -129,7 +123,7 @@ namespace ObnoRia.Tests
                 string branch = NewBranch();
                 string name = "완료고객" + branch;
                 string customer = NewCustomer(branch, name);
-                Exec("insert into N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE) values ('00001', 'A1')");
+                Ui.Exec("insert into N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE) values ('00001', 'A1')");
                 NewOrder(branch, customer, name, null, 12000, 2000);
                 NewOrder(branch, customer, name, null, 3000, 500);
                 NewOrder(branch, customer, name, null, 9000, 900, status: "18");
@@ -168,9 +162,9 @@ namespace ObnoRia.Tests
                 string branch = NewBranch();
                 string driver = NewDriver(branch, "정산기사" + branch);
                 string customer = NewCustomer(branch, "기사고객" + branch);
-                Exec("insert into N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE) values ('00001', 'A1')");
-                Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 50000, 10000)", Today, Convert.ToInt32(driver));
-                Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 50000, 20000)", Today, Convert.ToInt32(driver));
+                Ui.Exec("insert into N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE) values ('00001', 'A1')");
+                Ui.Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 50000, 10000)", Today, Convert.ToInt32(driver));
+                Ui.Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 50000, 20000)", Today, Convert.ToInt32(driver));
                 NewOrder(branch, customer, "기사고객" + branch, driver, 8000, 1000);
                 NewOrder(branch, customer, "기사고객" + branch, driver, 3000, 300);
 
@@ -214,7 +208,7 @@ namespace ObnoRia.Tests
                 string customer = NewCustomer(branch, "지점고객" + branch);
                 NewOrder(branch, customer, "지점고객" + branch, null, 12000, 2000);
                 string order = Ui.Query("select max(F_SEQ) as s from N_ORDER where F_CUST_COMPNM = @p0", "지점고객" + branch).Rows[0]["s"].ToString();
-                Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
+                Ui.Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
 
                 FrmAcc form = Open<FrmAcc>();
                 Tab(form, "tabPage2");
@@ -243,8 +237,8 @@ namespace ObnoRia.Tests
                 string name = "카드상점" + branch;
                 string today = NewCustomer(branch, name);
                 string older = NewCustomer(branch, name + "2");
-                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(today), Today);
-                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(older), DateTime.Now.AddDays(-2).ToString("yyyyMMdd"));
+                Ui.Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(today), Today);
+                Ui.Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(older), DateTime.Now.AddDays(-2).ToString("yyyyMMdd"));
 
                 FrmAcc form = Open<FrmAcc>();
                 Tab(form, "tabPage4");
@@ -279,7 +273,7 @@ namespace ObnoRia.Tests
                 string branch = NewBranch();
                 string name = "타이머상점" + branch;
                 string first = NewCustomer(branch, name);
-                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1 where F_SEQ = @p0", Convert.ToInt32(first), Today);
+                Ui.Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1 where F_SEQ = @p0", Convert.ToInt32(first), Today);
                 NewOrder(branch, first, name, null, 5000, 500);
 
                 FrmAcc form = Open<FrmAcc>();
@@ -298,7 +292,7 @@ namespace ObnoRia.Tests
                 Assert.Single(Column(form, "dataGridView6", "F_SEQ"));
 
                 string second = NewCustomer(branch, name + "2");
-                Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1 where F_SEQ = @p0", Convert.ToInt32(second), Today);
+                Ui.Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1 where F_SEQ = @p0", Convert.ToInt32(second), Today);
                 Call(form, "timer1_Tick", timer, EventArgs.Empty);
                 Assert.Equal(2, Column(form, "dataGridView6", "F_SEQ").Length);
                 Assert.Equal("당일요청건수: 2        총요청건수: 2", Text(form, "button6"));
@@ -402,7 +396,7 @@ namespace ObnoRia.Tests
                 string customer = NewCustomer(branch, "엑셀고객" + branch);
                 NewOrder(branch, customer, "엑셀고객" + branch, null, 12000, 2000);
                 string order = Ui.Query("select max(F_SEQ) as s from N_ORDER where F_CUST_COMPNM = @p0", "엑셀고객" + branch).Rows[0]["s"].ToString();
-                Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
+                Ui.Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
                 string file = Path.Combine(Path.GetTempPath(), "acc-" + branch + ".xls");
 
                 FrmAcc form = Open<FrmAcc>();
@@ -422,7 +416,7 @@ namespace ObnoRia.Tests
                 // the driver tab's order grid goes out the same way
                 string driver = NewDriver(branch, "엑셀기사" + branch);
                 NewOrder(branch, customer, "엑셀고객" + branch, driver, 8000, 800);
-                Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 7200, 8000)", Today, Convert.ToInt32(driver));
+                Ui.Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 7200, 8000)", Today, Convert.ToInt32(driver));
                 Tab(form, "tabPage3");
                 form.s_company1.SelectedValue = branch;
                 Ui.Click(form, "cmdInq1");
@@ -527,10 +521,10 @@ namespace ObnoRia.Tests
                 int seq = Convert.ToInt32(driver);
                 string customer = NewCustomer(branch, "원장고객" + branch);
                 NewOrder(branch, customer, "원장고객" + branch, driver, 5000, 1000, payment: "2");
-                Exec("insert into N_KISA_ACC (F_CAC_DTE, F_KISA_SEQ, F_KISA_AMT) values (@p0, @p1, 10000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), seq);
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 2000, @p1, N'보너스')", driver, Today);
-                Exec("insert into N_KISA_AMTHIS (F_SEQ, F_ORDER_DTE, F_KISA_FEE, F_ETC4, F_BIGO) values (@p0, @p1, 500, '9', N'관리비')", seq, Today);
-                Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, convert(datetime, @p1), 3000)", seq, Today);
+                Ui.Exec("insert into N_KISA_ACC (F_CAC_DTE, F_KISA_SEQ, F_KISA_AMT) values (@p0, @p1, 10000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), seq);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 2000, @p1, N'보너스')", driver, Today);
+                Ui.Exec("insert into N_KISA_AMTHIS (F_SEQ, F_ORDER_DTE, F_KISA_FEE, F_ETC4, F_BIGO) values (@p0, @p1, 500, '9', N'관리비')", seq, Today);
+                Ui.Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, convert(datetime, @p1), 3000)", seq, Today);
 
                 FrmAmt form = Open<FrmAmt>();
                 Tab(form, "tabPage3");
@@ -555,7 +549,7 @@ namespace ObnoRia.Tests
                 string customer = NewCustomer(branch, "적립지점" + branch);
                 NewOrder(branch, customer, "적립지점" + branch, null, 12000, 2000);
                 string order = Ui.Query("select max(F_SEQ) as s from N_ORDER where F_CUST_COMPNM = @p0", "적립지점" + branch).Rows[0]["s"].ToString();
-                Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
+                Ui.Exec("insert into N_COMP_CAC (F_CAC_DTE, F_BRAN_CD, F_SEQ, F_ORDER_DTE, F_AMT, F_ORDER_AMT) values (@p0, @p1, @p2, @p0, 1500, 12000)", Today, branch, Convert.ToInt32(order));
 
                 FrmAmt form = Open<FrmAmt>();
                 Tab(form, "tabPage2");
@@ -581,9 +575,9 @@ namespace ObnoRia.Tests
                 string driver = NewDriver(branch, "출금기사" + branch, 20000);
                 string customer = NewCustomer(branch, "출금고객" + branch, 8000);
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT, F_BANKNM, F_DEPNO) values (@p0, @p1, 7000, N'국민', '111')", Convert.ToInt32(driver), day + " 10:00:00");
-                Exec("insert into N_MILEOUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, @p1, 5000)", Convert.ToInt32(customer), day + " 11:00:00");
-                Exec("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_REG_DTE, F_AMT) values (@p0, @p1, 30000)", branch, day + " 12:00:00");
+                Ui.Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT, F_BANKNM, F_DEPNO) values (@p0, @p1, 7000, N'국민', '111')", Convert.ToInt32(driver), day + " 10:00:00");
+                Ui.Exec("insert into N_MILEOUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, @p1, 5000)", Convert.ToInt32(customer), day + " 11:00:00");
+                Ui.Exec("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_REG_DTE, F_AMT) values (@p0, @p1, 30000)", branch, day + " 12:00:00");
 
                 FrmAmt form = Open<FrmAmt>();
                 Tab(form, "tabPage4");
@@ -620,10 +614,10 @@ namespace ObnoRia.Tests
                 string driver = NewDriver(branch, "입금기사" + branch);
                 string customer = NewCustomer(branch, "입금고객" + branch);
                 string mark = "가상계좌 은행입금";
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('3', @p0, 10000, @p1, @p2, @p3)", branch, Today, mark, DateTime.Today.AddHours(9));
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('2', @p0, 20000, @p1, @p2, @p3)", customer, Today, mark, DateTime.Today.AddHours(10));
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('1', @p0, 30000, @p1, @p2, @p3)", driver, Today, mark, DateTime.Today.AddHours(11));
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 40000, @p1, N'수기입금')", driver, Today);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('3', @p0, 10000, @p1, @p2, @p3)", branch, Today, mark, DateTime.Today.AddHours(9));
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('2', @p0, 20000, @p1, @p2, @p3)", customer, Today, mark, DateTime.Today.AddHours(10));
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO, F_REG_DTE) values ('1', @p0, 30000, @p1, @p2, @p3)", driver, Today, mark, DateTime.Today.AddHours(11));
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_BIGO) values ('1', @p0, 40000, @p1, N'수기입금')", driver, Today);
 
                 FrmAmt form = Open<FrmAmt>();
                 Tab(form, "tabPage5");
@@ -677,9 +671,9 @@ namespace ObnoRia.Tests
             {
                 string branch = NewBranch();
                 string partner = NewBranch();
-                Exec("update N_COMPANY set F_BRAN_GB = '03', F_BRAN_CALLGB = '1' where F_BRAN_CD = @p0", branch);
-                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values (@p0, @p1)", branch, partner);
-                Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', N'콜접수', '1')", branch, "c" + branch);
+                Ui.Exec("update N_COMPANY set F_BRAN_GB = '03', F_BRAN_CALLGB = '1' where F_BRAN_CD = @p0", branch);
+                Ui.Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values (@p0, @p1)", branch, partner);
+                Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', N'콜접수', '1')", branch, "c" + branch);
                 Ui.Login("c" + branch, "1234");
 
                 FrmAcc acc = new FrmAcc();

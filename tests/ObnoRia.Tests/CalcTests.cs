@@ -45,19 +45,12 @@ namespace ObnoRia.Tests
             Ui.Pump(50);
         }
 
-        private static void Execute(string sql, params object[] values)
-        {
-            DBCONN db = new DBCONN();
-            db.ExecuteSQL(sql, values);
-            db.Close();
-        }
-
         // A new active branch: returns its code.
         private static string Branch(string name)
         {
             object last = Ui.Query("select max(F_BRAN_CD) as cd from N_COMPANY where F_BRAN_CD like '8____'").Rows[0]["cd"];
             string code = last == DBNull.Value ? "80001" : (Convert.ToInt32(last) + 1).ToString();
-            Execute("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", code, name);
+            Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", code, name);
             return code;
         }
 
@@ -69,7 +62,7 @@ namespace ObnoRia.Tests
         // An order's fee row (N_ORDER1) by the order's driver.
         private static void FeeRow(string order, string gbn, string etc2, int fee, int rate)
         {
-            Execute("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_CUST_MILEAGE, F_ORDER_GBN, F_BIGO, F_REG_DTE) "
+            Ui.Exec("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_CUST_MILEAGE, F_ORDER_GBN, F_BIGO, F_REG_DTE) "
                 + "select F_SEQ, @p1, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, '1', @p2, '2', 'Y', '1', @p3, @p4, 0, 0, 0, '1', '', dateadd(hh, 12, F_ORDER_DTE) from N_ORDER where F_SEQ = @p0", order, gbn, etc2, fee, rate);
         }
 
@@ -83,9 +76,9 @@ namespace ObnoRia.Tests
         // A customer with a completed order of today by the first driver: returns the customer's seq.
         private static string CustomerWithOrder(string name, int fee, int rate)
         {
-            Execute("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_CLASS) values ('00001', @p0, @p1, '4')", name, "담당");
+            Ui.Exec("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_CLASS) values ('00001', @p0, @p1, '4')", name, "담당");
             string seq = Ui.Query("select max(F_SEQ) as seq from N_CUSTOMER where F_CUST_COMPNM = @p0", name).Rows[0]["seq"].ToString();
-            Execute("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_ETC1, F_ETC2, F_ETC4, F_CUST_COMPNM, F_CUST_PRS, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_ORDER_FEE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_ORDER_DISFEE, F_ORDER_CARDFEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_KISA_SEQ, F_ORDER_GBN, F_RECV_SEQ) "
+            Ui.Exec("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_DAY_SEQ, F_CUSTOMER_SEQ, F_ETC1, F_ETC2, F_ETC4, F_CUST_COMPNM, F_CUST_PRS, F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_ORDER_FEE, F_ORDER_TFEE, F_ORDER_ADDFEE, F_ORDER_DISFEE, F_ORDER_CARDFEE, F_ORDER_TOTFEE, F_ORDER_RATE, F_KISA_FEE, F_KISA_SEQ, F_ORDER_GBN, F_RECV_SEQ) "
                 + "values ('00001', '16', @p0, '0930', 1, @p1, '1', '02', '2', @p2, '담당', '역삼동', '서초동', @p3, 0, 0, 0, 0, @p3, @p4, @p3, (select min(F_SEQ) from N_KISA), '1', 1)", Today, seq, name, fee, rate);
             return seq;
         }
@@ -135,9 +128,9 @@ namespace ObnoRia.Tests
         // A driver with yesterday's closing balance: returns the driver's seq.
         private static string Driver(string name, int balance)
         {
-            Execute("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_DELYN, F_KISA_CARGB, F_KISA_STATUS, F_KISA_AMT, F_KISA_AMT1) values ('00001', '777', @p0, '01099998888', '1', '01', '1', @p1, 0)", name, balance);
+            Ui.Exec("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_DELYN, F_KISA_CARGB, F_KISA_STATUS, F_KISA_AMT, F_KISA_AMT1) values ('00001', '777', @p0, '01099998888', '1', '01', '1', @p1, 0)", name, balance);
             string seq = Ui.Query("select max(F_SEQ) as seq from N_KISA where F_KISA_NM = @p0", name).Rows[0]["seq"].ToString();
-            Execute("insert into N_KISA_ACC (F_CAC_DTE, F_KISA_SEQ, F_KISA_AMT) values (@p0, @p1, @p2)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), seq, balance);
+            Ui.Exec("insert into N_KISA_ACC (F_CAC_DTE, F_KISA_SEQ, F_KISA_AMT) values (@p0, @p1, @p2)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), seq, balance);
             return seq;
         }
 
@@ -148,9 +141,9 @@ namespace ObnoRia.Tests
             {
                 string name = "기사" + Guid.NewGuid().ToString("N").Substring(0, 6);
                 string kisa = Driver(name, 10000);
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('1', @p0, 5000, @p1, dateadd(hh, 12, @p1), '충전')", kisa, Today);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('1', @p0, 5000, @p1, dateadd(hh, 12, @p1), '충전')", kisa, Today);
                 string cust = CustomerWithOrder("기사오더" + name, 15000, 3000);
-                Execute("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_GBN, F_BIGO, F_REG_DTE) "
+                Ui.Exec("insert into N_ORDER1 (F_SEQ, F_GBN, F_BRAN_CD, F_KISA_SEQ, F_ORDER_DTE, F_ETC1, F_ETC2, F_ETC4, F_CREDIT, R_SALE_METHOD, F_KISA_FEE, F_ORDER_RATE, F_ORDER_GBN, F_BIGO, F_REG_DTE) "
                     + "select F_SEQ, 'Y', '00001', @p0, F_ORDER_DTE, '1', '02', '2', 'Y', '1', 15000, 3000, '1', '', dateadd(hh, 12, F_ORDER_DTE) from N_ORDER where F_CUSTOMER_SEQ = @p1", kisa, cust);
                 FrmCalc calc = Open();
 
@@ -196,9 +189,9 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("원장지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_COMP_ACC (F_CAC_DTE, F_BRAN_CD, F_BRAN_AMT) values (@p0, @p1, 100000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), bran);
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 20000, @p1, dateadd(hh, 12, @p1), '입금')", bran, Today);
-                Execute("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO, F_REG_DTE) values (@p0, 5000, '출금', dateadd(hh, 12, @p1))", bran, Today);
+                Ui.Exec("insert into N_COMP_ACC (F_CAC_DTE, F_BRAN_CD, F_BRAN_AMT) values (@p0, @p1, 100000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), bran);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 20000, @p1, dateadd(hh, 12, @p1), '입금')", bran, Today);
+                Ui.Exec("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO, F_REG_DTE) values (@p0, 5000, '출금', dateadd(hh, 12, @p1))", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -236,8 +229,8 @@ namespace ObnoRia.Tests
             {
                 string bran = Branch("입금지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
                 string order = OrderOf(CustomerWithOrder("입금고객" + bran, 10000, 5000));
-                Execute("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
-                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, @p1, @p2, 5000, '2', '오더정산 입금', dateadd(hh, 12, @p2)), (@p0, 0, @p2, 2000, '1', '지분수수료입금', dateadd(hh, 12, @p2))", bran, order, Today);
+                Ui.Exec("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, @p1, @p2, 5000, '2', '오더정산 입금', dateadd(hh, 12, @p2)), (@p0, 0, @p2, 2000, '1', '지분수수료입금', dateadd(hh, 12, @p2))", bran, order, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -255,7 +248,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("적립지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, -7000, @p1, dateadd(hh, 12, @p1), '환급')", bran, Today);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, -7000, @p1, dateadd(hh, 12, @p1), '환급')", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -275,7 +268,7 @@ namespace ObnoRia.Tests
             {
                 string bran = Branch("퀵지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
                 string order = OrderOf(CustomerWithOrder("퀵고객" + bran, 20000, 4000));
-                Execute("insert into N_COMP_CAC (F_SEQ, F_BRAN_CD, F_CAC_DTE, F_ORDER_DTE, F_AMT) values (@p0, @p1, @p2, @p2, 4000)", order, bran, Today);
+                Ui.Exec("insert into N_COMP_CAC (F_SEQ, F_BRAN_CD, F_CAC_DTE, F_ORDER_DTE, F_AMT) values (@p0, @p1, @p2, @p2, 4000)", order, bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage5");
@@ -315,9 +308,9 @@ namespace ObnoRia.Tests
             {
                 string name = "부서" + Guid.NewGuid().ToString("N").Substring(0, 6);
                 string head = CustomerWithOrder(name, 12000, 2000);
-                Execute("update N_CUSTOMER set F_CUST_AUTH = '01', F_PAY_GBN = '2', F_CUST_DEPT = '영업부' where F_SEQ = @p0", head);
+                Ui.Exec("update N_CUSTOMER set F_CUST_AUTH = '01', F_PAY_GBN = '2', F_CUST_DEPT = '영업부' where F_SEQ = @p0", head);
                 string staff = CustomerWithOrder(name + "직원", 8000, 1000);
-                Execute("insert into N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ) values (@p0, @p1)", head, staff);
+                Ui.Exec("insert into N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ) values (@p0, @p1)", head, staff);
                 FrmCalc calc = Open();
 
                 Ui.Find<TextBox>(calc, "s_comp_nm").Text = name;
@@ -344,7 +337,7 @@ namespace ObnoRia.Tests
                 string name = "수수료기사" + Guid.NewGuid().ToString("N").Substring(0, 4);
                 string kisa = Driver(name, 0);
                 string order = OrderOf(CustomerWithOrder("수수료고객" + name, 9000, 1500));
-                Execute("update N_ORDER set F_KISA_SEQ = @p0, F_KISA_NM = @p1 where F_SEQ = @p2", kisa, name, order);
+                Ui.Exec("update N_ORDER set F_KISA_SEQ = @p0, F_KISA_NM = @p1 where F_SEQ = @p2", kisa, name, order);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage8");
@@ -362,7 +355,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("일자지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, 0, @p1, 1000, '1', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, 2000, '2', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, -3000, '1', '출금', dateadd(hh, 12, @p1))", bran, Today);
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, 0, @p1, 1000, '1', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, 2000, '2', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, -3000, '1', '출금', dateadd(hh, 12, @p1))", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage10");
@@ -384,8 +377,8 @@ namespace ObnoRia.Tests
             {
                 string name = "적립상점" + Guid.NewGuid().ToString("N").Substring(0, 6);
                 string store = CustomerWithOrder(name, 10000, 1000);
-                Execute("insert into N_CUSTOMER_ACC (F_CAC_DTE, F_SEQ, F_BRAN_AMT) values (@p0, @p1, 20000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), store);
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_DELVGBN, F_BIGO) values ('2', @p0, 10000, @p1, dateadd(hh, 12, @p1), 'Y', '충전')", store, Today);
+                Ui.Exec("insert into N_CUSTOMER_ACC (F_CAC_DTE, F_SEQ, F_BRAN_AMT) values (@p0, @p1, 20000)", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), store);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_DELVGBN, F_BIGO) values ('2', @p0, 10000, @p1, dateadd(hh, 12, @p1), 'Y', '충전')", store, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage9");
@@ -429,7 +422,7 @@ namespace ObnoRia.Tests
                 string kisa = Driver(name, 0);
                 string order = OrderOf(CustomerWithOrder("오더기사고객" + name, 13000, 3000));
                 FeeRow(order, "Y", "02", 13000, 3000);
-                Execute("update N_ORDER1 set F_KISA_SEQ = @p0 where F_SEQ = @p1", kisa, order);
+                Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0 where F_SEQ = @p1", kisa, order);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage13");
@@ -449,7 +442,7 @@ namespace ObnoRia.Tests
             {
                 string bran = Branch("회원사" + Guid.NewGuid().ToString("N").Substring(0, 4));
                 string order = OrderOf(CustomerWithOrder("회원사고객" + bran, 14000, 2500));
-                Execute("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
+                Ui.Exec("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
                 FeeRow(order, "Y", "02", 14000, 2500);
                 FeeRow(order, "C", "02", 14000, 2500);
                 FrmCalc calc = Open();
@@ -471,7 +464,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금')", bran, Today);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금')", bran, Today);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
@@ -557,8 +550,8 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string bran = Branch("범위지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Execute("update N_COMPANY set F_BRAN_GB = @p1, F_BRAN_CALLGB = @p2 where F_BRAN_CD = @p0", bran, gb, callgb);
-                Execute("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', '공유', '1')", bran, "id" + bran);
+                Ui.Exec("update N_COMPANY set F_BRAN_GB = @p1, F_BRAN_CALLGB = @p2 where F_BRAN_CD = @p0", bran, gb, callgb);
+                Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', '공유', '1')", bran, "id" + bran);
                 Ui.Login("id" + bran, "1234");
                 FrmCalc calc = new FrmCalc();
                 calc.Show();

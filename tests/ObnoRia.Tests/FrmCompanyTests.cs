@@ -14,19 +14,12 @@ namespace ObnoRia.Tests
         internal static string NewMember(string name, int amount)
         {
             string code = "T" + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999);
-            Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_STATUS, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_AMT1, F_CARGB, F_B_CHK, F_BRAN_COMPGB,"
+            Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_STATUS, F_BRAN_DELYN, F_BRAN_AMT, F_BRAN_AMT1, F_CARGB, F_B_CHK, F_BRAN_COMPGB,"
                 + " F_SAVE_COMPAMT, F_BRAN_ID, F_BRAN_PWD, F_BRAN_BANKCD, F_BRAN_OUTMONEYGB, F_BRAN_MANAGEGB, F_BRAN_FEE, F_BRAN_CALL_FEE, F_BRAN_KONGYN, F_PRGDTE, F_DELV_FEE,"
                 + " F_CUSTOMER_LIMITAMT, F_TOTAL_FEEW, F_STORE_FEEW, F_REGDTE)"
                 + " values (@p0, @p1, '05', '2', '1', '1', @p2, 0, '01', '0', '4', 0, @p3, '1234', '003', '1', '2', '0', '0', '2', '20150101', 0, 0, '0', '0', getdate())",
                 code, name + code, amount, "id" + code);
             return code;
-        }
-
-        internal static void Exec(string sql, params object[] values)
-        {
-            DBCONN db = new DBCONN();
-            db.ExecuteSQL(sql, values);
-            db.Close();
         }
 
         internal static object Value(string sql, params object[] values)
@@ -226,7 +219,7 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string code = NewMember("세금상사", 0);
-                Exec("insert into N_COMPANY_GP (F_BRAN_GPCD, F_BRAN_DPCD) values ('05007', @p0)", code);
+                Ui.Exec("insert into N_COMPANY_GP (F_BRAN_GPCD, F_BRAN_DPCD) values ('05007', @p0)", code);
                 FrmCompany form = Open<FrmCompany>("comp_agency");
                 Search(form, "세금상사" + code);
                 Ui.Click(form, "cmdTax");
@@ -330,8 +323,8 @@ namespace ObnoRia.Tests
             {
                 string from = NewMember("보내는상사", 5000);
                 string to = NewMember("받는상사", 100);
-                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", from);
-                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", to);
+                Ui.Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", from);
+                Ui.Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", to);
                 FrmCompany form = Open<FrmCompany>("comp_call");
                 Search(form, "보내는상사" + from);
                 Ui.Click(form, "button18");
@@ -446,7 +439,7 @@ namespace ObnoRia.Tests
                 Assert.Equal(code, share.p_bran);
                 Assert.Same(form, share.Owner);
 
-                Exec("update N_COMPANY set F_SAVE_KISAAMT = 777 where F_BRAN_CD = @p0", code);
+                Ui.Exec("update N_COMPANY set F_SAVE_KISAAMT = 777 where F_BRAN_CD = @p0", code);
                 Ui.Click(form, "button22");
                 Assert.Equal(new[] { "동기화되었습니다" }, Ui.Messages);
                 Assert.Equal(Value("select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = '00001'"), Value("select F_SAVE_KISAAMT from N_COMPANY where F_BRAN_CD = @p0", code));

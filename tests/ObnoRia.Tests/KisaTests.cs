@@ -21,13 +21,6 @@ namespace ObnoRia.Tests
             return main.MdiChildren.OfType<FrmKisa>().Single();
         }
 
-        private static void Exec(string sql, params object[] values)
-        {
-            DBCONN db = new DBCONN();
-            db.ExecuteSQL(sql, values);
-            db.Close();
-        }
-
         private static string Value(string sql, params object[] values)
         {
             return Ui.Query(sql, values).Rows[0][0].ToString();
@@ -37,7 +30,7 @@ namespace ObnoRia.Tests
         private static string NewDriver(string bran, string name, decimal amt = 0, string taxyn = "N", string status = "1")
         {
             string phone = "010" + DateTime.Now.Ticks.ToString().Substring(10, 8);
-            Exec("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_CARGB, F_KISA_JOBGB, F_KISA_JOBTYPE, F_KISA_STATUS, F_DELYN,"
+            Ui.Exec("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_HPNO, F_KISA_CARGB, F_KISA_JOBGB, F_KISA_JOBTYPE, F_KISA_STATUS, F_DELYN,"
                 + " F_KISA_BANKCD, F_KISA_OUTREQ, F_KISA_AMT, F_KISA_AMT1, F_KISA_KFEE, F_KISA_JFEE, F_KISA_JFEE1, F_KISA_JFEEFLUS, F_KISA_TAXYN)"
                 + " values (@p0, '900', @p1, @p2, '01', '01', '1', @p3, '1', '003', '1', @p4, 0, 0.2, 0.2, 0, 0, @p5)", bran, name, phone, status, amt, taxyn);
             return Value("select max(F_SEQ) from N_KISA where F_KISA_NM = @p0", name);
@@ -115,7 +108,7 @@ namespace ObnoRia.Tests
             {
                 string name = Unique("검색");
                 string seq = NewDriver("00001", name);
-                Exec("insert into N_KISA_SIGU (F_SEQ, F_ADDR_NAME_2) values (@p0, '마포구')", int.Parse(seq));
+                Ui.Exec("insert into N_KISA_SIGU (F_SEQ, F_ADDR_NAME_2) values (@p0, '마포구')", int.Parse(seq));
                 FrmKisa form = Open();
 
                 DataGridView grid = Search(form, name);
@@ -178,7 +171,7 @@ namespace ObnoRia.Tests
                 // An edit (in a branch that shows reserves) keeps the driver's reserve F_KISA_AMT.
                 name = Unique("수정");
                 string seq = NewDriver("00061", name, 12000);
-                Exec("update N_KISA set F_KISA_AMT1 = 500 where F_SEQ = @p0", int.Parse(seq));
+                Ui.Exec("update N_KISA set F_KISA_AMT1 = 500 where F_SEQ = @p0", int.Parse(seq));
                 form = Open("kisa6");
                 Search(form, name);
                 Find<TextBox>(form, "T_KISA_MEMO").Text = "메모 수정";
@@ -432,8 +425,8 @@ namespace ObnoRia.Tests
                 string name = Unique("원장");
                 string seq = NewDriver("00061", name);
                 string today = DateTime.Now.ToString("yyyyMMdd");
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, 7000, '입금', @p1)", seq, today);
-                Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, -2000, '출금', @p1)", seq, today);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, 7000, '입금', @p1)", seq, today);
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, -2000, '출금', @p1)", seq, today);
                 FrmKisa form = Open("kisa6");
                 Tab(form, "tabPage5");
                 Find<TextBox>(form, "S_KISA_NM2").Text = name;
@@ -456,8 +449,8 @@ namespace ObnoRia.Tests
             {
                 string name = Unique("추가");
                 string today = DateTime.Now.ToString("yyyyMMdd");
-                Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_RATE, F_ORDER_DTE) values ('00061', @p0, 3000, @p1)", "기사추가비 입금 " + name, today);
-                Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_RATE, F_ORDER_DTE) values ('00061', @p0, 1000, @p1)", "기사일차금 입금" + name, today);
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_RATE, F_ORDER_DTE) values ('00061', @p0, 3000, @p1)", "기사추가비 입금 " + name, today);
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_RATE, F_ORDER_DTE) values ('00061', @p0, 1000, @p1)", "기사일차금 입금" + name, today);
                 FrmKisa form = Open("kisa6");
                 Tab(form, "tabPage6");
                 Find<TextBox>(form, "textBox9").Text = name;
@@ -482,9 +475,9 @@ namespace ObnoRia.Tests
             {
                 string name = Unique("출근");
                 string seq = NewDriver("00061", name);
-                Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250303', 10000)", int.Parse(seq));
-                Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250304', 12000)", int.Parse(seq));
-                Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250401', 9000)", int.Parse(seq));
+                Ui.Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250303', 10000)", int.Parse(seq));
+                Ui.Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250304', 12000)", int.Parse(seq));
+                Ui.Exec("insert into N_KISA_INOUT (F_KISA_SEQ, F_BRAN_CD, F_INOUT_DTE, F_AMT) values (@p0, '00061', '20250401', 9000)", int.Parse(seq));
                 FrmKisa form = Open("kisa6");
                 Tab(form, "tabPage7");
                 Find<ComboBox>(form, "comboBox2").Text = "2025";
@@ -592,8 +585,8 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                Exec("delete from N_COMPANY where F_BRAN_CD = '00062'");
-                Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00062', '일괄지사', '04', '2', '1')");
+                Ui.Exec("delete from N_COMPANY where F_BRAN_CD = '00062'");
+                Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00062', '일괄지사', '04', '2', '1')");
                 string one = NewDriver("00062", Unique("일괄"));
                 string two = NewDriver("00062", Unique("일괄"));
                 FrmKisa form = Open();
@@ -760,13 +753,13 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                Exec("delete from N_COMPANY where F_BRAN_CD in ('00063', '00064')");
-                Exec("delete from N_COMPANY_CALL where F_BRAN_DPCD = '00063'");
-                Exec("delete from N_RECV where F_RECV_ID = 'kisa63'");
-                Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00063', '공유지사', '03', '1', '1')");
-                Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00064', '협력지사', '04', '1', '1')");
-                Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('00063', '00064')");
-                Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values ('00063', 'kisa63', '1234', '공유', '2')");
+                Ui.Exec("delete from N_COMPANY where F_BRAN_CD in ('00063', '00064')");
+                Ui.Exec("delete from N_COMPANY_CALL where F_BRAN_DPCD = '00063'");
+                Ui.Exec("delete from N_RECV where F_RECV_ID = 'kisa63'");
+                Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00063', '공유지사', '03', '1', '1')");
+                Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN) values ('00064', '협력지사', '04', '1', '1')");
+                Ui.Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('00063', '00064')");
+                Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values ('00063', 'kisa63', '1234', '공유', '2')");
                 string name = Unique("공유");
                 NewDriver("00064", name);
                 FrmKisa form = Open("kisa63");

@@ -108,6 +108,11 @@ namespace ObnoRia.Tests
             return login;
         }
 
+        public static void Exec(string sql, params object[] values)
+        {
+            new DBCONN().ExecuteSQL(sql, values);
+        }
+
         public static DataTable Query(string sql, params object[] values)
         {
             DBCONN db = new DBCONN();

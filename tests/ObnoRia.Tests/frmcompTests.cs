@@ -12,7 +12,7 @@ namespace ObnoRia.Tests
         static string NewMemberLogin(string name, int amount, out string code)
         {
             code = FrmCompanyTests.NewMember(name, amount);
-            FrmCompanyTests.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', @p2, '1')", code, "r" + code, "직원" + code);
+            Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', @p2, '1')", code, "r" + code, "직원" + code);
             return "r" + code;
         }
 
@@ -103,7 +103,7 @@ namespace ObnoRia.Tests
                 string code;
                 string id = NewMemberLogin("이체회원", 8000, out code);
                 string to = FrmCompanyTests.NewMember("수취회원", 0);
-                FrmCompanyTests.Exec("insert into N_COMPANY_DP (F_BRAN_DPCD, F_BRAN_BDCD) values (@p0, @p1)", code, to);
+                Ui.Exec("insert into N_COMPANY_DP (F_BRAN_DPCD, F_BRAN_BDCD) values (@p0, @p1)", code, to);
                 frmcomp form = FrmCompanyTests.Open<frmcomp>(id);
                 Ui.Click(form, "button18");
                 Ui.Find<TextBox>(form, "T_AMT2").Text = "3,000";
