@@ -681,24 +681,15 @@ namespace ObnoRia
                     {
                         if (dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                         {
-                            addr_code_nm = dataGridView4.Rows[row.Index].Cells["s_code1"].Value.ToString().Replace("'", "''");
-                            string bran_nm = dataGridView4.Rows[row.Index].Cells["s_gu"].Value.ToString();
-                            sSQl += " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                            addr_code_nm = dataGridView4.Rows[row.Index].Cells["F_BRAN_CD1"].Value.ToString();
+                            sSQl = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                             sSQl = sSQl + "    ,R_HAL_RAIN = '" + TR_HAL_RAIN.Text.Replace(",", "").Replace("'", "''") + "'";
                             sSQl = sSQl + "    ,R_HAL_SNOW = '" + gbn + "'";
                             sSQl = sSQl + "    ,R_HAL_RSGBN = '" + hal_rsgbn + "'";
-                            if (s_company1.SelectedValue.ToString() == "")
-                            {
-                                sSQl = sSQl + " where (F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + frmlogin.global.o_bran_cd + "' and f_addr_code_1 = '" + addr_code_nm + "')";
-                                sSQl = sSQl + " or F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') and f_addr_code_1 = '" + addr_code_nm + "'))";
-                            }
-                            else
-                            {
-                                sSQl = sSQl + " where F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + s_company1.SelectedValue.ToString() + "' and f_addr_code_1 = '" + addr_code_nm + "')";
-                            }
+                            sSQl += " where F_BRAN_CD = @p0";
                             if (sSQl != "")
                             {
-                                DBCN.ExecuteSQL(sSQl);
+                                DBCN.ExecuteSQL(sSQl, addr_code_nm);
                             }
                         }
 
@@ -729,25 +720,15 @@ namespace ObnoRia
                     {
                         if (dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                         {
-                            addr_code_nm = dataGridView4.Rows[row.Index].Cells["s_code1"].Value.ToString().Replace("'", "''");
-                            string bran_nm = dataGridView4.Rows[row.Index].Cells["s_gu"].Value.ToString();
-
-                            sSQl += " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                            addr_code_nm = dataGridView4.Rows[row.Index].Cells["F_BRAN_CD1"].Value.ToString();
+                            sSQl = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                             sSQl = sSQl + "    ,R_HAL_RAIN = '" + TR_HAL_RAIN.Text.Replace(",", "").Replace("'", "''") + "'";
                             sSQl = sSQl + "    ,R_HAL_SNOW = '" + s1 + "'";
                             sSQl = sSQl + "    ,R_HAL_RSGBN = '" + hal_rsgbn + "'";
-                            if (s_company1.SelectedValue.ToString() == "")
-                            {
-                                sSQl = sSQl + " where (F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + frmlogin.global.o_bran_cd + "' and f_addr_code_1 = '" + addr_code_nm + "')";
-                                sSQl = sSQl + " or F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') and f_addr_code_1 = '" + addr_code_nm + "'))";
-                            }
-                            else
-                            {
-                                sSQl = sSQl + " where F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + s_company1.SelectedValue.ToString() + "' and f_addr_code_1 = '" + addr_code_nm + "')";
-                            }
+                            sSQl += " where F_BRAN_CD = @p0";
                             if (sSQl != "")
                             {
-                                DBCN.ExecuteSQL(sSQl);
+                                DBCN.ExecuteSQL(sSQl, addr_code_nm);
                             }
                         }
 

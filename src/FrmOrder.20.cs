@@ -39,27 +39,16 @@ namespace ObnoRia
                     {
                         if (dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                         {
-                            v_bcode = dataGridView4.Rows[row.Index].Cells["s_code1"].Value.ToString();
+                            v_bcode = dataGridView4.Rows[row.Index].Cells["F_BRAN_CD1"].Value.ToString();
 
-                            string v_gu = dataGridView4.Rows[row.Index].Cells["s_gu"].Value.ToString();
-
-                            strsql += " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                            strsql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                             strsql += "    ,R_HAL_K = '" + SqlQuote(TR_HAL_K.Text.Replace(",", "")) + "'";
                             strsql += "    ,R_HAL_H = '" + v_gbn + "'";
                             strsql += "    ,R_HAL_KHGBN = '" + v_kgbn + "'";
 
-                            if (s_company1.SelectedValue.ToString() == "")
-                            {
-                                strsql += " where (F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + frmlogin.global.o_bran_cd + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                                strsql += " or F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') and f_addr_code_1 = '" + SqlQuote(v_bcode) + "'))";
-                            }
-
-                            else
-                            {
-                                strsql += " where F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + SqlQuote(s_company1.SelectedValue.ToString()) + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                            }
+                            strsql += " where F_BRAN_CD = @p0";
                             if (strsql != "")
-                                dbconn.ExecuteSQL(strsql);
+                                dbconn.ExecuteSQL(strsql, v_bcode);
                         }
                     }
                     dbconn.Close();
@@ -81,27 +70,16 @@ namespace ObnoRia
                     {
                         if (dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                         {
-                            v_bcode = dataGridView4.Rows[row.Index].Cells["s_code1"].Value.ToString();
+                            v_bcode = dataGridView4.Rows[row.Index].Cells["F_BRAN_CD1"].Value.ToString();
 
-                            string v_gu = dataGridView4.Rows[row.Index].Cells["s_gu"].Value.ToString();
-
-                            strsql += " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                            strsql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                             strsql += "    ,R_HAL_K = '" + SqlQuote(TR_HAL_K.Text.Replace(",", "")) + "'";
                             strsql += "    ,R_HAL_H = '" + v_gbn + "'";
                             strsql += "    ,R_HAL_KHGBN = '" + v_kgbn + "'";
 
-                            if (s_company1.SelectedValue.ToString() == "")
-                            {
-                                strsql += " where (F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + frmlogin.global.o_bran_cd + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                                strsql += " or F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') and f_addr_code_1 = '" + SqlQuote(v_bcode) + "'))";
-                            }
-
-                            else
-                            {
-                                strsql += " where F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + SqlQuote(s_company1.SelectedValue.ToString()) + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                            }
+                            strsql += " where F_BRAN_CD = @p0";
                             if (strsql != "")
-                                dbconn.ExecuteSQL(strsql);
+                                dbconn.ExecuteSQL(strsql, v_bcode);
                         }
                     }
                     dbconn.Close();
@@ -132,27 +110,16 @@ namespace ObnoRia
                     {
                         if (dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                         {
-                            v_bcode = dataGridView4.Rows[row.Index].Cells["s_code1"].Value.ToString();
+                            v_bcode = dataGridView4.Rows[row.Index].Cells["F_BRAN_CD1"].Value.ToString();
 
-                            string v_gu = dataGridView4.Rows[row.Index].Cells["s_gu"].Value.ToString();
-
-                            strsql += " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                            strsql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                             strsql += "    ,R_HAL_KONG = '" + SqlQuote(TR_HAL_KONG.Text.Replace(",", "")) + "'";
                             strsql += "    ,R_HAL_NHT = '" + v_gbn + "'";
                             strsql += "    ,R_HAL_KNGBN = '" + v_kgbn + "'";
 
-                            if (s_company1.SelectedValue.ToString() == "")
-                            {
-                                strsql += " where (F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + frmlogin.global.o_bran_cd + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                                strsql += " or F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') and f_addr_code_1 = '" + SqlQuote(v_bcode) + "'))";
-                            }
-
-                            else
-                            {
-                                strsql += " where F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + SqlQuote(s_company1.SelectedValue.ToString()) + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                            }
+                            strsql += " where F_BRAN_CD = @p0";
                             if (strsql != "")
-                                dbconn.ExecuteSQL(strsql);
+                                dbconn.ExecuteSQL(strsql, v_bcode);
                         }
                     }
                     dbconn.Close();
@@ -175,27 +142,16 @@ namespace ObnoRia
                     {
                         if (dataGridView4.Rows[row.Index].Cells[0].Value.ToString() == "1")
                         {
-                            v_bcode = dataGridView4.Rows[row.Index].Cells["s_code1"].Value.ToString();
+                            v_bcode = dataGridView4.Rows[row.Index].Cells["F_BRAN_CD1"].Value.ToString();
 
-                            string v_gu = dataGridView4.Rows[row.Index].Cells["s_gu"].Value.ToString();
-
-                            strsql += " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
+                            strsql = " update N_CUSTOMER set f_cust_gb = f_cust_gb ";
                             strsql += "    ,R_HAL_KONG = '" + SqlQuote(TR_HAL_KONG.Text.Replace(",", "")) + "'";
                             strsql += "    ,R_HAL_NHT = '" + v_gbn + "'";
                             strsql += "    ,R_HAL_KNGBN = '" + v_kgbn + "'";
 
-                            if (s_company1.SelectedValue.ToString() == "")
-                            {
-                                strsql += " where (F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + frmlogin.global.o_bran_cd + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                                strsql += " or F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd in (select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "') and f_addr_code_1 = '" + SqlQuote(v_bcode) + "'))";
-                            }
-
-                            else
-                            {
-                                strsql += " where F_BRAN_CD in (select f_bran_cd from N_DELV_GU with(nolock) where f_bran_cd =  '" + SqlQuote(s_company1.SelectedValue.ToString()) + "' and f_addr_code_1 = '" + SqlQuote(v_bcode) + "')";
-                            }
+                            strsql += " where F_BRAN_CD = @p0";
                             if (strsql != "")
-                                dbconn.ExecuteSQL(strsql);
+                                dbconn.ExecuteSQL(strsql, v_bcode);
                         }
                     }
                     dbconn.Close();
@@ -249,7 +205,7 @@ namespace ObnoRia
                     }
                 }
                 if (strsql != "")
-                    dbconn.ExecuteSQL(strsql);
+                    dbconn.ExecuteSQL(strsql, v_bcode);
 
 
                 dbconn.Close();

@@ -570,6 +570,35 @@ namespace ObnoRia.Tests
         }
     
         [Fact]
+        public void SurchargesOnAllStoresReachTheCheckedBranchsStoresOnly()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string store = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_CLASS) values ('00001', @p0, '4')"
+                + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", name).Rows[0]["F_SEQ"].ToString();
+            string other = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_CLASS) values ('99999', @p0, '4')"
+                + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", name).Rows[0]["F_SEQ"].ToString();
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Click(order, "button9");
+                Ui.Find<CheckBox>(order, "C_HAL_SNOW").Checked = true;
+                Ui.Find<TextBox>(order, "TR_HAL_RAIN").Text = "1,000";
+                Ui.Click(order, "button37");
+                Ui.Find<CheckBox>(order, "C_HAL_H").Checked = true;
+                Ui.Find<TextBox>(order, "TR_HAL_K").Text = "2000";
+                Ui.Click(order, "button38");
+                Ui.Find<CheckBox>(order, "C_HAL_NHT").Checked = false;
+                Ui.Find<TextBox>(order, "TR_HAL_KONG").Text = "3000";
+                Ui.Click(order, "button39");
+
+                DataRow row = Ui.Query("select * from N_CUSTOMER where F_SEQ = @p0", Convert.ToInt32(store)).Rows[0];
+                Assert.Equal(new[] { "1000", "1", "2000", "1", "3000", "" },
+                    new[] { "R_HAL_RAIN", "R_HAL_SNOW", "R_HAL_K", "R_HAL_H", "R_HAL_KONG", "R_HAL_NHT" }.Select(c => row[c].ToString()));
+                Assert.Equal("", Ui.Query("select isnull(R_HAL_RAIN, '') as r from N_CUSTOMER where F_SEQ = @p0", Convert.ToInt32(other)).Rows[0]["r"].ToString());
+            });
+        }
+    
+        [Fact]
         public void InternetStopNeedsABranchAndIsSavedForIt()
         {
             Ui.Run(() =>
