@@ -199,6 +199,68 @@ namespace ObnoRia.Tests
         }
     
         [Fact]
+        public void DeliveryBranchListsItsOwnOrdersThroughItsWorker()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string bran = "7" + (DateTime.Now.Ticks % 10000).ToString("0000");
+            Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", bran, "배달" + bran);
+            Ui.Exec("insert into N_COMPANY_BRANFEE (F_BRAN_CD) values (@p0)", bran);
+            Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', '배달', '1')", bran, "id" + bran);
+            Ui.Exec("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, Convert.ToInt32(NewOrder(name)));
+            NewOrder("본사" + name);
+            Ui.Run(() =>
+            {
+                OwnContext();
+                Ui.Login("id" + bran, "1234");
+                SUBPRJ main = new SUBPRJ();
+                main.Show();
+                Ui.Pump();
+                frmOrder order = main.MdiChildren.OfType<frmOrder>().First();
+
+                Assert.NotNull(Inquire(order, name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "본사" + name);
+            });
+        }
+
+        [Fact]
+        public void F5DispatchesTheCurrentOrderWithoutADriver()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.dataGridView1.CurrentCell = Inquire(order, name).Cells["F_CUST_COMPNM"];
+                When<FrmKisapop>(p => Choose(p, p.dataGridView1, "F_KISA_BUN", "301"));
+                typeof(frmOrder).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { new Message(), Keys.F5 });
+
+                DataTable o = Ui.Query("select a.F_STATUS, b.F_KISA_NM from N_ORDER a join N_KISA b on a.F_KISA_SEQ = convert(varchar, b.F_SEQ) where a.F_SEQ = @p0", Convert.ToInt32(seq));
+                Assert.Equal("08", o.Rows[0]["F_STATUS"].ToString());
+                Assert.Equal("김기사", o.Rows[0]["F_KISA_NM"].ToString());
+            });
+        }
+
+        [Fact]
+        public void HoursFilterListsOnlyOrdersTakenInThoseHours()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string early = NewOrder("이른" + name);
+            string inside = NewOrder(name);
+            Ui.Query("update N_ORDER set F_ORDER_TIME = case when F_SEQ = @p0 then '0930' else '1100' end where F_SEQ in (@p0, @p1) select 1 as x", Convert.ToInt32(early), Convert.ToInt32(inside));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                Ui.Find<CheckBox>(order, "checkBox8").Checked = true;
+                Ui.Find<ComboBox>(order, "comboBox3").Text = "10";
+                Ui.Find<ComboBox>(order, "comboBox4").Text = "12";
+
+                Assert.NotNull(Inquire(order, name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "이른" + name);
+            });
+        }
+
+        [Fact]
         public void EnterInTheKeywordBoxListsOnlyMatchingOrders()
         {
             string name = "상점" + DateTime.Now.Ticks;
@@ -270,6 +332,39 @@ namespace ObnoRia.Tests
 
                 Assert.Equal("30", Ui.Query("select F_STOREKONGI from N_COMPANY where F_BRAN_CD = '00001'").Rows[0]["F_STOREKONGI"].ToString());
                 Assert.False(order.panel7.Visible);
+
+                // The per-branch list shows the delay and saves the one typed into it.
+                Ui.Click(order, "button9");
+                DataGridViewRow branch = Ui.Find<DataGridView>(order, "dataGridView4").Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["F_BRAN_CD1"].Value) == "00001");
+                Assert.Equal("30분", branch.Cells["skongi"].Value.ToString());
+                branch.Cells["skongi"].Value = "20분";
+                Ui.Click(order, "button30");
+                Assert.Equal("20", Ui.Query("select F_STOREKONGI from N_COMPANY where F_BRAN_CD = '00001'").Rows[0]["F_STOREKONGI"].ToString());
+            });
+        }
+
+        [Fact]
+        public void OrderWaitAndExtraDelayAreSavedForTheChosenBranch()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.s_company.SelectedIndex = 1;
+                order.dataGridView1.CurrentCell = Inquire(order, name).Cells["F_CUST_COMPNM"];
+                Ui.Click(order, "button9");
+                Ui.Click(order, "button22");
+                Assert.Equal(seq, Ui.Query("select F_ORDERWAIT from N_COMPANY where F_BRAN_CD = '00001'").Rows[0]["F_ORDERWAIT"].ToString());
+
+                Ui.Click(order, "button9");
+                Ui.Click(order, "button21");
+                Ui.Click(order, "button9");
+                Ui.Find<TextBox>(order, "textBox2").Text = "15";
+                Ui.Click(order, "button36");
+                DataRow branch = Ui.Query("select F_ORDERWAIT, F_ADD_DELAY from N_COMPANY where F_BRAN_CD = '00001'").Rows[0];
+                Assert.Equal("0", branch["F_ORDERWAIT"].ToString());
+                Assert.Equal("15", branch["F_ADD_DELAY"].ToString());
             });
         }
 
