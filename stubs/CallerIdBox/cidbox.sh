@@ -5,7 +5,8 @@
 # end, as the order screen's sp2_DataReceived reads it. The program is pointed at the port by its
 # setting HKCU\ResCust: CIDGBN 부르미, CIDID <port>, CIDPWD <baud> (saved by its CID저장 button).
 # Note: Mono 6.8's SerialPort does not open a pseudo-terminal (its stream sets the modem lines:
-# "Inappropriate ioctl for device"); a real serial line or Windows is needed for the program end.
+# "Inappropriate ioctl for device"), and Mono on Linux never raises SerialPort.DataReceived: the
+# program end is read only where the program runs on Windows.
 set -euo pipefail
 port="${CIDBOX_PORT:-/tmp/cidbox}"
 socat pty,raw,echo=0,link="$port" pty,raw,echo=0,link="$port-box" &

@@ -67,12 +67,21 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 frmOrder order = OpenOrders();
+                Ui.Find<CheckBox>(order, "checkBox4").Checked = false;
                 DataGridViewRow row = Inquire(order, name);
 
                 Assert.NotNull(row);
                 Assert.Equal(seq, row.Cells["f_seq"].Value.ToString());
                 Assert.Equal("대기", row.Cells["F_STATUSNM"].Value.ToString());
                 Assert.Equal("역삼동", row.Cells["F_CUST_ADDRDONGNM1"].Value.ToString());
+
+                // The refresh rings the order bell: Bell2.wav from the folder the program runs in.
+                System.Media.SoundPlayer bell = (System.Media.SoundPlayer)typeof(frmOrder).GetField("player", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(order);
+                for (int i = 0; i < 30 && !bell.IsLoadCompleted; i++)
+                {
+                    Ui.Pump(100);
+                }
+                Assert.True(bell.IsLoadCompleted);
             });
         }
     
@@ -242,12 +251,15 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void HoursFilterListsOnlyOrdersTakenInThoseHours()
+        public void HoursAndCountFiltersNarrowTheList()
         {
             string name = "상점" + DateTime.Now.Ticks;
             string early = NewOrder("이른" + name);
             string inside = NewOrder(name);
             Ui.Query("update N_ORDER set F_ORDER_TIME = case when F_SEQ = @p0 then '0930' else '1100' end where F_SEQ in (@p0, @p1) select 1 as x", Convert.ToInt32(early), Convert.ToInt32(inside));
+            // More than a hundred of today's orders.
+            Ui.Exec("insert into N_ORDER (F_BRAN_CD, F_STATUS, F_ORDER_DTE, F_ORDER_TIME, F_CUST_COMPNM, F_ORDER_TOTFEE, F_KISA_FEE, F_ORDER_RATE, F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_DELV_GBN, F_CUSTOMER_SEQ1, F_RECV_SEQ, F_DAY_SEQ)"
+                + " select top 101 '00001', '00', @p0, '0800', N'묶음', 12000, 10000, 2000, '1', '1', '1', '3', '2', '1', '1', '1' from N_CODE a cross join N_CODE b", DateTime.Now.ToString("yyyyMMdd"));
             Ui.Run(() =>
             {
                 frmOrder order = OpenOrders();
@@ -257,6 +269,16 @@ namespace ObnoRia.Tests
 
                 Assert.NotNull(Inquire(order, name));
                 Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "이른" + name);
+
+                Ui.Find<CheckBox>(order, "checkBox8").Checked = false;
+                Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 1;
+                order.dataGridView1.Rows.Clear();
+                Ui.Click(order, "cmdInq");
+                for (int i = 0; i < 50 && order.dataGridView1.Rows.Count == 0; i++)
+                {
+                    Ui.Pump(100);
+                }
+                Assert.Equal(100, order.dataGridView1.Rows.Count);
             });
         }
 
