@@ -205,7 +205,7 @@ namespace ObnoRia
                     }
                 }
                 if (strsql != "")
-                    dbconn.ExecuteSQL(strsql, v_bcode);
+                    dbconn.ExecuteSQL(strsql);
 
 
                 dbconn.Close();
