@@ -19,10 +19,10 @@ namespace ObnoRia.Tests
         }
 
         // Logs in, opens the main window as the program does and hands back its order screen.
-        internal static frmOrder OpenOrders()
+        internal static frmOrder OpenOrders(string id = "admin", string password = "1234")
         {
             OwnContext();
-            Ui.Login();
+            Ui.Login(id, password);
             SUBPRJ main = new SUBPRJ();
             main.Show();
             Ui.Pump();
@@ -219,12 +219,7 @@ namespace ObnoRia.Tests
             NewOrder("본사" + name);
             Ui.Run(() =>
             {
-                OwnContext();
-                Ui.Login("id" + bran, "1234");
-                SUBPRJ main = new SUBPRJ();
-                main.Show();
-                Ui.Pump();
-                frmOrder order = main.MdiChildren.OfType<frmOrder>().First();
+                frmOrder order = OpenOrders("id" + bran, "1234");
 
                 Assert.NotNull(Inquire(order, name));
                 Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "본사" + name);
