@@ -67,10 +67,22 @@ namespace ObnoRia.Tests
             timer.Start();
         }
 
+        // The seed's first 한빛상사 (the settlement seed has a second one of that name).
+        private static string SeedCustomer()
+        {
+            return Ui.Query("select min(F_SEQ) from N_CUSTOMER where F_CUST_COMPNM = N'한빛상사'").Rows[0][0].ToString();
+        }
+
         private static void PickCustomer(FrmOrderPop pop)
         {
             Ui.Find<TextBox>(pop, "s_comp_nm").Text = "한빛";
-            OnDialog<FrmCustPop>(d => Ui.Click(d, "cmdSelect"));
+            OnDialog<FrmCustPop>(d =>
+            {
+                DataGridView list = Ui.Find<DataGridView>(d, "dataGridView1");
+                DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["F_SEQ"].ToString() == SeedCustomer());
+                list.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Ui.Click(d, "cmdSelect");
+            });
             Enter(Ui.Find<TextBox>(pop, "s_comp_nm"));
         }
 
@@ -93,7 +105,7 @@ namespace ObnoRia.Tests
                 FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
                 PickCustomer(pop);
 
-                string seq = Ui.Query("select F_SEQ from N_CUSTOMER where F_CUST_COMPNM = N'한빛상사'").Rows[0][0].ToString();
+                string seq = SeedCustomer();
                 Assert.Equal(seq, Text(pop, "T_CUSTOMER_SEQ"));
                 Assert.Equal(seq, Text(pop, "T_CUSTOMER_SEQ1"));
                 Assert.Equal("한빛상사", Text(pop, "T_CUST_COMPNM1"));
