@@ -286,12 +286,17 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 frmOrder order = OpenOrders();
+                // The refresh of the screen's load is over first: a search while one runs is not started.
+                Inquire(order, name);
                 TextBox keyword = Ui.Find<TextBox>(order, "s_comp_nm");
                 keyword.Text = "다른";
                 order.dataGridView1.Rows.Clear();
                 typeof(frmOrder).GetMethod("s_comp_nm_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(order, new object[] { keyword, new KeyPressEventArgs((char)13) });
-                Ui.Pump(1500);
+                for (int i = 0; i < 50 && order.dataGridView1.Rows.Count == 0; i++)
+                {
+                    Ui.Pump(100);
+                }
 
                 string[] names = order.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value)).ToArray();
                 Assert.Contains("다른" + name, names);

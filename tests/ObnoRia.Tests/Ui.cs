@@ -42,6 +42,10 @@ namespace ObnoRia.Tests
                     {
                         form.Dispose();
                     }
+                    // An order screen subscribes to the popup's static toform1 at load and nothing
+                    // removes it; without this, the next test's order save restarts this test's
+                    // disposed screens' refresh timers.
+                    typeof(FrmOrderPop).GetField("toform1", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
