@@ -299,12 +299,13 @@ namespace ObnoRia.Tests
         {
             string log = Path.Combine(Path.GetTempPath(), "obnoria-maps-" + Guid.NewGuid().ToString("N") + ".txt");
             Environment.SetEnvironmentVariable("MAPPROGRAMS_LOG", log);
-            // The code starts BaseDirectory + "GMAP.exe"; under the test runner BaseDirectory lacks its
-            // trailing separator, so the programs built beside ObnoRia.exe are copied to that path.
+            // The code starts BaseDirectory + "GMAP.exe"; under the test runner that is the runner's folder,
+            // so the programs built beside ObnoRia.exe are copied to that path for the test.
             string[] names = { "GMAP.exe", "GMAP1.exe", "DELVMAP.exe" };
+            string built = Path.GetDirectoryName(typeof(MainWindowTests).Assembly.Location);
             foreach (string name in names)
             {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), AppDomain.CurrentDomain.BaseDirectory + name, true);
+                File.Copy(Path.Combine(built, name), AppDomain.CurrentDomain.BaseDirectory + name, true);
             }
             try
             {
@@ -336,12 +337,9 @@ namespace ObnoRia.Tests
             {
                 Environment.SetEnvironmentVariable("MAPPROGRAMS_LOG", null);
                 File.Delete(log);
-                if (!AppDomain.CurrentDomain.BaseDirectory.EndsWith("/"))
+                foreach (string name in names)
                 {
-                    foreach (string name in names)
-                    {
-                        File.Delete(AppDomain.CurrentDomain.BaseDirectory + name);
-                    }
+                    File.Delete(AppDomain.CurrentDomain.BaseDirectory + name);
                 }
             }
         }
