@@ -19,6 +19,14 @@ namespace ObnoRia.Tests
             return hpno;
         }
 
+        // The screen hears the desk's close on a socket thread and hands it to its own; waiting for it
+        // keeps that thread from meeting the disposed screen after the test.
+        static void HangUp(frmOrder order, TcpClient desk)
+        {
+            desk.Close();
+            Assert.NotNull(WaitFor(() => Ui.Find<TextBox>(order, "txtMessage").Text.Contains("Closed") ? "" : null));
+        }
+
         static T WaitFor<T>(Func<T> get) where T : class
         {
             for (int i = 0; i < 50; i++)
@@ -73,10 +81,7 @@ namespace ObnoRia.Tests
                     Ui.Click(order, "button7");
                     DataGridView calls = order.dataGridView3;
                     Assert.NotNull(WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
-                    // The screen hears the close on a socket thread and hands it to its own; waiting for it
-                    // keeps that thread from meeting the disposed screen after the test.
-                    desk.Close();
-                    Assert.NotNull(WaitFor(() => Ui.Find<TextBox>(order, "txtMessage").Text.Contains("Closed") ? "" : null));
+                    HangUp(order, desk);
                 });
             }
             finally
@@ -192,10 +197,7 @@ namespace ObnoRia.Tests
                     Assert.Equal("0215", call.Rows[0]["f_nbun"].ToString());
                     Assert.Equal("1002", call.Rows[0]["f_nbun1"].ToString());
                     Assert.Equal("1", call.Rows[0]["f_recv_seq"].ToString());
-                    // The screen hears the close on a socket thread and hands it to its own; waiting for it
-                    // keeps that thread from meeting the disposed screen after the test.
-                    desk.Close();
-                    Assert.NotNull(WaitFor(() => Ui.Find<TextBox>(order, "txtMessage").Text.Contains("Closed") ? "" : null));
+                    HangUp(order, desk);
                 });
             }
             finally

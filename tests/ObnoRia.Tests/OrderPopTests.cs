@@ -79,7 +79,8 @@ namespace ObnoRia.Tests
             OnDialog<FrmCustPop>(d =>
             {
                 DataGridView list = Ui.Find<DataGridView>(d, "dataGridView1");
-                DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["F_SEQ"].ToString() == SeedCustomer());
+                string seed = SeedCustomer();
+                DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["F_SEQ"].ToString() == seed);
                 list.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Ui.Click(d, "cmdSelect");
             });
