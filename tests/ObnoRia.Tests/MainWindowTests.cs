@@ -181,10 +181,16 @@ namespace ObnoRia.Tests
                 + " select F_BRAN_CD, F_SEQ, F_KISA_HPNO, 'K', '', @p1, 0, getdate() from N_KISA where F_KISA_HPNO = @p0; select 1", hpno, text);
         }
 
-        // Waits for the 5-second poll of the chat panel.
-        private static void NextPoll()
+        // Waits for the 5-second poll of the chat panel to show what the test expects. The poll
+        // runs on ticks whose second ends in 0 or 5, and a late tick can skip one, so up to two
+        // polls are waited for.
+        private static void NextPoll(Func<bool> seen)
         {
-            Ui.Pump(5500);
+            DateTime end = DateTime.Now.AddSeconds(11);
+            while (!seen() && DateTime.Now < end)
+            {
+                Ui.Pump(100);
+            }
         }
 
         [Fact]
@@ -196,15 +202,16 @@ namespace ObnoRia.Tests
                 Ui.Login();
                 SUBPRJ main = Open();
                 Panel panel = Ui.Find<Panel>(main, "panel1");
-                NextPoll();
+                Func<DataGridViewRow> message = () => main.dataGridView2.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["f_talk"].Value.ToString() == "t4 배차 문의");
+                NextPoll(() => message() != null);
 
-                DataGridViewRow row = main.dataGridView2.Rows.Cast<DataGridViewRow>().First(r => r.Cells["f_talk"].Value.ToString() == "t4 배차 문의");
+                DataGridViewRow row = message();
                 Assert.Equal("김기사", row.Cells["F_KISANM"].Value);
                 Assert.Equal(System.Drawing.Color.Red, row.Cells["f_talk"].Style.ForeColor);
                 Assert.False(panel.Visible);
 
                 DriverMessage("01077770002", "t4 두번째");
-                NextPoll();
+                NextPoll(() => panel.Visible);
                 Assert.True(panel.Visible);
             });
         }
