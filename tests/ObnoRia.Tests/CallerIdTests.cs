@@ -24,21 +24,7 @@ namespace ObnoRia.Tests
         static void HangUp(frmOrder order, TcpClient desk)
         {
             desk.Close();
-            Assert.NotNull(WaitFor(() => Ui.Find<TextBox>(order, "txtMessage").Text.Contains("Closed") ? "" : null));
-        }
-
-        static T WaitFor<T>(Func<T> get) where T : class
-        {
-            for (int i = 0; i < 50; i++)
-            {
-                Ui.Pump(100);
-                T found = get();
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
+            Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(order, "txtMessage").Text.Contains("Closed"), 5000));
         }
 
         [Fact]
@@ -68,19 +54,19 @@ namespace ObnoRia.Tests
                     // The server records the call, then tells the desk of extension 1001.
                     TcpClient desk = null;
                     server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
-                    Assert.NotNull(WaitFor(() => desk));
+                    Assert.NotNull(Ui.WaitFor(() => desk));
                     Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '1001' select 1 as ok", hpno, uniqueid);
                     byte[] message = Encoding.UTF8.GetBytes("send:" + hpno + ":SIP/70-1001:" + uniqueid + "\n");
                     desk.GetStream().Write(message, 0, message.Length);
 
-                    Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    Assert.NotNull(Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
                     Assert.Equal("1", Ui.Query("select f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid).Rows[0][0].ToString());
                     Assert.Equal("00001", frmlogin.global.v_bran_cd);
 
                     // The call list shows it after a refresh.
                     Ui.Click(order, "button7");
                     DataGridView calls = order.dataGridView3;
-                    Assert.NotNull(WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
+                    Assert.NotNull(Ui.WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
                     HangUp(order, desk);
                 });
             }
@@ -112,7 +98,7 @@ namespace ObnoRia.Tests
 
                 order.SetText1("I" + hpno + "\r");
 
-                Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                Assert.NotNull(Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
                 DataTable call = Ui.Query("select gbn, UNIQUEID, f_recv_seq from N_CID where f_hpno = @p0", hpno);
                 Assert.Equal("1", call.Rows[0]["gbn"].ToString());
                 Assert.Equal(hpno, call.Rows[0]["UNIQUEID"].ToString());
@@ -138,7 +124,7 @@ namespace ObnoRia.Tests
                 frmOrder order = OrderTests.OpenOrders();
                 Ui.Click(order, "button7");
                 DataGridView calls = order.dataGridView3;
-                DataGridViewRow row = WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno));
+                DataGridViewRow row = Ui.WaitFor(() => calls.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno));
                 Assert.NotNull(row);
                 Assert.Equal("기사", row.Cells["gbnnm"].Value);
                 Assert.Equal(name, row.Cells["c_kisa_nm"].Value);
@@ -146,13 +132,13 @@ namespace ObnoRia.Tests
                 calls.CurrentCell = row.Cells["C_HPNO"];
                 order.GetType().GetMethod("dataGridView3_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(order, new object[] { calls, new DataGridViewCellEventArgs(0, row.Index) });
-                FrmKisaInfo driver = WaitFor(() => Application.OpenForms.OfType<FrmKisaInfo>().FirstOrDefault(f => f.Visible));
+                FrmKisaInfo driver = Ui.WaitFor(() => Application.OpenForms.OfType<FrmKisaInfo>().FirstOrDefault(f => f.Visible));
                 Assert.NotNull(driver);
                 Assert.Equal(name, driver.Order_kisa);
                 Assert.Equal(Ui.Query("select F_SEQ from N_KISA where F_KISA_HPNO = @p0", hpno).Rows[0][0].ToString(), driver.Order_kisaseq);
 
                 Ui.Click(order, "button8");
-                FrmCidList list = WaitFor(() => Application.OpenForms.OfType<FrmCidList>().FirstOrDefault(f => f.Visible));
+                FrmCidList list = Ui.WaitFor(() => Application.OpenForms.OfType<FrmCidList>().FirstOrDefault(f => f.Visible));
                 Assert.NotNull(list);
                 DataGridView grid = Ui.Find<DataGridView>(list, "dataGridView1");
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["f_hpno"].Value) == hpno);
@@ -185,14 +171,14 @@ namespace ObnoRia.Tests
 
                     TcpClient desk = null;
                     server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
-                    Assert.NotNull(WaitFor(() => desk));
+                    Assert.NotNull(Ui.WaitFor(() => desk));
                     Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '' select 1 as ok", hpno, uniqueid);
                     Ui.Click(order, "button7");
-                    Assert.NotNull(WaitFor(() => order.dataGridView3.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
+                    Assert.NotNull(Ui.WaitFor(() => order.dataGridView3.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["C_HPNO"].Value) == hpno)));
                     byte[] message = Encoding.UTF8.GetBytes("ldkp:" + uniqueid + ":1002:02155555:00001\n");
                     desk.GetStream().Write(message, 0, message.Length);
 
-                    Assert.NotNull(WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    Assert.NotNull(Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
                     DataTable call = Ui.Query("select f_nbun, f_nbun1, f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid);
                     Assert.Equal("0215", call.Rows[0]["f_nbun"].ToString());
                     Assert.Equal("1002", call.Rows[0]["f_nbun1"].ToString());

@@ -186,11 +186,7 @@ namespace ObnoRia.Tests
         // polls are waited for.
         private static void NextPoll(Func<bool> seen)
         {
-            DateTime end = DateTime.Now.AddSeconds(11);
-            while (!seen() && DateTime.Now < end)
-            {
-                Ui.Pump(100);
-            }
+            Ui.PumpUntil(seen, 11000);
         }
 
         [Fact]
@@ -284,11 +280,7 @@ namespace ObnoRia.Tests
                 try
                 {
                     SUBPRJ main = Open();
-                    DateTime end = DateTime.Now.AddSeconds(65);
-                    while (!main.IsDisposed && main.Visible && DateTime.Now < end)
-                    {
-                        Ui.Pump(200);
-                    }
+                    Ui.PumpUntil(() => main.IsDisposed || !main.Visible, 65000);
                     Assert.True(main.IsDisposed || !main.Visible);
                     // Only this machine's rows are closed; the other machine's session stays.
                     Assert.NotEmpty(Ui.Query("select F_SEQ from N_LOGIN where F_RECV_SEQ = @p0 and F_MAC = 'OTHERMACHINE' and F_YN = 'Y'", seq).Rows);
@@ -326,11 +318,7 @@ namespace ObnoRia.Tests
                     for (int i = 0; i < menus.Length; i++)
                     {
                         Item(main, menus[i]).PerformClick();
-                        DateTime end = DateTime.Now.AddSeconds(30);
-                        while ((!File.Exists(log) || File.ReadAllLines(log).Length < i + 1) && DateTime.Now < end)
-                        {
-                            Ui.Pump(200);
-                        }
+                        Ui.PumpUntil(() => File.Exists(log) && File.ReadAllLines(log).Length >= i + 1, 30000);
                     }
                 });
                 string[] lines = File.ReadAllLines(log);

@@ -47,16 +47,7 @@ namespace ObnoRia.Tests
             // All of the day's orders, not the first 100: other tests add orders too.
             Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 0;
             Ui.Click(order, "cmdInq");
-            for (int i = 0; i < 100; i++)
-            {
-                Ui.Pump(100);
-                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == compnm);
-                if (row != null)
-                {
-                    return row;
-                }
-            }
-            return null;
+            return Ui.WaitFor(() => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == compnm), 10000);
         }
 
         [Fact]
@@ -77,11 +68,7 @@ namespace ObnoRia.Tests
 
                 // The refresh rings the order bell: Bell2.wav from the folder the program runs in.
                 System.Media.SoundPlayer bell = (System.Media.SoundPlayer)typeof(frmOrder).GetField("player", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(order);
-                for (int i = 0; i < 30 && !bell.IsLoadCompleted; i++)
-                {
-                    Ui.Pump(100);
-                }
-                Assert.True(bell.IsLoadCompleted);
+                Assert.True(Ui.PumpUntil(() => bell.IsLoadCompleted, 3000));
             });
         }
     
@@ -269,10 +256,7 @@ namespace ObnoRia.Tests
                 Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 1;
                 order.dataGridView1.Rows.Clear();
                 Ui.Click(order, "cmdInq");
-                for (int i = 0; i < 50 && order.dataGridView1.Rows.Count == 0; i++)
-                {
-                    Ui.Pump(100);
-                }
+                Ui.PumpUntil(() => order.dataGridView1.Rows.Count > 0, 5000);
                 Assert.Equal(100, order.dataGridView1.Rows.Count);
             });
         }
@@ -293,10 +277,7 @@ namespace ObnoRia.Tests
                 order.dataGridView1.Rows.Clear();
                 typeof(frmOrder).GetMethod("s_comp_nm_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(order, new object[] { keyword, new KeyPressEventArgs((char)13) });
-                for (int i = 0; i < 50 && order.dataGridView1.Rows.Count == 0; i++)
-                {
-                    Ui.Pump(100);
-                }
+                Ui.PumpUntil(() => order.dataGridView1.Rows.Count > 0, 5000);
 
                 string[] names = order.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value)).ToArray();
                 Assert.Contains("다른" + name, names);

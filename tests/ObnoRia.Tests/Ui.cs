@@ -85,6 +85,27 @@ namespace ObnoRia.Tests
             } while (DateTime.Now < end);
         }
 
+        // Pumps until done() holds or the time is up; says whether it held.
+        public static bool PumpUntil(Func<bool> done, int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            bool held;
+            do
+            {
+                Pump(100);
+                held = done();
+            } while (!held && DateTime.Now < end);
+            return held;
+        }
+
+        // Pumps until get() gives something, or the time is up (then null).
+        public static T WaitFor<T>(Func<T> get, int milliseconds = 5000) where T : class
+        {
+            T found = null;
+            PumpUntil(() => (found = get()) != null, milliseconds);
+            return found;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             Control[] found = parent.Controls.Find(name, true);
