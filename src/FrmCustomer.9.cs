@@ -47,19 +47,9 @@ namespace ObnoRia
                     if (dgv.Columns[j].Visible == true)
                     {
                         colCnt++;
-                        // The third grid column (index 2) of the first row takes its value from
-                        // cell 4 of row 0. This happens only when column 2 is visible.
-                        if (i == 0 && j == 2)
-                        {
-                            oSheet.Cells[i + 2, colCnt] = dgv.Rows[0].Cells[4].Value + "";
-                        }
-                        else
-                        {
-
-                            // Appending "" turns a null value into an empty cell text instead of
-                            // throwing.
-                            oSheet.Cells[i + 2, colCnt] = dgv.Rows[i].Cells[j].Value + "";
-                        }
+                        // Appending "" turns a null value into an empty cell text instead of
+                        // throwing.
+                        oSheet.Cells[i + 2, colCnt] = dgv.Rows[i].Cells[j].Value + "";
                     }
                 }
             }

@@ -89,8 +89,11 @@ namespace ObnoRia.Tests
                 Type(form, "s_comp_nm1", name);
                 Ui.Click(form, "cmdInq1");
 
-                Assert.Equal(new[] { name }, Column(Grid(form, "dataGridView2"), "F_CUST_COMPNM1"));
-                Assert.Contains(name, Exported(form, "button2"));
+                DataGridView grid = Grid(form, "dataGridView2");
+                Assert.Equal(new[] { name }, Column(grid, "F_CUST_COMPNM1"));
+                // Each cell of the first row is exported under its own column, as in the other rows.
+                Assert.Equal(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => Convert.ToString(grid.Rows[0].Cells[c.Index].Value)),
+                    Exported(form, "button2").Split(new[] { "\r\n" }, StringSplitOptions.None)[1].Split('\t'));
                 Assert.Empty(Ui.Messages);
             });
         }
