@@ -636,7 +636,8 @@ namespace ObnoRia
         /// Picks a preset date range by the clicked menu item's text. The case labels must match
         /// the texts added in FrmCustomer_Load, or the click does nothing. The sender must be a
         /// MenuItem, or the cast yields null and reading Text throws. In every range preset,
-        /// T_REGDTE2, T_DTE1 and T_DTE5 get the start and T_REGDTE1, T_DTE and T_DTE6 the end.
+        /// T_REGDTE2, T_DTE, T_DTE5 and T_DTE7 get the start and T_REGDTE1, T_DTE1, T_DTE6 and
+        /// T_DTE8 the end.
         /// </summary>
         private void imgClickEventHandler(object sender
             , EventArgs e)
@@ -677,12 +678,12 @@ namespace ObnoRia
 
                     T_REGDTE2.Text = now2.ToShortDateString();
                     T_REGDTE1.Text = now1.ToShortDateString();
-                    T_DTE1.Text = now2.ToShortDateString();
-                    T_DTE.Text = now1.ToShortDateString();
+                    T_DTE.Text = now2.ToShortDateString();
+                    T_DTE1.Text = now1.ToShortDateString();
                     T_DTE6.Text = now1.ToShortDateString();
                     T_DTE5.Text = now2.ToShortDateString();
-                    T_DTE7.Text = now1.ToShortDateString();
-                    T_DTE8.Text = now2.ToShortDateString();
+                    T_DTE7.Text = now2.ToShortDateString();
+                    T_DTE8.Text = now1.ToShortDateString();
                     break;
                 case "최근1주일":
                     // For example, on 15 March this gives 8 March to 14 March.
@@ -690,12 +691,12 @@ namespace ObnoRia
 
                     T_REGDTE2.Text = now3.ToShortDateString();
                     T_REGDTE1.Text = now1.ToShortDateString();
-                    T_DTE1.Text = now3.ToShortDateString();
-                    T_DTE.Text = now1.ToShortDateString();
+                    T_DTE.Text = now3.ToShortDateString();
+                    T_DTE1.Text = now1.ToShortDateString();
                     T_DTE6.Text = now1.ToShortDateString();
                     T_DTE5.Text = now3.ToShortDateString();
-                    T_DTE7.Text = now1.ToShortDateString();
-                    T_DTE8.Text = now3.ToShortDateString();
+                    T_DTE7.Text = now3.ToShortDateString();
+                    T_DTE8.Text = now1.ToShortDateString();
 
                     break;
                 case "최근3개월":
@@ -704,12 +705,12 @@ namespace ObnoRia
 
                     T_REGDTE2.Text = now4.ToShortDateString();
                     T_REGDTE1.Text = now1.ToShortDateString();
-                    T_DTE1.Text = now4.ToShortDateString();
-                    T_DTE.Text = now1.ToShortDateString();
+                    T_DTE.Text = now4.ToShortDateString();
+                    T_DTE1.Text = now1.ToShortDateString();
                     T_DTE6.Text = now1.ToShortDateString();
                     T_DTE5.Text = now4.ToShortDateString();
-                    T_DTE7.Text = now1.ToShortDateString();
-                    T_DTE8.Text = now4.ToShortDateString();
+                    T_DTE7.Text = now4.ToShortDateString();
+                    T_DTE8.Text = now1.ToShortDateString();
 
                     break;
                 case "지난달":
@@ -720,15 +721,15 @@ namespace ObnoRia
                     System.DateTime firstDayofMonth = nowmonth.AddDays(-(nowmonth.Day) + 1);
 
                     T_REGDTE2.Text = firstDayofMonth.ToShortDateString();
-                    T_DTE1.Text = firstDayofMonth.ToShortDateString();
+                    T_DTE.Text = firstDayofMonth.ToShortDateString();
                     T_DTE5.Text = firstDayofMonth.ToShortDateString();
 
                     System.DateTime nextMonth = firstDayofMonth.AddMonths(1);
                     System.DateTime lastDayofMonth = nextMonth.AddDays(-1);
                     T_REGDTE1.Text = lastDayofMonth.ToShortDateString();
-                    T_DTE.Text = lastDayofMonth.ToShortDateString();
+                    T_DTE1.Text = lastDayofMonth.ToShortDateString();
                     T_DTE6.Text = lastDayofMonth.ToShortDateString();
-                    T_DTE7.Text = lastDayofMonth.ToShortDateString();
+                    T_DTE7.Text = firstDayofMonth.ToShortDateString();
                     T_DTE8.Text = lastDayofMonth.ToShortDateString();
                     break;
                 case "이번달":
@@ -739,15 +740,15 @@ namespace ObnoRia
                     System.DateTime firstDayofMonth1 = now.AddDays(-(now.Day) + 1);
 
                     T_REGDTE2.Text = firstDayofMonth1.ToShortDateString();
-                    T_DTE1.Text = firstDayofMonth1.ToShortDateString();
+                    T_DTE.Text = firstDayofMonth1.ToShortDateString();
                     T_DTE5.Text = firstDayofMonth1.ToShortDateString();
 
                     System.DateTime nextMonth1 = firstDayofMonth1.AddMonths(1);
                     System.DateTime lastDayofMonth1 = nextMonth1.AddDays(-1);
                     T_REGDTE1.Text = lastDayofMonth1.ToShortDateString();
-                    T_DTE.Text = lastDayofMonth1.ToShortDateString();
+                    T_DTE1.Text = lastDayofMonth1.ToShortDateString();
                     T_DTE6.Text = lastDayofMonth1.ToShortDateString();
-                    T_DTE7.Text = lastDayofMonth1.ToShortDateString();
+                    T_DTE7.Text = firstDayofMonth1.ToShortDateString();
                     T_DTE8.Text = lastDayofMonth1.ToShortDateString();
                     break;
             }

@@ -4636,34 +4636,34 @@ namespace ObnoRia {
             // T_DTE1
             // 
             this.T_DTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DTE1.Location = new System.Drawing.Point(499, 4);
+            this.T_DTE1.Location = new System.Drawing.Point(707, 4);
             this.T_DTE1.Name = "T_DTE1";
             this.T_DTE1.Size = new System.Drawing.Size(110, 21);
-            this.T_DTE1.TabIndex = 6;
+            this.T_DTE1.TabIndex = 8;
             // 
             // label136
             // 
-            this.label136.Location = new System.Drawing.Point(405, 4);
+            this.label136.Location = new System.Drawing.Point(613, 4);
             this.label136.Name = "label136";
             this.label136.Size = new System.Drawing.Size(90, 21);
-            this.label136.TabIndex = 5;
+            this.label136.TabIndex = 7;
             this.label136.Text = "종료일";
             this.label136.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // T_DTE
             // 
             this.T_DTE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DTE.Location = new System.Drawing.Point(707, 4);
+            this.T_DTE.Location = new System.Drawing.Point(499, 4);
             this.T_DTE.Name = "T_DTE";
             this.T_DTE.Size = new System.Drawing.Size(110, 21);
-            this.T_DTE.TabIndex = 8;
+            this.T_DTE.TabIndex = 6;
             // 
             // label137
             // 
-            this.label137.Location = new System.Drawing.Point(613, 4);
+            this.label137.Location = new System.Drawing.Point(405, 4);
             this.label137.Name = "label137";
             this.label137.Size = new System.Drawing.Size(90, 21);
-            this.label137.TabIndex = 7;
+            this.label137.TabIndex = 5;
             this.label137.Text = "시작일";
             this.label137.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -11018,34 +11018,34 @@ namespace ObnoRia {
             // T_DTE8
             // 
             this.T_DTE8.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DTE8.Location = new System.Drawing.Point(707, 4);
+            this.T_DTE8.Location = new System.Drawing.Point(915, 4);
             this.T_DTE8.Name = "T_DTE8";
             this.T_DTE8.Size = new System.Drawing.Size(110, 21);
-            this.T_DTE8.TabIndex = 8;
+            this.T_DTE8.TabIndex = 10;
             // 
             // label196
             // 
-            this.label196.Location = new System.Drawing.Point(613, 4);
+            this.label196.Location = new System.Drawing.Point(821, 4);
             this.label196.Name = "label196";
             this.label196.Size = new System.Drawing.Size(90, 21);
-            this.label196.TabIndex = 7;
+            this.label196.TabIndex = 9;
             this.label196.Text = "종료일";
             this.label196.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // T_DTE7
             // 
             this.T_DTE7.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_DTE7.Location = new System.Drawing.Point(915, 4);
+            this.T_DTE7.Location = new System.Drawing.Point(707, 4);
             this.T_DTE7.Name = "T_DTE7";
             this.T_DTE7.Size = new System.Drawing.Size(110, 21);
-            this.T_DTE7.TabIndex = 10;
+            this.T_DTE7.TabIndex = 8;
             // 
             // label197
             // 
-            this.label197.Location = new System.Drawing.Point(821, 4);
+            this.label197.Location = new System.Drawing.Point(613, 4);
             this.label197.Name = "label197";
             this.label197.Size = new System.Drawing.Size(90, 21);
-            this.label197.TabIndex = 9;
+            this.label197.TabIndex = 7;
             this.label197.Text = "시작일";
             this.label197.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

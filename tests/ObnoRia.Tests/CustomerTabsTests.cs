@@ -436,6 +436,40 @@ namespace ObnoRia.Tests
             });
         }
 
+        private static void Preset(Form form, string calendar, string item)
+        {
+            Ui.Find<PictureBox>(form, calendar).ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == item).PerformClick();
+        }
+
+        // 이번달 sets each date pair from the month's first day to its last, so today's reserve entry
+        // shows in the store's history and today's orders in the store stats.
+        [Fact]
+        public void ThisMonthPresetCoversTodayInTheReserveHistoryAndTheStoreStats()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("이번달상점");
+                string seq = Customer(name), today = DateTime.Now.ToString("yyyyMMdd");
+                Orders(seq, 1, today);
+                Ui.Query("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('2', @p0, 7000, N'입금', @p1) select 1", seq, today);
+                FrmCustomer form = Open("tabPage12");
+                Preset(form, "imgCalendar1", "이번달");
+                Type(form, "S_STORENM", name);
+                Ui.Click(form, "button51");
+                DataGridView stores = Grid(form, "dataGridView13");
+                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(stores, new object[] { new DataGridViewCellEventArgs(stores.Columns["F_CUST_COMPNMa"].Index, 0) });
+                Assert.Equal(new[] { "7000" }, Column(Grid(form, "dataGridView14"), "f_amt1"));
+
+                Tab(form, "tabPage15");
+                Preset(form, "imgCalendar3", "이번달");
+                Ui.Find<ComboBox>(form, "s_company10").SelectedValue = "00001";
+                Type(form, "textBox12", name);
+                Ui.Click(form, "button85");
+                Assert.Equal(new[] { name }, Column(Grid(form, "dataGridView17"), "a2"));
+            });
+        }
+
         [Fact]
         public void StoreDailyStatsSumTheStoresOrders()
         {
