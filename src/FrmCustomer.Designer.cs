@@ -1505,7 +1505,7 @@ namespace ObnoRia {
             // 
             this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel9.Controls.Add(this.dataGridadmin);
-            this.panel9.Location = new System.Drawing.Point(4, 4);
+            this.panel9.Location = new System.Drawing.Point(4, 47);
             this.panel9.Name = "panel9";
             this.panel9.Size = new System.Drawing.Size(460, 420);
             this.panel9.TabIndex = 0;
@@ -1535,7 +1535,7 @@ namespace ObnoRia {
             // 
             this.panel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel10.Controls.Add(this.dataGridsawon);
-            this.panel10.Location = new System.Drawing.Point(468, 4);
+            this.panel10.Location = new System.Drawing.Point(468, 47);
             this.panel10.Name = "panel10";
             this.panel10.Size = new System.Drawing.Size(460, 420);
             this.panel10.TabIndex = 1;
@@ -1565,7 +1565,7 @@ namespace ObnoRia {
             // 
             this.panel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel12.Controls.Add(this.dataGridsawon1);
-            this.panel12.Location = new System.Drawing.Point(932, 4);
+            this.panel12.Location = new System.Drawing.Point(932, 47);
             this.panel12.Name = "panel12";
             this.panel12.Size = new System.Drawing.Size(460, 420);
             this.panel12.TabIndex = 2;
@@ -3967,9 +3967,9 @@ namespace ObnoRia {
             this.panel11.Controls.Add(this.label139);
             this.panel11.Controls.Add(this.btnAreaDel);
             this.panel11.Controls.Add(this.btnAreaSearch);
-            this.panel11.Location = new System.Drawing.Point(4, 428);
+            this.panel11.Location = new System.Drawing.Point(932, 4);
             this.panel11.Name = "panel11";
-            this.panel11.Size = new System.Drawing.Size(1472, 37);
+            this.panel11.Size = new System.Drawing.Size(460, 37);
             this.panel11.TabIndex = 3;
             this.panel11.Paint += new System.Windows.Forms.PaintEventHandler(this.panel11_Paint);
             // 
@@ -4010,9 +4010,9 @@ namespace ObnoRia {
             this.panel7.Controls.Add(this.label45);
             this.panel7.Controls.Add(this.txtsearch);
             this.panel7.Controls.Add(this.cmdAreaSave);
-            this.panel7.Location = new System.Drawing.Point(4, 469);
+            this.panel7.Location = new System.Drawing.Point(468, 4);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(1472, 37);
+            this.panel7.Size = new System.Drawing.Size(460, 37);
             this.panel7.TabIndex = 4;
             this.panel7.Paint += new System.Windows.Forms.PaintEventHandler(this.panel7_Paint);
             // 
@@ -4062,9 +4062,9 @@ namespace ObnoRia {
             this.panel8.Controls.Add(this.label142);
             this.panel8.Controls.Add(this.s_company5);
             this.panel8.Controls.Add(this.textBox1);
-            this.panel8.Location = new System.Drawing.Point(4, 510);
+            this.panel8.Location = new System.Drawing.Point(4, 4);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(1472, 37);
+            this.panel8.Size = new System.Drawing.Size(460, 37);
             this.panel8.TabIndex = 5;
             this.panel8.Paint += new System.Windows.Forms.PaintEventHandler(this.panel8_Paint);
             // 

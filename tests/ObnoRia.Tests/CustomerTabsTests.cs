@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -217,52 +218,50 @@ namespace ObnoRia.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
+        // The user reaches a control of the tab where it shows: at its centre the tab page has the
+        // bar that holds it, not a grid laid over it.
+        private static T Shown<T>(Form form, string name) where T : Control
+        {
+            T control = Ui.Find<T>(form, name);
+            Control bar = control.Parent, page = bar.Parent;
+            Point centre = page.PointToClient(control.PointToScreen(new Point(control.Width / 2, control.Height / 2)));
+            Assert.True(page.GetChildAtPoint(centre) == bar, name + " is hidden");
+            return control;
+        }
+
+        // List the admins, list an admin's staff, search the unlinked staff, link the ticked ones,
+        // unlink: only staff whose balance is 0 are unlinked; the others are named in a warning.
         [Fact]
-        public void TickedStaffAreLinkedToTheAdminAndShownWithTheirBalance()
+        public void AdminStaffTabListsLinksAndUnlinksStaffFromItsShownControls()
         {
             Ui.Run(() =>
             {
                 string name = Unique("직원연결");
                 string admin = Customer(name + "관리", auth: "01");
-                string staff1 = Customer(name + "가", amt: 1500), staff2 = Customer(name + "나");
+                string rich = Customer(name + "가", amt: 1500), poor = Customer(name + "나");
+                Ui.Query("insert into N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) values (@p0, @p1, '20240101') select 1", admin, rich);
                 FrmCustomer form = Open("tabPage6");
-                Ui.Find<ComboBox>(form, "s_company5").SelectedValue = "00001";
-                Ui.Click(form, "btnadmininq");
+                Shown<ComboBox>(form, "s_company5").SelectedValue = "00001";
+                Shown<Button>(form, "btnadmininq").PerformClick();
                 PickAdmin(form, "dataGridadmin", "f_adminseq", admin);
-                Type(form, "txtsearch", name);
-                Ui.Click(form, "btnSearch");
+                Shown<Button>(form, "btnAreaSearch").PerformClick();
+                DataGridView linked = Grid(form, "dataGridsawon1");
+                Assert.Equal(new[] { "1,500" }, linked.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[7].Value.ToString()));
+                Shown<TextBox>(form, "txtsearch").Text = name;
+                Shown<Button>(form, "btnSearch").PerformClick();
                 DataGridView staff = Grid(form, "dataGridsawon");
-                Assert.Equal(2, staff.Rows.Count);
-                foreach (DataGridViewRow row in staff.Rows)
-                    row.Cells[0].Value = true;
-                Ui.Click(form, "cmdAreaSave");
+                Assert.Equal(new[] { poor }, staff.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
+                staff.Rows[0].Cells[0].Value = true;
+                Shown<Button>(form, "cmdAreaSave").PerformClick();
 
                 Assert.Equal(new[] { "저장되었습니다" }, Ui.Messages);
-                Assert.Equal(string.Join(",", new[] { staff1, staff2 }.OrderBy(s => s)), Linked(admin));
-                DataGridView linked = Grid(form, "dataGridsawon1");
+                Assert.Equal(string.Join(",", new[] { rich, poor }.OrderBy(s => s)), Linked(admin));
                 Assert.Equal(new[] { "1,500", "0" }, linked.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[7].Value.ToString()));
                 Assert.Equal(0, staff.Rows.Count);
-            });
-        }
-
-        // Only staff whose balance is 0 are unlinked; the others are named in a warning.
-        [Fact]
-        public void UnlinkRemovesOnlyStaffWithZeroBalance()
-        {
-            Ui.Run(() =>
-            {
-                string name = Unique("직원해제");
-                string admin = Customer(name + "관리", auth: "01");
-                string rich = Customer(name + "가", amt: 1500), poor = Customer(name + "나");
-                Ui.Query("insert into N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) values (@p0, @p1, '20240101'), (@p0, @p2, '20240101') select 1", admin, rich, poor);
-                FrmCustomer form = Open("tabPage6");
-                Ui.Find<ComboBox>(form, "s_company5").SelectedValue = "00001";
-                Ui.Click(form, "btnadmininq");
-                PickAdmin(form, "dataGridadmin", "f_adminseq", admin);
-                Ui.Click(form, "btnAreaSearch");
-                foreach (DataGridViewRow row in Grid(form, "dataGridsawon1").Rows)
+                Ui.Messages.Clear();
+                foreach (DataGridViewRow row in linked.Rows)
                     row.Cells[0].Value = true;
-                Ui.Click(form, "btnAreaDel");
+                Shown<Button>(form, "btnAreaDel").PerformClick();
 
                 Assert.Equal(new[] { "홍길동 적립금이 0원 이상이어서 삭제가 불가능합니다.", "삭제되었습니다" }, Ui.Messages);
                 Assert.Equal(rich, Linked(admin));
