@@ -5098,7 +5098,7 @@ namespace ObnoRia {
             this.label150.Name = "label150";
             this.label150.Size = new System.Drawing.Size(90, 21);
             this.label150.TabIndex = 11;
-            this.label150.Text = "기본km";
+            this.label150.Text = "증가km";
             this.label150.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtkm
@@ -5114,7 +5114,7 @@ namespace ObnoRia {
             this.label151.Name = "label151";
             this.label151.Size = new System.Drawing.Size(90, 21);
             this.label151.TabIndex = 13;
-            this.label151.Text = "간격km";
+            this.label151.Text = "기본km";
             this.label151.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // button61
