@@ -10681,6 +10681,7 @@ namespace ObnoRia {
             this.button81.TabIndex = 149;
             this.button81.Text = "조정요금배분";
             this.button81.UseVisualStyleBackColor = true;
+            this.button81.Visible = false;
             this.button81.Click += new System.EventHandler(this.button81_Click);
             // 
             // textBox7

@@ -9,9 +9,9 @@ namespace ObnoRia.Tests
     public class CustomerTests
     {
         // Opens the customer screen as the main window's menu does.
-        private static FrmCustomer Open()
+        private static FrmCustomer Open(string id = "admin")
         {
-            Ui.Login();
+            Ui.Login(id);
             SUBPRJ main = new SUBPRJ();
             main.Show();
             FrmCustomer form = new FrmCustomer();
@@ -804,6 +804,21 @@ namespace ObnoRia.Tests
                     new object[] { grid, new ScrollEventArgs(ScrollEventType.SmallIncrement, 49 - shown, 50 - shown) });
 
                 Assert.Equal(2 * pool + pool1, grid.Rows.Count);
+            });
+        }
+
+        // 조정요금배분 shows only for a login branch with additional fees (F_ADDFEE_YN "Y").
+        [Theory]
+        [InlineData("admin", false)]
+        [InlineData("kisa6", true)]
+        public void AdjustFeeButtonShowsOnlyForBranchesWithAdditionalFees(string id, bool shown)
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open(id);
+                ShowTabOf(form, "button81");
+
+                Assert.Equal(shown, Ui.Find<Button>(form, "button81").Visible);
             });
         }
 
