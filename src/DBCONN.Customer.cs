@@ -36,8 +36,8 @@ namespace ObnoRia
                 + " @p77, @p78, @p79, @p80, @p81, @p82, @p83, @p84, @p85, @p86, @p87, @p88, @p89, @p90, @p91, @p92, @p93,"
                 + " convert(numeric(18,0), nullif(@p94, '')), @p95, @p96, @p97, @p98, @p99, @p100, @p101, @p102, @p103,"
                 + " convert(numeric(18,0), nullif(@p104, '')), convert(numeric(18,0), nullif(@p105, '')), @p106, @p107, @p108,"
-                + " @p109, @p110, @p111, @p112, @p113, @p114, @p115, @p116, @p117, @p118, @p119, @p120, @p121, @p122, @p123,"
-                + " @p124, @p125, @p126, @p127)", values);
+                + " @p109, @p110, @p111, @p112, @p113, @p114, @p115, @p116, @p117, @p118, @p119,"
+                + " convert(numeric(18,0), replace(@p120, ',', '')), @p121, @p122, @p123, @p124, @p125, @p126, @p127)", values);
                 ExecuteSQL("update N_CUSTOMER set F_CUST_CD = convert(varchar, F_SEQ) where isnull(F_CUST_CD, '') = ''");
             }
             else
@@ -70,7 +70,8 @@ namespace ObnoRia
                 + " R_TIME_STDCHK = convert(numeric(18,0), nullif(@p105, '')), F_TID = @p106, F_BIRTH = @p107, F_REQYN = @p108,"
                 + " F_LOGIN = @p109, F_PWD = @p110, F_ADDAMT = @p111, F_ADDFEE = @p112, F_SPC_CD = @p113,"
                 + " F_STORE_ADMINAMT1 = @p114, R_HAL_I = @p115, R_HAL_IGBN = @p116, F_VAT_CHK = @p117, F_D_AMT = @p118,"
-                + " F_VAT_CHK1 = @p119, F_ADJUST_AMT = @p120, f_cardpay_gbn = @p121, f_cardpay_rate = @p122,"
+                + " F_VAT_CHK1 = @p119, F_ADJUST_AMT = convert(numeric(18,0), replace(@p120, ',', '')),"
+                + " f_cardpay_gbn = @p121, f_cardpay_rate = @p122,"
                 + " F_CUST_P_GBN = @p123, R_MON_FEE1 = @p124, R_MINUS_DTE1 = @p125, F_BRAN_CD1 = @p126, F_TAX_GBN = @p127 where F_SEQ = @p0", values);
             }
         }

@@ -836,10 +836,11 @@ namespace ObnoRia.Tests
                 Ui.Find<ComboBox>(form, "TR_SALE_METHOD").SelectedIndex = 1;
                 Ui.Find<ComboBox>(form, "TR_TIME_STD").SelectedIndex = 12;
                 Ui.Find<ComboBox>(form, "T_TAX_GBN").SelectedIndex = 1;
+                Ui.Find<TextBox>(form, "T_ADJUST_AMT").Text = "3,000";
                 Ui.Click(form, "cmdSaveTax");
 
-                Assert.Equal(new object[] { "3500", "2", "500", "600", "2", "13", "1" },
-                    OtherStore(name, "R_BASIC_AMT, R_BASIC_DISTANCE, R_ADD_METER, R_ADD_AMT, R_SALE_METHOD, R_TIME_STD, F_TAX_GBN").ItemArray);
+                Assert.Equal(new object[] { "3500", "2", "500", "600", "2", "13", "1", "3000" },
+                    OtherStore(name, "R_BASIC_AMT, R_BASIC_DISTANCE, R_ADD_METER, R_ADD_AMT, R_SALE_METHOD, R_TIME_STD, F_TAX_GBN, convert(varchar, F_ADJUST_AMT)").ItemArray);
                 Search(form, name);
                 Assert.Equal("3500", Ui.Find<TextBox>(form, "TR_BASIC_AMT").Text.Replace(",", ""));
                 Assert.Equal(12, Ui.Find<ComboBox>(form, "TR_TIME_STD").SelectedIndex);
