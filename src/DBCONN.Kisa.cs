@@ -26,7 +26,8 @@ namespace ObnoRia
         };
 
         // Saves a driver: an empty F_SEQ adds him, otherwise his row is updated (an empty F_BRAN_CD
-        // keeps his branch). Empty values are saved as NULL.
+        // keeps his branch, and his reserve F_KISA_AMT stays as stored: it moves only through the
+        // reserve in/out jobs). Empty values are saved as NULL.
         public void RegisterKisa(params string[] values)
         {
             if (values.Length != KisaColumns.Length)
@@ -54,7 +55,7 @@ namespace ObnoRia
             {
                 for (int i = 1; i < KisaColumns.Length; i++)
                 {
-                    if (i == 1 && values[1] == "")
+                    if ((i == 1 && values[1] == "") || KisaColumns[i] == "F_KISA_AMT")
                     {
                         continue;
                     }
