@@ -129,7 +129,8 @@ GO
 
 -- == Drivers =====================================================================================
 
--- 024 vehicle types, 016 jobs, 017 job types, 012 requests, 004 driver status ('8' 퇴사), 015 driver kinds,
+-- 024 vehicle types (014 the same names: the bad-driver and driver lists read F_KISA_CARGB through it),
+-- 016 jobs, 017 job types, 012 requests, 004 driver status ('8' 퇴사), 015 driver kinds,
 -- 027 grades, 028 insurance, 029 stop reasons, 031 sex.
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '01', N'오토바이')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '02', N'지하철')
@@ -150,6 +151,7 @@ INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '16', N'18톤')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '17', N'25톤')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '18', N'택배')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('024', '19', N'배달대행')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '014', F_CODE, F_CODENM FROM N_CODE WHERE F_GB = '024'
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '01', N'퀵서비스')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '02', N'화물')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '03', N'용달')
