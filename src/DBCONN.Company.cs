@@ -29,7 +29,8 @@ namespace ObnoRia
         // Saves a member company from the editor (FrmCompany's 저장 and the tax-invoice 저장): an empty
         // v_bran_cd inserts a new member under the next free five-digit code, any other updates it.
         // Empty amounts are stored as 0; the tax-invoice fields and the registration date (sent
-        // empty by the save that does not edit them) keep their stored values when empty; the
+        // empty by the save that does not edit them) keep their stored values when empty, and so does
+        // the password on an update when it comes back as the list's mask '****'; the
         // delivery type keeps its code (first character) and the fee rule 자사 is stored as '2'.
         public void RegisterCompany(
             string v_bran_gb,
@@ -159,6 +160,10 @@ namespace ObnoRia
                 else if (column != null && column.StartsWith("F_TAXBRAN_"))
                 {
                     expressions[i] = "isnull(nullif(" + p + ",'')," + column + ")";
+                }
+                else if (column == "F_BRAN_PWD" && v_bran_cd != "")
+                {
+                    expressions[i] = "isnull(nullif(" + p + ",'****')," + column + ")";
                 }
                 else if (column == "F_BRAN_STATUS")
                 {

@@ -214,7 +214,7 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void TaxInvoiceDataIsSavedAndKeptByAPlainSave()
+        public void TaxInvoiceDataIsSavedAndKeptByAPlainSaveAsIsTheMaskedPassword()
         {
             Ui.Run(() =>
             {
@@ -222,6 +222,7 @@ namespace ObnoRia.Tests
                 Ui.Exec("insert into N_COMPANY_GP (F_BRAN_GPCD, F_BRAN_DPCD) values ('05007', @p0)", code);
                 FrmCompany form = Open<FrmCompany>("comp_agency");
                 Search(form, "세금상사" + code);
+                Assert.Equal("****", Ui.Find<TextBox>(form, "T_BRAN_PWD").Text);
                 Ui.Click(form, "cmdTax");
                 Assert.True(Ui.Find<Panel>(form, "panel1").Visible);
                 Ui.Find<TextBox>(form, "T_TAXBRAN_COMPNM").Text = "세금상호";
@@ -236,6 +237,7 @@ namespace ObnoRia.Tests
                 Assert.Equal("운수업", row["F_TAXBRAN_UPT"]);
                 Assert.Equal("메모", row["F_BRAN_MEMO"]);
                 Assert.Equal("1", row["F_BRAN_STATUS"]);
+                Assert.Equal("1234", row["F_BRAN_PWD"]);
             });
         }
 
