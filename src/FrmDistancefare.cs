@@ -919,8 +919,6 @@ namespace ObnoRia
 
         private void dataview1_AMTMILE()
         {
-            T_YN.Checked = false;
-
             DBCONN db = new DBCONN();
             db.Open();
 
