@@ -196,7 +196,6 @@ namespace ObnoRia
             // Rates are stored as fractions and shown as percents, so 0.15 becomes "15". An empty
             // or non-numeric cell throws FormatException here, and parsing follows the current
             // culture's decimal separator.
-            T_KISA_KFEE.Text = (Convert.ToString(Convert.ToDouble(kisa_kfee) * 100));
             T_KISA_JFEE.Text = (Convert.ToString(Convert.ToDouble(kisa_jfee) * 100));
             T_KISA_JFEEFLUS.Text = (Convert.ToString(Convert.ToDouble(kisahpno1) * 100));
             T_KISA_JFEE1.Text = (Convert.ToString(Convert.ToDouble(kisa_jfee1) * 100));
@@ -249,6 +248,7 @@ namespace ObnoRia
             T_KISA_DRVGB.Text = kisa_drvgbnm;
             T_KISA_JOBGB.Text = kisa_jobgbnm;
             T_KISA_CARGB.Text = kisa_cargbnm;
+            T_KISA_KFEE.Text = (Convert.ToString(Convert.ToDouble(kisa_kfee) * 100));
             T_KISA_JOBTYPE.Text = kisa_jobtypenm;
             T_KISA_POSTNO.Text = kisa_postno;
             T_KISA_ADDR.Text = kisa_addr;
@@ -382,7 +382,7 @@ namespace ObnoRia
         /// <summary>
         /// Sets the default commission percent for the chosen vehicle type code. SelectedValue must
         /// be non-null or ToString throws. Codes without a case leave T_KISA_KFEE as it is, and any
-        /// case replaces what it held, including a value filled from the grid.
+        /// case replaces what it held; the row fill writes the driver's own rate after the type.
         /// </summary>
         private void T_KISA_CARGB_TextChanged(object sender, EventArgs e)
         {
