@@ -1180,7 +1180,7 @@ namespace ObnoRia
             // 
             // button41
             // 
-            this.button41.Location = new System.Drawing.Point(8, 190);
+            this.button41.Location = new System.Drawing.Point(420, 138);
             this.button41.Name = "button41";
             this.button41.Size = new System.Drawing.Size(96, 23);
             this.button41.TabIndex = 36;
