@@ -181,6 +181,15 @@ namespace ObnoRia.Tests
                 Assert.Equal("메모 수정", row.Rows[0]["F_KISA_MEMO"]);
                 Assert.Equal("00061", row.Rows[0]["F_BRAN_CD"]);
                 Assert.Equal(12000m, row.Rows[0]["F_KISA_AMT"]);
+
+                // In a branch that hides reserves the list shows 0, and an edit still keeps the reserve.
+                name = Unique("적립숨김");
+                seq = NewDriver("00001", name, 100000);
+                form = Open();
+                Search(form, name);
+                Assert.Equal("0", Find<TextBox>(form, "T_KISA_AMT1").Text);
+                Ui.Click(form, "cmdSave");
+                Assert.Equal("100000", Value("select F_KISA_AMT from N_KISA where F_SEQ = @p0", int.Parse(seq)));
             });
         }
 
@@ -269,6 +278,7 @@ namespace ObnoRia.Tests
                 Ui.Click(form, "cmdInq1");
                 DataGridView bad = Find<DataGridView>(form, "dataGridView2");
                 Assert.Equal(seq, bad.Rows[0].Cells["bd_SEQ"].Value.ToString());
+                Assert.Equal("오토바이", bad.Rows[0].Cells["bd_KISA_CARGBNM"].Value);
                 bad.Rows[0].Cells[0].Value = true;
                 Ui.Click(form, "cmdGood");
 
@@ -507,6 +517,7 @@ namespace ObnoRia.Tests
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal(seq, grid.Rows[0].Cells["bd_SEQ1"].Value);
                 Assert.Equal(name, grid.Rows[0].Cells["bd_KISA_NM1"].Value);
+                Assert.Equal("오토바이", grid.Rows[0].Cells["bd_KISA_CARGBNM1"].Value);
 
                 Find<ComboBox>(form, "S_CUST_GB1").SelectedValue = "8";
                 Ui.Click(form, "button6");
@@ -565,6 +576,10 @@ namespace ObnoRia.Tests
                 Ui.Click(form, "button39");
                 Find<TextBox>(form, "T_ORDERLIMT_TIMEF").Text = "2200";
                 Ui.Click(form, "button40");
+                Panel limits = Find<Panel>(form, "panel15");
+                Assert.True(limits.ClientRectangle.Contains(Find<Button>(form, "button41").Bounds));
+                Ui.Click(form, "button41");
+                Assert.False(limits.Visible);
                 Raise(form, "label41_Click", null, EventArgs.Empty);
                 Assert.True(Find<Panel>(form, "panel14").Visible);
                 Find<TextBox>(form, "T_KISA_DAYAMT1").Text = "5";
@@ -702,9 +717,9 @@ namespace ObnoRia.Tests
             Ui.Run(() =>
             {
                 string name = Unique("차종");
-                NewDriver("00001", name);
-                FrmKisa form = Open();
-                frmlogin.global.v_DAMAS_FEE = "0.15";
+                NewDriver("00061", name);
+                Ui.Exec("update N_COMPANY set F_DAMAS_FEE = 0.15 where F_BRAN_CD = '00061'");
+                FrmKisa form = Open("kisa6");
                 Ui.Click(form, "cmdNew");
                 Find<ComboBox>(form, "T_KISA_CARGB").SelectedValue = "04";
                 Assert.Equal("15", Find<TextBox>(form, "T_KISA_KFEE").Text);
@@ -714,6 +729,34 @@ namespace ObnoRia.Tests
                 Find<ComboBox>(form, "T_KISA_CARGB").SelectedValue = "05";
                 Assert.Equal("15", Find<TextBox>(form, "T_KISA_KFEE").Text);
                 Assert.Equal("20", Find<TextBox>(form, "T_KISA_JFEE").Text);
+            });
+        }
+
+        [Fact]
+        public void ViewingADriverAfterOneOfAnotherTypeKeepsHisCommission()
+        {
+            Ui.Run(() =>
+            {
+                string prefix = Unique("차종보기");
+                NewDriver("00061", prefix + "오토");
+                string seq = NewDriver("00061", prefix + "다마스");
+                Ui.Exec("update N_KISA set F_KISA_CARGB = '04', F_KISA_KFEE = 0.25 where F_SEQ = @p0", int.Parse(seq));
+                Ui.Exec("update N_COMPANY set F_DAMAS_FEE = 0.15 where F_BRAN_CD = '00061'");
+                FrmKisa form = Open("kisa6");
+                Find<TextBox>(form, "S_KISA_NM").Text = prefix;
+                Ui.Click(form, "cmdInq");
+                DataGridView grid = Find<DataGridView>(form, "dataGridView1");
+                foreach (string name in new[] { prefix + "오토", prefix + "다마스" })
+                {
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_KISA_NM"].Value.ToString() == name);
+                    grid.CurrentCell = row.Cells[4];
+                    Raise(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(4, row.Index));
+                }
+
+                Assert.Equal("다마스", Find<ComboBox>(form, "T_KISA_CARGB").Text);
+                Assert.Equal("25", Find<TextBox>(form, "T_KISA_KFEE").Text);
+                Ui.Click(form, "cmdSave");
+                Assert.Equal(0.25m, Convert.ToDecimal(Value("select F_KISA_KFEE from N_KISA where F_SEQ = @p0", int.Parse(seq))));
             });
         }
 

@@ -206,6 +206,12 @@ namespace ObnoRia.Tests
                 Ui.Find<CheckBox>(fares, "T_YN").Checked = true;
                 Ui.Click(fares, "button4");
                 Assert.Equal("Y", Ui.Query("select F_YN from N_COMPANY where F_BRAN_CD = 'T4DTSH'").Rows[0][0]);
+
+                // The amount-band list leaves the switch as stored, so pressing it again keeps 'Y'.
+                Ui.Click(fares, "button11");
+                Assert.True(Ui.Find<CheckBox>(fares, "T_YN").Checked);
+                Ui.Click(fares, "button4");
+                Assert.Equal("Y", Ui.Query("select F_YN from N_COMPANY where F_BRAN_CD = 'T4DTSH'").Rows[0][0]);
             });
         }
 
