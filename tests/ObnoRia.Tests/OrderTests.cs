@@ -21,23 +21,11 @@ namespace ObnoRia.Tests
         // Logs in, opens the main window as the program does and hands back its order screen.
         internal static frmOrder OpenOrders(string id = "admin", string password = "1234")
         {
-            OwnContext();
             Ui.Login(id, password);
             SUBPRJ main = new SUBPRJ();
             main.Show();
             Ui.Pump();
             return main.MdiChildren.OfType<frmOrder>().First();
-        }
-
-        // The screen's background workers report back through Mono's WinForms context, which
-        // posts to a control of the first UI thread of the process; each test has its own UI
-        // thread, so that control is made again on the test's.
-        internal static void OwnContext()
-        {
-            Control control = new Control();
-            control.CreateControl();
-            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
-                .SetValue(null, control);
         }
 
         internal static DataGridViewRow Inquire(frmOrder order, string compnm)

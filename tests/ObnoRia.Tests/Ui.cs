@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -17,12 +18,33 @@ namespace ObnoRia.Tests
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult Answer = DialogResult.OK;
 
+        // The test screens' one UI thread, as the program runs all its screens on one: a form, a timer
+        // or a background worker's completion of one test never meets libgdiplus from a thread that
+        // is not the one running now. A thread that did not come back is left, and a new one started.
+        private static BlockingCollection<Action> uiThread;
+
         public static void Run(Action body)
         {
             Exception error = null;
             Messages.Clear();
             Answer = DialogResult.OK;
-            Thread thread = new Thread(() =>
+            if (uiThread == null)
+            {
+                BlockingCollection<Action> jobs = new BlockingCollection<Action>();
+                Thread thread = new Thread(() =>
+                {
+                    foreach (Action job in jobs.GetConsumingEnumerable())
+                    {
+                        job();
+                    }
+                });
+                thread.IsBackground = true;
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                uiThread = jobs;
+            }
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            uiThread.Add(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => AnswerMessageBoxes();
@@ -46,12 +68,12 @@ namespace ObnoRia.Tests
                     // removes it; without this, the next test's order save restarts this test's
                     // disposed screens' refresh timers.
                     typeof(FrmOrderPop).GetField("toform1", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(3)))
+            if (!done.Wait(TimeSpan.FromMinutes(3)))
             {
+                uiThread = null;
                 throw new TimeoutException("the screen did not come back; messages: " + string.Join(" | ", Messages));
             }
             if (error != null)
