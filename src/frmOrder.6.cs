@@ -114,9 +114,9 @@ namespace ObnoRia
 
           // Socket callbacks arrive on worker threads. This re-enters itself on the UI thread so
           // that writing ctrl.Text and the grid and form work below only ever run there.
-          if (ctrl.InvokeRequired)
+          if (InvokeRequired)
           {
-               ctrl.Invoke(new UpdateText(this.UpdateTextFunc), new object[] {ctrl, text});
+               Invoke(new UpdateText(this.UpdateTextFunc), new object[] {ctrl, text});
               return;
           }
            // The control's text is replaced, not appended to. Each check below therefore reads
