@@ -274,18 +274,9 @@ namespace ObnoRia
                     {
                         iCol = iCol + 1;
 
-                        // For the first data row only, the third grid column takes its value from
-                        // the fifth grid cell of that row instead of its own.
-                        if (i == 0 && j == 2)
-                        {
-                            // A null cell becomes an empty string so Excel receives text, not a
-                            // null object.
-                            worksheet.Cells[i + 2, iCol] = dgv.Rows[0].Cells[4].Value != null ? dgv.Rows[0].Cells[4].Value.ToString() ?? "" : "";
-                        }
-                        else
-                        {
-                            worksheet.Cells[i + 2, iCol] = dgv.Rows[i].Cells[j].Value != null ? dgv.Rows[i].Cells[j].Value.ToString() ?? "" : "";
-                        }
+                        // A null cell becomes an empty string so Excel receives text, not a
+                        // null object.
+                        worksheet.Cells[i + 2, iCol] = dgv.Rows[i].Cells[j].Value != null ? dgv.Rows[i].Cells[j].Value.ToString() ?? "" : "";
                     }
                 }
             }

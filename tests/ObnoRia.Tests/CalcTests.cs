@@ -370,6 +370,30 @@ namespace ObnoRia.Tests
             });
         }
 
+        // Each exported cell takes its own grid cell, the first row's third column too.
+        [Fact]
+        public void ExcelExportWritesTheFirstRowCellByCell()
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("엑셀지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, 0, @p1, 1000, '1', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, 5000, '2', '입금', dateadd(hh, 12, @p1))", bran, Today);
+                FrmCalc calc = Open();
+                Tab(calc, "tabPage10");
+                Pick(calc, "s_company8", bran);
+                Ui.Click(calc, "button28");
+                DataGridViewRow row = Ui.Find<DataGridView>(calc, "dataGridView16").Rows[0];
+                DateTime start = DateTime.Now.AddSeconds(-1);
+
+                Ui.Click(calc, "button27");
+                Ui.Pump(500);
+                string[] sheet = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "excel-*.txt")
+                    .Where(f => System.IO.File.GetLastWriteTime(f) >= start).Select(f => System.IO.File.ReadAllLines(f)).Single(l => l[0].Contains("f_amt7"));
+                Assert.Equal(string.Join("\t", row.Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString())), sheet[1]);
+                Assert.StartsWith("5000", sheet[1].Split('\t')[2]);
+            });
+        }
+
         [Fact]
         public void StoreReserveLedgerRunsTheStoresBalance()
         {
