@@ -224,7 +224,7 @@ namespace ObnoRia
                   "  where a.F_STATUS = '16' and a.F_ETC2 <> '01' ";
 
 
-            v_strSql += "    and b.f_cac_dte between '" + this.T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and '" + this.T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'";
+            v_strSql += "    and b.f_cac_dte between '" + this.T_REGDTEQH.Value.ToString("yyyyMMdd") + "' and '" + this.T_REGDTEQH1.Value.ToString("yyyyMMdd") + "'";
 
 
             if (frmlogin.global.v_BRAN_CALLGB == "1")

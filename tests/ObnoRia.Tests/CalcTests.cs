@@ -278,6 +278,12 @@ namespace ObnoRia.Tests
                 Assert.Equal(1, rows.Rows.Count);
                 Assert.Equal("20,000", Ui.Find<TextBox>(calc, "txttotamt3").Text);
                 Assert.Equal("4,000", Ui.Find<TextBox>(calc, "txtfee3").Text);
+
+                // the range the tab shows, not the 접수사정산 tab's
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEQH").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEQH1").Value = DateTime.Today.AddDays(-1);
+                Ui.Click(calc, "button9");
+                Assert.Equal(0, rows.Rows.Count);
             });
         }
 
