@@ -56,28 +56,28 @@ namespace ObnoRia
 			// Both ends of the range are moved back one day. A range of the 10th to the 12th takes
 			// the balances stored for the 9th to the 11th, which gives one opening row per branch
 			// per stored day.
-			SQL += "  where  a.F_CAC_DTE between dateadd(dd,-1, '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "') and dateadd(dd,-1, '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "')";
-            // This block sets the branch scope for value "1". With no branch picked in s_company2,
+			SQL += "  where  a.F_CAC_DTE between dateadd(dd,-1, '" + T_REGDTEKS.Value.ToString("yyyyMMdd") + "') and dateadd(dd,-1, '" + T_REGDTEKS1.Value.ToString("yyyyMMdd") + "')";
+            // This block sets the branch scope for value "1". With no branch picked in s_company6,
             // it lists the login branch plus those tied to it in N_COMPANY_CALL; a picked branch
             // narrows the list to that branch. Any value other than "1" or "2" adds no branch
             // filter. The same scope block repeats in every part below, and all copies must stay
             // in step.
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                if (s_company2.SelectedValue.ToString() == "")
+                if (s_company6.SelectedValue.ToString() == "")
                 {
                     SQL += " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
                 }
                 else
                 {
-                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company2.SelectedValue.ToString()) + "'";
+                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company6.SelectedValue.ToString()) + "'";
                 }
             }
             if(frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                if (s_company2.SelectedValue.ToString() != "")
+                if (s_company6.SelectedValue.ToString() != "")
                 {
-                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company2.SelectedValue.ToString()) + "'  ";
+                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company6.SelectedValue.ToString()) + "'  ";
                 }
                 else
                 {
@@ -101,9 +101,9 @@ namespace ObnoRia
             }
             // Quotes are doubled to keep the text inside the literal. A % or _ typed by the user
             // still acts as a LIKE wildcard.
-            if(s_comp_nm1.Text != "")
+            if(s_comp_nm6.Text != "")
             {
-				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm6.Text.Replace("'", "''") + "%'";
 			}
             SQL += "  union all ";
             SQL += "  select 1 as gbn,'' as f_seq  ";
@@ -134,23 +134,23 @@ namespace ObnoRia
             SQL += "  join n_company b with(nolock)  on a.f_bran_cd = b.f_bran_cd  ";
             SQL += "  join n_order c with(nolock) on a.f_seq = c.f_seq ";
             SQL += "  join n_kisa d with(nolock) on c.f_kisa_seq = d.f_seq  ";
-			SQL += "  where  a.F_CAC_DTE between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'";
+			SQL += "  where  a.F_CAC_DTE between  '" + T_REGDTEKS.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKS1.Value.ToString("yyyyMMdd") + "'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                if (s_company2.SelectedValue.ToString() == "")
+                if (s_company6.SelectedValue.ToString() == "")
                 {
                     SQL += " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
                 }
                 else
                 {
-                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company2.SelectedValue.ToString()) + "'";
+                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company6.SelectedValue.ToString()) + "'";
                 }
             }
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                if (s_company2.SelectedValue.ToString() != "")
+                if (s_company6.SelectedValue.ToString() != "")
                 {
-                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company2.SelectedValue.ToString()) + "'  ";
+                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company6.SelectedValue.ToString()) + "'  ";
                 }
                 else
                 {
@@ -172,9 +172,9 @@ namespace ObnoRia
                 {
                     SQL += " and c.F_ETC4 = '" + SqlText(s_etc4_c.SelectedValue.ToString()) + "'";
                 }
-			if (s_comp_nm1.Text != "")
+			if (s_comp_nm6.Text != "")
             {
-				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm6.Text.Replace("'", "''") + "%'";
 			}
             SQL += "  union all ";
             SQL += "  select 1 as gbn,'' as f_seq  ";
@@ -208,23 +208,23 @@ namespace ObnoRia
             SQL += "  join n_kisa d with(nolock) on c.f_kisa_seq = d.f_seq  ";
 			// Style 112 turns the timestamp into yyyyMMdd text. A plain string BETWEEN against the
 			// picker dates then includes the whole last day.
-			SQL += "  where  convert(varchar,a.f_reg_dte,112)  between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'";
+			SQL += "  where  convert(varchar,a.f_reg_dte,112)  between  '" + T_REGDTEKS.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKS1.Value.ToString("yyyyMMdd") + "'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                if (s_company2.SelectedValue.ToString() == "")
+                if (s_company6.SelectedValue.ToString() == "")
                 {
                     SQL += " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
                 }
                 else
                 {
-                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company2.SelectedValue.ToString()) + "'";
+                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company6.SelectedValue.ToString()) + "'";
                 }
             }
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                if (s_company2.SelectedValue.ToString() != "")
+                if (s_company6.SelectedValue.ToString() != "")
                 {
-                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company2.SelectedValue.ToString()) + "'  ";
+                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company6.SelectedValue.ToString()) + "'  ";
                 }
                 else
                 {
@@ -246,9 +246,9 @@ namespace ObnoRia
             {
                 SQL += " and c.F_ETC4 = '" + SqlText(s_etc4_c.SelectedValue.ToString()) + "'";
             }
-            if (s_comp_nm1.Text != "")
+            if (s_comp_nm6.Text != "")
             {
-				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm6.Text.Replace("'", "''") + "%'";
 			}
             SQL += "  union all ";
             SQL += "  select 1 as gbn,'' as f_seq  ";
@@ -278,23 +278,23 @@ namespace ObnoRia
             SQL += "  join n_company b with(nolock)  on a.f_bran_cd = b.f_bran_cd  ";
 			// This part brings in history rows with o_seq '0', which carry only a note and an
 			// F_ETC4 label. Every amount is 0, so they never move the running balance.
-			SQL += "  where  convert(varchar,a.f_reg_dte,112)  between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "' and a.o_seq = '0'";
+			SQL += "  where  convert(varchar,a.f_reg_dte,112)  between  '" + T_REGDTEKS.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKS1.Value.ToString("yyyyMMdd") + "' and a.o_seq = '0'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                if (s_company2.SelectedValue.ToString() == "")
+                if (s_company6.SelectedValue.ToString() == "")
                 {
                     SQL += " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
                 }
                 else
                 {
-                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company2.SelectedValue.ToString()) + "'";
+                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company6.SelectedValue.ToString()) + "'";
                 }
             }
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                if (s_company2.SelectedValue.ToString() != "")
+                if (s_company6.SelectedValue.ToString() != "")
                 {
-                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company2.SelectedValue.ToString()) + "'  ";
+                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company6.SelectedValue.ToString()) + "'  ";
                 }
                 else
                 {
@@ -312,9 +312,9 @@ namespace ObnoRia
                     }
                 }
             }
-            if(s_comp_nm1.Text != "")
+            if(s_comp_nm6.Text != "")
             {
-				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm6.Text.Replace("'", "''") + "%'";
 			}
             SQL += "  union all ";
             SQL += "  select 1 as gbn,'' as f_seq  ";
@@ -346,23 +346,23 @@ namespace ObnoRia
             SQL += "  ,'' as  kisaseq  ";
             SQL += "  from N_ALLOWANCE a with(nolock)  ";
             SQL += "  join n_company b with(nolock)  on a.f_seq = b.f_bran_cd  ";
-			SQL += "  where  a.f_regdte between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'";
+			SQL += "  where  a.f_regdte between  '" + T_REGDTEKS.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKS1.Value.ToString("yyyyMMdd") + "'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                if (s_company2.SelectedValue.ToString() == "")
+                if (s_company6.SelectedValue.ToString() == "")
                 {
                     SQL += " and a.f_seq in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
                 }
                 else
                 {
-                    SQL += " and a.f_seq = '" + SqlText(s_company2.SelectedValue.ToString()) + "'";
+                    SQL += " and a.f_seq = '" + SqlText(s_company6.SelectedValue.ToString()) + "'";
                 }
             }
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                if (s_company2.SelectedValue.ToString() != "")
+                if (s_company6.SelectedValue.ToString() != "")
                 {
-                    SQL += "    and a.f_seq = '" + SqlText(s_company2.SelectedValue.ToString()) + "'  ";
+                    SQL += "    and a.f_seq = '" + SqlText(s_company6.SelectedValue.ToString()) + "'  ";
                 }
                 else
                 {
@@ -380,9 +380,9 @@ namespace ObnoRia
                     }
                 }
             }
-			if(s_comp_nm1.Text != "")
+			if(s_comp_nm6.Text != "")
             {
-				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm6.Text.Replace("'", "''") + "%'";
 			}
             // This condition comes after the optional name filter but still belongs to the same
             // WHERE, so only f_gbn '3' allowance rows are listed.
@@ -415,23 +415,23 @@ namespace ObnoRia
             SQL += "  ,'' as  kisaseq  ";
             SQL += "  from N_COMPANYAMT_OUT a with(nolock)  ";
             SQL += "  join n_company b with(nolock)  on a.f_bran_cd = b.f_bran_cd  ";
-            SQL += "  where  convert(varchar,a.F_REG_DTE,112) between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'";
+            SQL += "  where  convert(varchar,a.F_REG_DTE,112) between  '" + T_REGDTEKS.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKS1.Value.ToString("yyyyMMdd") + "'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
-                if (s_company2.SelectedValue.ToString() == "")
+                if (s_company6.SelectedValue.ToString() == "")
                 {
                     SQL += " and a.F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
                 }
                 else
                 {
-                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company2.SelectedValue.ToString()) + "'";
+                    SQL += " and a.F_BRAN_CD = '" + SqlText(s_company6.SelectedValue.ToString()) + "'";
                 }
             }
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                if (s_company2.SelectedValue.ToString() != "")
+                if (s_company6.SelectedValue.ToString() != "")
                 {
-                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company2.SelectedValue.ToString()) + "'  ";
+                    SQL += "    and a.f_bran_cd = '" + SqlText(s_company6.SelectedValue.ToString()) + "'  ";
                 }
                 else
                 {
@@ -449,9 +449,9 @@ namespace ObnoRia
                     }
                 }
             }
-            if(s_comp_nm1.Text != "")
+            if(s_comp_nm6.Text != "")
             {
-				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm1.Text.Replace("'", "''") + "%'";
+				SQL += " and b.F_BRAN_COMPNM like '%" + s_comp_nm6.Text.Replace("'", "''") + "%'";
 			}
             SQL += "  ) a where a.outamt < 1 ";
             // The running balance below depends on this order. Rows of one branch stay together in

@@ -227,9 +227,15 @@ namespace ObnoRia
             this.imgCalendar6 = new System.Windows.Forms.PictureBox();
             this.label84 = new System.Windows.Forms.Label();
             this.s_month6 = new System.Windows.Forms.ComboBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.T_REGDTEKS = new System.Windows.Forms.DateTimePicker();
+            this.label93 = new System.Windows.Forms.Label();
+            this.T_REGDTEKS1 = new System.Windows.Forms.DateTimePicker();
             this.label85 = new System.Windows.Forms.Label();
             this.s_company6 = new System.Windows.Forms.ComboBox();
             this.button17 = new System.Windows.Forms.Button();
+            this.label166 = new System.Windows.Forms.Label();
+            this.s_comp_nm6 = new System.Windows.Forms.TextBox();
             this.button20 = new System.Windows.Forms.Button();
             this.button19 = new System.Windows.Forms.Button();
             this.dataGridView12 = new System.Windows.Forms.DataGridView();
@@ -247,10 +253,6 @@ namespace ObnoRia
             this.k_etc4_b = new System.Windows.Forms.ComboBox();
             this.label91 = new System.Windows.Forms.Label();
             this.k_etc4 = new System.Windows.Forms.ComboBox();
-            this.label92 = new System.Windows.Forms.Label();
-            this.T_REGDTEKS = new System.Windows.Forms.DateTimePicker();
-            this.label93 = new System.Windows.Forms.Label();
-            this.T_REGDTEKS1 = new System.Windows.Forms.DateTimePicker();
             this.label94 = new System.Windows.Forms.Label();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.button22 = new System.Windows.Forms.Button();
@@ -902,9 +904,15 @@ namespace ObnoRia
             this.tabPage7.Controls.Add(this.imgCalendar6);
             this.tabPage7.Controls.Add(this.label84);
             this.tabPage7.Controls.Add(this.s_month6);
+            this.tabPage7.Controls.Add(this.label92);
+            this.tabPage7.Controls.Add(this.T_REGDTEKS);
+            this.tabPage7.Controls.Add(this.label93);
+            this.tabPage7.Controls.Add(this.T_REGDTEKS1);
             this.tabPage7.Controls.Add(this.label85);
             this.tabPage7.Controls.Add(this.s_company6);
             this.tabPage7.Controls.Add(this.button17);
+            this.tabPage7.Controls.Add(this.label166);
+            this.tabPage7.Controls.Add(this.s_comp_nm6);
             this.tabPage7.Controls.Add(this.button20);
             this.tabPage7.Controls.Add(this.button19);
             this.tabPage7.Controls.Add(this.dataGridView12);
@@ -932,10 +940,6 @@ namespace ObnoRia
             this.tabPage8.Controls.Add(this.k_etc4_b);
             this.tabPage8.Controls.Add(this.label91);
             this.tabPage8.Controls.Add(this.k_etc4);
-            this.tabPage8.Controls.Add(this.label92);
-            this.tabPage8.Controls.Add(this.T_REGDTEKS);
-            this.tabPage8.Controls.Add(this.label93);
-            this.tabPage8.Controls.Add(this.T_REGDTEKS1);
             this.tabPage8.Controls.Add(this.label94);
             this.tabPage8.Controls.Add(this.textBox1);
             this.tabPage8.Controls.Add(this.button22);
@@ -3296,12 +3300,46 @@ namespace ObnoRia
             this.s_month6.TabIndex = 2;
             this.s_month6.SelectedIndexChanged += new System.EventHandler(this.s_month6_SelectedIndexChanged);
             // 
+            // label92
+            // 
+            this.label92.Location = new System.Drawing.Point(172, 9);
+            this.label92.Name = "label92";
+            this.label92.Size = new System.Drawing.Size(49, 18);
+            this.label92.TabIndex = 3;
+            this.label92.Text = "일자";
+            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // T_REGDTEKS
+            // 
+            this.T_REGDTEKS.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.T_REGDTEKS.Location = new System.Drawing.Point(221, 6);
+            this.T_REGDTEKS.Name = "T_REGDTEKS";
+            this.T_REGDTEKS.Size = new System.Drawing.Size(110, 21);
+            this.T_REGDTEKS.TabIndex = 4;
+            // 
+            // label93
+            // 
+            this.label93.Location = new System.Drawing.Point(331, 9);
+            this.label93.Name = "label93";
+            this.label93.Size = new System.Drawing.Size(23, 18);
+            this.label93.TabIndex = 5;
+            this.label93.Text = "~";
+            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // T_REGDTEKS1
+            // 
+            this.T_REGDTEKS1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.T_REGDTEKS1.Location = new System.Drawing.Point(354, 6);
+            this.T_REGDTEKS1.Name = "T_REGDTEKS1";
+            this.T_REGDTEKS1.Size = new System.Drawing.Size(110, 21);
+            this.T_REGDTEKS1.TabIndex = 6;
+            // 
             // label85
             // 
-            this.label85.Location = new System.Drawing.Point(172, 9);
+            this.label85.Location = new System.Drawing.Point(470, 9);
             this.label85.Name = "label85";
             this.label85.Size = new System.Drawing.Size(49, 18);
-            this.label85.TabIndex = 3;
+            this.label85.TabIndex = 7;
             this.label85.Text = "접수사";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -3309,39 +3347,55 @@ namespace ObnoRia
             // 
             this.s_company6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company6.FormattingEnabled = true;
-            this.s_company6.Location = new System.Drawing.Point(221, 6);
+            this.s_company6.Location = new System.Drawing.Point(519, 6);
             this.s_company6.Name = "s_company6";
             this.s_company6.Size = new System.Drawing.Size(110, 21);
-            this.s_company6.TabIndex = 4;
+            this.s_company6.TabIndex = 8;
             this.s_company6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.s_company6_KeyPress);
             this.s_company6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.s_company6_MouseDown);
             // 
             // button17
             // 
-            this.button17.Location = new System.Drawing.Point(337, 6);
+            this.button17.Location = new System.Drawing.Point(635, 6);
             this.button17.Name = "button17";
             this.button17.Size = new System.Drawing.Size(70, 23);
-            this.button17.TabIndex = 5;
+            this.button17.TabIndex = 9;
             this.button17.Text = "입력";
             this.button17.UseVisualStyleBackColor = true;
             this.button17.Click += new System.EventHandler(this.button17_Click);
             // 
+            // label166
+            // 
+            this.label166.Location = new System.Drawing.Point(711, 9);
+            this.label166.Name = "label166";
+            this.label166.Size = new System.Drawing.Size(61, 18);
+            this.label166.TabIndex = 10;
+            this.label166.Text = "접수사명";
+            this.label166.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // s_comp_nm6
+            // 
+            this.s_comp_nm6.Location = new System.Drawing.Point(772, 6);
+            this.s_comp_nm6.Name = "s_comp_nm6";
+            this.s_comp_nm6.Size = new System.Drawing.Size(90, 21);
+            this.s_comp_nm6.TabIndex = 11;
+            // 
             // button20
             // 
-            this.button20.Location = new System.Drawing.Point(413, 6);
+            this.button20.Location = new System.Drawing.Point(868, 6);
             this.button20.Name = "button20";
             this.button20.Size = new System.Drawing.Size(70, 23);
-            this.button20.TabIndex = 6;
+            this.button20.TabIndex = 12;
             this.button20.Text = "조회";
             this.button20.UseVisualStyleBackColor = true;
             this.button20.Click += new System.EventHandler(this.button20_Click);
             // 
             // button19
             // 
-            this.button19.Location = new System.Drawing.Point(489, 6);
+            this.button19.Location = new System.Drawing.Point(944, 6);
             this.button19.Name = "button19";
             this.button19.Size = new System.Drawing.Size(70, 23);
-            this.button19.TabIndex = 7;
+            this.button19.TabIndex = 13;
             this.button19.Text = "엑셀";
             this.button19.UseVisualStyleBackColor = true;
             this.button19.Click += new System.EventHandler(this.button19_Click);
@@ -3353,7 +3407,7 @@ namespace ObnoRia
             this.dataGridView12.Location = new System.Drawing.Point(6, 38);
             this.dataGridView12.Name = "dataGridView12";
             this.dataGridView12.Size = new System.Drawing.Size(1164, 482);
-            this.dataGridView12.TabIndex = 8;
+            this.dataGridView12.TabIndex = 14;
             // 
             // imgCalendar7
             // 
@@ -3497,43 +3551,9 @@ namespace ObnoRia
             this.k_etc4.Size = new System.Drawing.Size(110, 21);
             this.k_etc4.TabIndex = 13;
             // 
-            // label92
-            // 
-            this.label92.Location = new System.Drawing.Point(1008, 9);
-            this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(49, 18);
-            this.label92.TabIndex = 14;
-            this.label92.Text = "정산일";
-            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // T_REGDTEKS
-            // 
-            this.T_REGDTEKS.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKS.Location = new System.Drawing.Point(1057, 6);
-            this.T_REGDTEKS.Name = "T_REGDTEKS";
-            this.T_REGDTEKS.Size = new System.Drawing.Size(110, 21);
-            this.T_REGDTEKS.TabIndex = 15;
-            // 
-            // label93
-            // 
-            this.label93.Location = new System.Drawing.Point(6, 37);
-            this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(23, 18);
-            this.label93.TabIndex = 16;
-            this.label93.Text = "~";
-            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // T_REGDTEKS1
-            // 
-            this.T_REGDTEKS1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKS1.Location = new System.Drawing.Point(29, 34);
-            this.T_REGDTEKS1.Name = "T_REGDTEKS1";
-            this.T_REGDTEKS1.Size = new System.Drawing.Size(110, 21);
-            this.T_REGDTEKS1.TabIndex = 17;
-            // 
             // label94
             // 
-            this.label94.Location = new System.Drawing.Point(145, 37);
+            this.label94.Location = new System.Drawing.Point(6, 37);
             this.label94.Name = "label94";
             this.label94.Size = new System.Drawing.Size(49, 18);
             this.label94.TabIndex = 18;
@@ -3542,7 +3562,7 @@ namespace ObnoRia
             // 
             // textBox1
             // 
-            this.textBox1.Location = new System.Drawing.Point(194, 34);
+            this.textBox1.Location = new System.Drawing.Point(55, 34);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(90, 21);
             this.textBox1.TabIndex = 19;
@@ -3550,7 +3570,7 @@ namespace ObnoRia
             // 
             // button22
             // 
-            this.button22.Location = new System.Drawing.Point(290, 34);
+            this.button22.Location = new System.Drawing.Point(151, 34);
             this.button22.Name = "button22";
             this.button22.Size = new System.Drawing.Size(70, 23);
             this.button22.TabIndex = 20;
@@ -3560,7 +3580,7 @@ namespace ObnoRia
             // 
             // button21
             // 
-            this.button21.Location = new System.Drawing.Point(366, 34);
+            this.button21.Location = new System.Drawing.Point(227, 34);
             this.button21.Name = "button21";
             this.button21.Size = new System.Drawing.Size(70, 23);
             this.button21.TabIndex = 21;
@@ -3570,7 +3590,7 @@ namespace ObnoRia
             // 
             // label95
             // 
-            this.label95.Location = new System.Drawing.Point(442, 37);
+            this.label95.Location = new System.Drawing.Point(303, 37);
             this.label95.Name = "label95";
             this.label95.Size = new System.Drawing.Size(62, 18);
             this.label95.TabIndex = 22;
@@ -3579,7 +3599,7 @@ namespace ObnoRia
             // 
             // textBox5
             // 
-            this.textBox5.Location = new System.Drawing.Point(504, 34);
+            this.textBox5.Location = new System.Drawing.Point(365, 34);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(90, 21);
             this.textBox5.TabIndex = 23;
@@ -3587,7 +3607,7 @@ namespace ObnoRia
             // 
             // label96
             // 
-            this.label96.Location = new System.Drawing.Point(600, 37);
+            this.label96.Location = new System.Drawing.Point(461, 37);
             this.label96.Name = "label96";
             this.label96.Size = new System.Drawing.Size(49, 18);
             this.label96.TabIndex = 24;
@@ -3596,7 +3616,7 @@ namespace ObnoRia
             // 
             // textBox4
             // 
-            this.textBox4.Location = new System.Drawing.Point(649, 34);
+            this.textBox4.Location = new System.Drawing.Point(510, 34);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(90, 21);
             this.textBox4.TabIndex = 25;
@@ -6378,6 +6398,8 @@ namespace ObnoRia
         private System.Windows.Forms.Label label164;
         private System.Windows.Forms.TextBox t_c4;
         private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.TextBox s_comp_nm6;
         private System.Windows.Forms.TextBox t_c5;
         private System.Windows.Forms.DataGridView dataGridView23;
         private System.Windows.Forms.DataGridViewTextBoxColumn f_custseq;

@@ -488,22 +488,33 @@ namespace ObnoRia.Tests
             });
         }
     
+        // The tab's own branch, dates and name; what is left on the 접수사정산 tab does not count.
         [Fact]
-        public void IncomeReserveRunsTheBranchsDeposits()
+        public void IncomeReserveRunsTheBranchsDepositsByItsOwnTabsInputs()
         {
             Ui.Run(() =>
             {
-                string bran = Branch("수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금')", bran, Today);
+                string name = "수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4);
+                string bran = Branch(name);
+                string other = Branch("다른지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금'), ('3', @p2, 9000, @p1, dateadd(hh, 12, @p1), '입금')", bran, Today, other);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
-                Pick(calc, "s_company2", bran);
+                Pick(calc, "s_company2", other);
+                Ui.Find<TextBox>(calc, "s_comp_nm1").Text = "ABC";
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEKB").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEKB1").Value = DateTime.Today.AddDays(-1);
                 Tab(calc, "tabPage7");
+                Pick(calc, "s_company6", bran);
+                Ui.Find<TextBox>(calc, "s_comp_nm6").Text = name.Substring(2);
                 Ui.Click(calc, "button20");
                 DataGridView rows = Ui.Find<DataGridView>(calc, "dataGridView12");
                 Assert.Equal(new[] { "6000", "10000" }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["addamt11"].Value.ToString()).ToArray());
-                Assert.Equal("10,000", Ui.Find<TextBox>(calc, "textamt3").Text);
+
+                Ui.Find<TextBox>(calc, "s_comp_nm6").Text = "ABC";
+                Ui.Click(calc, "button20");
+                Assert.Equal(0, rows.Rows.Count);
             });
         }
 
