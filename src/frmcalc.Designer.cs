@@ -239,7 +239,6 @@ namespace ObnoRia
             double v_inamt = 0;
             double v_outamt = 0;
             double v_ORDER_TFEE = 0;
-            double k_amt = 0;
             if (ds.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < this.dataGridView22.Rows.Count; i++)
@@ -254,8 +253,8 @@ namespace ObnoRia
                 this.t_b1.Text = string.Format("{0:#,###}", v_KISA_FEE);
                 this.t_b2.Text = string.Format("{0:#,###}", v_ORDER_RATE);
                 this.t_b3.Text = string.Format("{0:#,###}", v_inamt);
-                this.t_b4.Text = string.Format("{0:#,###}", k_amt);
-                this.t_b5.Text = string.Format("{0:#,###}", k_amt);
+                this.t_b4.Text = string.Format("{0:#,###}", v_outamt);
+                this.t_b5.Text = string.Format("{0:#,###}", v_ORDER_TFEE);
             }
 
             conn.Close();

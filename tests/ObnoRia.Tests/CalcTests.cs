@@ -453,6 +453,11 @@ namespace ObnoRia.Tests
                 string order = OrderOf(CustomerWithOrder("오더기사고객" + name, 13000, 3000));
                 FeeRow(order, "Y", "02", 13000, 3000);
                 Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0 where F_SEQ = @p1", kisa, order);
+                // a prepaid order: its commission 4,400 is withdrawn; its consignment fee is 700
+                string paid = OrderOf(CustomerWithOrder("오더기사선불" + name, 9000, 4400));
+                FeeRow(paid, "Y", "02", 9000, 4400);
+                Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0, F_ETC4 = '5' where F_SEQ = @p1", kisa, paid);
+                Ui.Exec("update N_ORDER set F_ORDER_TFEE = 700 where F_SEQ = @p0", paid);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage13");
@@ -460,8 +465,8 @@ namespace ObnoRia.Tests
                 Ui.Click(calc, "button38");
                 Assert.Equal(1, Ui.Find<DataGridView>(calc, "dataGridView19").Rows.Count);
                 Handle(calc, "dataGridView19_CellClick", new DataGridViewCellEventArgs(0, 0));
-                Assert.Equal(1, Ui.Find<DataGridView>(calc, "dataGridView22").Rows.Count);
-                Assert.Equal(new[] { "13,000", "3,000" }, new[] { "t_b1", "t_b2" }.Select(t => Ui.Find<TextBox>(calc, t).Text));
+                Assert.Equal(2, Ui.Find<DataGridView>(calc, "dataGridView22").Rows.Count);
+                Assert.Equal(new[] { "22,000", "7,400", "10,000", "4,400", "700" }, new[] { "t_b1", "t_b2", "t_b3", "t_b4", "t_b5" }.Select(t => Ui.Find<TextBox>(calc, t).Text));
             });
         }
 
