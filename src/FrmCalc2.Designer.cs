@@ -1676,7 +1676,7 @@ namespace ObnoRia
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(36, 18);
             this.label17.TabIndex = 23;
-            this.label17.Text = "입금";
+            this.label17.Text = "요금";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt1
@@ -1691,14 +1691,14 @@ namespace ObnoRia
             // 
             this.label18.Location = new System.Drawing.Point(853, 37);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(36, 18);
+            this.label18.Size = new System.Drawing.Size(49, 18);
             this.label18.TabIndex = 25;
-            this.label18.Text = "출금";
+            this.label18.Text = "수수료";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt2
             // 
-            this.txtamt2.Location = new System.Drawing.Point(889, 34);
+            this.txtamt2.Location = new System.Drawing.Point(902, 34);
             this.txtamt2.Name = "txtamt2";
             this.txtamt2.Size = new System.Drawing.Size(90, 21);
             this.txtamt2.TabIndex = 26;
@@ -1706,11 +1706,11 @@ namespace ObnoRia
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(985, 37);
+            this.label19.Location = new System.Drawing.Point(998, 37);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(49, 18);
+            this.label19.Size = new System.Drawing.Size(36, 18);
             this.label19.TabIndex = 27;
-            this.label19.Text = "수수료";
+            this.label19.Text = "입금";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt3
@@ -1725,14 +1725,14 @@ namespace ObnoRia
             // 
             this.label20.Location = new System.Drawing.Point(6, 65);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(49, 18);
+            this.label20.Size = new System.Drawing.Size(36, 18);
             this.label20.TabIndex = 29;
-            this.label20.Text = "탁송료";
+            this.label20.Text = "출금";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt4
             // 
-            this.txtamt4.Location = new System.Drawing.Point(55, 62);
+            this.txtamt4.Location = new System.Drawing.Point(42, 62);
             this.txtamt4.Name = "txtamt4";
             this.txtamt4.Size = new System.Drawing.Size(90, 21);
             this.txtamt4.TabIndex = 30;
@@ -1740,11 +1740,11 @@ namespace ObnoRia
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(151, 65);
+            this.label21.Location = new System.Drawing.Point(138, 65);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(36, 18);
+            this.label21.Size = new System.Drawing.Size(49, 18);
             this.label21.TabIndex = 31;
-            this.label21.Text = "추가";
+            this.label21.Text = "탁송료";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt5
@@ -2985,7 +2985,7 @@ namespace ObnoRia
             this.label74.Name = "label74";
             this.label74.Size = new System.Drawing.Size(36, 18);
             this.label74.TabIndex = 33;
-            this.label74.Text = "송금";
+            this.label74.Text = "소계";
             this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt4
@@ -4025,14 +4025,14 @@ namespace ObnoRia
             // 
             this.label111.Location = new System.Drawing.Point(856, 9);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(36, 18);
+            this.label111.Size = new System.Drawing.Size(49, 18);
             this.label111.TabIndex = 12;
-            this.label111.Text = "합계";
+            this.label111.Text = "입금1";
             this.label111.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t1
             // 
-            this.t1.Location = new System.Drawing.Point(892, 6);
+            this.t1.Location = new System.Drawing.Point(905, 6);
             this.t1.Name = "t1";
             this.t1.Size = new System.Drawing.Size(90, 21);
             this.t1.TabIndex = 13;
@@ -4040,16 +4040,16 @@ namespace ObnoRia
             // 
             // label112
             // 
-            this.label112.Location = new System.Drawing.Point(988, 9);
+            this.label112.Location = new System.Drawing.Point(1001, 9);
             this.label112.Name = "label112";
             this.label112.Size = new System.Drawing.Size(49, 18);
             this.label112.TabIndex = 14;
-            this.label112.Text = "입금1";
+            this.label112.Text = "입금2";
             this.label112.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t2
             // 
-            this.t2.Location = new System.Drawing.Point(1037, 6);
+            this.t2.Location = new System.Drawing.Point(1050, 6);
             this.t2.Name = "t2";
             this.t2.Size = new System.Drawing.Size(90, 21);
             this.t2.TabIndex = 15;
@@ -4061,7 +4061,7 @@ namespace ObnoRia
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(49, 18);
             this.label113.TabIndex = 16;
-            this.label113.Text = "입금2";
+            this.label113.Text = "입금3";
             this.label113.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t3
@@ -4078,7 +4078,7 @@ namespace ObnoRia
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(49, 18);
             this.label114.TabIndex = 18;
-            this.label114.Text = "입금3";
+            this.label114.Text = "입금4";
             this.label114.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t4
@@ -4095,7 +4095,7 @@ namespace ObnoRia
             this.label115.Name = "label115";
             this.label115.Size = new System.Drawing.Size(49, 18);
             this.label115.TabIndex = 20;
-            this.label115.Text = "입금4";
+            this.label115.Text = "입금5";
             this.label115.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t5
@@ -4112,7 +4112,7 @@ namespace ObnoRia
             this.label116.Name = "label116";
             this.label116.Size = new System.Drawing.Size(49, 18);
             this.label116.TabIndex = 22;
-            this.label116.Text = "입금5";
+            this.label116.Text = "입금6";
             this.label116.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t6
@@ -4129,7 +4129,7 @@ namespace ObnoRia
             this.label117.Name = "label117";
             this.label117.Size = new System.Drawing.Size(49, 18);
             this.label117.TabIndex = 24;
-            this.label117.Text = "입금6";
+            this.label117.Text = "입금7";
             this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t7
@@ -4146,7 +4146,7 @@ namespace ObnoRia
             this.label118.Name = "label118";
             this.label118.Size = new System.Drawing.Size(49, 18);
             this.label118.TabIndex = 26;
-            this.label118.Text = "입금7";
+            this.label118.Text = "입금8";
             this.label118.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t8
@@ -4163,7 +4163,7 @@ namespace ObnoRia
             this.label119.Name = "label119";
             this.label119.Size = new System.Drawing.Size(49, 18);
             this.label119.TabIndex = 28;
-            this.label119.Text = "입금8";
+            this.label119.Text = "합계";
             this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t9
@@ -4313,14 +4313,14 @@ namespace ObnoRia
             // 
             this.label124.Location = new System.Drawing.Point(856, 9);
             this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(36, 18);
+            this.label124.Size = new System.Drawing.Size(49, 18);
             this.label124.TabIndex = 12;
-            this.label124.Text = "합계";
+            this.label124.Text = "출금1";
             this.label124.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a1
             // 
-            this.a1.Location = new System.Drawing.Point(892, 6);
+            this.a1.Location = new System.Drawing.Point(905, 6);
             this.a1.Name = "a1";
             this.a1.Size = new System.Drawing.Size(90, 21);
             this.a1.TabIndex = 13;
@@ -4328,16 +4328,16 @@ namespace ObnoRia
             // 
             // label125
             // 
-            this.label125.Location = new System.Drawing.Point(988, 9);
+            this.label125.Location = new System.Drawing.Point(1001, 9);
             this.label125.Name = "label125";
             this.label125.Size = new System.Drawing.Size(49, 18);
             this.label125.TabIndex = 14;
-            this.label125.Text = "출금1";
+            this.label125.Text = "출금2";
             this.label125.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a2
             // 
-            this.a2.Location = new System.Drawing.Point(1037, 6);
+            this.a2.Location = new System.Drawing.Point(1050, 6);
             this.a2.Name = "a2";
             this.a2.Size = new System.Drawing.Size(90, 21);
             this.a2.TabIndex = 15;
@@ -4349,7 +4349,7 @@ namespace ObnoRia
             this.label126.Name = "label126";
             this.label126.Size = new System.Drawing.Size(49, 18);
             this.label126.TabIndex = 16;
-            this.label126.Text = "출금2";
+            this.label126.Text = "출금3";
             this.label126.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a3
@@ -4366,7 +4366,7 @@ namespace ObnoRia
             this.label127.Name = "label127";
             this.label127.Size = new System.Drawing.Size(49, 18);
             this.label127.TabIndex = 18;
-            this.label127.Text = "출금3";
+            this.label127.Text = "출금4";
             this.label127.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a4
@@ -4383,7 +4383,7 @@ namespace ObnoRia
             this.label128.Name = "label128";
             this.label128.Size = new System.Drawing.Size(49, 18);
             this.label128.TabIndex = 20;
-            this.label128.Text = "출금4";
+            this.label128.Text = "출금5";
             this.label128.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a5
@@ -4400,7 +4400,7 @@ namespace ObnoRia
             this.label129.Name = "label129";
             this.label129.Size = new System.Drawing.Size(49, 18);
             this.label129.TabIndex = 22;
-            this.label129.Text = "출금5";
+            this.label129.Text = "출금6";
             this.label129.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a6
@@ -4417,7 +4417,7 @@ namespace ObnoRia
             this.label130.Name = "label130";
             this.label130.Size = new System.Drawing.Size(49, 18);
             this.label130.TabIndex = 24;
-            this.label130.Text = "출금6";
+            this.label130.Text = "합계";
             this.label130.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a7
@@ -4685,14 +4685,14 @@ namespace ObnoRia
             // 
             this.label142.Location = new System.Drawing.Point(679, 37);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(36, 18);
+            this.label142.Size = new System.Drawing.Size(49, 18);
             this.label142.TabIndex = 26;
-            this.label142.Text = "잔액";
+            this.label142.Text = "탁송료";
             this.label142.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a5
             // 
-            this.t_a5.Location = new System.Drawing.Point(715, 34);
+            this.t_a5.Location = new System.Drawing.Point(728, 34);
             this.t_a5.Name = "t_a5";
             this.t_a5.Size = new System.Drawing.Size(90, 21);
             this.t_a5.TabIndex = 27;
@@ -4983,14 +4983,14 @@ namespace ObnoRia
             // 
             this.label155.Location = new System.Drawing.Point(6, 65);
             this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(36, 18);
+            this.label155.Size = new System.Drawing.Size(49, 18);
             this.label155.TabIndex = 28;
-            this.label155.Text = "잔액";
+            this.label155.Text = "탁송료";
             this.label155.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b5
             // 
-            this.t_b5.Location = new System.Drawing.Point(42, 62);
+            this.t_b5.Location = new System.Drawing.Point(55, 62);
             this.t_b5.Name = "t_b5";
             this.t_b5.Size = new System.Drawing.Size(90, 21);
             this.t_b5.TabIndex = 29;
@@ -5125,21 +5125,21 @@ namespace ObnoRia
             // 
             this.label160.Location = new System.Drawing.Point(704, 9);
             this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(62, 18);
+            this.label160.Size = new System.Drawing.Size(75, 18);
             this.label160.TabIndex = 10;
-            this.label160.Text = "회원사명";
+            this.label160.Text = "적립금합계";
             this.label160.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox23
             // 
-            this.textBox23.Location = new System.Drawing.Point(766, 6);
+            this.textBox23.Location = new System.Drawing.Point(779, 6);
             this.textBox23.Name = "textBox23";
             this.textBox23.Size = new System.Drawing.Size(90, 21);
             this.textBox23.TabIndex = 11;
             // 
             // button42
             // 
-            this.button42.Location = new System.Drawing.Point(862, 6);
+            this.button42.Location = new System.Drawing.Point(875, 6);
             this.button42.Name = "button42";
             this.button42.Size = new System.Drawing.Size(70, 23);
             this.button42.TabIndex = 12;
@@ -5149,7 +5149,7 @@ namespace ObnoRia
             // 
             // button41
             // 
-            this.button41.Location = new System.Drawing.Point(938, 6);
+            this.button41.Location = new System.Drawing.Point(951, 6);
             this.button41.Name = "button41";
             this.button41.Size = new System.Drawing.Size(70, 23);
             this.button41.TabIndex = 13;
@@ -5159,7 +5159,7 @@ namespace ObnoRia
             // 
             // label161
             // 
-            this.label161.Location = new System.Drawing.Point(1014, 9);
+            this.label161.Location = new System.Drawing.Point(1027, 9);
             this.label161.Name = "label161";
             this.label161.Size = new System.Drawing.Size(36, 18);
             this.label161.TabIndex = 14;
@@ -5168,7 +5168,7 @@ namespace ObnoRia
             // 
             // t_c1
             // 
-            this.t_c1.Location = new System.Drawing.Point(1050, 6);
+            this.t_c1.Location = new System.Drawing.Point(1063, 6);
             this.t_c1.Name = "t_c1";
             this.t_c1.Size = new System.Drawing.Size(90, 21);
             this.t_c1.TabIndex = 15;
@@ -5229,14 +5229,14 @@ namespace ObnoRia
             // 
             this.label165.Location = new System.Drawing.Point(415, 37);
             this.label165.Name = "label165";
-            this.label165.Size = new System.Drawing.Size(36, 18);
+            this.label165.Size = new System.Drawing.Size(49, 18);
             this.label165.TabIndex = 22;
-            this.label165.Text = "잔액";
+            this.label165.Text = "탁송료";
             this.label165.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c5
             // 
-            this.t_c5.Location = new System.Drawing.Point(451, 34);
+            this.t_c5.Location = new System.Drawing.Point(464, 34);
             this.t_c5.Name = "t_c5";
             this.t_c5.Size = new System.Drawing.Size(90, 21);
             this.t_c5.TabIndex = 23;
@@ -5818,7 +5818,7 @@ namespace ObnoRia
             // 
             // d_amt4
             // 
-            this.d_amt4.HeaderText = "송금";
+            this.d_amt4.HeaderText = "소계";
             this.d_amt4.Name = "d_amt4";
             // 
             // d_cnt4

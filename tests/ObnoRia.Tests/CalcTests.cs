@@ -400,6 +400,25 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The caption beside each total box names what the screen puts in it.
+        [Fact]
+        public void TotalBoxesAreCaptionedByWhatTheyHold()
+        {
+            Ui.Run(() =>
+            {
+                FrmCalc calc = Open(false);
+                string[] expected = { "txtamt1 요금", "txtamt2 수수료", "txtamt3 입금", "txtamt4 출금", "txtamt5 탁송료", "t1 입금1", "t9 합계", "a1 출금1", "a7 합계", "tamt4 소계", "textBox23 적립금합계", "t_b4 출금", "t_b5 탁송료" };
+                string[] shown = expected.Select(e => e.Split(' ')[0]).Select(box =>
+                {
+                    TextBox text = Ui.Find<TextBox>(calc, box);
+                    Label caption = text.Parent.Controls.OfType<Label>().Where(l => Math.Abs(l.Top - text.Top) <= 4 && l.Right <= text.Left).OrderByDescending(l => l.Right).First();
+                    return box + " " + caption.Text;
+                }).ToArray();
+                Assert.Equal(expected, shown);
+                Assert.Equal("소계", Ui.Find<DataGridView>(calc, "dataGridView10").Columns["d_amt4"].HeaderText);
+            });
+        }
+
         [Fact]
         public void StoreReserveLedgerRunsTheStoresBalance()
         {
