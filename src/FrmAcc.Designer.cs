@@ -2034,12 +2034,12 @@ namespace ObnoRia
             this.F_BRAN_TELNO,
             this.F_BRAN_HPNO,
             this.F_CUST_COMPNO});
-            this.dataGridView6.Location = new System.Drawing.Point(0, 36);
+            this.dataGridView6.Location = new System.Drawing.Point(0, 64);
             this.dataGridView6.Name = "dataGridView6";
             this.dataGridView6.RowHeadersVisible = false;
             this.dataGridView6.RowTemplate.Height = 23;
             this.dataGridView6.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView6.Size = new System.Drawing.Size(1160, 300);
+            this.dataGridView6.Size = new System.Drawing.Size(1160, 272);
             this.dataGridView6.TabIndex = 65;
             this.dataGridView6.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView6_CellClick);
             // 
@@ -2077,9 +2077,9 @@ namespace ObnoRia
             // 
             // button6
             // 
-            this.button6.Location = new System.Drawing.Point(1031, 8);
+            this.button6.Location = new System.Drawing.Point(6, 36);
             this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(75, 23);
+            this.button6.Size = new System.Drawing.Size(300, 23);
             this.button6.TabIndex = 68;
             this.button6.Text = "요청건수";
             this.button6.UseVisualStyleBackColor = true;

@@ -248,6 +248,8 @@ namespace ObnoRia.Tests
 
                 Assert.Equal(new[] { "요청", "요청" }, Column(form, "dataGridView6", "F_CUST_GBNMc").Select(v => v.ToString()).ToArray());
                 Assert.Equal("당일요청건수: 1        총요청건수: 2", Text(form, "button6"));
+                Button counts = Ui.Find<Button>(form, "button6");
+                Assert.True(TextRenderer.MeasureText(counts.Text, counts.Font).Width <= counts.ClientSize.Width, "the counts are cut off");
                 Assert.Equal(24, Ui.Find<DataGridView>(form, "dataGridView6").Columns.Count);
 
                 DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView6");
