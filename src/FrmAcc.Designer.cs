@@ -222,7 +222,7 @@ namespace ObnoRia
 
                 string[] columnsNumbersReferences = new string[dataGridView9.ColumnCount];
 
-                for (int aa = 1; aa < 9; aa++)
+                for (int aa = 0; aa < 9; aa++)
                 {
                     headers[aa] = dataGridView9.Rows[0].Cells[aa].OwningColumn.HeaderText.ToString();
                     a = aa + 65;
@@ -239,7 +239,7 @@ namespace ObnoRia
 
                     if (captions)
                     {
-                        for (int aa = 1; aa < 9; aa++)
+                        for (int aa = 0; aa < 9; aa++)
                         {
                             Microsoft.Office.Interop.Excel.Range range = workSheet.get_Range(columnsNumbersReferences[aa] + "1", System.Reflection.Missing.Value);
                             range.set_Value(System.Reflection.Missing.Value, headers[aa]);
@@ -249,7 +249,7 @@ namespace ObnoRia
 
                     for (int aa = 0; aa < dataGridView9.RowCount; aa++)
                     {
-                        for (int bb = 1; bb < 9; bb++)
+                        for (int bb = 0; bb < 9; bb++)
                         {
                             workSheet.get_Range(columnsNumbersReferences[bb] + Convert.ToString(aa + 2), System.Reflection.Missing.Value).set_Value(System.Reflection.Missing.Value, "'" + dataGridView9.Rows[aa].Cells[bb].Value.ToString());
                         }

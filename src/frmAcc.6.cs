@@ -136,7 +136,7 @@ namespace ObnoRia
 
                 // for문으로 COLUMN 만큼, 별도의 배열에
                 // Excel Captions과 Geometry letters 만들기 
-                for (int jj = 1; jj < 11; jj++)
+                for (int jj = 0; jj < 11; jj++)
                 {
                     Captions[jj] = dataGridView3.Rows[0].Cells[jj].OwningColumn.HeaderText.ToString();
                     x = jj + 65;
@@ -158,7 +158,7 @@ namespace ObnoRia
                     // Excel에 Writing 
                     if (captions)
                     {
-                        for (int jj = 1; jj < 11; jj++)
+                        for (int jj = 0; jj < 11; jj++)
                         {
                             Microsoft.Office.Interop.Excel.Range range = worksheet.get_Range(Letters[jj] + "1", Type.Missing);
                             range.set_Value(Type.Missing, Captions[jj]);
@@ -170,7 +170,7 @@ namespace ObnoRia
                     // DataGrid 값을 엑셀로 내보내는 loop
                     for (int i = 0; i < dataGridView3.RowCount; i++)
                     {
-                        for (int j = 1; j < 11; j++)
+                        for (int j = 0; j < 11; j++)
                         {
                             worksheet.get_Range(Letters[j] + Convert.ToString(i + 2), Type.Missing).set_Value
                             (Type.Missing, "'" + dataGridView3.Rows[i].Cells[j].Value.ToString());

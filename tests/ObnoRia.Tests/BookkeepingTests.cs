@@ -367,7 +367,7 @@ namespace ObnoRia.Tests
                 {
                     Ui.Click(form, "button13");
                 }
-                Assert.Equal("\t3\t2\t1\t16,000\t5,000\t7,000\t\t", File.ReadAllLines(file)[1]);
+                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd") + "\t3\t2\t1\t16,000\t5,000\t7,000\t\t", File.ReadAllLines(file)[1]);
             });
         }
 
@@ -412,8 +412,8 @@ namespace ObnoRia.Tests
 
                 Assert.Equal(new[] { "엑셀로 전환되었습니다." }, Ui.Messages);
                 string[] lines = File.ReadAllLines(file);
-                Assert.Equal("\t정산일\t대표자\t휴대폰\t전화\t정산금액\t오더금액\t합계요금\t수수료\t동\t주소", lines[0]);
-                Assert.StartsWith("\t" + DateTime.Now.ToString("yyyy-MM-dd") + "\t대표\t0101\t0201\t1,500\t12000\t12,000\t2,000", lines[1]);
+                Assert.Equal("지점명\t정산일\t대표자\t휴대폰\t전화\t정산금액\t오더금액\t합계요금\t수수료\t동\t주소", lines[0]);
+                Assert.StartsWith("지점" + branch + "\t" + DateTime.Now.ToString("yyyy-MM-dd") + "\t대표\t0101\t0201\t1,500\t12000\t12,000\t2,000", lines[1]);
 
                 // the driver tab's order grid goes out the same way
                 string driver = NewDriver(branch, "엑셀기사" + branch);
