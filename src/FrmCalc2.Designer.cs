@@ -227,9 +227,15 @@ namespace ObnoRia
             this.imgCalendar6 = new System.Windows.Forms.PictureBox();
             this.label84 = new System.Windows.Forms.Label();
             this.s_month6 = new System.Windows.Forms.ComboBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.T_REGDTEKS = new System.Windows.Forms.DateTimePicker();
+            this.label93 = new System.Windows.Forms.Label();
+            this.T_REGDTEKS1 = new System.Windows.Forms.DateTimePicker();
             this.label85 = new System.Windows.Forms.Label();
             this.s_company6 = new System.Windows.Forms.ComboBox();
             this.button17 = new System.Windows.Forms.Button();
+            this.label166 = new System.Windows.Forms.Label();
+            this.s_comp_nm6 = new System.Windows.Forms.TextBox();
             this.button20 = new System.Windows.Forms.Button();
             this.button19 = new System.Windows.Forms.Button();
             this.dataGridView12 = new System.Windows.Forms.DataGridView();
@@ -247,10 +253,6 @@ namespace ObnoRia
             this.k_etc4_b = new System.Windows.Forms.ComboBox();
             this.label91 = new System.Windows.Forms.Label();
             this.k_etc4 = new System.Windows.Forms.ComboBox();
-            this.label92 = new System.Windows.Forms.Label();
-            this.T_REGDTEKS = new System.Windows.Forms.DateTimePicker();
-            this.label93 = new System.Windows.Forms.Label();
-            this.T_REGDTEKS1 = new System.Windows.Forms.DateTimePicker();
             this.label94 = new System.Windows.Forms.Label();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.button22 = new System.Windows.Forms.Button();
@@ -902,9 +904,15 @@ namespace ObnoRia
             this.tabPage7.Controls.Add(this.imgCalendar6);
             this.tabPage7.Controls.Add(this.label84);
             this.tabPage7.Controls.Add(this.s_month6);
+            this.tabPage7.Controls.Add(this.label92);
+            this.tabPage7.Controls.Add(this.T_REGDTEKS);
+            this.tabPage7.Controls.Add(this.label93);
+            this.tabPage7.Controls.Add(this.T_REGDTEKS1);
             this.tabPage7.Controls.Add(this.label85);
             this.tabPage7.Controls.Add(this.s_company6);
             this.tabPage7.Controls.Add(this.button17);
+            this.tabPage7.Controls.Add(this.label166);
+            this.tabPage7.Controls.Add(this.s_comp_nm6);
             this.tabPage7.Controls.Add(this.button20);
             this.tabPage7.Controls.Add(this.button19);
             this.tabPage7.Controls.Add(this.dataGridView12);
@@ -932,10 +940,6 @@ namespace ObnoRia
             this.tabPage8.Controls.Add(this.k_etc4_b);
             this.tabPage8.Controls.Add(this.label91);
             this.tabPage8.Controls.Add(this.k_etc4);
-            this.tabPage8.Controls.Add(this.label92);
-            this.tabPage8.Controls.Add(this.T_REGDTEKS);
-            this.tabPage8.Controls.Add(this.label93);
-            this.tabPage8.Controls.Add(this.T_REGDTEKS1);
             this.tabPage8.Controls.Add(this.label94);
             this.tabPage8.Controls.Add(this.textBox1);
             this.tabPage8.Controls.Add(this.button22);
@@ -1672,7 +1676,7 @@ namespace ObnoRia
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(36, 18);
             this.label17.TabIndex = 23;
-            this.label17.Text = "입금";
+            this.label17.Text = "요금";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt1
@@ -1687,14 +1691,14 @@ namespace ObnoRia
             // 
             this.label18.Location = new System.Drawing.Point(853, 37);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(36, 18);
+            this.label18.Size = new System.Drawing.Size(49, 18);
             this.label18.TabIndex = 25;
-            this.label18.Text = "출금";
+            this.label18.Text = "수수료";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt2
             // 
-            this.txtamt2.Location = new System.Drawing.Point(889, 34);
+            this.txtamt2.Location = new System.Drawing.Point(902, 34);
             this.txtamt2.Name = "txtamt2";
             this.txtamt2.Size = new System.Drawing.Size(90, 21);
             this.txtamt2.TabIndex = 26;
@@ -1702,11 +1706,11 @@ namespace ObnoRia
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(985, 37);
+            this.label19.Location = new System.Drawing.Point(998, 37);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(49, 18);
+            this.label19.Size = new System.Drawing.Size(36, 18);
             this.label19.TabIndex = 27;
-            this.label19.Text = "수수료";
+            this.label19.Text = "입금";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt3
@@ -1721,14 +1725,14 @@ namespace ObnoRia
             // 
             this.label20.Location = new System.Drawing.Point(6, 65);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(49, 18);
+            this.label20.Size = new System.Drawing.Size(36, 18);
             this.label20.TabIndex = 29;
-            this.label20.Text = "탁송료";
+            this.label20.Text = "출금";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt4
             // 
-            this.txtamt4.Location = new System.Drawing.Point(55, 62);
+            this.txtamt4.Location = new System.Drawing.Point(42, 62);
             this.txtamt4.Name = "txtamt4";
             this.txtamt4.Size = new System.Drawing.Size(90, 21);
             this.txtamt4.TabIndex = 30;
@@ -1736,11 +1740,11 @@ namespace ObnoRia
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(151, 65);
+            this.label21.Location = new System.Drawing.Point(138, 65);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(36, 18);
+            this.label21.Size = new System.Drawing.Size(49, 18);
             this.label21.TabIndex = 31;
-            this.label21.Text = "추가";
+            this.label21.Text = "탁송료";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtamt5
@@ -2981,7 +2985,7 @@ namespace ObnoRia
             this.label74.Name = "label74";
             this.label74.Size = new System.Drawing.Size(36, 18);
             this.label74.TabIndex = 33;
-            this.label74.Text = "송금";
+            this.label74.Text = "소계";
             this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tamt4
@@ -3296,12 +3300,46 @@ namespace ObnoRia
             this.s_month6.TabIndex = 2;
             this.s_month6.SelectedIndexChanged += new System.EventHandler(this.s_month6_SelectedIndexChanged);
             // 
+            // label92
+            // 
+            this.label92.Location = new System.Drawing.Point(172, 9);
+            this.label92.Name = "label92";
+            this.label92.Size = new System.Drawing.Size(49, 18);
+            this.label92.TabIndex = 3;
+            this.label92.Text = "일자";
+            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // T_REGDTEKS
+            // 
+            this.T_REGDTEKS.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.T_REGDTEKS.Location = new System.Drawing.Point(221, 6);
+            this.T_REGDTEKS.Name = "T_REGDTEKS";
+            this.T_REGDTEKS.Size = new System.Drawing.Size(110, 21);
+            this.T_REGDTEKS.TabIndex = 4;
+            // 
+            // label93
+            // 
+            this.label93.Location = new System.Drawing.Point(331, 9);
+            this.label93.Name = "label93";
+            this.label93.Size = new System.Drawing.Size(23, 18);
+            this.label93.TabIndex = 5;
+            this.label93.Text = "~";
+            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // T_REGDTEKS1
+            // 
+            this.T_REGDTEKS1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.T_REGDTEKS1.Location = new System.Drawing.Point(354, 6);
+            this.T_REGDTEKS1.Name = "T_REGDTEKS1";
+            this.T_REGDTEKS1.Size = new System.Drawing.Size(110, 21);
+            this.T_REGDTEKS1.TabIndex = 6;
+            // 
             // label85
             // 
-            this.label85.Location = new System.Drawing.Point(172, 9);
+            this.label85.Location = new System.Drawing.Point(470, 9);
             this.label85.Name = "label85";
             this.label85.Size = new System.Drawing.Size(49, 18);
-            this.label85.TabIndex = 3;
+            this.label85.TabIndex = 7;
             this.label85.Text = "접수사";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -3309,39 +3347,55 @@ namespace ObnoRia
             // 
             this.s_company6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company6.FormattingEnabled = true;
-            this.s_company6.Location = new System.Drawing.Point(221, 6);
+            this.s_company6.Location = new System.Drawing.Point(519, 6);
             this.s_company6.Name = "s_company6";
             this.s_company6.Size = new System.Drawing.Size(110, 21);
-            this.s_company6.TabIndex = 4;
+            this.s_company6.TabIndex = 8;
             this.s_company6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.s_company6_KeyPress);
             this.s_company6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.s_company6_MouseDown);
             // 
             // button17
             // 
-            this.button17.Location = new System.Drawing.Point(337, 6);
+            this.button17.Location = new System.Drawing.Point(635, 6);
             this.button17.Name = "button17";
             this.button17.Size = new System.Drawing.Size(70, 23);
-            this.button17.TabIndex = 5;
+            this.button17.TabIndex = 9;
             this.button17.Text = "입력";
             this.button17.UseVisualStyleBackColor = true;
             this.button17.Click += new System.EventHandler(this.button17_Click);
             // 
+            // label166
+            // 
+            this.label166.Location = new System.Drawing.Point(711, 9);
+            this.label166.Name = "label166";
+            this.label166.Size = new System.Drawing.Size(61, 18);
+            this.label166.TabIndex = 10;
+            this.label166.Text = "접수사명";
+            this.label166.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // s_comp_nm6
+            // 
+            this.s_comp_nm6.Location = new System.Drawing.Point(772, 6);
+            this.s_comp_nm6.Name = "s_comp_nm6";
+            this.s_comp_nm6.Size = new System.Drawing.Size(90, 21);
+            this.s_comp_nm6.TabIndex = 11;
+            // 
             // button20
             // 
-            this.button20.Location = new System.Drawing.Point(413, 6);
+            this.button20.Location = new System.Drawing.Point(868, 6);
             this.button20.Name = "button20";
             this.button20.Size = new System.Drawing.Size(70, 23);
-            this.button20.TabIndex = 6;
+            this.button20.TabIndex = 12;
             this.button20.Text = "조회";
             this.button20.UseVisualStyleBackColor = true;
             this.button20.Click += new System.EventHandler(this.button20_Click);
             // 
             // button19
             // 
-            this.button19.Location = new System.Drawing.Point(489, 6);
+            this.button19.Location = new System.Drawing.Point(944, 6);
             this.button19.Name = "button19";
             this.button19.Size = new System.Drawing.Size(70, 23);
-            this.button19.TabIndex = 7;
+            this.button19.TabIndex = 13;
             this.button19.Text = "엑셀";
             this.button19.UseVisualStyleBackColor = true;
             this.button19.Click += new System.EventHandler(this.button19_Click);
@@ -3353,7 +3407,7 @@ namespace ObnoRia
             this.dataGridView12.Location = new System.Drawing.Point(6, 38);
             this.dataGridView12.Name = "dataGridView12";
             this.dataGridView12.Size = new System.Drawing.Size(1164, 482);
-            this.dataGridView12.TabIndex = 8;
+            this.dataGridView12.TabIndex = 14;
             // 
             // imgCalendar7
             // 
@@ -3497,43 +3551,9 @@ namespace ObnoRia
             this.k_etc4.Size = new System.Drawing.Size(110, 21);
             this.k_etc4.TabIndex = 13;
             // 
-            // label92
-            // 
-            this.label92.Location = new System.Drawing.Point(1008, 9);
-            this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(49, 18);
-            this.label92.TabIndex = 14;
-            this.label92.Text = "정산일";
-            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // T_REGDTEKS
-            // 
-            this.T_REGDTEKS.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKS.Location = new System.Drawing.Point(1057, 6);
-            this.T_REGDTEKS.Name = "T_REGDTEKS";
-            this.T_REGDTEKS.Size = new System.Drawing.Size(110, 21);
-            this.T_REGDTEKS.TabIndex = 15;
-            // 
-            // label93
-            // 
-            this.label93.Location = new System.Drawing.Point(6, 37);
-            this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(23, 18);
-            this.label93.TabIndex = 16;
-            this.label93.Text = "~";
-            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // T_REGDTEKS1
-            // 
-            this.T_REGDTEKS1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.T_REGDTEKS1.Location = new System.Drawing.Point(29, 34);
-            this.T_REGDTEKS1.Name = "T_REGDTEKS1";
-            this.T_REGDTEKS1.Size = new System.Drawing.Size(110, 21);
-            this.T_REGDTEKS1.TabIndex = 17;
-            // 
             // label94
             // 
-            this.label94.Location = new System.Drawing.Point(145, 37);
+            this.label94.Location = new System.Drawing.Point(6, 37);
             this.label94.Name = "label94";
             this.label94.Size = new System.Drawing.Size(49, 18);
             this.label94.TabIndex = 18;
@@ -3542,7 +3562,7 @@ namespace ObnoRia
             // 
             // textBox1
             // 
-            this.textBox1.Location = new System.Drawing.Point(194, 34);
+            this.textBox1.Location = new System.Drawing.Point(55, 34);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(90, 21);
             this.textBox1.TabIndex = 19;
@@ -3550,7 +3570,7 @@ namespace ObnoRia
             // 
             // button22
             // 
-            this.button22.Location = new System.Drawing.Point(290, 34);
+            this.button22.Location = new System.Drawing.Point(151, 34);
             this.button22.Name = "button22";
             this.button22.Size = new System.Drawing.Size(70, 23);
             this.button22.TabIndex = 20;
@@ -3560,7 +3580,7 @@ namespace ObnoRia
             // 
             // button21
             // 
-            this.button21.Location = new System.Drawing.Point(366, 34);
+            this.button21.Location = new System.Drawing.Point(227, 34);
             this.button21.Name = "button21";
             this.button21.Size = new System.Drawing.Size(70, 23);
             this.button21.TabIndex = 21;
@@ -3570,7 +3590,7 @@ namespace ObnoRia
             // 
             // label95
             // 
-            this.label95.Location = new System.Drawing.Point(442, 37);
+            this.label95.Location = new System.Drawing.Point(303, 37);
             this.label95.Name = "label95";
             this.label95.Size = new System.Drawing.Size(62, 18);
             this.label95.TabIndex = 22;
@@ -3579,7 +3599,7 @@ namespace ObnoRia
             // 
             // textBox5
             // 
-            this.textBox5.Location = new System.Drawing.Point(504, 34);
+            this.textBox5.Location = new System.Drawing.Point(365, 34);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(90, 21);
             this.textBox5.TabIndex = 23;
@@ -3587,7 +3607,7 @@ namespace ObnoRia
             // 
             // label96
             // 
-            this.label96.Location = new System.Drawing.Point(600, 37);
+            this.label96.Location = new System.Drawing.Point(461, 37);
             this.label96.Name = "label96";
             this.label96.Size = new System.Drawing.Size(49, 18);
             this.label96.TabIndex = 24;
@@ -3596,7 +3616,7 @@ namespace ObnoRia
             // 
             // textBox4
             // 
-            this.textBox4.Location = new System.Drawing.Point(649, 34);
+            this.textBox4.Location = new System.Drawing.Point(510, 34);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(90, 21);
             this.textBox4.TabIndex = 25;
@@ -4005,14 +4025,14 @@ namespace ObnoRia
             // 
             this.label111.Location = new System.Drawing.Point(856, 9);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(36, 18);
+            this.label111.Size = new System.Drawing.Size(49, 18);
             this.label111.TabIndex = 12;
-            this.label111.Text = "합계";
+            this.label111.Text = "입금1";
             this.label111.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t1
             // 
-            this.t1.Location = new System.Drawing.Point(892, 6);
+            this.t1.Location = new System.Drawing.Point(905, 6);
             this.t1.Name = "t1";
             this.t1.Size = new System.Drawing.Size(90, 21);
             this.t1.TabIndex = 13;
@@ -4020,16 +4040,16 @@ namespace ObnoRia
             // 
             // label112
             // 
-            this.label112.Location = new System.Drawing.Point(988, 9);
+            this.label112.Location = new System.Drawing.Point(1001, 9);
             this.label112.Name = "label112";
             this.label112.Size = new System.Drawing.Size(49, 18);
             this.label112.TabIndex = 14;
-            this.label112.Text = "입금1";
+            this.label112.Text = "입금2";
             this.label112.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t2
             // 
-            this.t2.Location = new System.Drawing.Point(1037, 6);
+            this.t2.Location = new System.Drawing.Point(1050, 6);
             this.t2.Name = "t2";
             this.t2.Size = new System.Drawing.Size(90, 21);
             this.t2.TabIndex = 15;
@@ -4041,7 +4061,7 @@ namespace ObnoRia
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(49, 18);
             this.label113.TabIndex = 16;
-            this.label113.Text = "입금2";
+            this.label113.Text = "입금3";
             this.label113.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t3
@@ -4058,7 +4078,7 @@ namespace ObnoRia
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(49, 18);
             this.label114.TabIndex = 18;
-            this.label114.Text = "입금3";
+            this.label114.Text = "입금4";
             this.label114.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t4
@@ -4075,7 +4095,7 @@ namespace ObnoRia
             this.label115.Name = "label115";
             this.label115.Size = new System.Drawing.Size(49, 18);
             this.label115.TabIndex = 20;
-            this.label115.Text = "입금4";
+            this.label115.Text = "입금5";
             this.label115.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t5
@@ -4092,7 +4112,7 @@ namespace ObnoRia
             this.label116.Name = "label116";
             this.label116.Size = new System.Drawing.Size(49, 18);
             this.label116.TabIndex = 22;
-            this.label116.Text = "입금5";
+            this.label116.Text = "입금6";
             this.label116.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t6
@@ -4109,7 +4129,7 @@ namespace ObnoRia
             this.label117.Name = "label117";
             this.label117.Size = new System.Drawing.Size(49, 18);
             this.label117.TabIndex = 24;
-            this.label117.Text = "입금6";
+            this.label117.Text = "입금7";
             this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t7
@@ -4126,7 +4146,7 @@ namespace ObnoRia
             this.label118.Name = "label118";
             this.label118.Size = new System.Drawing.Size(49, 18);
             this.label118.TabIndex = 26;
-            this.label118.Text = "입금7";
+            this.label118.Text = "입금8";
             this.label118.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t8
@@ -4143,7 +4163,7 @@ namespace ObnoRia
             this.label119.Name = "label119";
             this.label119.Size = new System.Drawing.Size(49, 18);
             this.label119.TabIndex = 28;
-            this.label119.Text = "입금8";
+            this.label119.Text = "합계";
             this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t9
@@ -4293,14 +4313,14 @@ namespace ObnoRia
             // 
             this.label124.Location = new System.Drawing.Point(856, 9);
             this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(36, 18);
+            this.label124.Size = new System.Drawing.Size(49, 18);
             this.label124.TabIndex = 12;
-            this.label124.Text = "합계";
+            this.label124.Text = "출금1";
             this.label124.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a1
             // 
-            this.a1.Location = new System.Drawing.Point(892, 6);
+            this.a1.Location = new System.Drawing.Point(905, 6);
             this.a1.Name = "a1";
             this.a1.Size = new System.Drawing.Size(90, 21);
             this.a1.TabIndex = 13;
@@ -4308,16 +4328,16 @@ namespace ObnoRia
             // 
             // label125
             // 
-            this.label125.Location = new System.Drawing.Point(988, 9);
+            this.label125.Location = new System.Drawing.Point(1001, 9);
             this.label125.Name = "label125";
             this.label125.Size = new System.Drawing.Size(49, 18);
             this.label125.TabIndex = 14;
-            this.label125.Text = "출금1";
+            this.label125.Text = "출금2";
             this.label125.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a2
             // 
-            this.a2.Location = new System.Drawing.Point(1037, 6);
+            this.a2.Location = new System.Drawing.Point(1050, 6);
             this.a2.Name = "a2";
             this.a2.Size = new System.Drawing.Size(90, 21);
             this.a2.TabIndex = 15;
@@ -4329,7 +4349,7 @@ namespace ObnoRia
             this.label126.Name = "label126";
             this.label126.Size = new System.Drawing.Size(49, 18);
             this.label126.TabIndex = 16;
-            this.label126.Text = "출금2";
+            this.label126.Text = "출금3";
             this.label126.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a3
@@ -4346,7 +4366,7 @@ namespace ObnoRia
             this.label127.Name = "label127";
             this.label127.Size = new System.Drawing.Size(49, 18);
             this.label127.TabIndex = 18;
-            this.label127.Text = "출금3";
+            this.label127.Text = "출금4";
             this.label127.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a4
@@ -4363,7 +4383,7 @@ namespace ObnoRia
             this.label128.Name = "label128";
             this.label128.Size = new System.Drawing.Size(49, 18);
             this.label128.TabIndex = 20;
-            this.label128.Text = "출금4";
+            this.label128.Text = "출금5";
             this.label128.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a5
@@ -4380,7 +4400,7 @@ namespace ObnoRia
             this.label129.Name = "label129";
             this.label129.Size = new System.Drawing.Size(49, 18);
             this.label129.TabIndex = 22;
-            this.label129.Text = "출금5";
+            this.label129.Text = "출금6";
             this.label129.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a6
@@ -4397,7 +4417,7 @@ namespace ObnoRia
             this.label130.Name = "label130";
             this.label130.Size = new System.Drawing.Size(49, 18);
             this.label130.TabIndex = 24;
-            this.label130.Text = "출금6";
+            this.label130.Text = "합계";
             this.label130.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // a7
@@ -4665,14 +4685,14 @@ namespace ObnoRia
             // 
             this.label142.Location = new System.Drawing.Point(679, 37);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(36, 18);
+            this.label142.Size = new System.Drawing.Size(49, 18);
             this.label142.TabIndex = 26;
-            this.label142.Text = "잔액";
+            this.label142.Text = "탁송료";
             this.label142.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_a5
             // 
-            this.t_a5.Location = new System.Drawing.Point(715, 34);
+            this.t_a5.Location = new System.Drawing.Point(728, 34);
             this.t_a5.Name = "t_a5";
             this.t_a5.Size = new System.Drawing.Size(90, 21);
             this.t_a5.TabIndex = 27;
@@ -4963,14 +4983,14 @@ namespace ObnoRia
             // 
             this.label155.Location = new System.Drawing.Point(6, 65);
             this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(36, 18);
+            this.label155.Size = new System.Drawing.Size(49, 18);
             this.label155.TabIndex = 28;
-            this.label155.Text = "잔액";
+            this.label155.Text = "탁송료";
             this.label155.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_b5
             // 
-            this.t_b5.Location = new System.Drawing.Point(42, 62);
+            this.t_b5.Location = new System.Drawing.Point(55, 62);
             this.t_b5.Name = "t_b5";
             this.t_b5.Size = new System.Drawing.Size(90, 21);
             this.t_b5.TabIndex = 29;
@@ -5105,21 +5125,21 @@ namespace ObnoRia
             // 
             this.label160.Location = new System.Drawing.Point(704, 9);
             this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(62, 18);
+            this.label160.Size = new System.Drawing.Size(75, 18);
             this.label160.TabIndex = 10;
-            this.label160.Text = "회원사명";
+            this.label160.Text = "적립금합계";
             this.label160.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // textBox23
             // 
-            this.textBox23.Location = new System.Drawing.Point(766, 6);
+            this.textBox23.Location = new System.Drawing.Point(779, 6);
             this.textBox23.Name = "textBox23";
             this.textBox23.Size = new System.Drawing.Size(90, 21);
             this.textBox23.TabIndex = 11;
             // 
             // button42
             // 
-            this.button42.Location = new System.Drawing.Point(862, 6);
+            this.button42.Location = new System.Drawing.Point(875, 6);
             this.button42.Name = "button42";
             this.button42.Size = new System.Drawing.Size(70, 23);
             this.button42.TabIndex = 12;
@@ -5129,7 +5149,7 @@ namespace ObnoRia
             // 
             // button41
             // 
-            this.button41.Location = new System.Drawing.Point(938, 6);
+            this.button41.Location = new System.Drawing.Point(951, 6);
             this.button41.Name = "button41";
             this.button41.Size = new System.Drawing.Size(70, 23);
             this.button41.TabIndex = 13;
@@ -5139,7 +5159,7 @@ namespace ObnoRia
             // 
             // label161
             // 
-            this.label161.Location = new System.Drawing.Point(1014, 9);
+            this.label161.Location = new System.Drawing.Point(1027, 9);
             this.label161.Name = "label161";
             this.label161.Size = new System.Drawing.Size(36, 18);
             this.label161.TabIndex = 14;
@@ -5148,7 +5168,7 @@ namespace ObnoRia
             // 
             // t_c1
             // 
-            this.t_c1.Location = new System.Drawing.Point(1050, 6);
+            this.t_c1.Location = new System.Drawing.Point(1063, 6);
             this.t_c1.Name = "t_c1";
             this.t_c1.Size = new System.Drawing.Size(90, 21);
             this.t_c1.TabIndex = 15;
@@ -5209,14 +5229,14 @@ namespace ObnoRia
             // 
             this.label165.Location = new System.Drawing.Point(415, 37);
             this.label165.Name = "label165";
-            this.label165.Size = new System.Drawing.Size(36, 18);
+            this.label165.Size = new System.Drawing.Size(49, 18);
             this.label165.TabIndex = 22;
-            this.label165.Text = "잔액";
+            this.label165.Text = "탁송료";
             this.label165.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // t_c5
             // 
-            this.t_c5.Location = new System.Drawing.Point(451, 34);
+            this.t_c5.Location = new System.Drawing.Point(464, 34);
             this.t_c5.Name = "t_c5";
             this.t_c5.Size = new System.Drawing.Size(90, 21);
             this.t_c5.TabIndex = 23;
@@ -5798,7 +5818,7 @@ namespace ObnoRia
             // 
             // d_amt4
             // 
-            this.d_amt4.HeaderText = "송금";
+            this.d_amt4.HeaderText = "소계";
             this.d_amt4.Name = "d_amt4";
             // 
             // d_cnt4
@@ -6378,6 +6398,8 @@ namespace ObnoRia
         private System.Windows.Forms.Label label164;
         private System.Windows.Forms.TextBox t_c4;
         private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.TextBox s_comp_nm6;
         private System.Windows.Forms.TextBox t_c5;
         private System.Windows.Forms.DataGridView dataGridView23;
         private System.Windows.Forms.DataGridViewTextBoxColumn f_custseq;

@@ -278,6 +278,12 @@ namespace ObnoRia.Tests
                 Assert.Equal(1, rows.Rows.Count);
                 Assert.Equal("20,000", Ui.Find<TextBox>(calc, "txttotamt3").Text);
                 Assert.Equal("4,000", Ui.Find<TextBox>(calc, "txtfee3").Text);
+
+                // the range the tab shows, not the 접수사정산 tab's
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEQH").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEQH1").Value = DateTime.Today.AddDays(-1);
+                Ui.Click(calc, "button9");
+                Assert.Equal(0, rows.Rows.Count);
             });
         }
 
@@ -370,6 +376,49 @@ namespace ObnoRia.Tests
             });
         }
 
+        // Each exported cell takes its own grid cell, the first row's third column too.
+        [Fact]
+        public void ExcelExportWritesTheFirstRowCellByCell()
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("엑셀지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, 0, @p1, 1000, '1', '입금', dateadd(hh, 12, @p1)), (@p0, 0, @p1, 5000, '2', '입금', dateadd(hh, 12, @p1))", bran, Today);
+                FrmCalc calc = Open();
+                Tab(calc, "tabPage10");
+                Pick(calc, "s_company8", bran);
+                Ui.Click(calc, "button28");
+                DataGridViewRow row = Ui.Find<DataGridView>(calc, "dataGridView16").Rows[0];
+                DateTime start = DateTime.Now.AddSeconds(-1);
+
+                Ui.Click(calc, "button27");
+                Ui.Pump(500);
+                string[] sheet = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "excel-*.txt")
+                    .Where(f => System.IO.File.GetLastWriteTime(f) >= start).Select(f => System.IO.File.ReadAllLines(f)).Single(l => l[0].Contains("f_amt7"));
+                Assert.Equal(string.Join("\t", row.Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString())), sheet[1]);
+                Assert.StartsWith("5000", sheet[1].Split('\t')[2]);
+            });
+        }
+
+        // The caption beside each total box names what the screen puts in it.
+        [Fact]
+        public void TotalBoxesAreCaptionedByWhatTheyHold()
+        {
+            Ui.Run(() =>
+            {
+                FrmCalc calc = Open(false);
+                string[] expected = { "txtamt1 요금", "txtamt2 수수료", "txtamt3 입금", "txtamt4 출금", "txtamt5 탁송료", "t1 입금1", "t9 합계", "a1 출금1", "a7 합계", "tamt4 소계", "textBox23 적립금합계", "t_b4 출금", "t_b5 탁송료" };
+                string[] shown = expected.Select(e => e.Split(' ')[0]).Select(box =>
+                {
+                    TextBox text = Ui.Find<TextBox>(calc, box);
+                    Label caption = text.Parent.Controls.OfType<Label>().Where(l => Math.Abs(l.Top - text.Top) <= 4 && l.Right <= text.Left).OrderByDescending(l => l.Right).First();
+                    return box + " " + caption.Text;
+                }).ToArray();
+                Assert.Equal(expected, shown);
+                Assert.Equal("소계", Ui.Find<DataGridView>(calc, "dataGridView10").Columns["d_amt4"].HeaderText);
+            });
+        }
+
         [Fact]
         public void StoreReserveLedgerRunsTheStoresBalance()
         {
@@ -423,6 +472,11 @@ namespace ObnoRia.Tests
                 string order = OrderOf(CustomerWithOrder("오더기사고객" + name, 13000, 3000));
                 FeeRow(order, "Y", "02", 13000, 3000);
                 Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0 where F_SEQ = @p1", kisa, order);
+                // a prepaid order: its commission 4,400 is withdrawn; its consignment fee is 700
+                string paid = OrderOf(CustomerWithOrder("오더기사선불" + name, 9000, 4400));
+                FeeRow(paid, "Y", "02", 9000, 4400);
+                Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0, F_ETC4 = '5' where F_SEQ = @p1", kisa, paid);
+                Ui.Exec("update N_ORDER set F_ORDER_TFEE = 700 where F_SEQ = @p0", paid);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage13");
@@ -430,8 +484,8 @@ namespace ObnoRia.Tests
                 Ui.Click(calc, "button38");
                 Assert.Equal(1, Ui.Find<DataGridView>(calc, "dataGridView19").Rows.Count);
                 Handle(calc, "dataGridView19_CellClick", new DataGridViewCellEventArgs(0, 0));
-                Assert.Equal(1, Ui.Find<DataGridView>(calc, "dataGridView22").Rows.Count);
-                Assert.Equal(new[] { "13,000", "3,000" }, new[] { "t_b1", "t_b2" }.Select(t => Ui.Find<TextBox>(calc, t).Text));
+                Assert.Equal(2, Ui.Find<DataGridView>(calc, "dataGridView22").Rows.Count);
+                Assert.Equal(new[] { "22,000", "7,400", "10,000", "4,400", "700" }, new[] { "t_b1", "t_b2", "t_b3", "t_b4", "t_b5" }.Select(t => Ui.Find<TextBox>(calc, t).Text));
             });
         }
 
@@ -458,22 +512,33 @@ namespace ObnoRia.Tests
             });
         }
     
+        // The tab's own branch, dates and name; what is left on the 접수사정산 tab does not count.
         [Fact]
-        public void IncomeReserveRunsTheBranchsDeposits()
+        public void IncomeReserveRunsTheBranchsDepositsByItsOwnTabsInputs()
         {
             Ui.Run(() =>
             {
-                string bran = Branch("수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
-                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금')", bran, Today);
+                string name = "수입지사" + Guid.NewGuid().ToString("N").Substring(0, 4);
+                string bran = Branch(name);
+                string other = Branch("다른지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_REGDTE, F_REG_DTE, F_BIGO) values ('3', @p0, 6000, @p1, dateadd(hh, 12, @p1), '입금'), ('3', @p0, 4000, @p1, dateadd(hh, 13, @p1), '입금'), ('3', @p2, 9000, @p1, dateadd(hh, 12, @p1), '입금')", bran, Today, other);
                 FrmCalc calc = Open();
 
                 Tab(calc, "tabPage3");
-                Pick(calc, "s_company2", bran);
+                Pick(calc, "s_company2", other);
+                Ui.Find<TextBox>(calc, "s_comp_nm1").Text = "ABC";
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEKB").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(calc, "T_REGDTEKB1").Value = DateTime.Today.AddDays(-1);
                 Tab(calc, "tabPage7");
+                Pick(calc, "s_company6", bran);
+                Ui.Find<TextBox>(calc, "s_comp_nm6").Text = name.Substring(2);
                 Ui.Click(calc, "button20");
                 DataGridView rows = Ui.Find<DataGridView>(calc, "dataGridView12");
                 Assert.Equal(new[] { "6000", "10000" }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["addamt11"].Value.ToString()).ToArray());
-                Assert.Equal("10,000", Ui.Find<TextBox>(calc, "textamt3").Text);
+
+                Ui.Find<TextBox>(calc, "s_comp_nm6").Text = "ABC";
+                Ui.Click(calc, "button20");
+                Assert.Equal(0, rows.Rows.Count);
             });
         }
 
