@@ -1529,15 +1529,15 @@ CREATE PROCEDURE pr_cid_insert_brumi
 AS
     insert into N_CID (f_seq, f_order_dte, f_dte, f_hpno, f_nbun, f_bran_cd, F_BRAN_COMPNM, f_obran_cd, gbn, gbnnm, seq,
         f_cust_compnm, f_cust_prs, f_cust_dept, f_cust_telno, f_cust_telno_s, f_cust_addrdongnm, f_cust_email, f_bun, UNIQUEID, UNIQUEID1)
-    select isnull((select top 1 F_SEQ from N_CUSTOMER where F_CUST_HPNO = @cid), (select top 1 F_SEQ from N_KISA where F_KISA_HPNO = @cid)),
+    select isnull((select top 1 F_SEQ from N_CUSTOMER where (F_CUST_HPNO = @cid or F_CUST_TELNO = @cid)), (select top 1 F_SEQ from N_KISA where F_KISA_HPNO = @cid)),
         convert(varchar, getdate(), 112), convert(varchar, getdate(), 108), @cid, @nbun, @bran_cd,
         (select F_BRAN_COMPNM from N_COMPANY where F_BRAN_CD = @bran_cd),
         (select isnull(F_CALLCENTERCD, '') from N_COMPANY where F_BRAN_CD = @bran_cd),
-        case when exists (select 1 from N_CUSTOMER where F_CUST_HPNO = @cid) then '1' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then '2' else '3' end,
-        case when exists (select 1 from N_CUSTOMER where F_CUST_HPNO = @cid) then N'고객' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then N'기사' else N'신규' end,
+        case when exists (select 1 from N_CUSTOMER where (F_CUST_HPNO = @cid or F_CUST_TELNO = @cid)) then '1' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then '2' else '3' end,
+        case when exists (select 1 from N_CUSTOMER where (F_CUST_HPNO = @cid or F_CUST_TELNO = @cid)) then N'고객' when exists (select 1 from N_KISA where F_KISA_HPNO = @cid) then N'기사' else N'신규' end,
         convert(varchar, (select count(*) + 1 from N_CID)),
-        isnull((select top 1 F_CUST_COMPNM from N_CUSTOMER where F_CUST_HPNO = @cid), (select top 1 F_KISA_NM from N_KISA where F_KISA_HPNO = @cid)),
-        isnull((select top 1 F_CUST_PRS from N_CUSTOMER where F_CUST_HPNO = @cid), (select top 1 F_KISA_NM from N_KISA where F_KISA_HPNO = @cid)),
-        (select top 1 F_CUST_DEPT from N_CUSTOMER where F_CUST_HPNO = @cid), @cid, '', '', '',
+        isnull((select top 1 F_CUST_COMPNM from N_CUSTOMER where (F_CUST_HPNO = @cid or F_CUST_TELNO = @cid)), (select top 1 F_KISA_NM from N_KISA where F_KISA_HPNO = @cid)),
+        isnull((select top 1 F_CUST_PRS from N_CUSTOMER where (F_CUST_HPNO = @cid or F_CUST_TELNO = @cid)), (select top 1 F_KISA_NM from N_KISA where F_KISA_HPNO = @cid)),
+        (select top 1 F_CUST_DEPT from N_CUSTOMER where (F_CUST_HPNO = @cid or F_CUST_TELNO = @cid)), @cid, '', '', '',
         (select top 1 F_KISA_BUN from N_KISA where F_KISA_HPNO = @cid), @uniqueid, ''
 GO

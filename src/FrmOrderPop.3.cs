@@ -30,7 +30,7 @@ namespace ObnoRia
         double v_rate = 0;
         // 0 while the popup loads: totamt waits until Load has finished.
         int count = 0;
-        // The seq of the open order (pf_seq or the order frmOrder copied to Common.order_global); "" for a new one.
+        // The seq of the open order (pf_seq, or the one frmOrder double-clicked: frmlogin.global.v_t_seq); "" for a new one.
         string v_order_seq = "";
 
         public FrmOrderPop()
@@ -51,12 +51,17 @@ namespace ObnoRia
             s_comp_nm.Text = p_seqnm;
         }
 
-        // The open order (pf_seq, or the one frmOrder copied to Common.order_global) into the boxes, and
-        // its customer's orders into the grid.
+        // The open order (pf_seq, or the one frmOrder double-clicked: v_t_seq) into the boxes, and
+        // its customer's orders into the grid; on a new order from a call, the caller's customer
+        // (v_cust_seq). A new order of 다중접수 / 상점접수 (p_gbn "신규") has its own p_ fields.
         private void dataview_order()
         {
-            v_order_seq = pf_seq != "" ? pf_seq : Common.order_global.G_ORDER_SEQ;
-            if (v_order_seq == "") { return; }
+            v_order_seq = pf_seq != "" ? pf_seq : p_gbn == "신규" ? "" : frmlogin.global.v_t_seq;
+            if (v_order_seq == "")
+            {
+                if (p_gbn != "신규" && frmlogin.global.v_cust_seq != "") { dataview_cust(frmlogin.global.v_cust_seq); }
+                return;
+            }
             DBCONN DB = new DBCONN();
             DataSet dso = DB.GetDataSet("select * from N_ORDER where F_SEQ = @p0", Convert.ToInt32(v_order_seq));
             DB.Close();
@@ -74,6 +79,48 @@ namespace ObnoRia
             checkBox2.Checked = r["F_CUST_E_GBN"].ToString() == "1";
             s_lat = r["F_LAT"].ToString(); s_lng = r["F_LNG"].ToString();
             databottom("2", T_CUSTOMER_SEQ.Text);
+        }
+
+        // The caller's customer into both blocks, as the customer pick (s_comp_nm_KeyPress) fills them.
+        private void dataview_cust(string custseq)
+        {
+            DBCONN DB = new DBCONN();
+            DataSet ds = DB.GetDataSet("select a.*, b.F_BRAN_COMPNM from N_CUSTOMER a join N_COMPANY b on a.F_BRAN_CD = b.F_BRAN_CD where a.F_SEQ = @p0", Convert.ToInt32(custseq));
+            DB.Close();
+            if (ds.Tables[0].Rows.Count == 0) { return; }
+            DataRow r = ds.Tables[0].Rows[0];
+            Func<string, string> col = name => r[name].ToString().Trim();
+            s_lat = col("F_LAT"); s_lng = col("F_LNG");
+            s_CUST_COUPON = col("F_CUST_COUPON"); s_CUST_COUPON_STD = col("F_CUST_COUPON_STD");
+            T_ORDER_ADDFEE.Text = col("F_ADJUST_AMT");
+            T_REQ_TIME.Text = frmlogin.global.Fn_condenm("req1", col("F_REQ_TIME") == "" ? "01" : col("F_REQ_TIME"));
+            textBox1.Text = col("F_CUST_BIGO");
+            T_CUSTOMER_SEQ.Text = col("F_SEQ"); T_CUSTOMER_SEQ1.Text = col("F_SEQ");
+            T_CUST_COMPNM.Text = col("F_CUST_COMPNM"); T_CUST_COMPNM1.Text = col("F_CUST_COMPNM");
+            T_CUST_PRS.Text = col("F_CUST_PRS"); T_CUST_PRS1.Text = col("F_CUST_PRS");
+            T_CUST_DEPT.Text = col("F_CUST_DEPT"); T_CUST_DEPT1.Text = col("F_CUST_DEPT");
+            T_CUST_HPNO.Text = col("F_CUST_HPNO"); T_CUST_HPNO1.Text = col("F_CUST_HPNO");
+            T_CUST_TELNO.Text = col("F_CUST_TELNO"); T_CUST_TELNO1.Text = col("F_CUST_TELNO");
+            T_CUST_ADDRDONG.Text = col("F_CUST_ADDRDONG"); T_CUST_ADDRDONG1.Text = col("F_CUST_ADDRDONG");
+            T_CUST_ADDRDONGNM.Text = col("F_CUST_ADDRDONGNM"); T_CUST_ADDRDONGNM1.Text = col("F_CUST_ADDRDONGNM");
+            T_CUST_ADDRDONGNM_O.Text = col("F_CUST_ADDRDONGNM1"); T_CUST_ADDRDONGNM_O1.Text = col("F_CUST_ADDRDONGNM1");
+            T_CUST_ADDR.Text = col("F_CUST_ADDR"); T_CUST_ADDR1.Text = col("F_CUST_ADDR");
+            T_CUST_YAKDO.Text = col("F_CUST_ADDR_DETAIL"); T_CUST_YAKDO1.Text = col("F_CUST_ADDR_DETAIL");
+            T_CUST_POSTNO.Text = col("F_CUST_POSTNO"); T_CUST_POSTNO1.Text = col("F_CUST_POSTNO");
+            T_CUST_BUNGI.Text = col("F_CUST_BUNGI"); T_CUST_BUNGI1.Text = col("F_CUST_BUNGI");
+            if (s_lat != "0" && s_lat != "") { cmdMap.BackColor = Color.Yellow; cmdMap1.BackColor = Color.Yellow; }
+            checkBox1.Checked = col("F_CUST_B_GBN") == "1";
+            checkBox2.Checked = col("F_CUST_E_GBN") == "1";
+            s_company.Text = col("F_BRAN_COMPNM");
+            txt_amt.Text = string.Format("{0:#,###}", Convert.ToInt32(new Common().amtfn(col("F_CUST_AMT").Replace(",", ""))));
+            if (col("F_PAY_GBN") != "") { setyellow(col("F_PAY_GBN"), cmddelv4, cmddelv4a, cmddelv4b, cmddelv4c, cmddelv4d, cmddelv4e); }
+            databottom("2", T_CUSTOMER_SEQ.Text);
+        }
+
+        // The popup is closed: frmOrder's double-click may open the next one.
+        private void FrmOrderPop_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            frmlogin.global.v_popyn = true;
         }
 
         // The customer's recent orders into the bottom grid.

@@ -1276,6 +1276,7 @@ namespace ObnoRia
             this.Controls.Add(this.webBrowser1);
             this.Name = "FrmOrderPop";
             this.Text = "오더접수";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmOrderPop_FormClosed);
             this.Load += new System.EventHandler(this.FrmOrderPop_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);

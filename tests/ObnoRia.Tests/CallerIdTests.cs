@@ -59,7 +59,11 @@ namespace ObnoRia.Tests
                     byte[] message = Encoding.UTF8.GetBytes("send:" + hpno + ":SIP/70-1001:" + uniqueid + "\n");
                     desk.GetStream().Write(message, 0, message.Length);
 
-                    Assert.NotNull(Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                    FrmOrderPop pop = Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible));
+                    Assert.NotNull(pop);
+                    Assert.Equal(name, Ui.Find<TextBox>(pop, "T_CUST_COMPNM").Text);
+                    Assert.Equal(hpno, Ui.Find<TextBox>(pop, "T_CUST_HPNO").Text);
+                    Assert.Equal(Ui.Query("select F_SEQ from N_CUSTOMER where F_CUST_HPNO = @p0", hpno).Rows[0][0].ToString(), Ui.Find<TextBox>(pop, "T_CUSTOMER_SEQ").Text);
                     Assert.Equal("1", Ui.Query("select f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid).Rows[0][0].ToString());
                     Assert.Equal("00001", frmlogin.global.v_bran_cd);
 
@@ -78,11 +82,13 @@ namespace ObnoRia.Tests
 
         // Mono's SerialPort opens no pseudo-terminal (its stream sets the modem lines, which a pty
         // refuses), so the box's frame is handed to SetText1 as sp2_DataReceived hands it on.
+        // The caller is known by the customer's office number (F_CUST_TELNO).
         [Fact]
         public void CallerIdBoxFramePopsUpTheCustomersOrder()
         {
             string name = "부르미고객" + DateTime.Now.Ticks;
-            string hpno = NewCaller(name);
+            string hpno = "02" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_CUST_TELNO) values ('00001', @p0, N'담당', @p1) select 1 as ok", name, hpno);
             Ui.Run(() =>
             {
                 frmOrder order = OrderTests.OpenOrders();
@@ -98,7 +104,9 @@ namespace ObnoRia.Tests
 
                 order.SetText1("I" + hpno + "\r");
 
-                Assert.NotNull(Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                FrmOrderPop pop = Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible));
+                Assert.NotNull(pop);
+                Assert.Equal(name, Ui.Find<TextBox>(pop, "T_CUST_COMPNM").Text);
                 DataTable call = Ui.Query("select gbn, UNIQUEID, f_recv_seq from N_CID where f_hpno = @p0", hpno);
                 Assert.Equal("1", call.Rows[0]["gbn"].ToString());
                 Assert.Equal(hpno, call.Rows[0]["UNIQUEID"].ToString());

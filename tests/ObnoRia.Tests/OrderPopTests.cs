@@ -26,6 +26,33 @@ namespace ObnoRia.Tests
             return pop;
         }
 
+        // The popup as the order screen's 접수 (cmdSave) opens it for a new order.
+        private static FrmOrderPop NewOrderPop()
+        {
+            frmOrder order = OrderTests.OpenOrders();
+            Ui.Click(order, "cmdSave");
+            Ui.Pump(50);
+            return Application.OpenForms.OfType<FrmOrderPop>().Single(f => f.Visible && f.GetType() == typeof(FrmOrderPop));
+        }
+
+        // A double-click on the order's row of the list, as the user opens it.
+        private static FrmOrderPop OpenFromList(frmOrder order, string seq)
+        {
+            DataGridViewRow row = Ui.WaitFor(() => order.dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["f_seq"].Value) == seq), 10000);
+            if (row == null)
+            {
+                order.dataGridView1.Rows.Clear();
+                Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 0;
+                Ui.Click(order, "cmdInq");
+                row = Ui.WaitFor(() => order.dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["f_seq"].Value) == seq), 10000);
+            }
+            order.dataGridView1.CurrentCell = row.Cells["F_CUST_COMPNM"];
+            typeof(frmOrder).GetMethod("dataGridView1_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(order, new object[] { order.dataGridView1, new DataGridViewCellEventArgs(12, row.Index) });
+            Ui.Pump(50);
+            return Application.OpenForms.OfType<FrmOrderPop>().LastOrDefault(f => f.Visible);
+        }
+
         private static void Enter(TextBox box)
         {
             Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
@@ -103,7 +130,7 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 PickCustomer(pop);
 
                 string seq = SeedCustomer();
@@ -129,7 +156,7 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 Ui.Find<TextBox>(pop, "s_comp_nm").Text = "새고객";
                 FrmCustInfo asked = null;
                 OnDialog<FrmCustPop>(d => { OnDialog<FrmCustInfo>(c => { asked = c; c.Close(); }); Ui.Click(d, "cmdNew"); });
@@ -158,7 +185,7 @@ namespace ObnoRia.Tests
         {
             WithDistanceFares(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 PickCustomer(pop);
                 LookUp(pop, "잠실");
 
@@ -178,7 +205,7 @@ namespace ObnoRia.Tests
         {
             WithDistanceFares(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 PickCustomer(pop);
                 OnDialog<FrmPost>(d =>
                 {
@@ -199,7 +226,7 @@ namespace ObnoRia.Tests
         {
             WithDistanceFares(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 PickCustomer(pop);
                 LookUp(pop, "잠실");
                 Ui.Click(pop, "cmddelv1a");
@@ -215,7 +242,7 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 Ui.Find<TextBox>(pop, "T_ORDER_TFEE").Text = "500";
 
                 Ui.Find<TextBox>(pop, "T_ORDER_FEE").Text = "7,000";
@@ -241,7 +268,7 @@ namespace ObnoRia.Tests
                 FrmOrderPop.toform1 += refresh;
                 try
                 {
-                    FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                    FrmOrderPop pop = NewOrderPop();
                     pop.FormSendEvent += obj => told++;
                     PickCustomer(pop);
                     LookUp(pop, "잠실");
@@ -273,30 +300,35 @@ namespace ObnoRia.Tests
             });
         }
 
-        // A new order of the seed customer taken in the popup; its seq.
-        private static string SaveNewOrder(string memo)
+        // A new order of the seed customer taken in the order screen's popup; its seq.
+        private static string SaveNewOrder(frmOrder order, string memo)
         {
-            FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+            Ui.Click(order, "cmdSave");
+            Ui.Pump(50);
+            FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPop>().Single(f => f.Visible);
             PickCustomer(pop);
             Ui.Find<TextBox>(pop, "textBox1").Text = memo;
             Ui.Click(pop, "cmdOrder1");
             return Ui.Query("select F_SEQ from N_ORDER where F_ORDER_BIGO = @p0", memo).Rows[0][0].ToString();
         }
 
+        // After a popup has been open and closed, a double-click on the list opens the clicked order;
+        // its changes are saved to that order.
         [Fact]
-        public void OpenOrderIsLoadedAndItsChangesSaved()
+        public void DoubleClickedOrderIsLoadedAndItsChangesSaved()
         {
             Ui.Run(() =>
             {
+                frmOrder order = OrderTests.OpenOrders();
                 string memo = Guid.NewGuid().ToString("N");
-                string seq = SaveNewOrder(memo);
+                string seq = SaveNewOrder(order, memo);
 
-                FrmOrderPops edit = new FrmOrderPops { pf_seq = seq };
-                edit.Show();
-                Ui.Pump(50);
+                FrmOrderPop edit = OpenFromList(order, seq);
+                Assert.NotNull(edit);
                 Assert.Equal("한빛상사", Text(edit, "T_CUST_COMPNM"));
                 Assert.Equal(Color.Yellow, Ui.Find<Button>(edit, "cmddelv4b").BackColor);
                 Assert.Equal("30분", Text(edit, "T_REQ_TIME"));
+                Assert.Equal(memo, Text(edit, "textBox1"));
                 string memo2 = Guid.NewGuid().ToString("N");
                 Ui.Find<TextBox>(edit, "textBox1").Text = memo2;
                 Ui.Click(edit, "cmdOrder1");
@@ -307,25 +339,36 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void CardPaymentOpensForTheOpenOrder()
+        public void CardPaymentOpensForTheDoubleClickedOrder()
         {
             Ui.Run(() =>
             {
-                string seq = SaveNewOrder(Guid.NewGuid().ToString("N"));
-                Common.order_global.G_ORDER_SEQ = seq;
-                try
-                {
-                    FrmOrderPop pop = new FrmOrderPop();
-                    pop.Show();
-                    Ui.Pump(50);
-                    Ui.Click(pop, "cmdCard");
+                frmOrder order = OrderTests.OpenOrders();
+                string seq = SaveNewOrder(order, Guid.NewGuid().ToString("N"));
+                FrmOrderPop pop = OpenFromList(order, seq);
+                Ui.Click(pop, "cmdCard");
 
-                    Assert.Equal(seq, Application.OpenForms.OfType<FrmCardpay>().Single().p_seq);
-                }
-                finally
-                {
-                    Common.order_global.G_ORDER_SEQ = "";
-                }
+                Assert.Equal(seq, Application.OpenForms.OfType<FrmCardpay>().Single().p_seq);
+            });
+        }
+
+        // The new-order popup closed with its window button: the list's double-click opens the next one.
+        [Fact]
+        public void ClosedPopupLeavesTheListsDoubleClickOpeningOrders()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = OrderTests.NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Click(order, "cmdSave");
+                Ui.Pump(50);
+                Application.OpenForms.OfType<FrmOrderPop>().Single(f => f.Visible).Close();
+                Ui.Pump(50);
+
+                FrmOrderPop pop = OpenFromList(order, seq);
+                Assert.NotNull(pop);
+                Assert.Equal(name, Text(pop, "T_CUST_COMPNM"));
             });
         }
 
@@ -334,7 +377,7 @@ namespace ObnoRia.Tests
         {
             Ui.Run(() =>
             {
-                FrmOrderPop pop = Open(new FrmOrderPop { p_gbn = "신규" });
+                FrmOrderPop pop = NewOrderPop();
                 string memo = Guid.NewGuid().ToString("N");
                 Ui.Find<TextBox>(pop, "textBox1").Text = memo;
                 Ui.Click(pop, "cmdOrder1");
