@@ -71,7 +71,7 @@ namespace ObnoRia
             for (int i = 0; i < boxes.Length; i++) { boxes[i].Text = r[ordercols[i]].ToString(); }
             s_company.SelectedValue = r["F_BRAN_CD"].ToString();
             T_ORDER_FEETYPE.SelectedIndex = r["F_ORDER_FEETYPE"].ToString() == "0" ? 0 : 1;
-            setyellow(r["F_ETC3"].ToString(), cmddelv2, cmddelv2a, cmddelv2b, cmddelv2c, cmddelv2d);
+            setyellow(Convert.ToInt32(new Common().amtfn(r["F_ETC2"].ToString())).ToString(), cmddelv2, cmddelv2a, cmddelv2b, cmddelv2c, cmddelv2d);
             setyellow(r["F_ETC4"].ToString(), cmddelv4, cmddelv4a, cmddelv4b, cmddelv4c, cmddelv4d, cmddelv4e);
             T_REQ_TIME.SelectedIndex = Math.Max(0, Convert.ToInt32(new Common().amtfn(r["F_REQ_TIME"].ToString())) - 1);
             T_ORDER_RSVCHK.Checked = r["F_ORDER_RSVCHK"].ToString() == "1";
@@ -209,7 +209,7 @@ namespace ObnoRia
             totamt();
         }
 
-        // 퀵낭/지하철/오토바이/다마스/라보: the clicked vehicle is the one marked yellow.
+        // 오토바이/지하철/오토/다마스/다마스(냉) (N_CODE 024 01-05, F_ETC2): the clicked vehicle is the one marked yellow.
         private void cmddelv2_Click(object sender, EventArgs e)
         {
             cmddelv2.BackColor = Color.White; cmddelv2a.BackColor = Color.White; cmddelv2b.BackColor = Color.White; cmddelv2c.BackColor = Color.White; cmddelv2d.BackColor = Color.White;
@@ -217,7 +217,7 @@ namespace ObnoRia
             totamt();
         }
 
-        // Payment types 1-6: the clicked one is marked yellow.
+        // Payment types 1-6 (N_CODE 008, F_ETC4): the clicked one is marked yellow.
         private void cmddelv4_Click(object sender, EventArgs e)
         {
             cmddelv4.BackColor = Color.White; cmddelv4a.BackColor = Color.White; cmddelv4b.BackColor = Color.White; cmddelv4c.BackColor = Color.White; cmddelv4d.BackColor = Color.White; cmddelv4e.BackColor = Color.White;
@@ -275,8 +275,9 @@ namespace ObnoRia
                 // The last nine boxes are amounts.
                 values[i] = i >= boxes.Length - 9 ? cf.amtfn(boxes[i].Text.Replace(",", "")) : boxes[i].Text;
             }
-            string[] more = { "F_BRAN_CD", "F_ORDER_FEETYPE", "F_ETC3", "F_ETC4", "F_REQ_TIME", "F_ORDER_RSVCHK", "F_CUST_B_GBN", "F_CUST_E_GBN", "F_LAT", "F_LNG" };
-            object[] morevalues = { s_company.SelectedValue.ToString(), T_ORDER_FEETYPE.SelectedIndex.ToString(), yellow(cmddelv2, cmddelv2a, cmddelv2b, cmddelv2c, cmddelv2d),
+            string[] more = { "F_BRAN_CD", "F_ORDER_FEETYPE", "F_ETC2", "F_ETC4", "F_REQ_TIME", "F_ORDER_RSVCHK", "F_CUST_B_GBN", "F_CUST_E_GBN", "F_LAT", "F_LNG" };
+            string car = yellow(cmddelv2, cmddelv2a, cmddelv2b, cmddelv2c, cmddelv2d);
+            object[] morevalues = { s_company.SelectedValue.ToString(), T_ORDER_FEETYPE.SelectedIndex.ToString(), car == "" ? "" : "0" + car,
                 yellow(cmddelv4, cmddelv4a, cmddelv4b, cmddelv4c, cmddelv4d, cmddelv4e), (T_REQ_TIME.SelectedIndex + 1).ToString("00"), T_ORDER_RSVCHK.Checked ? "1" : "0",
                 checkBox1.Checked ? "1" : "0", checkBox2.Checked ? "1" : "0", s_lat, s_lng };
             more.CopyTo(cols, boxes.Length);

@@ -687,7 +687,7 @@ namespace ObnoRia
             this.cmddelv2.Name = "cmddelv2";
             this.cmddelv2.Size = new System.Drawing.Size(60, 23);
             this.cmddelv2.TabIndex = 68;
-            this.cmddelv2.Text = "퀵낭";
+            this.cmddelv2.Text = "오토바이";
             this.cmddelv2.Click += new System.EventHandler(this.cmddelv2_Click);
             // 
             // cmddelv2a
@@ -707,7 +707,7 @@ namespace ObnoRia
             this.cmddelv2b.Name = "cmddelv2b";
             this.cmddelv2b.Size = new System.Drawing.Size(60, 23);
             this.cmddelv2b.TabIndex = 70;
-            this.cmddelv2b.Text = "오토바이";
+            this.cmddelv2b.Text = "오토";
             this.cmddelv2b.Click += new System.EventHandler(this.cmddelv2_Click);
             // 
             // cmddelv2c
@@ -727,7 +727,7 @@ namespace ObnoRia
             this.cmddelv2d.Name = "cmddelv2d";
             this.cmddelv2d.Size = new System.Drawing.Size(60, 23);
             this.cmddelv2d.TabIndex = 72;
-            this.cmddelv2d.Text = "라보";
+            this.cmddelv2d.Text = "다마스(냉)";
             this.cmddelv2d.Click += new System.EventHandler(this.cmddelv2_Click);
             // 
             // label33
@@ -839,7 +839,7 @@ namespace ObnoRia
             this.cmddelv4a.Name = "cmddelv4a";
             this.cmddelv4a.Size = new System.Drawing.Size(60, 23);
             this.cmddelv4a.TabIndex = 82;
-            this.cmddelv4a.Text = "착불";
+            this.cmddelv4a.Text = "신용";
             this.cmddelv4a.Click += new System.EventHandler(this.cmddelv4_Click);
             // 
             // cmddelv4b
@@ -849,7 +849,7 @@ namespace ObnoRia
             this.cmddelv4b.Name = "cmddelv4b";
             this.cmddelv4b.Size = new System.Drawing.Size(60, 23);
             this.cmddelv4b.TabIndex = 83;
-            this.cmddelv4b.Text = "신용";
+            this.cmddelv4b.Text = "카드";
             this.cmddelv4b.Click += new System.EventHandler(this.cmddelv4_Click);
             // 
             // cmddelv4c
@@ -869,7 +869,7 @@ namespace ObnoRia
             this.cmddelv4d.Name = "cmddelv4d";
             this.cmddelv4d.Size = new System.Drawing.Size(60, 23);
             this.cmddelv4d.TabIndex = 85;
-            this.cmddelv4d.Text = "카드";
+            this.cmddelv4d.Text = "선불";
             this.cmddelv4d.Click += new System.EventHandler(this.cmddelv4_Click);
             // 
             // cmddelv4e

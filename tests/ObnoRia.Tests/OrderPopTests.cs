@@ -372,6 +372,37 @@ namespace ObnoRia.Tests
             });
         }
 
+        // A customer's payment type and the chosen vehicle, saved, show in the list under the names
+        // the buttons carry; a 직권배송 order keeps its status name after a refresh.
+        [Fact]
+        public void PaymentAndVehicleShowInTheListAsTheButtonsNameThem()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Click(order, "cmdSave");
+                Ui.Pump(50);
+                FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPop>().Single(f => f.Visible);
+                PickCustomer(pop);
+                string pay = Ui.Find<Button>(pop, "cmddelv4b").Text;
+                Assert.Equal(Color.Yellow, Ui.Find<Button>(pop, "cmddelv4b").BackColor);
+                Ui.Click(pop, "cmddelv2a");
+                string car = Ui.Find<Button>(pop, "cmddelv2a").Text;
+                string name = "차량" + DateTime.Now.Ticks;
+                Ui.Find<TextBox>(pop, "T_CUST_COMPNM").Text = name;
+                Ui.Click(pop, "cmdOrder1");
+
+                DataGridViewRow row = OrderTests.Inquire(order, name);
+                Assert.Equal("카드", pay);
+                Assert.Equal("카드", row.Cells["F_ETC4NM"].Value);
+                Assert.Equal(car, row.Cells["F_ETC2NM"].Value);
+                Assert.Equal("차량", order.dataGridView1.Columns["F_ETC2NM"].HeaderText);
+
+                OrderTests.Menu(order, row, "직권배송");
+                Assert.Equal("배송", OrderTests.Inquire(order, name).Cells["F_STATUSNM"].Value);
+            });
+        }
+
         [Fact]
         public void OrderWithoutCustomerIsRefused()
         {
