@@ -137,6 +137,7 @@ namespace ObnoRia
             // 
             // s_company
             // 
+            this.s_company.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.s_company.FormattingEnabled = true;
             this.s_company.Location = new System.Drawing.Point(46, 12);
             this.s_company.Name = "s_company";

@@ -53,6 +53,20 @@ namespace ObnoRia.Tests
             return Application.OpenForms.OfType<FrmOrderPop>().LastOrDefault(f => f.Visible);
         }
 
+        // The Enter key as the window with the focus gets it: key down, then its character.
+        private static void PressEnter(Control focused)
+        {
+            foreach (int msg in new[] { 0x100, 0x102 })
+            {
+                Message m = Message.Create(focused.Handle, msg, (IntPtr)13, IntPtr.Zero);
+                if (!focused.PreProcessMessage(ref m))
+                {
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(focused, new object[] { m });
+                }
+            }
+            Ui.Pump(50);
+        }
+
         private static void Enter(TextBox box)
         {
             Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
@@ -400,6 +414,30 @@ namespace ObnoRia.Tests
 
                 OrderTests.Menu(order, row, "직권배송");
                 Assert.Equal("배송", OrderTests.Inquire(order, name).Cells["F_STATUSNM"].Value);
+            });
+        }
+
+        // 상점 list, right-click 상점접수하기: the menu keeps the user's click on 고객명, so the Enter
+        // meant for it first reaches the branch box that has the focus; the lookup still gets the branch.
+        [Fact]
+        public void StoreOrderLooksUpInTheBranchAfterAnEnterOnTheBranchBox()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Click(order, "button15");
+                DataGridViewRow row = order.dataGridView2.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["F_CUSTCOMPNM"].Value) == "다라치킨");
+                order.dataGridView2.CurrentCell = row.Cells["F_CUSTCOMPNM"];
+                order.dataGridView2.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "상점접수하기").PerformClick();
+                FrmOrderPops pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Ui.Pump(50);
+                PressEnter(pop.ActiveControl);
+
+                FrmCustPop asked = null;
+                OnDialog<FrmCustPop>(d => { asked = d; d.Close(); });
+                Enter(Ui.Find<TextBox>(pop, "s_comp_nm"));
+                Assert.Equal("00001", asked.p_COMP_CD);
+                Assert.Equal("다라치킨", asked.p_Text);
             });
         }
 
