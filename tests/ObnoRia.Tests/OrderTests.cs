@@ -232,6 +232,24 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The status toggles (groupBox1) show whole, and a click on each lands on it.
+        [Fact]
+        public void StatusTogglesAreWhereAClickReachesThem()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                GroupBox box = Ui.Find<GroupBox>(order, "groupBox1");
+                foreach (Button toggle in box.Controls.OfType<Button>())
+                {
+                    Assert.True(box.ClientRectangle.Contains(toggle.Bounds), toggle.Name);
+                    System.Drawing.Point center = new System.Drawing.Point(box.Left + toggle.Left + toggle.Width / 2, box.Top + toggle.Top + toggle.Height / 2);
+                    Assert.Same(box, box.Parent.GetChildAtPoint(center));
+                    Assert.True(box.Parent.ClientRectangle.Contains(center), toggle.Name);
+                }
+            });
+        }
+
         [Fact]
         public void HoursAndCountFiltersNarrowTheList()
         {
