@@ -694,10 +694,7 @@ namespace ObnoRia
                                                    MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                             {
 
-                                // The confirmed path writes "name-number" while the other path
-                                // writes "number-name". The saved F_KISA_NM follows whichever
-                                // order the branch taken produced.
-                                dataGridView1.Rows[row].Cells["F_KISA_NM"].Value = frmSecond2.p_KISA_NM.Trim()+"-"+ frmSecond2.p_KISA_BUN.Trim(); 
+                                dataGridView1.Rows[row].Cells["F_KISA_NM"].Value = frmSecond2.p_KISA_BUN.Trim()+"-"+ frmSecond2.p_KISA_NM.Trim(); 
                                 dataGridView1.Rows[row].Cells["F_KISA_SEQ"].Value = frmSecond2.p_KISA_SEQ.Trim(); 
                             }
                             else

@@ -232,6 +232,27 @@ namespace ObnoRia.Tests
             });
         }
 
+        // Another desk dispatched 이기사 meanwhile; F5 with 김기사 and the prompt answered OK.
+        [Fact]
+        public void F5OverAnotherDeskDispatchWritesTheDriverAsNumberThenName()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string seq = NewOrder(name);
+            string other = Ui.Query("select F_SEQ from N_KISA where F_KISA_BUN = '302'").Rows[0][0].ToString();
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.dataGridView1.CurrentCell = Inquire(order, name).Cells["F_CUST_COMPNM"];
+                Ui.Exec("update N_ORDER set F_KISA_SEQ = @p0 where F_SEQ = @p1", other, Convert.ToInt32(seq));
+                When<FrmKisapop>(p => Choose(p, p.dataGridView1, "F_KISA_BUN", "301"));
+                typeof(frmOrder).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { new Message(), Keys.F5 });
+
+                Assert.Contains("이기사 기사가 배차되어있습니다 상태변경하시겠습니까?", Ui.Messages);
+                Assert.Equal("301-김기사", Ui.Query("select F_KISA_NM from N_ORDER where F_SEQ = @p0", Convert.ToInt32(seq)).Rows[0][0].ToString());
+            });
+        }
+
         // The status toggles (groupBox1) show whole, and a click on each lands on it.
         [Fact]
         public void StatusTogglesAreWhereAClickReachesThem()
