@@ -275,6 +275,11 @@ namespace ObnoRia
 				c_bit.Text = getReg3("CIDPWD");
 			}
 
+			// The telephony settings button3 and button26 saved under HKCU\TELCLIENT, back in panel4.
+			f_telserveip.Text = getReg("call_server"); f_telserverport.Text = getReg("call_port"); f_id.Text = getReg("call_id"); f_pwd.Text = getReg("call_pwd");
+			f_nbun.Text = getReg("call_nbun"); f_nbun1.Text = getReg("call_nbun1"); f_nbun2.Text = getReg("call_nbun2");
+			f_telserveip1.Text = getReg("call_server1"); f_telserverport1.Text = getReg("call_port1"); f_id1.Text = getReg("call_id1"); f_pwd1.Text = getReg("call_pwd1");
+			f_2nbun.Text = getReg("call_2nbun"); f_2nbun1.Text = getReg("call_2nbun1"); f_2nbun2.Text = getReg("call_2nbun2");
 			// The caller-ID type, port and bit values are put in place before OpenComm is called.
 			OpenComm();
 			// The caller-ID panel is hidden when the registry value CID is "N" or the company type

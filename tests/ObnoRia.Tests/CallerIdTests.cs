@@ -120,6 +120,48 @@ namespace ObnoRia.Tests
             });
         }
 
+        // Settings saved on one start are in panel4 at the next, and 텔서버OFF connects with them.
+        [Fact]
+        public void TelephonySettingsAreReadBackAndTheOffButtonConnectsWithThem()
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            string port = ((IPEndPoint)server.LocalEndpoint).Port.ToString();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frmOrder order = OrderTests.OpenOrders();
+                    order.panel4.Visible = true;
+                    Ui.Find<TextBox>(order, "f_telserveip").Text = "127.0.0.1";
+                    Ui.Find<TextBox>(order, "f_telserverport").Text = port;
+                    Ui.Find<TextBox>(order, "f_id").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_pwd").Text = "cid";
+                    Ui.Find<TextBox>(order, "f_nbun").Text = "1003";
+                    TcpClient desk = null;
+                    server.BeginAcceptTcpClient(ar => desk = server.EndAcceptTcpClient(ar), null);
+                    Ui.Click(order, "button3");
+                    Assert.NotNull(Ui.WaitFor(() => desk));
+                    HangUp(order, desk);
+
+                    frmOrder again = OrderTests.OpenOrders();
+                    Assert.Equal("127.0.0.1", Ui.Find<TextBox>(again, "f_telserveip").Text);
+                    Assert.Equal(port, Ui.Find<TextBox>(again, "f_telserverport").Text);
+                    Assert.Equal("1003", Ui.Find<TextBox>(again, "f_nbun").Text);
+                    TcpClient desk2 = null;
+                    server.BeginAcceptTcpClient(ar => desk2 = server.EndAcceptTcpClient(ar), null);
+                    Ui.Click(again, "button13");
+                    Assert.NotNull(Ui.WaitFor(() => desk2));
+                    Assert.Empty(Ui.Messages);
+                    HangUp(again, desk2);
+                });
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
         [Fact]
         public void CallListRowOfADriverOpensTheDriverWindowAndTheListWindowShowsTheCall()
         {
