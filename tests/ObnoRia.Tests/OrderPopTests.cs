@@ -38,7 +38,7 @@ namespace ObnoRia.Tests
         // A double-click on the order's row of the list, as the user opens it.
         private static FrmOrderPop OpenFromList(frmOrder order, string seq)
         {
-            DataGridViewRow row = Ui.WaitFor(() => order.dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["f_seq"].Value) == seq), 10000);
+            DataGridViewRow row = Ui.WaitFor(() => order.dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["f_seq"].Value) == seq), 3000);
             if (row == null)
             {
                 order.dataGridView1.Rows.Clear();
@@ -406,14 +406,15 @@ namespace ObnoRia.Tests
                 Ui.Find<TextBox>(pop, "T_CUST_COMPNM").Text = name;
                 Ui.Click(pop, "cmdOrder1");
 
-                DataGridViewRow row = OrderTests.Inquire(order, name);
+                // The save's own refresh may still run, and a search while one runs is not started.
+                DataGridViewRow row = OrderTests.Inquire(order, name) ?? OrderTests.Inquire(order, name);
                 Assert.Equal("카드", pay);
                 Assert.Equal("카드", row.Cells["F_ETC4NM"].Value);
                 Assert.Equal(car, row.Cells["F_ETC2NM"].Value);
                 Assert.Equal("차량", order.dataGridView1.Columns["F_ETC2NM"].HeaderText);
 
                 OrderTests.Menu(order, row, "직권배송");
-                Assert.Equal("배송", OrderTests.Inquire(order, name).Cells["F_STATUSNM"].Value);
+                Assert.Equal("배송", (OrderTests.Inquire(order, name) ?? OrderTests.Inquire(order, name)).Cells["F_STATUSNM"].Value);
             });
         }
 
