@@ -124,6 +124,9 @@ namespace ObnoRia.Tests
         [Fact]
         public void TelephonySettingsAreReadBackAndTheOffButtonConnectsWithThem()
         {
+            string name = "재시작고객" + DateTime.Now.Ticks;
+            string hpno = NewCaller(name);
+            string uniqueid = (DateTime.Now.Ticks % 1000000000).ToString();
             TcpListener server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
             string port = ((IPEndPoint)server.LocalEndpoint).Port.ToString();
@@ -153,6 +156,17 @@ namespace ObnoRia.Tests
                     Ui.Click(again, "button13");
                     Assert.NotNull(Ui.WaitFor(() => desk2));
                     Assert.Empty(Ui.Messages);
+
+                    // A call with the settings panel never opened: the screen's own thread opens the
+                    // popup with the caller in it.
+                    Ui.Find<CheckBox>(again, "checkBox1").Checked = true;
+                    Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '1003' select 1 as ok", hpno, uniqueid);
+                    byte[] message = Encoding.UTF8.GetBytes("send:" + hpno + ":SIP/70-1003:" + uniqueid + "\n");
+                    desk2.GetStream().Write(message, 0, message.Length);
+                    FrmOrderPop pop = Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible));
+                    Assert.NotNull(pop);
+                    Assert.False(pop.InvokeRequired);
+                    Assert.Equal(name, Ui.Find<TextBox>(pop, "T_CUST_COMPNM").Text);
                     HangUp(again, desk2);
                 });
             }
