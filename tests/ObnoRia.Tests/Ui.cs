@@ -68,6 +68,10 @@ namespace ObnoRia.Tests
                     // removes it; without this, the next test's order save restarts this test's
                     // disposed screens' refresh timers.
                     typeof(FrmOrderPop).GetField("toform1", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                    // The disposed screens' fonts and images are finalized now, while this thread
+                    // waits, not on the finalizer thread while the next test's screens draw.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                     done.Set();
                 }
             });
