@@ -322,11 +322,11 @@ namespace ObnoRia.Tests
                     }
                 });
                 string[] lines = File.ReadAllLines(log);
-                Assert.Equal(3, lines.Length);
                 foreach (string name in names)
                 {
                     Assert.Contains(lines, l => l.EndsWith(name + " 1 2"));
                 }
+                Assert.Equal(3, lines.Length);
             }
             finally
             {
