@@ -255,13 +255,11 @@ GO
 
 -- == Bookkeeping (FrmAcc 경리관리, FrmAmt 적립금관리) ===============================================
 
--- 016: driver job types; 026: order kinds; 022: order status names; 008: payment kinds.
+-- 016: driver job types; 026: order kinds; 008: payment kinds.
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '1', N'지입')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('016', '2', N'일반')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '1', N'일반')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '2', N'제휴')
-INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '16', N'완료')
-INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '18', N'취소')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '1', N'현금')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '2', N'신용')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('008', '3', N'카드')
@@ -389,8 +387,22 @@ GO
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '00', N'대기')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '01', N'접수')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '02', N'공유')
-INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '12', N'배차')
-INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '13', N'픽업')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '03', N'오더배차')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '04', N'오더픽업')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '05', N'집하확인')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '06', N'집하-지점도착')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '07', N'집하-간선확인')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '08', N'직권배송')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '09', N'셔틀확인')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '10', N'광역셔틀')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '11', N'배송-지사도착')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '12', N'배송-간선확인')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '13', N'배송-지점도착')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '14', N'배송확인')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '15', N'배송픽업')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '16', N'배송완료')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '17', N'예약')
+INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('022', '18', N'취소')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) VALUES ('026', '3', N'카드')
 GO
 
@@ -414,12 +426,11 @@ GO
 
 -- == Settlement ================================================================================
 
--- 008 payment types, 024 car types, 004 driver/customer status, 016 order kinds, 022 order
--- status, 023 run types, 025 goods, 009 order channels.
+-- 008 payment types, 024 car types, 004 driver/customer status, 016 order kinds, 023 run types,
+-- 025 goods, 009 order channels (022 order status: the order screen's rows above).
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '008', '4', N'송금' WHERE NOT EXISTS (SELECT 1 FROM N_CODE WHERE F_GB = '008' AND F_CODE = '4')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '008', '5', N'선불' WHERE NOT EXISTS (SELECT 1 FROM N_CODE WHERE F_GB = '008' AND F_CODE = '5')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '008', '6', N'선결제' WHERE NOT EXISTS (SELECT 1 FROM N_CODE WHERE F_GB = '008' AND F_CODE = '6')
-INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '022', '08', N'배송' WHERE NOT EXISTS (SELECT 1 FROM N_CODE WHERE F_GB = '022' AND F_CODE = '08')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '023', '1', N'편도' WHERE NOT EXISTS (SELECT 1 FROM N_CODE WHERE F_GB = '023' AND F_CODE = '1')
 INSERT INTO N_CODE (F_GB, F_CODE, F_CODENM) SELECT '025', '1', N'서류' WHERE NOT EXISTS (SELECT 1 FROM N_CODE WHERE F_GB = '025' AND F_CODE = '1')
 GO

@@ -414,7 +414,7 @@ namespace ObnoRia.Tests
                 Assert.Equal("차량", order.dataGridView1.Columns["F_ETC2NM"].HeaderText);
 
                 OrderTests.Menu(order, row, "직권배송");
-                Assert.Equal("배송", (OrderTests.Inquire(order, name) ?? OrderTests.Inquire(order, name)).Cells["F_STATUSNM"].Value);
+                Assert.Equal("직권배송", (OrderTests.Inquire(order, name) ?? OrderTests.Inquire(order, name)).Cells["F_STATUSNM"].Value);
             });
         }
 

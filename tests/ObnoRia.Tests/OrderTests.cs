@@ -806,6 +806,8 @@ namespace ObnoRia.Tests
                 Menu(order, Inquire(order, name), item);
 
                 Assert.Equal(to, Status(seq));
+                // The list names the status as the menu does.
+                Assert.Equal(item, Inquire(order, name).Cells["F_STATUSNM"].Value);
             });
         }
 
