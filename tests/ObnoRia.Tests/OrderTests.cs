@@ -256,6 +256,12 @@ namespace ObnoRia.Tests
                     Assert.Same(box, box.Parent.GetChildAtPoint(center));
                     Assert.True(box.Parent.ClientRectangle.Contains(center), toggle.Name);
                 }
+                // So does a click on every other control of the panel: the dates, the counts of panel8.
+                foreach (Control control in box.Parent.Controls.Cast<Control>().Where(c => c.Visible))
+                {
+                    Assert.True(box.Parent.ClientRectangle.Contains(control.Bounds), control.Name);
+                    Assert.Same(control, box.Parent.GetChildAtPoint(new System.Drawing.Point(control.Left + control.Width / 2, control.Top + control.Height / 2)));
+                }
             });
         }
 
