@@ -53,13 +53,15 @@ namespace ObnoRia
 
         // The open order (pf_seq, or the one frmOrder double-clicked: v_t_seq) into the boxes, and
         // its customer's orders into the grid; on a new order from a call, the caller's customer
-        // (v_cust_seq). A new order of 다중접수 / 상점접수 (p_gbn "신규") has its own p_ fields.
+        // (v_cust_seq). A new order of 다중접수 / 상점접수 (p_gbn "신규") has its own p_ fields: the
+        // store's customer (p_seq).
         private void dataview_order()
         {
             v_order_seq = pf_seq != "" ? pf_seq : p_gbn == "신규" ? "" : frmlogin.global.v_t_seq;
             if (v_order_seq == "")
             {
-                if (p_gbn != "신규" && frmlogin.global.v_cust_seq != "") { dataview_cust(frmlogin.global.v_cust_seq); }
+                string custseq = p_gbn == "신규" ? p_seq : frmlogin.global.v_cust_seq;
+                if (custseq != "") { dataview_cust(custseq); }
                 return;
             }
             DBCONN DB = new DBCONN();
@@ -81,7 +83,7 @@ namespace ObnoRia
             databottom("2", T_CUSTOMER_SEQ.Text);
         }
 
-        // The caller's customer into both blocks, as the customer pick (s_comp_nm_KeyPress) fills them.
+        // The caller's (or the store order's) customer into both blocks, as the customer pick (s_comp_nm_KeyPress) fills them.
         private void dataview_cust(string custseq)
         {
             DBCONN DB = new DBCONN();

@@ -418,8 +418,9 @@ namespace ObnoRia.Tests
             });
         }
 
-        // 상점 list, right-click 상점접수하기: the menu keeps the user's click on 고객명, so the Enter
-        // meant for it first reaches the branch box that has the focus; the lookup still gets the branch.
+        // 상점 list, right-click 상점접수하기: the popup opens with the store as its customer. The menu keeps the
+        // user's click on 고객명, so the Enter meant for it first reaches the branch box that has the focus;
+        // the lookup still gets the branch.
         [Fact]
         public void StoreOrderLooksUpInTheBranchAfterAnEnterOnTheBranchBox()
         {
@@ -432,6 +433,9 @@ namespace ObnoRia.Tests
                 order.dataGridView2.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "상점접수하기").PerformClick();
                 FrmOrderPops pop = Application.OpenForms.OfType<FrmOrderPops>().Single();
                 Ui.Pump(50);
+                Assert.Equal(row.Cells["F_SEQ1"].Value.ToString(), Text(pop, "T_CUSTOMER_SEQ1"));
+                Assert.Equal("서울 강남구 삼성동 2", Text(pop, "T_CUST_ADDR1"));
+                Assert.Equal("5,000", Text(pop, "txt_amt"));
                 PressEnter(pop.ActiveControl);
 
                 FrmCustPop asked = null;
