@@ -6564,6 +6564,7 @@ namespace ObnoRia {
             this.label168.TabIndex = 8;
             this.label168.Text = "요청상태 전체적용";
             this.label168.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label168.Visible = false;
             this.label168.Click += new System.EventHandler(this.label168_Click);
             // 
             // label167
@@ -6824,6 +6825,7 @@ namespace ObnoRia {
             this.chkvat.TabIndex = 35;
             this.chkvat.Text = "부가세";
             this.chkvat.UseVisualStyleBackColor = true;
+            this.chkvat.Visible = false;
             // 
             // button39
             // 
@@ -10419,6 +10421,7 @@ namespace ObnoRia {
             this.button73.TabIndex = 130;
             this.button73.Text = "사용횟수저장";
             this.button73.UseVisualStyleBackColor = true;
+            this.button73.Visible = false;
             this.button73.Click += new System.EventHandler(this.button73_Click);
             // 
             // textBox6
@@ -10427,6 +10430,7 @@ namespace ObnoRia {
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(110, 21);
             this.textBox6.TabIndex = 132;
+            this.textBox6.Visible = false;
             // 
             // label183
             // 
@@ -10436,6 +10440,7 @@ namespace ObnoRia {
             this.label183.TabIndex = 131;
             this.label183.Text = "계약사용횟수";
             this.label183.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label183.Visible = false;
             // 
             // button74
             // 
@@ -10445,6 +10450,7 @@ namespace ObnoRia {
             this.button74.TabIndex = 133;
             this.button74.Text = "상위지사검색";
             this.button74.UseVisualStyleBackColor = true;
+            this.button74.Visible = false;
             this.button74.Click += new System.EventHandler(this.button74_Click);
             // 
             // comboBox2
@@ -10454,6 +10460,7 @@ namespace ObnoRia {
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.Size = new System.Drawing.Size(110, 20);
             this.comboBox2.TabIndex = 134;
+            this.comboBox2.Visible = false;
             this.comboBox2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.comboBox2_KeyPress);
             this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
             // 
@@ -10465,6 +10472,7 @@ namespace ObnoRia {
             this.button75.TabIndex = 135;
             this.button75.Text = "상위지사저장";
             this.button75.UseVisualStyleBackColor = true;
+            this.button75.Visible = false;
             this.button75.Click += new System.EventHandler(this.button75_Click);
             // 
             // TR_HAL_I
@@ -10567,6 +10575,7 @@ namespace ObnoRia {
             this.T_VAT_CHK.TabIndex = 136;
             this.T_VAT_CHK.Text = "부가세포함";
             this.T_VAT_CHK.UseVisualStyleBackColor = true;
+            this.T_VAT_CHK.Visible = false;
             this.T_VAT_CHK.CheckedChanged += new System.EventHandler(this.T_VAT_CHK_CheckedChanged);
             // 
             // label185
@@ -10594,6 +10603,7 @@ namespace ObnoRia {
             this.T_VAT_CHK1.TabIndex = 139;
             this.T_VAT_CHK1.Text = "부가세별도";
             this.T_VAT_CHK1.UseVisualStyleBackColor = true;
+            this.T_VAT_CHK1.Visible = false;
             // 
             // button79
             // 
@@ -10603,6 +10613,7 @@ namespace ObnoRia {
             this.button79.TabIndex = 140;
             this.button79.Text = "가상계좌일괄삭제";
             this.button79.UseVisualStyleBackColor = true;
+            this.button79.Visible = false;
             this.button79.Click += new System.EventHandler(this.button79_Click);
             // 
             // webBrowser2
@@ -10622,6 +10633,7 @@ namespace ObnoRia {
             this.button80.TabIndex = 142;
             this.button80.Text = "수수료전체적용";
             this.button80.UseVisualStyleBackColor = true;
+            this.button80.Visible = false;
             this.button80.Click += new System.EventHandler(this.button80_Click);
             // 
             // txtlng1
@@ -10630,6 +10642,7 @@ namespace ObnoRia {
             this.txtlng1.Name = "txtlng1";
             this.txtlng1.Size = new System.Drawing.Size(110, 21);
             this.txtlng1.TabIndex = 144;
+            this.txtlng1.Visible = false;
             // 
             // label186
             // 
@@ -10639,6 +10652,7 @@ namespace ObnoRia {
             this.label186.TabIndex = 143;
             this.label186.Text = "경도";
             this.label186.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label186.Visible = false;
             // 
             // txtlat1
             // 
@@ -10646,6 +10660,7 @@ namespace ObnoRia {
             this.txtlat1.Name = "txtlat1";
             this.txtlat1.Size = new System.Drawing.Size(110, 21);
             this.txtlat1.TabIndex = 146;
+            this.txtlat1.Visible = false;
             // 
             // label187
             // 
@@ -10655,6 +10670,7 @@ namespace ObnoRia {
             this.label187.TabIndex = 145;
             this.label187.Text = "위도";
             this.label187.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label187.Visible = false;
             // 
             // T_ADJUST_AMT
             // 
@@ -10690,6 +10706,7 @@ namespace ObnoRia {
             this.textBox7.Name = "textBox7";
             this.textBox7.Size = new System.Drawing.Size(110, 21);
             this.textBox7.TabIndex = 151;
+            this.textBox7.Visible = false;
             // 
             // label189
             // 
@@ -10699,6 +10716,7 @@ namespace ObnoRia {
             this.label189.TabIndex = 150;
             this.label189.Text = "위도2";
             this.label189.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label189.Visible = false;
             // 
             // textBox10
             // 
@@ -10706,6 +10724,7 @@ namespace ObnoRia {
             this.textBox10.Name = "textBox10";
             this.textBox10.Size = new System.Drawing.Size(110, 21);
             this.textBox10.TabIndex = 153;
+            this.textBox10.Visible = false;
             // 
             // label190
             // 
@@ -10715,6 +10734,7 @@ namespace ObnoRia {
             this.label190.TabIndex = 152;
             this.label190.Text = "경도2";
             this.label190.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label190.Visible = false;
             // 
             // textBox11
             // 

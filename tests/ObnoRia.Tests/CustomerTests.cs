@@ -807,11 +807,12 @@ namespace ObnoRia.Tests
             });
         }
 
-        // 조정요금배분 shows only for a login branch with additional fees (F_ADDFEE_YN "Y").
+        // 조정요금배분 shows only for a login branch with additional fees (F_ADDFEE_YN "Y"); the map, coordinate,
+        // VAT, contract and parent-branch controls only for head office 00001 (admin; kisa6 is of 00061, group 04).
         [Theory]
-        [InlineData("admin", false)]
-        [InlineData("kisa6", true)]
-        public void AdjustFeeButtonShowsOnlyForBranchesWithAdditionalFees(string id, bool shown)
+        [InlineData("admin", false, true)]
+        [InlineData("kisa6", true, false)]
+        public void AdjustFeeAndHeadOfficeControlsShowByLoginBranch(string id, bool shown, bool headOffice)
         {
             Ui.Run(() =>
             {
@@ -819,6 +820,10 @@ namespace ObnoRia.Tests
                 ShowTabOf(form, "button81");
 
                 Assert.Equal(shown, Ui.Find<Button>(form, "button81").Visible);
+                string[] names = { "label190", "label189", "textBox10", "textBox7", "label187", "txtlat1", "label186", "txtlng1", "button80", "button79",
+                    "label183", "textBox6", "button73", "button75", "comboBox2", "button74", "T_VAT_CHK", "T_VAT_CHK1", "chkvat", "label168" };
+                Ui.Click(form, "cmdTax"); // 요금/계약 opens the panel that holds chkvat and label168
+                Assert.Equal(headOffice ? names : new string[0], names.Where(n => { ShowTabOf(form, n); return Ui.Find<Control>(form, n).Visible; }));
             });
         }
 
