@@ -66,7 +66,7 @@ namespace ObnoRia
             strQuery += "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
             // yyyyMMdd strings compare in date order, and BETWEEN includes both the start day and
             // the end day.
-            strQuery += "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            strQuery += "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + txthdte1.Value.ToString("yyyyMMdd") + "' and '" + txthdte2.Value.ToString("yyyyMMdd") + "'";
             strQuery += " and c.F_BRAN_CD = '" + brancd + "'";
             strQuery += " union all ";
 
@@ -101,7 +101,7 @@ namespace ObnoRia
             strQuery += "  from n_order1 a with(nolock) ";
             strQuery += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             strQuery += "  join n_order c with(nolock) on a.f_seq = c.f_seq and c.F_STATUS = '16' ";
-            strQuery += "  where  a.f_gbn= 'Y' and a.f_etc2 != '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            strQuery += "  where  a.f_gbn= 'Y' and a.f_etc2 != '19' and a.f_order_dte between '" + txthdte1.Value.ToString("yyyyMMdd") + "' and '" + txthdte2.Value.ToString("yyyyMMdd") + "'";
             strQuery += " and c.F_BRAN_CD = '" + brancd + "'";
             strQuery += " union all ";
 
@@ -138,7 +138,7 @@ namespace ObnoRia
             strQuery += "  from n_order1 a with(nolock) ";
             strQuery += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             strQuery += "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
-            strQuery += "  where  a.f_gbn= 'C' and a.f_etc2 = '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            strQuery += "  where  a.f_gbn= 'C' and a.f_etc2 = '19' and a.f_order_dte between '" + txthdte1.Value.ToString("yyyyMMdd") + "' and '" + txthdte2.Value.ToString("yyyyMMdd") + "'";
             strQuery += " and c.F_BRAN_CD = '" + brancd + "'";
             strQuery += " union all ";
 
@@ -173,7 +173,7 @@ namespace ObnoRia
             strQuery += "  from n_order1 a with(nolock) ";
             strQuery += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             strQuery += "  join n_order c with(nolock) on a.f_seq = c.f_seq and c.F_STATUS = '16' ";
-            strQuery += "  where  a.f_gbn= 'Y' and a.f_etc2 = '19' and a.f_order_dte between '" + txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            strQuery += "  where  a.f_gbn= 'Y' and a.f_etc2 = '19' and a.f_order_dte between '" + txthdte1.Value.ToString("yyyyMMdd") + "' and '" + txthdte2.Value.ToString("yyyyMMdd") + "'";
             strQuery += " and c.F_BRAN_CD = '" + brancd + "'";
             // Column 3 is f_order_dtec. Sorting gbnc descending lists a cancellation (2) before a
             // normal row (1) that has the same registration date.

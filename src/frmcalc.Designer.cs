@@ -145,7 +145,7 @@ namespace ObnoRia
             _str = _str + "  from n_order1 a with(nolock) ";
             _str = _str + "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             _str = _str + "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
-            _str = _str + "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + this.txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            _str = _str + "  where  a.f_gbn= 'C' and a.f_etc2 != '19' and a.f_order_dte between '" + this.txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtkdte2.Value.ToString("yyyyMMdd") + "'";
             _str = _str + " and b.F_SEQ = '" + v_s1_kisa_seq + "'";
             _str = _str + " union all ";
             _str = _str + " select 1 as gbnb,a.f_seq as f_seqb ";
@@ -172,7 +172,7 @@ namespace ObnoRia
             _str = _str + "  from n_order1 a with(nolock) ";
             _str = _str + "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             _str = _str + "  join n_order c with(nolock) on a.f_seq = c.f_seq and c.F_STATUS = '16' ";
-            _str = _str + "  where  a.f_gbn= 'Y' and a.f_etc2 != '19' and a.f_order_dte between '" + this.txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            _str = _str + "  where  a.f_gbn= 'Y' and a.f_etc2 != '19' and a.f_order_dte between '" + this.txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtkdte2.Value.ToString("yyyyMMdd") + "'";
             _str = _str + " and b.F_SEQ = '" + v_s1_kisa_seq + "'";
             _str = _str + " union all ";
             _str = _str + " select 2 as gbnb,a.f_seq as f_seqb ";
@@ -199,7 +199,7 @@ namespace ObnoRia
             _str = _str + "  from n_order1 a with(nolock) ";
             _str = _str + "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             _str = _str + "  join n_order c with(nolock) on a.f_seq = c.f_seq  and c.F_STATUS = '16' ";
-            _str = _str + "  where  a.f_gbn= 'C' and a.f_etc2 = '19' and a.f_order_dte between '" + this.txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            _str = _str + "  where  a.f_gbn= 'C' and a.f_etc2 = '19' and a.f_order_dte between '" + this.txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtkdte2.Value.ToString("yyyyMMdd") + "'";
             _str = _str + " and b.F_SEQ = '" + v_s1_kisa_seq + "'";
             _str = _str + " union all ";
             _str = _str + " select 1 as gbnb,a.f_seq as f_seqb ";
@@ -226,7 +226,7 @@ namespace ObnoRia
             _str = _str + "  from n_order1 a with(nolock) ";
             _str = _str + "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq  ";
             _str = _str + "  join n_order c with(nolock) on a.f_seq = c.f_seq and c.F_STATUS = '16' ";
-            _str = _str + "  where  a.f_gbn= 'Y' and a.f_etc2 = '19' and a.f_order_dte between '" + this.txtsdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtsdte2.Value.ToString("yyyyMMdd") + "'";
+            _str = _str + "  where  a.f_gbn= 'Y' and a.f_etc2 = '19' and a.f_order_dte between '" + this.txtkdte1.Value.ToString("yyyyMMdd") + "' and '" + this.txtkdte2.Value.ToString("yyyyMMdd") + "'";
             _str = _str + " and b.F_SEQ = '" + v_s1_kisa_seq + "'";
             _str = _str + " order by 3 asc,1 desc";
             #endregion

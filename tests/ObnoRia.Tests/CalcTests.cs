@@ -443,6 +443,14 @@ namespace ObnoRia.Tests
             });
         }
 
+        // Sets 상점오더정산's dates to a day without the test's orders; the other order tabs keep their own.
+        private static void StoreTabDates(FrmCalc calc, DateTime day)
+        {
+            Tab(calc, "tabPage12");
+            Ui.Find<DateTimePicker>(calc, "txtsdte1").Value = day;
+            Ui.Find<DateTimePicker>(calc, "txtsdte2").Value = day;
+        }
+
         [Fact]
         public void StoreOrderSettlementShowsTheStoresFeeRows()
         {
@@ -478,6 +486,7 @@ namespace ObnoRia.Tests
                 Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0, F_ETC4 = '5' where F_SEQ = @p1", kisa, paid);
                 Ui.Exec("update N_ORDER set F_ORDER_TFEE = 700 where F_SEQ = @p0", paid);
                 FrmCalc calc = Open();
+                StoreTabDates(calc, DateTime.Today.AddDays(-1));
 
                 Tab(calc, "tabPage13");
                 Ui.Find<TextBox>(calc, "s_kisa_nm11").Text = name;
@@ -486,6 +495,11 @@ namespace ObnoRia.Tests
                 Handle(calc, "dataGridView19_CellClick", new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal(2, Ui.Find<DataGridView>(calc, "dataGridView22").Rows.Count);
                 Assert.Equal(new[] { "22,000", "7,400", "10,000", "4,400", "700" }, new[] { "t_b1", "t_b2", "t_b3", "t_b4", "t_b5" }.Select(t => Ui.Find<TextBox>(calc, t).Text));
+
+                Ui.Find<DateTimePicker>(calc, "txtkdte1").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(calc, "txtkdte2").Value = DateTime.Today.AddDays(-1);
+                Handle(calc, "dataGridView19_CellClick", new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView22").Rows.Count);
             });
         }
 
@@ -500,6 +514,7 @@ namespace ObnoRia.Tests
                 FeeRow(order, "Y", "02", 14000, 2500);
                 FeeRow(order, "C", "02", 14000, 2500);
                 FrmCalc calc = Open();
+                StoreTabDates(calc, DateTime.Today.AddDays(-1));
 
                 Tab(calc, "tabPage14");
                 DataGridView companies = Ui.Find<DataGridView>(calc, "dataGridView20");
@@ -509,6 +524,11 @@ namespace ObnoRia.Tests
                 Handle(calc, "dataGridView20_CellClick", new DataGridViewCellEventArgs(0, row));
                 Assert.Equal(2, Ui.Find<DataGridView>(calc, "dataGridView23").Rows.Count);
                 Assert.Equal("28,000", Ui.Find<TextBox>(calc, "t_c1").Text);
+
+                Ui.Find<DateTimePicker>(calc, "txthdte1").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(calc, "txthdte2").Value = DateTime.Today.AddDays(-1);
+                Handle(calc, "dataGridView20_CellClick", new DataGridViewCellEventArgs(0, row));
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView23").Rows.Count);
             });
         }
     
