@@ -469,16 +469,17 @@ namespace ObnoRia
                 excelWorkSheet.Cells[1, 19] = "운행점";
                 excelWorkSheet.Cells[1, 20] = "주문방법";
                 // Columns 3 through Count-2 are written, which skips gbn, f_seq and F_BRAN_CD and
-                // also drops the last column, kisaseq. Sheet column j-2 therefore starts at 1 with
-                // F_BRAN_COMPNM. With 24 selected columns, j runs 3..22 and fills sheet columns
-                // 1..20, which matches the twenty headers above.
+                // also drops the last column, kisaseq. Column 4, f_order_dte, is skipped as well, so the
+                // sheet starts at 1 with F_BRAN_COMPNM and the 25 selected columns fill sheet
+                // columns 1..20, which matches the twenty headers above.
                 for (j = 3; j <= dataset2.Tables[0].Columns.Count - 2; j++)
                 {
+                    if (j == 4) continue;
                     str = dataset2.Tables[0].Rows[k].ItemArray[j].ToString();
                     // Data starts on sheet row 2 because row 1 holds the headers. The leading
                     // apostrophe makes Excel keep every value as text, so codes and dates keep
                     // their form and amounts are not converted to numbers.
-                    excelWorkSheet.Cells[k + 2, j - 2] = "'" + str;
+                    excelWorkSheet.Cells[k + 2, j < 4 ? j - 2 : j - 3] = "'" + str;
                 }
             }
 
