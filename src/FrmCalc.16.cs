@@ -224,7 +224,14 @@ namespace ObnoRia
             Query_String += "  ,a.F_ORDER_TOTFEE as k_ORDER_TOTFEE ";
             Query_String += "  ,a.F_ORDER_RATE as k_ORDER_RATE ";
             Query_String += "  from n_order a with(nolock) ";
+            Query_String += "  join n_kisa b with(nolock) on a.f_kisa_seq = b.f_seq ";
             Query_String += "  where a.f_order_dte between '" + this.kdte1.Value.ToString("yyyyMMdd") + "' and '" + this.kdte2.Value.ToString("yyyyMMdd") + "' and a.f_status = '16' ";
+
+            if (this.textBox1.Text != "")
+            {
+                string kisaText = this.textBox1.Text.Replace("'", "''");
+                Query_String += " and (b.f_kisa_nm like '%" + kisaText + "%' or b.f_kisa_bun like '%" + kisaText + "%' )";
+            }
 
             if (this.s_company7.SelectedValue.ToString() != "")
             {
