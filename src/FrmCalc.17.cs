@@ -87,7 +87,7 @@ namespace ObnoRia
             // 3,000; 0 gives 0 in both.
             sql += " ,case when a.f_amt > 0 then a.f_amt else 0 end    as inamt  ";
             sql += " ,case when a.f_amt > 0 then 0 else a.f_amt*-1 end as outamt ";
-            sql += " ,isnull([dbo].[FN_f_vatamt](c.f_seq),0)  as   aa11     ";
+            sql += " ,'0' as   aa11     ";
             sql += " ,'0' as F_ORDER_TFEE    ,0 as addamt    ,'' as   F_ETC4    ,'' as  F_ETC2    ,'' as  F_ETC1    ,'' as f_kisanm     ";
             sql += " ,case when a.f_amt > 0 then '적립금입금 ('+[dbo].[FN_CONDTE](a.f_regdte)+') ' + a.F_BIGO else '적립금출금 ('+[dbo].[FN_CONDTE](a.f_regdte)+') ' + a.F_BIGO end as  bigo    ,'' as  F_BRAN_CDNM    ,'' as  K_BRAN_CDNM    ,'' as  F_ORDER_GBN    ,'' as  kisaseq     ";
             sql += " from N_ALLOWANCE a with(nolock)    join n_customer b with(nolock)  on a.f_seq = b.f_seq ";
