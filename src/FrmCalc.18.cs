@@ -158,6 +158,14 @@ namespace ObnoRia
                 this.t_a4.Text = String.Format("{0:#,###}", tot_s4_KISA_FEE111);
                 this.t_a5.Text = String.Format("{0:#,###}", tot_s5_KISA_FEE111);
             }
+            else
+            {
+                this.t_a1.Text = String.Format("{0:#,###}", tot_s1_KISA_FEE111);
+                this.t_a2.Text = String.Format("{0:#,###}", tot_s2_KISA_FEE111);
+                this.t_a3.Text = String.Format("{0:#,###}", tot_s3_KISA_FEE111);
+                this.t_a4.Text = String.Format("{0:#,###}", tot_s4_KISA_FEE111);
+                this.t_a5.Text = String.Format("{0:#,###}", tot_s5_KISA_FEE111);
+            }
             db.Close();
         }
 		
