@@ -273,26 +273,25 @@ namespace ObnoRia
                 S_CUST_GB1.ValueMember = "Key";
             }
 
-			// Unlike the lists above, these five combo boxes bind the same DataTable directly.
-			// Within one BindingContext they share a single CurrencyManager, so changing the
-			// selection in one moves the others.
-			s_etc4.DataSource = ds.Tables[4];
+			// These five combo boxes bind the same DataTable, each through its own BindingSource,
+			// so each keeps its own selection.
+			s_etc4.DataSource = new BindingSource(ds.Tables[4], null);
 			s_etc4.DisplayMember = "f_codenm";
 			s_etc4.ValueMember = "f_code"; 
 
-            s_etc4_b.DataSource = ds.Tables[4];
+            s_etc4_b.DataSource = new BindingSource(ds.Tables[4], null);
             s_etc4_b.DisplayMember = "f_codenm";
             s_etc4_b.ValueMember = "f_code";
 
-            s_etc4_c.DataSource = ds.Tables[4];
+            s_etc4_c.DataSource = new BindingSource(ds.Tables[4], null);
             s_etc4_c.DisplayMember = "f_codenm";
             s_etc4_c.ValueMember = "f_code";
 
-            s_etc4_s.DataSource = ds.Tables[4];
+            s_etc4_s.DataSource = new BindingSource(ds.Tables[4], null);
             s_etc4_s.DisplayMember = "f_codenm";
             s_etc4_s.ValueMember = "f_code";
 
-            k_etc4.DataSource = ds.Tables[4];
+            k_etc4.DataSource = new BindingSource(ds.Tables[4], null);
             k_etc4.DisplayMember = "f_codenm";
             k_etc4.ValueMember = "f_code";
 
