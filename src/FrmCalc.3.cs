@@ -298,6 +298,7 @@ namespace ObnoRia
             // The totals are reset first because the query writes them only when it returns rows,
             // so an empty result would otherwise keep the old figures.
             txtamtk.Text = "0";
+            txtamto.Text = "0";
             txtamt1.Text = "0";
             txtamt2.Text = "0";
             dataview1_cmdInq1();
