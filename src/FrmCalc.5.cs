@@ -97,7 +97,7 @@ namespace ObnoRia
             if (s_etc4_c.SelectedValue.ToString() != "") {
                 commandString += " and c.F_ETC4 = '" + etc4 + "'";
             }
-            if (s_comp_nm1.Text != "")
+            if (s_comp_nm1.Text != "" && S_SIDO.SelectedIndex == 0)
             {
                 commandString += " and b.F_BRAN_COMPNM like '%" + searchText + "%'";
             }
@@ -131,7 +131,7 @@ namespace ObnoRia
             commandString += "  join n_company b with(nolock)  on a.f_seq = b.f_bran_cd  ";
             commandString += "  where  a.f_regdte between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "'  and  f_amt >0 ";
             commandString += " and a.f_seq = '" + companyCd + "'";
-            if (s_comp_nm1.Text != "")
+            if (s_comp_nm1.Text != "" && S_SIDO.SelectedIndex == 0)
             {
                 commandString += " and b.F_BRAN_COMPNM like '%" + searchText + "%'";
             }
@@ -172,7 +172,7 @@ namespace ObnoRia
             if (s_etc4_c.SelectedValue.ToString() != "") {
                 commandString += " and c.F_ETC4 = '" + etc4 + "'";
             }
-            if (s_comp_nm1.Text != "")
+            if (s_comp_nm1.Text != "" && S_SIDO.SelectedIndex == 0)
             {
                 commandString += " and b.F_BRAN_COMPNM like '%" + searchText + "%'";
             }
@@ -207,7 +207,7 @@ namespace ObnoRia
             commandString += "  where  a.f_order_dte  between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "' and a.o_seq = '0' and a.f_etc4 != 'x'";
             commandString += "  and a.f_bigo like '%지분수수료입금%'";
             commandString += " and a.F_BRAN_CD = '" + companyCd + "'";
-            if (s_comp_nm1.Text != "")
+            if (s_comp_nm1.Text != "" && S_SIDO.SelectedIndex == 0)
             {
                 commandString += " and b.F_BRAN_COMPNM like '%" + searchText + "%'";
             }
@@ -242,7 +242,7 @@ namespace ObnoRia
             commandString += "  where  a.f_order_dte  between  '" + T_REGDTEKB.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEKB1.Value.ToString("yyyyMMdd") + "' and a.o_seq = '0' and a.f_etc4 = 'x'";
             commandString += "  and a.f_bigo like '%지분수수료입금%'";
             commandString += " and a.F_BRAN_CD = '" + companyCd + "'";
-            if (s_comp_nm1.Text != "")
+            if (s_comp_nm1.Text != "" && S_SIDO.SelectedIndex == 0)
             {
                 commandString += " and b.F_BRAN_COMPNM like '%" + searchText + "%'";
             }
