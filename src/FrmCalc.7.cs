@@ -423,7 +423,6 @@ namespace ObnoRia
             }
             sql += "  ) a ";
             sql += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
-            MessageBox.Show(sql);
 
             String query = "";
             DataSet ds = db.GetDataSet(sql);
@@ -478,13 +477,13 @@ namespace ObnoRia
 	                    }
                         else
                         {
-                            sumsum = add;
+                            sumsum = Convert.ToDouble(dataGridView3.Rows[i].Cells["addamt1"].Value.ToString());
                             dataGridView3.Rows[i].Cells["addamt1"].Value = sumsum.ToString();
 
                             DBCONN db12 = new DBCONN();
                             db12.Open();
 
-                            query = " update n_comp_acc set f_bran_amt = '" + sumsum + "' where f_cac_dte = '" + dd.Replace("'", "''") + "' and f_bran_cd = '" + this.s_company2.SelectedValue.ToString().Replace("'", "''") + "'"; 
+                            query = " update n_comp_acc set f_bran_amt = '" + sumsum + "' where f_cac_dte = '" + dd.Replace("'", "''") + "' and f_bran_cd = '" + dataGridView3.Rows[i].Cells["F_BRAN_CD1"].Value.ToString().Replace("'", "''") + "'"; 
 
                             db12.ExecuteSQL(query);
 
