@@ -113,7 +113,7 @@ namespace ObnoRia
             double c5 = 0;
             double c6 = 0;
 
-            // With no rows, the totals boxes keep the values from the previous search.
+            // With no rows, the totals boxes are cleared.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataGridView3.Rows.Count; i++)
@@ -137,6 +137,15 @@ namespace ObnoRia
                 textamt4.Text = string.Format("{0:#,###}", c4);
                 textamt5.Text = string.Format("{0:#,###}", c5);
                 textamt6.Text = string.Format("{0:#,###}", c6);
+            }
+            else
+            {
+                textamt1.Text = "";
+                textamt2.Text = "";
+                textamt3.Text = "";
+                textamt4.Text = "";
+                textamt5.Text = "";
+                textamt6.Text = "";
             }
             conn.Close();
 
@@ -344,6 +353,15 @@ namespace ObnoRia
                 textamt4.Text = string.Format("{0:#,###}", c4);
                 textamt5.Text = string.Format("{0:#,###}", c5);
                 textamt6.Text = string.Format("{0:#,###}", c6);
+            }
+            else
+            {
+                textamt1.Text = "";
+                textamt2.Text = "";
+                textamt3.Text = "";
+                textamt4.Text = "";
+                textamt5.Text = "";
+                textamt6.Text = "";
             }
             conn.Close();
 
