@@ -413,7 +413,7 @@ namespace ObnoRia
             {
                 int charCode = 0;
                 object value = System.Type.Missing;
-                Microsoft.Office.Interop.Excel.Application application;
+                Microsoft.Office.Interop.Excel.Application application = null;
                 Microsoft.Office.Interop.Excel._Workbook workbook;
                 Microsoft.Office.Interop.Excel.Sheets sheets;
                 Microsoft.Office.Interop.Excel._Worksheet worksheet;
@@ -459,7 +459,7 @@ namespace ObnoRia
                     // filter.
                     workbook.SaveAs(this.saveFileDialog1.FileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, value, value, value, value, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, value, value, value, value, value);
                     // The workbook closes without prompting because it has already been saved. The
-                    // Excel application object itself is neither quit nor released here.
+                    // Excel application object is quit and released in the finally block.
                     workbook.Close(false, value, value);
                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                     System.Windows.Forms.MessageBox.Show("엑셀로 전환되었습니다");
@@ -467,6 +467,16 @@ namespace ObnoRia
                 catch (System.Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+                }
+                finally
+                {
+                    if (application != null)
+                    {
+                        application.DisplayAlerts = false;
+                        application.Quit();
+                        if (Marshal.IsComObject(application))
+                            Marshal.ReleaseComObject(application);
+                    }
                 }
             }
         }

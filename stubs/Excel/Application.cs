@@ -43,6 +43,9 @@ namespace Microsoft.Office.Interop.Excel
 
         public bool UserControl { get; set; }
 
+        // The stand-in never asks the user anything, so this only keeps the value.
+        public bool DisplayAlerts { get; set; }
+
         // Brings shown files up to date; the workbooks are dropped, nothing is deleted.
         public void Quit()
         {
