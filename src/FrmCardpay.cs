@@ -25,6 +25,7 @@ namespace ObnoRia
         private string brancd = "";
         private string c_seq = "";
         private string c_cust_compnm = "";
+        private bool payPending = false;
 
         public FrmCardpay()
         {
@@ -63,10 +64,10 @@ namespace ObnoRia
             
             if (f_amt == "" || f_amt == "0") { MessageBox.Show("금액을 입력하세요"); return; }
              
-             
+            payPending = true;
             webBrowser1.Navigate("https://payments.example/admin/agent/PAY", "",
                     System.Text.Encoding.UTF8.GetBytes("f_card=" + f_card +"&f_bran_cd="+ brancd +
-                        "&f_customer_seq="+ c_seq +"&f_yy=" + f_yymm + "&f_amt=" + f_amt + "&f_nm=" + f_nm + "&f_goods=" + f_goods + "&f_email=" + f_email + "&f_tel=" + f_hpno + "&f_seq=" + p_seq), "Content-Type: application/x-www-form-urlencoded");
+                        "&f_customer_seq="+ c_seq +"&f_yy=" + f_yymm + "&f_amt=" + f_amt + "&f_nm=" + Uri.EscapeDataString(f_nm) + "&f_goods=" + Uri.EscapeDataString(f_goods) + "&f_email=" + f_email + "&f_tel=" + f_hpno + "&f_seq=" + p_seq), "Content-Type: application/x-www-form-urlencoded");
 
 
             
@@ -141,6 +142,9 @@ namespace ObnoRia
         {
             button3_Click(null, null);
 
+            if (!payPending || e.Url != webBrowser1.Url) return;
+            payPending = false;
+
             System.Threading.Thread.Sleep(5000);
 
             pay_after();        
@@ -160,11 +164,12 @@ namespace ObnoRia
             string f_vatamt = "0";
             string yn = "";
 
-            sql = " select  a.authCd";
+            sql = " select top 1 a.resultCd";
             sql += " from N_CARDPAY a with(nolock)  ";
-            sql = sql + " where a.f_seq = '" + SqlText(p_seq) + "' and resultCd = '0000' and f_gbn = 'P'";
+            sql = sql + " where a.f_seq = '" + SqlText(p_seq) + "' and f_gbn = 'P' order by a.transactionDate desc";
            
-            if (conn.GetDataSet(sql).Tables[0].Rows.Count > 0)
+            DataSet ds = conn.GetDataSet(sql);
+            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["resultCd"].ToString() == "0000")
             {
                 yn = "Y";
             }
@@ -216,6 +221,8 @@ namespace ObnoRia
         private void button5_Click(object sender, EventArgs e)
         {
             button5.Enabled = false;
+
+            if (dataGridView1.CurrentRow == null) { button5.Enabled = true; return; }
 
             string rootAuthCd = "", rootTrackId = "", rootTrxDay = "", f_amt ="";
 
