@@ -75,7 +75,7 @@ namespace ObnoRia
                 {
                     strSelect += " Select F_BRAN_CD	,F_BRAN_COMPNM,F_REGDTE";
                     strSelect += " from N_COMPANY with(nolock) ";   // 로그인한 지국
-                    strSelect += " where  F_BRAN_DELYN = '1' and F_BRAN_CD = '" + branCd + "' or f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + branCd + "')";
+                    strSelect += " where  F_BRAN_DELYN = '1' and (F_BRAN_CD = '" + branCd + "' or f_bran_cd in (select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + branCd + "'))";
                     strSelect += " order by 3 asc";
                 }
                 if (frmlogin.global.v_bran_gb == "02")
@@ -399,6 +399,7 @@ namespace ObnoRia
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            jango_inq();
             // The "#,###" format renders zero as an empty string, so a zero balance shows up here
             // as "" as well as "0".
             if (T_JANGO.Text == "" || T_JANGO.Text == "0")
