@@ -420,7 +420,7 @@ namespace ObnoRia
                     a = i + 65;
                     head[i] = Convert.ToString((char)a);
                 }
-                Excel.Application excel;
+                Excel.Application excel = null;
                 Excel._Workbook wBook;
                 Excel.Sheets sheets;
                 Excel._Worksheet wSheet;
@@ -468,6 +468,16 @@ namespace ObnoRia
                     MessageBox.Show("엑셀로 전환되었습니다.");
                 }
                 catch (Exception errorText) { MessageBox.Show(@"Error: " + errorText.Message + " Line: " + errorText.Source, "Error"); }
+                finally
+                {
+                    if (excel != null)
+                    {
+                        excel.DisplayAlerts = false;
+                        excel.Quit();
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(excel))
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                    }
+                }
             }
         }
 
