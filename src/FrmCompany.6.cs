@@ -695,7 +695,7 @@ namespace ObnoRia
                 return;
             }
 
-            if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(amt01) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
+            if (Convert.ToDouble(T_BRAN_AMT.Text == "" ? "0" : T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(amt01) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
             {
                 MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:" + frmlogin.global.v_SAVE_COMPAMT);
                 return;
