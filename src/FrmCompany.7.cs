@@ -40,7 +40,8 @@ namespace ObnoRia
             Bigo = Bigo.Replace("'", "''");
             string Tcode = s_companye.SelectedValue.ToString().Replace("'", "''");
             Amt = Amt.Replace("'", "''");
-            string savebuf = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
+            string savebuf = " set xact_abort on begin tran";
+            savebuf += " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
             savebuf += " ('3','" + Fcode + "','" + Amt + "'*-1,'" + Bigo + "',convert(varchar,getdate(),112))";
             savebuf += " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + Amt + "'";
             savebuf += " where F_BRAN_CD = '" + Fcode + "'";
@@ -49,6 +50,7 @@ namespace ObnoRia
             savebuf += " ('3','" + Tcode + "','" + Amt + "','" + Bigo + "',convert(varchar,getdate(),112))";
             savebuf += " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" + Amt + "'";
             savebuf += " where F_BRAN_CD = '" + Tcode + "'";
+            savebuf += " commit tran";
 
             conn.ExecuteSQL(savebuf);
             conn.Close();
