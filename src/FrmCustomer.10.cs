@@ -781,8 +781,8 @@ namespace ObnoRia
             if (T_CUST_COUPON_STD.Text != "")
             {
                 string str = T_CUST_COUPON_STD.Text.Replace(",", "");
-                // Convert.ToInt32 throws on text it cannot parse or on values beyond Int32.
-                T_CUST_COUPON_STD.Text = String.Format("{0:#,###}", Convert.ToInt32(str));
+                // Convert.ToDecimal throws on text it cannot parse. A decimal value is rounded for display.
+                T_CUST_COUPON_STD.Text = String.Format("{0:#,###}", Convert.ToDecimal(str));
 
                 T_CUST_COUPON_STD.SelectionLength = 0;
                 T_CUST_COUPON_STD.Text = T_CUST_COUPON_STD.Text;
@@ -820,7 +820,7 @@ namespace ObnoRia
             if (T_CUST_COUPON.Text != "")
             {
                 string str = T_CUST_COUPON.Text.Replace(",", "");
-                T_CUST_COUPON.Text = String.Format("{0:#,###}", Convert.ToInt32(str));
+                T_CUST_COUPON.Text = String.Format("{0:#,###}", Convert.ToDecimal(str));
 
                 T_CUST_COUPON.SelectionLength = 0;
                 T_CUST_COUPON.Text = T_CUST_COUPON.Text;
