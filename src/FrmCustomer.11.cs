@@ -43,12 +43,12 @@ namespace ObnoRia
 
         /// <summary>
         /// Links each checked employee in the employee grid to the admin row currently selected.
-        /// This needs a current admin row, and the code does not check for one.
+        /// This needs a current admin row and returns without saving when there is none.
         /// </summary>
         private void cmdAreaSave_Click(object sender, EventArgs e)
         {
-            // Returns before opening a connection when there are no employees to link.
-            if (dataGridsawon.Rows.Count == 0)
+            // Returns before opening a connection when there are no employees to link or no admin row is current.
+            if (dataGridsawon.Rows.Count == 0 || dataGridadmin.CurrentRow == null)
             {
                 return;
             }
