@@ -94,6 +94,7 @@ namespace ObnoRia
                 return;
             }
             string dataGridView12_bunho = dataGridView12.CurrentRow.Cells["c_bunho"].Value.ToString();
+            string dataGridView12_bun = dataGridView12.CurrentRow.Cells["c_bun"].Value.ToString();
 
 
 
@@ -103,9 +104,8 @@ namespace ObnoRia
             user_DB.Open();
 
             sSQL = " delete n_delv_dongdetailcust ";
-            // The delete matches only f_bunho and the store, so every stored row for this store
-            // with that bunho is removed, whatever its c_bun.
-            sSQL = sSQL + "  where f_bunho = '" + EscapeSql(dataGridView12_bunho) + "'" + "  and f_custseq = '" + EscapeSql(this.T_SEQ.Text) + "'";
+            // The delete matches f_bunho, f_bun and the store, so only the selected row is removed.
+            sSQL = sSQL + "  where f_bunho = '" + EscapeSql(dataGridView12_bunho) + "'" + " and f_bun = '" + EscapeSql(dataGridView12_bun) + "'" + "  and f_custseq = '" + EscapeSql(this.T_SEQ.Text) + "'";
 
 
             if (sSQL != "")
@@ -134,9 +134,9 @@ namespace ObnoRia
                 user_DB.Open();
 
                 // Runs before the inserts so that reapplying replaces the other stores' distance
-                // bands rather than adding to them. Each statement runs on its own, so a failure
-                // partway through leaves other stores with the delete done and only some bands
-                // inserted.
+                // bands rather than adding to them. All statements are sent as one batch in a
+                // single transaction, so a failure partway through rolls back the delete and the
+                // inserts together.
                 sSQL = " delete N_CUSTOMER_dts  ";
                 sSQL = sSQL + " from N_CUSTOMER_dts a ";
                 sSQL = sSQL + " join N_CUSTOMER b on a.f_seq  = b.f_seq ";
@@ -147,7 +147,7 @@ namespace ObnoRia
                 // delete and the inserts and keeps its own bands.
                 sSQL = sSQL + " and a.f_seq != '" + EscapeSql(this.T_SEQ.Text) + "'";
 
-                user_DB.ExecuteSQL(sSQL);
+                string sBatch = " set xact_abort on; begin tran; " + sSQL + "; ";
 
                 string f_s_km = "";
                 string f_e_km = "";
@@ -166,8 +166,10 @@ namespace ObnoRia
                     sSQL = sSQL + " where a.F_BRAN_CD in (select '" + EscapeSql(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + EscapeSql(frmlogin.global.o_bran_cd) + "')";
                     sSQL = sSQL + " and a.f_seq != '" + EscapeSql(this.T_SEQ.Text) + "'";
 
-                    user_DB.ExecuteSQL(sSQL);
+                    sBatch = sBatch + sSQL + "; ";
                 }
+
+                user_DB.ExecuteSQL(sBatch + " commit tran; ");
 
                 user_DB.Close();
             }
@@ -190,7 +192,7 @@ namespace ObnoRia
                 sSQL = sSQL + " where F_BRAN_CD in (select '" + EscapeSql(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + EscapeSql(frmlogin.global.o_bran_cd) + "')";
                 sSQL = sSQL + " and f_custseq != '" + EscapeSql(this.T_SEQ.Text) + "'";
 
-                user_DB.ExecuteSQL(sSQL);
+                string sBatch = " set xact_abort on; begin tran; " + sSQL + "; ";
 
                 string c_addr_code = "";
                 string c_addr_code_1 = "";
@@ -207,8 +209,8 @@ namespace ObnoRia
                 string c_extra = "";
                 string f_amt = "";
 
-                // Every cell read here must be non-null, or ToString throws after the other
-                // stores' rows are already deleted.
+                // Every cell read here must be non-null, or ToString throws before any statement
+                // is sent to the database.
                 for (int i = 0; i < dataGridView12.Rows.Count; i++)
                 {
                     c_addr_code = dataGridView12.Rows[i].Cells["c_addr_code"].Value.ToString();
@@ -235,10 +237,11 @@ namespace ObnoRia
                     sSQL = sSQL + " where a.F_BRAN_CD in (select '" + EscapeSql(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + EscapeSql(frmlogin.global.o_bran_cd) + "')";
                     sSQL = sSQL + " and a.f_seq != '" + EscapeSql(this.T_SEQ.Text) + "'";
 
-                    user_DB.ExecuteSQL(sSQL);
+                    sBatch = sBatch + sSQL + "; ";
 
                 }
 
+                user_DB.ExecuteSQL(sBatch + " commit tran; ");
 
                 user_DB.Close();
 
