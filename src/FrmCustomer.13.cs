@@ -349,6 +349,12 @@ namespace ObnoRia
                 double startKm = Convert.ToDouble(this.txtskm.Text);
                 double endKm = Convert.ToDouble(this.txtekm.Text);
                 double stepKm = Convert.ToDouble(this.txtakm.Text);
+                if (stepKm == 0.0 && endKm > startKm)
+                {
+                    MessageBox.Show("증가km를 입력하세요");
+                    this.txtakm.Focus();
+                    return;
+                }
                 double amount = Convert.ToDouble(this.txtamt.Text);
                 double stepAmount = Convert.ToDouble(this.txtamt1.Text);
                 double fromKm = startKm;
