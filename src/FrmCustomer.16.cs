@@ -730,7 +730,7 @@ namespace ObnoRia
                 for (int i = 0; i < dataGridView6.ColumnCount; i++)
                 {
                     headers[i] = dataGridView6.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
-                    intloop = i + 10;
+                    intloop = i + 65;
                     keys[i] = Convert.ToString((char)intloop);
                 }
                 try
