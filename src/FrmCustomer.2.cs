@@ -273,7 +273,7 @@ namespace ObnoRia
             if (ds.Tables[12].Rows.Count > 0)
             {
                 // Only types "01", "02" and "03" get a code-side "전체" entry at key "".
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb =="03") {
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb =="03")) {
                    items.Add("" ,"전체");
                 }
 
