@@ -20,8 +20,8 @@ namespace ObnoRia
             this.T_ADJUST_AMT.Text = "0";
             this.T_D_AMT.Text = "0";
             this.TR_MON_FEE1.Text = "0";
-            this.T_VAT_CHK.Text = "";
-            this.T_VAT_CHK1.Text = "";
+            this.T_VAT_CHK.Checked = false;
+            this.T_VAT_CHK1.Checked = false;
             this.T_SPC_CD.Text = "";
             this.T_ADDAMT.Text = "0";
             this.T_ADDFEE.Text = "0";
