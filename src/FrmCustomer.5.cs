@@ -119,7 +119,7 @@ namespace ObnoRia {
             strSQL += " , isnull(R_TIME_STD,'03') as R_TIME_STD  ";
             strSQL += " , R_BASIC_AMT ";
             strSQL += " , R_BASIC_DISTANCE ";
-            strSQL += " , case when isnull(R_SALE_METHOD,'1') = '1' then '충전거래' else '현금거래' end as R_SALE_METHODNM  ";
+            strSQL += " , case when isnull(R_SALE_METHOD,'2') = '1' then '충전거래' else '현금거래' end as R_SALE_METHODNM  ";
             strSQL += " , isnull(R_SALE_METHOD,'2') as R_SALE_METHOD  ";
             strSQL += " , isnull(R_AMT_HAL,'2') as R_AMT_HAL ";
             strSQL += " , R_HAL_TIMEF ";
