@@ -205,9 +205,8 @@ namespace ObnoRia
 			if (hp2 != "") { mySql = mySql + " and a.F_CUST_HPNO = '" + hp2 + "'"; }
 
 			// The branch-scope conditions are appended a second time here. Both copies are ANDed,
-			// so a row must satisfy each; for v_bran_gb "02" this copy follows N_COMPANY_GP
-			// through N_COMPANY_DP to F_BRAN_BDCD, while the earlier copy takes F_BRAN_DPCD
-			// directly, so the result is the intersection of the two sets plus o_bran_cd itself.
+			// so a row must satisfy each; for v_bran_gb "02" both copies take o_bran_cd and the
+			// F_BRAN_DPCD values under it in N_COMPANY_GP, so the result is that same set.
 			if (frmlogin.global.v_BRAN_CALLGB == "1")
 			{
 				if (s_company2.SelectedValue.ToString() == "")
@@ -235,7 +234,7 @@ namespace ObnoRia
 
 					if (frmlogin.global.v_bran_gb == "02")
 					{
-						mySql = mySql + " and a.f_bran_cd in (select '" + EscapeSqlLiteral(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + EscapeSqlLiteral(frmlogin.global.o_bran_cd) + "')";
+						mySql = mySql + " and a.f_bran_cd in (select '" + EscapeSqlLiteral(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + EscapeSqlLiteral(frmlogin.global.o_bran_cd) + "')";
 					}
 
 					if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
