@@ -72,6 +72,20 @@ namespace ObnoRia
                 return;
             }
 
+            if (txtkm.Text == "")
+            {
+                MessageBox.Show("기준km를 입력하세요");
+                txtkm.Focus();
+                return;
+            }
+
+            if (textBox1.Text == "")
+            {
+                MessageBox.Show("퍼센트를 입력하세요");
+                textBox1.Focus();
+                return;
+            }
+
 
             double v_km = Convert.ToDouble(txtkm.Text);
             double v_skm = Convert.ToDouble(txtskm.Text);
@@ -509,10 +523,10 @@ namespace ObnoRia
                 this.s_company.DataSource = new BindingSource(choices2, null);
                 this.s_company.DisplayMember = "Value";
                 this.s_company.ValueMember = "Key";
-                // Index 1 skips the first entry, so it needs at least two branches. When
+                // Index 1 skips the first entry, so it is used only with at least two branches. When
                 // v_BRAN_CALLGB is "2", no 전체 row is added, so index 1 is the second real branch.
                 if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
-                    s_company.SelectedIndex = 1;
+                    s_company.SelectedIndex = s_company.Items.Count > 1 ? 1 : 0;
                 else
                     s_company.SelectedIndex = 0;
 
