@@ -131,7 +131,8 @@ namespace ObnoRia
         {
             if (T_AMT.Text == "") T_AMT.Text = "0";
 
-            int v_val = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            int v_val;
+            if (!int.TryParse(T_AMT.Text.Replace(",", ""), out v_val)) v_val = 0;
 
             T_AMT.Text = string.Format("{0:#,##0}", v_val);
         }
@@ -522,7 +523,7 @@ namespace ObnoRia
 
             DataSet ds1 = dbconn1.GetDataSet(strSql);
 
-            if (ds1.Tables[0].Rows.Count > 0)
+            if (ds1.Tables.Count > 0)
             {
                 
                 //정보출력
