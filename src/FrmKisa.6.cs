@@ -64,6 +64,12 @@ namespace ObnoRia
                 }
             }
 
+            if (Convert.ToDouble(amt1) + Convert.ToDouble(amt_sum) < 0)
+            {
+                MessageBox.Show("기사 적립금잔액이 부족합니다 0원 이상 가능합니다");
+                return;
+            }
+
             DB.Open();
 
             if (checkBox1.Checked == true && Convert.ToDouble(amt_sum) >= 0)
@@ -347,8 +353,25 @@ namespace ObnoRia
 
             if (frmlogin.global.v_BRAN_CALLGB == "2")
             {
-                v_sql = v_sql + " and b.F_BRAN_CD = '" + s_company4.SelectedValue.ToString() + "'";
-
+                if (s_company4.SelectedValue.ToString() != "")
+                {
+                    v_sql = v_sql + " and b.F_BRAN_CD = '" + s_company4.SelectedValue.ToString() + "'";
+                }
+                else
+                {
+                    if (frmlogin.global.v_bran_gb == "03")
+                    {
+                        v_sql = v_sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "')";
+                    }
+                    if (frmlogin.global.v_bran_gb == "02")
+                    {
+                        v_sql = v_sql + " and b.f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + frmlogin.global.o_bran_cd + "')";
+                    }
+                    if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
+                    {
+                        v_sql = v_sql + " and b.F_BRAN_CD = '" + frmlogin.global.o_bran_cd + "'";
+                    }
+                }
             }
             if (cbgbn.Text == "입금")
             {
