@@ -205,7 +205,7 @@ namespace ObnoRia
             {
                 int colCnt = 0;
                 object misValue = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Excel.Application oExcel;
+                Microsoft.Office.Interop.Excel.Application oExcel = null;
                 Microsoft.Office.Interop.Excel._Workbook oBook;
                 Microsoft.Office.Interop.Excel.Sheets oSheets;
                 Microsoft.Office.Interop.Excel._Worksheet oSheet;
@@ -269,6 +269,16 @@ namespace ObnoRia
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + er.Message + " Line: " + er.Source, "Error");
                 }
+                finally
+                {
+                    if (oExcel != null)
+                    {
+                        oExcel.DisplayAlerts = false;
+                        oExcel.Quit();
+                        if (Marshal.IsComObject(oExcel))
+                            Marshal.ReleaseComObject(oExcel);
+                    }
+                }
             }
         }
 
@@ -298,7 +308,7 @@ namespace ObnoRia
             {
                 int colCnt = 0;
                 object misValue = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Excel.Application oExcel;
+                Microsoft.Office.Interop.Excel.Application oExcel = null;
                 Microsoft.Office.Interop.Excel._Workbook oBook;
                 Microsoft.Office.Interop.Excel.Sheets oSheets;
                 Microsoft.Office.Interop.Excel._Worksheet oSheet;
@@ -362,6 +372,16 @@ namespace ObnoRia
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + er.Message + " Line: " + er.Source, "Error");
                 }
+                finally
+                {
+                    if (oExcel != null)
+                    {
+                        oExcel.DisplayAlerts = false;
+                        oExcel.Quit();
+                        if (Marshal.IsComObject(oExcel))
+                            Marshal.ReleaseComObject(oExcel);
+                    }
+                }
             }
         }
 
@@ -380,7 +400,7 @@ namespace ObnoRia
             {
                 int colCnt = 0;
                 object misValue = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Excel.Application oExcel;
+                Microsoft.Office.Interop.Excel.Application oExcel = null;
                 Microsoft.Office.Interop.Excel._Workbook oBook;
                 Microsoft.Office.Interop.Excel.Sheets oSheets;
                 Microsoft.Office.Interop.Excel._Worksheet oSheet;
@@ -443,6 +463,16 @@ namespace ObnoRia
                 catch (System.Exception er)
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + er.Message + " Line: " + er.Source, "Error");
+                }
+                finally
+                {
+                    if (oExcel != null)
+                    {
+                        oExcel.DisplayAlerts = false;
+                        oExcel.Quit();
+                        if (Marshal.IsComObject(oExcel))
+                            Marshal.ReleaseComObject(oExcel);
+                    }
                 }
             }
         }
