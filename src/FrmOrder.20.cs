@@ -386,17 +386,18 @@ namespace ObnoRia
             try
             {
                 int bytesSize = sp2.BytesToRead; // COM 포터로부터 받아온 버퍼 길이.                                     
-                if (bytesSize == 13)
+                while (bytesSize >= 13)
                 {
+                    bytesSize = 13;
                     byte[] readBytes = new byte[bytesSize]; // byte의 bytesize 만큰 새배열 초기화.                   
                     try
                     {
                         sp2.Read(readBytes, 0, bytesSize);
                         strldkpri = strldkpri + watUTF8.AddBytes(readBytes.ToList<byte>());
                         SetText1(strldkpri);
-                        bytesSize = 0;
+                        bytesSize = sp2.BytesToRead;
                     }
-                    catch { }
+                    catch { bytesSize = 0; }
                 }
             }
             catch (Exception)
@@ -569,17 +570,18 @@ namespace ObnoRia
             try
             {
                 int bytesSize = sp1.BytesToRead; // COM 포터로부터 받아온 버퍼 길이.
-                if (bytesSize == 22)
+                while (bytesSize >= 22)
                 {
+                    bytesSize = 22;
                     byte[] readBytes = new byte[bytesSize]; // byte의 bytesize 만큰 새배열 초기화.
                     try
                     {
                         sp1.Read(readBytes, 0, bytesSize);
                         strldkpri = strldkpri + watUTF8.AddBytes(readBytes.ToList<byte>());
                         SetText2(strldkpri);
-                        bytesSize = 0;
+                        bytesSize = sp1.BytesToRead;
                     }
-                    catch { }
+                    catch { bytesSize = 0; }
                 }
 
             }
@@ -655,7 +657,7 @@ namespace ObnoRia
             f.p_seqnm = "";
             if (v_inq_gbn == "3" || v_inq_gbn == "1")
             {
-                if (panel3.Visible)
+                if (panel3.Visible && dataGridView2.CurrentRow != null)
                 {
                     string v_fseq = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
                     string v_custcompnm = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
