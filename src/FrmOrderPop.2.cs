@@ -175,11 +175,11 @@ namespace ObnoRia
                         T_KISA_FEE.Text = T_ORDER_FEE.Text;
                         // The office's cut is fee × v_order_fee percent. For example, a fee of
                         // "12,000" with v_order_fee "20" gives 12000 × 0.2 = 2400, shown as
-                        // "2,400". Convert.ToInt32 on the double's text throws on fractional
-                        // results such as "2400.5". A zero rate formats as an empty string with
+                        // "2,400". Fractional results such as "2400.5" are rounded to a whole
+                        // number. A zero rate formats as an empty string with
                         // "#,###".
                         T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * (0.01)));
-                        T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(T_ORDER_RATE.Text));
+                        T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(Convert.ToDouble(T_ORDER_RATE.Text)));
 
                         // v_ORDERGBN picks which of the two order buttons is highlighted and
                         // focused, so Enter next submits the order.
@@ -332,12 +332,9 @@ namespace ObnoRia
                                 if (T_CUST_ADDRDONGNM1.Text.Replace(" ", "").IndexOf("/") > 0)
                                 {
                                     // Puts the chosen name in front of the original "/note" tail.
-                                    // The length is taken from the space-stripped text while the
-                                    // start comes from the raw text, so each space in the input
-                                    // shortens the kept tail by one character. If spaces come
-                                    // before the "/", this also raises the Substring range check,
-                                    // so the note can lose its last characters.
-                                    T_CUST_ADDRDONGNM1.Text = pop1.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
+                                    // The start and length both come from the raw text, so the
+                                    // whole tail is kept.
+                                    T_CUST_ADDRDONGNM1.Text = pop1.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
                                 }
                                 else
                                 {
@@ -366,7 +363,7 @@ namespace ObnoRia
                                 // Same fee-rate calculation as the single-match path, with the
                                 // same formatting rules.
                                 T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * (0.01)));
-                                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(T_ORDER_RATE.Text));
+                                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(Convert.ToDouble(T_ORDER_RATE.Text)));
 
                                 if (frmlogin.global.v_ORDERGBN == "1")
                                 {
@@ -765,9 +762,8 @@ namespace ObnoRia
                                 T_CUST_ADDRDONG.Text = pop1.p_Dong;
                                 if (T_CUST_ADDRDONGNM.Text.Replace(" ", "").IndexOf("/") > 0)
                                 {
-                                    // Keeps the "/note" tail in the same way as the first box, and
-                                    // spaces shorten the tail in the same way too.
-                                    T_CUST_ADDRDONGNM.Text = pop1.p_Dongnm.Trim() + T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM.Text.IndexOf("/"));
+                                    // Keeps the "/note" tail in the same way as the first box.
+                                    T_CUST_ADDRDONGNM.Text = pop1.p_Dongnm.Trim() + T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Length - T_CUST_ADDRDONGNM.Text.IndexOf("/"));
                                 }
                                 else
                                 {
