@@ -107,9 +107,10 @@ namespace ObnoRia
                             checkBox2.Checked = false;
                         }
 
-                        // Convert.ToInt32 throws on an empty amount here, since this branch has no
-                        // "0" default. "{0:#,###}" shows zero as an empty box, e.g. 0 gives "" and
+                        // An empty amount becomes "0" so Convert.ToInt32 does not throw.
+                        // "{0:#,###}" shows zero as an empty box, e.g. 0 gives "" and
                         // 12000 gives "12,000".
+                        if (frmcust.p_CUST_AMT == "") { frmcust.p_CUST_AMT = "0"; }
                         txt_amt.Text = string.Format("{0:#,###}", Convert.ToInt32(frmcust.p_CUST_AMT.Replace(",", "")));
                         // Payment codes "1" to "6" each highlight one of cmddelv4 and cmddelv4a to
                         // cmddelv4e and clear the rest. Any other code leaves the previous
