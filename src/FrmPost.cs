@@ -445,6 +445,11 @@ namespace ObnoRia
         {
             // Fills the lot and building fields from the clicked row, so the operator can edit
             // them before confirming.
+            if (dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
+
             this.T_BUNGI1.Text = dataGridView1.CurrentRow.Cells["BUNGI"].Value.ToString();
             this.T_CUST_DONGHO.Text = "";
             this.T_CUST_BLD.Text = dataGridView1.CurrentRow.Cells["BLD"].Value.ToString();
