@@ -166,7 +166,7 @@ namespace ObnoRia
 		}
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-			if ((keyData & ~(Keys.Control | Keys.Shift)).ToString() == "Return")
+			if ((keyData & ~(Keys.Control | Keys.Shift)).ToString() == "Return" && !t_dong.Focused)
 			{
 				if (dataGridView1.Rows.Count > 0)
 				{
