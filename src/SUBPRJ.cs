@@ -23,7 +23,7 @@ namespace ObnoRia
         int childFormNumber = 0;
 
         /// <summary>
-        /// One instance is kept for the life of the window, so the order intake screen keeps its
+        /// One instance is kept until it is disposed, so the order intake screen keeps its
         /// state when it is hidden and shown again. The 접수 menu shows this same object rather than
         /// creating a new one.
         /// </summary>
@@ -310,6 +310,8 @@ namespace ObnoRia
             if (frmlogin.global.v_bran_cd == "") { return; }
             menuStrip1.Visible = false;
             toolStripMenuItem1.Visible = true;
+
+            if (frmOrder1.IsDisposed) { frmOrder1 = new frmOrder(); }
 
             // If the order screen is already an MDI child, it is maximised and shown again,
             // because the menu toggle may have hidden it.
