@@ -22,8 +22,7 @@ namespace ObnoRia
             DBCONN o = new DBCONN();
             o.Open();
             // The grid is cleared before the query, so a search with no matches leaves it empty.
-            // The totals, the summary fields and button34 are only written when rows are found, so
-            // they keep their previous values on an empty result.
+            // The summary fields and button34 are cleared as well when no rows are found.
             dataGridView1.Rows.Clear();
             string sql = " Select  ";
             sql += "  a.F_SEQ    ";
@@ -587,9 +586,18 @@ namespace ObnoRia
                 str = str + "  /카드:" + string.Format("{0:#,###}", Convert.ToInt32(v_cntc.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(v_amtc.ToString())) + " 원";
                 str = str + "  /선결제:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnts.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(v_amts.ToString())) + " 원";
                 str = str + "  /합계:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt3.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(v_amt3.ToString())) + " 원";
-                // button34 only changes when rows were found, as the whole block is inside the
-                // row-count check.
+                // button34 shows the breakdown when rows were found; it is cleared otherwise.
                 button34.Text = str;
+            }
+            else
+            {
+                t_cnt1.Text = "";
+                t_cnt2.Text = "";
+                t_cnt3.Text = "";
+                t_amt1.Text = "";
+                t_amt2.Text = "";
+                t_amt3.Text = "";
+                button34.Text = "";
             }
             o.Close();
         }
