@@ -87,7 +87,7 @@ namespace ObnoRia
                         // The refresh timer is stopped while the driver picker is open and during
                         // the checks that follow. This keeps the grid from reloading under the row
                         // index captured above. Every exit path after this point turns the timer
-                        // back on, except the path where the picker returns no driver.
+                        // back on.
                         timer1.Enabled = false;
 
                         FrmKisapop frm = new FrmKisapop();
@@ -116,7 +116,7 @@ namespace ObnoRia
                         frm.ShowDialog();
 
                         // An empty p_KISA_NM means the picker was closed without choosing a
-                        // driver. Nothing is written in that case, and the timer stays off.
+                        // driver. Nothing is written in that case, and the timer is turned back on.
                         if (frm.p_KISA_NM != "")
                         {
                             string seq = dataGridView1.Rows[row].Cells["f_seq"].Value.ToString();
@@ -498,6 +498,10 @@ namespace ObnoRia
 
                             timer1.Enabled = true;
                         }
+                        else
+                        {
+                            timer1.Enabled = true;
+                        }
                     }
                 }
             }
@@ -602,26 +606,26 @@ namespace ObnoRia
             string str = "";
 
             //콜 지사 확인용
-            str = " select top 1 a.f_bran_cd,b.f_bran_compnm from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_nbun.Text.Replace("'", "''") + "'";
-            str = str + " union all select top 1 a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_nbun1.Text.Replace("'", "''") + "'";
-            str = str + " union all select top 1 a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_nbun2.Text.Replace("'", "''") + "'";
+            str = " select top 1 0 as f_idx,a.f_bran_cd,b.f_bran_compnm from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_nbun.Text.Replace("'", "''") + "'";
+            str = str + " union all select top 1 1 as f_idx,a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_nbun1.Text.Replace("'", "''") + "'";
+            str = str + " union all select top 1 2 as f_idx,a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_nbun2.Text.Replace("'", "''") + "'";
 
             DataSet ds44 = cnnc.GetDataSet(str);
             if (ds44.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < ds44.Tables[0].Rows.Count; i++)
                 {
-                    if (i == 0)
+                    if (ds44.Tables[0].Rows[i]["f_idx"].ToString() == "0")
                     {
                         s_bun_brancd = ds44.Tables[0].Rows[i]["f_bran_cd"].ToString();
                         s_bun_brancdnm = ds44.Tables[0].Rows[i]["f_bran_compnm"].ToString();
                     }
-                    if (i == 1)
+                    if (ds44.Tables[0].Rows[i]["f_idx"].ToString() == "1")
                     {
                         s_bun1_brancd = ds44.Tables[0].Rows[i]["f_bran_cd"].ToString();
                         s_bun1_brancdnm = ds44.Tables[0].Rows[i]["f_bran_compnm"].ToString();
                     }
-                    if (i == 2)
+                    if (ds44.Tables[0].Rows[i]["f_idx"].ToString() == "2")
                     {
                         s_bun2_brancd = ds44.Tables[0].Rows[i]["f_bran_cd"].ToString();
                         s_bun2_brancdnm = ds44.Tables[0].Rows[i]["f_bran_compnm"].ToString();
