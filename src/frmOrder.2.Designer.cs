@@ -19,6 +19,11 @@ namespace ObnoRia
             string selectedText = (sender as MenuItem).Text;
             int v_y = dataGridView2.CurrentCellAddress.Y;
 
+            if (dataGridView2.CurrentRow == null)
+            {
+                return;
+            }
+
             string v_bran_cd = frmlogin.global.o_bran_cd;
             string strSeq = dataGridView2.CurrentRow.Cells["F_SEQ1"].Value.ToString();
             string strSeqNm = dataGridView2.CurrentRow.Cells["F_CUSTCOMPNM"].Value.ToString();
@@ -198,7 +203,7 @@ namespace ObnoRia
                             .Value.ToString();
 
             sqls = "Select case when R_SALE_METHOD = '1' then isnull(F_CUST_AMT1,0) else 0 end as F_CUST_AMT1,R_SALE_METHOD,M_AMT_YN	";
-            sqls = sqls + " from n_customer with(nolock) where f_bran_cd = '" + SqlQuote(s_company.SelectedValue.ToString()) + "'"
+            sqls = sqls + " from n_customer with(nolock) where f_bran_cd = '" + SqlQuote(dataGridView1.Rows[v_y].Cells["F_BRAN_CD"].Value.ToString()) + "'"
             + "  and F_SEQ = '" + SqlQuote(v_seq) + "'";
             DataSet rs = n.GetDataSet(sqls);
             if (rs.Tables[0].Rows.Count > 0)
