@@ -636,6 +636,16 @@ namespace ObnoRia
                         {
                             stsql += " and a.f_bran_cd  = '" + s_company.SelectedValue.ToString() + "'";
                         }
+                        if (S_ORDERGB.SelectedValue.ToString() == "1")
+                        {
+                            stsql += " and a.F_BRAN_CD = '" + s_company.SelectedValue.ToString() + "' ";
+                        }
+                        if (S_ORDERGB.SelectedValue.ToString() == "2")
+                        {
+                            stsql += " and a.F_BRAN_CD <> '" + s_company.SelectedValue.ToString() + "' ";
+                            stsql += " and (a.F_CUST_ADDRDONG1 in ( select c.f_addr_code from N_COMPANY_AREA c with(nolock) where c.f_bran_cd = '" + s_company.SelectedValue.ToString() + "' )";
+                            stsql += " or a.F_CUST_ADDRDONG2 in ( select d.f_addr_code from N_COMPANY_AREA d with(nolock) where d.f_bran_cd = '" + s_company.SelectedValue.ToString() + "' ) )";
+                        }
                     }
                     else
                     {
