@@ -1337,6 +1337,7 @@ namespace ObnoRia {
                         ss = ss + " and a.O_BRAN_CD = '" + s_company.SelectedValue.ToString() + "'";
                     }
                     if (s_company.SelectedValue.ToString() != "") {
+                        ss = ss + ss3;
                         ss = ss + " union all  ";
                         ss = ss + " Select  ";
                         ss = ss + "  a.F_SEQ    ";
