@@ -22,9 +22,9 @@ namespace ObnoRia
         /// </summary>
         private void worker_RunWorkerCompleted5(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Every exception below is caught and dropped. A bad value in any row stops the
-            // refresh where it occurred, with no message, and the later steps (labels, cursor,
-            // notice, bell) are skipped.
+            // Every exception below is caught and its message shown. A bad value in any row stops
+            // the refresh where it occurred, and the later steps (labels, cursor, notice, bell)
+            // are skipped.
             try
             {
                 textBox1.Visible = false;
@@ -844,8 +844,13 @@ namespace ObnoRia
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (IsDisposed) return; // a refresh that ends after the screen was closed
+                bool auto = timer1.Enabled;
+                timer1.Enabled = false;
+                MessageBox.Show(ex.Message);
+                timer1.Enabled = auto;
                 
             }
         }
