@@ -104,9 +104,8 @@ namespace ObnoRia
     
       /// <summary>
       /// Funnels every socket event onto the UI thread and dispatches telephony messages by their
-      /// first four characters ("outt", "ring", "send", "ldkp", "brum"). Any text shorter than four
-      /// characters makes Substring throw, so every message routed here must carry a four-character
-      /// prefix.
+      /// first four characters ("outt", "ring", "send", "ldkp", "brum"). Text shorter than four
+      /// characters is shown but not dispatched.
       /// </summary>
       public void UpdateTextFunc(Control ctrl, string text)
       {
@@ -123,6 +122,7 @@ namespace ObnoRia
            // only the latest message, and txtMessage shows just the last event.
            ctrl.Text = text;
 
+          if (ctrl.Text.Length < 4) return;
           
           if (ctrl.Text.Substring(0, 4) == "outt")
           {
@@ -384,9 +384,12 @@ namespace ObnoRia
                       f_bran_cd = objdataSet.Tables[0].Rows[0]["f_bran_cd"].ToString();
                       obran_nm = objdataSet.Tables[0].Rows[0]["f_callnm"].ToString();
                       // CurrentRow is null when dataGridView3 has no selected row, for example
-                      // right after cid_inq clears it. In that case this line throws.
-                      dataGridView3.CurrentRow.Cells["c_bran_nm"].Value = obran_nm;
-                      dataGridView3.CurrentRow.Cells["c_bran_cd"].Value = f_bran_cd;
+                      // right after cid_inq clears it. In that case the grid is not updated.
+                      if (dataGridView3.CurrentRow != null)
+                      {
+                          dataGridView3.CurrentRow.Cells["c_bran_nm"].Value = obran_nm;
+                          dataGridView3.CurrentRow.Cells["c_bran_cd"].Value = f_bran_cd;
+                      }
                      
                   }
 
@@ -641,9 +644,9 @@ namespace ObnoRia
             if (KeyCode.ToString() == "F5")
             {
                 // F5 assigns a driver to the current order row, and only when its driver cell is
-                // empty. With no current row, Y is -1 and indexing throws.
+                // empty. With no current row, Y is -1 and nothing happens.
                 int row = dataGridView1.CurrentCellAddress.Y;
-                if (dataGridView1.Rows[row].Cells["F_KISA_NM"].Value.ToString() == "")
+                if (row >= 0 && dataGridView1.Rows[row].Cells["F_KISA_NM"].Value.ToString() == "")
                 {
                     timer1.Enabled = false;
                     FrmKisapop frmSecond2 = new FrmKisapop();
