@@ -341,7 +341,7 @@ namespace ObnoRia
                 T_BRAN_BANKCD1.Text = ls_BRAN_BANKNM1;
                 T_BRAN_DEPNO_NAME1.Text = ls_BRAN_DEPNO_NAME1;
                 T_BRAN_DEPNO1.Text = ls_BRAN_DEPNO1;
-                T_BRAN_MONEY.Text = string.Format("{0:#,###}", Convert.ToInt32(ls_BRAN_AMT));
+                T_BRAN_MONEY.Text = string.Format("{0:#,##0}", Convert.ToInt32(ls_BRAN_AMT));
                 T_DELV_FEE.Text = string.Format("{0:#,###}", Convert.ToInt32(ls_DELV_FEE));
 
                 switch (ls_BRAN_STATUS)
