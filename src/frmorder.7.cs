@@ -274,9 +274,8 @@ namespace ObnoRia
 
                     kisa_nm = dataGridView1.Rows[i].Cells["F_KISA_NM"].Value.ToString();
 
-                    // timer1 stays off while the driver popup and the balance checks run. The
-                    // branches that end the assignment normally, or through the two confirmation
-                    // cancels, switch it back on.
+                    // timer1 stays off while the driver popup and the balance checks run. Every
+                    // way out of the assignment below switches it back on.
                     timer1.Enabled = false;
 
                     String seqno;
@@ -497,6 +496,7 @@ namespace ObnoRia
                         // been cleared, and nothing has been written to N_ORDER.
                         if (qintext == "1")
                         {
+                            timer1.Enabled = true;
                             return;
                         }
 
@@ -666,6 +666,7 @@ namespace ObnoRia
 
                         timer1.Enabled = true;
                     }
+                    timer1.Enabled = true;
                     break;
                 case "오더변경이력":
 
