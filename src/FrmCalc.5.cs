@@ -288,6 +288,15 @@ namespace ObnoRia
                 this.textamt5.Text = string.Format("{0:#,###}", F_ORDER_TFEE1);
                 this.textamt6.Text = string.Format("{0:#,###}", addamt1);
             }
+            else
+            {
+                this.textamt1.Text = "";
+                this.textamt2.Text = "";
+                this.textamt3.Text = "";
+                this.textamt4.Text = "";
+                this.textamt5.Text = "";
+                this.textamt6.Text = "";
+            }
             dc.Close();
             if (loading != null)
             {
