@@ -542,6 +542,15 @@ namespace ObnoRia
                 textamt5.Text = string.Format("{0:#,###}", T_JJFEE);
                 textamt6.Text = string.Format("{0:#,###}", T_T_FEE1);
             }
+            else
+            {
+                textamt1.Text = "";
+                textamt2.Text = "";
+                textamt3.Text = "";
+                textamt4.Text = "";
+                textamt5.Text = "";
+                textamt6.Text = "";
+            }
             CONN.Close();
             // The loading form is closed only here, so an exception thrown earlier leaves it open.
             if (fs != null)
