@@ -687,5 +687,93 @@ namespace ObnoRia.Tests
             Assert.Contains("<ss:Data ss:Type=\"String\">접수사</ss:Data>", xml);
             Assert.Contains("<ss:Data ss:Type=\"Number\">1500</ss:Data>", xml);
         }
+
+        // Each payment-type combo keeps its own choice: picking one on the branch tab leaves the others on "전체".
+        [Fact]
+        public void PaymentCombosAreSetApart()
+        {
+            Ui.Run(() =>
+            {
+                FrmCalc calc = Open();
+                Pick(calc, "s_etc4_c", "2");
+                Assert.Equal("2", Ui.Find<ComboBox>(calc, "s_etc4_c").SelectedValue);
+                Assert.Equal("", Ui.Find<ComboBox>(calc, "s_etc4").SelectedValue);
+                Assert.Equal("", Ui.Find<ComboBox>(calc, "k_etc4").SelectedValue);
+            });
+        }
+
+        // A driver search that finds nobody shows 0 in both balance boxes, not the last search's sums.
+        [Fact]
+        public void DriverSearchWithNoRowsResetsTheBalances()
+        {
+            Ui.Run(() =>
+            {
+                string name = "잔액기사" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                string kisa = Driver(name, 10000);
+                Ui.Exec("update N_KISA set F_KISA_AMT1 = 3000 where F_SEQ = @p0", kisa);
+                FrmCalc calc = Open();
+                Tab(calc, "tabPage2");
+                Ui.Find<TextBox>(calc, "s_kisa_nm").Text = name;
+                Ui.Click(calc, "cmdInq1");
+                Assert.Equal("3,000", Ui.Find<TextBox>(calc, "txtamto").Text);
+
+                Ui.Find<TextBox>(calc, "s_kisa_nm").Text = name + "없음";
+                Ui.Click(calc, "cmdInq1");
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView5").Rows.Count);
+                Assert.Equal("0", Ui.Find<TextBox>(calc, "txtamtk").Text);
+                Assert.Equal("0", Ui.Find<TextBox>(calc, "txtamto").Text);
+            });
+        }
+
+        // A branch view that finds no rows after one that did leaves its total boxes empty.
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        public void BranchViewWithNoRowsClearsTheTotals(int view)
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("합계지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                string order = OrderOf(CustomerWithOrder("합계고객" + bran, 10000, 5000));
+                Ui.Exec("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, @p1, @p2, 5000, '2', '오더정산 입금', dateadd(hh, 12, @p2))", bran, order, Today);
+                FrmCalc calc = Open();
+                Tab(calc, "tabPage3");
+                Pick(calc, "s_company2", bran);
+                Ui.Find<ComboBox>(calc, "s_gbn1").SelectedIndex = 3;
+                Ui.Click(calc, "cmdInq2");
+                Assert.Equal("5,000", Ui.Find<TextBox>(calc, "textamt3").Text);
+
+                Ui.Find<ComboBox>(calc, "s_gbn1").SelectedIndex = view;
+                Ui.Find<TextBox>(calc, "s_comp_nm1").Text = "없는이름";
+                Ui.Click(calc, "cmdInq2");
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView3").Rows.Count);
+                Assert.Equal(new[] { "", "", "", "", "", "" }, new[] { "textamt1", "textamt2", "textamt3", "textamt4", "textamt5", "textamt6" }.Select(t => Ui.Find<TextBox>(calc, t).Text).ToArray());
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        // The deposit view's remark search looks at the remark alone, not also at the company name.
+        [Fact]
+        public void DepositViewSearchesTheRemark()
+        {
+            Ui.Run(() =>
+            {
+                string bran = Branch("적요지사" + Guid.NewGuid().ToString("N").Substring(0, 4));
+                Ui.Exec("insert into N_BRAN_AMTHIS (F_BRAN_CD, O_SEQ, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, F_REG_DTE) values (@p0, 0, @p1, 2000, '1', '지분수수료입금', dateadd(hh, 12, @p1))", bran, Today);
+                FrmCalc calc = Open();
+                Tab(calc, "tabPage3");
+                Pick(calc, "s_company2", bran);
+                Ui.Find<ComboBox>(calc, "s_gbn1").SelectedIndex = 3;
+                Ui.Find<ComboBox>(calc, "S_SIDO").SelectedIndex = 2;
+                Ui.Find<TextBox>(calc, "s_comp_nm1").Text = "지분수수료";
+                Ui.Click(calc, "cmdInq2");
+                DataGridView rows = Ui.Find<DataGridView>(calc, "dataGridView3");
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.StartsWith("지분수수료입금", rows.Rows[0].Cells["bigo1"].Value.ToString());
+            });
+        }
     }
 }
