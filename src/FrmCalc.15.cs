@@ -547,12 +547,20 @@ namespace ObnoRia
         /// </summary>
         private void dataGridView9_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dataGridView9.CurrentRow == null)
+            {
+                return;
+            }
             string CUST_SEQ = dataGridView9.CurrentRow.Cells["f_custseq2"].Value.ToString();
             Dept_bottomdataview1(CUST_SEQ);
         }
 
         private void dataGridView10_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dataGridView10.CurrentRow == null)
+            {
+                return;
+            }
             string CUST_SEQ = dataGridView10.CurrentRow.Cells["d_cust_seq"].Value.ToString();
             Dept_bottomdataview1(CUST_SEQ);
         }
