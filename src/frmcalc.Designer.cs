@@ -256,6 +256,14 @@ namespace ObnoRia
                 this.t_b4.Text = string.Format("{0:#,###}", v_outamt);
                 this.t_b5.Text = string.Format("{0:#,###}", v_ORDER_TFEE);
             }
+            else
+            {
+                this.t_b1.Text = string.Format("{0:#,###}", v_KISA_FEE);
+                this.t_b2.Text = string.Format("{0:#,###}", v_ORDER_RATE);
+                this.t_b3.Text = string.Format("{0:#,###}", v_inamt);
+                this.t_b4.Text = string.Format("{0:#,###}", v_outamt);
+                this.t_b5.Text = string.Format("{0:#,###}", v_ORDER_TFEE);
+            }
 
             conn.Close();
         }
