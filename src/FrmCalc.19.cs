@@ -191,7 +191,7 @@ namespace ObnoRia
             double sum3 = 0;
             double sum4 = 0;
             double sum5 = 0;
-            // With no rows, the total boxes keep whatever they showed before.
+            // With no rows, the total boxes are emptied.
             if (ds1.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataGridView23.Rows.Count; i++)
@@ -204,6 +204,14 @@ namespace ObnoRia
                 }
                 // The "#,###" format prints 1234567 as "1,234,567" and -2000 as "-2,000", and a
                 // total of zero as an empty box.
+                t_c1.Text = string.Format("{0:#,###}", sum1);
+                t_c2.Text = string.Format("{0:#,###}", sum2);
+                t_c3.Text = string.Format("{0:#,###}", sum3);
+                t_c4.Text = string.Format("{0:#,###}", sum4);
+                t_c5.Text = string.Format("{0:#,###}", sum5);
+            }
+            else
+            {
                 t_c1.Text = string.Format("{0:#,###}", sum1);
                 t_c2.Text = string.Format("{0:#,###}", sum2);
                 t_c3.Text = string.Format("{0:#,###}", sum3);
