@@ -83,6 +83,82 @@ namespace ObnoRia.Tests
             return seq;
         }
 
+        // A click on the department tab's grid headers before any search loads nothing and throws nothing.
+        [Fact]
+        public void DepartmentGridHeadersClickedWhileEmptyLoadNothing()
+        {
+            Ui.Run(() =>
+            {
+                FrmCalc calc = Open();
+
+                Tab(calc, "tabPage6");
+                foreach (string grid in new[] { "dataGridView8", "dataGridView9", "dataGridView10" })
+                {
+                    Handle(calc, grid + "_CellClick", new DataGridViewCellEventArgs(0, -1));
+                }
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView10").Rows.Count);
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView11").Rows.Count);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        // An agency (대리점 05007, 02) sees the payment-type totals of its own branch's orders, whoever's
+        // branch the customer is registered under.
+        [Fact]
+        public void DepartmentTotalsOfAnAgencyFollowTheOrdersBranch()
+        {
+            Ui.Run(() =>
+            {
+                string name = "대리부서" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                string head = CustomerWithOrder(name, 12000, 2000);
+                Ui.Exec("update N_CUSTOMER set F_CUST_AUTH = '01', F_PAY_GBN = '2' where F_SEQ = @p0", head);
+                Ui.Exec("update N_ORDER set F_BRAN_CD = '05007' where F_CUSTOMER_SEQ = @p0", head);
+                Ui.Login("comp_agency");
+                FrmCalc calc = new FrmCalc();
+                calc.Show();
+                Ui.Pump();
+
+                Tab(calc, "tabPage6");
+                Pick(calc, "s_company", "");
+                Pick(calc, "s_company5", "");
+                Ui.Find<TextBox>(calc, "s_comp_nm").Text = name;
+                Ui.Click(calc, "button16");
+                DataGridView heads = Ui.Find<DataGridView>(calc, "dataGridView8");
+                Assert.Equal(1, heads.Rows.Count);
+                heads.CurrentCell = heads.Rows[0].Cells["f_cust2_compnm"];
+                Handle(calc, "dataGridView8_CellClick", new DataGridViewCellEventArgs(2, 0));
+                DataGridView totals = Ui.Find<DataGridView>(calc, "dataGridView10");
+                Assert.Equal(1, totals.Rows.Count);
+                Assert.Equal("12,000", totals.Rows[0].Cells["d_amt2"].Value);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        // 상점오더정산: a store without fee rows, looked up after one with them, shows no totals.
+        [Fact]
+        public void StoreOrderSettlementTotalsAreThoseOfTheStoreShown()
+        {
+            Ui.Run(() =>
+            {
+                string name = "합계상점" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                string none = "무합계상점" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                FeeRow(OrderOf(CustomerWithOrder(name, 11000, 2000)), "Y", "02", 11000, 2000);
+                CustomerWithOrder(none, 7000, 1000);
+                FrmCalc calc = Open();
+
+                Tab(calc, "tabPage12");
+                foreach (string store in new[] { name, none })
+                {
+                    Ui.Find<TextBox>(calc, "textBox3").Text = store;
+                    Ui.Click(calc, "button34");
+                    Assert.Equal(1, Ui.Find<DataGridView>(calc, "dataGridView18").Rows.Count);
+                    Handle(calc, "dataGridView18_CellClick", new DataGridViewCellEventArgs(0, 0));
+                }
+                Assert.Equal(0, Ui.Find<DataGridView>(calc, "dataGridView21").Rows.Count);
+                Assert.Equal(new[] { "", "", "" }, new[] { "t_a1", "t_a2", "t_a3" }.Select(t => Ui.Find<TextBox>(calc, t).Text));
+            });
+        }
+
         [Fact]
         public void ScreenOpensWithItsListsAndToday()
         {
