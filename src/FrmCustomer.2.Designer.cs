@@ -326,7 +326,7 @@ namespace ObnoRia
 					}
 					else if (frmlogin.@global.v_bran_gb == "02")
 					{
-			strQuery = strQuery + " and f_bran_cd in (select '" + EscapeSqlLiteral(frmlogin.@global.o_bran_cd) + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + EscapeSqlLiteral(frmlogin.@global.o_bran_cd) + "')";
+			strQuery = strQuery + " and f_bran_cd in (select '" + EscapeSqlLiteral(frmlogin.@global.o_bran_cd) + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + EscapeSqlLiteral(frmlogin.@global.o_bran_cd) + "')";
 					}
 					else if (frmlogin.@global.v_bran_gb == "04" || frmlogin.@global.v_bran_gb == "05")
 					{
