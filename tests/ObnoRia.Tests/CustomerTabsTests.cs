@@ -141,6 +141,23 @@ namespace ObnoRia.Tests
             });
         }
 
+        // An agency (05007, group 02) searching 전체 lists the customers of the member it groups (05004).
+        [Fact]
+        public void RegionSearchOfAnAgencyListsTheCustomersOfItsMember()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("대리점회원");
+                Customer(name, bran: "05004", dong: "1168010100100010000");
+                FrmCustomer form = Open("tabPage3", "comp_agency");
+                Ui.Find<ComboBox>(form, "s_company2").SelectedValue = "";
+                Type(form, "s_comp_nm2", name);
+                Ui.Click(form, "cmdInq2");
+
+                Assert.Equal(new[] { name }, Column(Grid(form, "dataGridView3"), "s_CUST_COMPNM1"));
+            });
+        }
+
         // The region list loads 50 rows; scrolling to its end loads the rest.
         [Fact]
         public void RegionListLoadsTheNextPageOnScroll()

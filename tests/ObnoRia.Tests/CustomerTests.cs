@@ -112,6 +112,25 @@ namespace ObnoRia.Tests
             });
         }
 
+        // 신규 after showing a customer with both VAT boxes ticked clears them, so the new customer is saved without.
+        [Fact]
+        public void NewAfterAVatCustomerSavesTheNextWithoutVat()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string shown = Unique("부가세");
+                Create(form, shown);
+                Ui.Query("update N_CUSTOMER set F_VAT_CHK = '1', F_VAT_CHK1 = '1' where F_CUST_COMPNM = @p0 select 1", shown);
+                Search(form, shown);
+                string next = Unique("부가세없음");
+                Create(form, next);
+
+                DataRow row = Ui.Query("select F_VAT_CHK, F_VAT_CHK1 from N_CUSTOMER where F_CUST_COMPNM = @p0", next).Rows[0];
+                Assert.Equal(new[] { "0", "0" }, new[] { row["F_VAT_CHK"].ToString(), row["F_VAT_CHK1"].ToString() });
+            });
+        }
+
         [Fact]
         public void SavingAShownCustomerUpdatesItsRow()
         {
@@ -507,6 +526,26 @@ namespace ObnoRia.Tests
             });
         }
 
+        // Two dongs share the number 11 under different 분 keys: the delete takes only the current one.
+        [Fact]
+        public void DongFareDeleteKeepsTheOtherDongOfTheSameNumber()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("동번호");
+                FrmCustomer form = OpenDongFares(name);
+                string seq = Ui.Find<TextBox>(form, "T_SEQ").Text;
+                Ui.Query("insert into N_DELV_DONG (F_BRAN_CD, F_CUSTSEQ, F_BUN, F_BUILDINGBUN) values ('00001', @p0, @p1, 'B1')"
+                    + " insert into N_DELV_DONGDETAIL (F_BUNHO, F_BUN, F_BRAN_CD, F_DONG_NAME, F_BUILDINGBUN, F_ADDR, F_AMT) values ('11', @p1, '00001', '도곡동', 'B1', '도곡로 3', 3200) select 1", seq, seq + "1");
+                Ui.Click(form, "button53");
+                DataGridView grid = Grid(form, "dataGridView12");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["c_dong_name"].Value.ToString() == "역삼동").Cells["c_dong_name"];
+                Ui.Click(form, "button43");
+
+                Assert.Equal(new[] { "11", "12" }, DongFares(name).Rows.Cast<DataRow>().Select(r => r["F_BUNHO"].ToString()));
+            });
+        }
+
         [Fact]
         public void DongFareDeleteAllEmptiesTheStoresDongs()
         {
@@ -804,6 +843,20 @@ namespace ObnoRia.Tests
                     new object[] { grid, new ScrollEventArgs(ScrollEventType.SmallIncrement, 49 - shown, 50 - shown) });
 
                 Assert.Equal(2 * pool + pool1, grid.Rows.Count);
+            });
+        }
+
+        // A call-sharing branch (05005, F_BRAN_CALLGB 1, group 03) gets its 전체 entry from the query alone.
+        [Fact]
+        public void CallSharingBranchOpensTheScreenWithItsBranches()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open("comp_call");
+                ComboBox company = Ui.Find<ComboBox>(form, "s_company");
+
+                Assert.Equal(new[] { "", "05004", "05005" }, company.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().Select(i => i.Key).Take(3));
+                Assert.Equal("05004", company.SelectedValue);
             });
         }
 
