@@ -92,6 +92,22 @@ namespace ObnoRia.Tests
             });
         }
 
+        // A click on a column header of an empty result (the grid raises CellClick with row -1) fills nothing.
+        [Fact]
+        public void HeaderClickOnAnEmptyResultLeavesTheFieldsEmpty()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmPost post = Search("없는동");
+                Assert.Empty(Column(post, "f_addr_name_2"));
+                typeof(FrmPost).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(post, new object[] { Ui.Find<DataGridView>(post, "dataGridView1"), new DataGridViewCellEventArgs(0, -1) });
+
+                Assert.Equal("", Ui.Find<TextBox>(post, "T_BUNGI1").Text);
+            });
+        }
+
         [Fact]
         public void CustomerSearchListsTheCurrentAreaThenTheSavedAddresses()
         {
