@@ -29,7 +29,7 @@ namespace ObnoRia
             if (Convert.ToDouble(Amt) < 0)
             { MessageBox.Show("마이너스 금액은 입력할 수 없습니다"); T_AMT2.Text = "0"; T_AMT2.Focus(); return; }
 
-            if (Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(Amt)  < Convert.ToDouble( frmlogin.global.v_SAVE_COMPAMT))
+            if (Convert.ToDouble(T_BRAN_AMT.Text == "" ? "0" : T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(Amt)  < Convert.ToDouble( frmlogin.global.v_SAVE_COMPAMT))
             { MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:"+ frmlogin.global.v_SAVE_COMPAMT); return; }
 
 
