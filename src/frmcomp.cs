@@ -755,7 +755,8 @@ namespace ObnoRia
 
             wl_BIGO = this.T_BRAN_COMPNM.Text + "(" + this.T_BRAN_CD.Text + ")->" + this.s_companye.Text + "(" + s_companye.SelectedValue.ToString() + ")" + wl_BIGO;
 
-            string cmdquery  = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
+            string cmdquery  = " set xact_abort on begin tran";
+            cmdquery = cmdquery + " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE,F_RECVSEQ,F_RECVNM) values";
             cmdquery = cmdquery + " ('3','" + SqlText(wl_BRAN_CD) + "','" + wl_FEE_AMT + "'*-1,'" + SqlText(wl_BIGO) + "',convert(varchar,getdate(),112),'" + frmlogin.global.v_recv_seq + "','" + frmlogin.global.v_recv_nm + "')";
   
             //적립금 마이너스
@@ -769,6 +770,7 @@ namespace ObnoRia
             //적립금 플러스
             cmdquery = cmdquery + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) + '" + wl_FEE_AMT + "'";
             cmdquery = cmdquery + " where F_BRAN_CD = '" + SqlText(s_companye.SelectedValue.ToString()) + "'";
+            cmdquery = cmdquery + " commit tran";
 
             
 
