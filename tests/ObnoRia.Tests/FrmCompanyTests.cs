@@ -346,6 +346,32 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void WithdrawalAndTransferFromAZeroBalanceAreRefusedByTheLimit()
+        {
+            Ui.Run(() =>
+            {
+                string from = NewMember("빈상사", 0);
+                string to = NewMember("받을상사", 0);
+                Ui.Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", from);
+                Ui.Exec("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('05005', @p0)", to);
+                FrmCompany form = Open<FrmCompany>("comp_call");
+                Search(form, "빈상사" + from);
+                Assert.Equal("", Text(form, "T_BRAN_AMT"));
+                Ui.Click(form, "button12");
+                Ui.Find<TextBox>(form, "T_AMT1").Text = "1,000";
+                Ui.Click(form, "button13");
+                Ui.Click(form, "button18");
+                Ui.Find<ComboBox>(form, "s_companye").SelectedValue = to;
+                Ui.Find<TextBox>(form, "T_AMT2").Text = "1,000";
+                Ui.Click(form, "button19");
+
+                Assert.Equal(new[] { "적립금한도액을 초과하였습니다 적립금한도액:0", "적립금한도액을 초과하였습니다 적립금한도액:0" }, Ui.Messages);
+                Assert.Equal(0m, Value("select F_BRAN_AMT from N_COMPANY where F_BRAN_CD = @p0", from));
+                Assert.Equal(0m, Value("select F_BRAN_AMT from N_COMPANY where F_BRAN_CD = @p0", to));
+            });
+        }
+
+        [Fact]
         public void RepresentativeBranchIsPickedFromTheBranchListAndCleared()
         {
             Ui.Run(() =>
