@@ -96,6 +96,30 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void WithdrawalAndTransferFromAZeroBalanceAreRefusedByTheLimit()
+        {
+            Ui.Run(() =>
+            {
+                string code;
+                string id = NewMemberLogin("빈회원", 0, out code);
+                string to = FrmCompanyTests.NewMember("받을회원", 0);
+                Ui.Exec("insert into N_COMPANY_DP (F_BRAN_DPCD, F_BRAN_BDCD) values (@p0, @p1)", code, to);
+                frmcomp form = FrmCompanyTests.Open<frmcomp>(id);
+                Ui.Click(form, "button12");
+                Ui.Find<TextBox>(form, "T_AMT1").Text = "1,000";
+                Ui.Click(form, "button13");
+                Ui.Click(form, "button18");
+                Ui.Find<ComboBox>(form, "s_companye").SelectedValue = to;
+                Ui.Find<TextBox>(form, "T_AMT2").Text = "1,000";
+                Ui.Click(form, "button19");
+
+                Assert.Equal(new[] { "적립금한도액을 초과하였습니다 적립금한도액:0", "적립금한도액을 초과하였습니다 적립금한도액:0" }, Ui.Messages);
+                Assert.Equal(0m, Balance(code));
+                Assert.Equal(0m, Balance(to));
+            });
+        }
+
+        [Fact]
         public void TransferMovesReserveToAnotherMemberWithTheReceiver()
         {
             Ui.Run(() =>
