@@ -157,6 +157,28 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void OrderScreenOpensAgainAfterLogoutAndLogin()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                SUBPRJ main = Open();
+                Raise(main, "로그아웃ToolStripMenuItem_Click", EventArgs.Empty);
+                frmlogin login = main.MdiChildren.OfType<frmlogin>().Single();
+                Ui.Find<TextBox>(login, "T_ID").Text = "admin";
+                Ui.Find<TextBox>(login, "T_PWD").Text = "1234";
+                Ui.Click(login, "btnLogin");
+                Ui.Pump();
+
+                Item(main, "접수ToolStripMenuItem").PerformClick();
+                Ui.Pump();
+                frmOrder order = main.MdiChildren.OfType<frmOrder>().Single();
+                Assert.True(order.Visible);
+                Assert.False(order.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void ClosingEndsTheSessionRows()
         {
             Ui.Run(() =>
