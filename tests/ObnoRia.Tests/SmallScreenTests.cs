@@ -75,6 +75,58 @@ namespace ObnoRia.Tests
             });
         }
 
+        // A branch office (type 03, call type 2) with a login of the same id, and the branches linked under it.
+        private static void Office(string code, params string[] linked)
+        {
+            Ui.Query("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT, F_SMS_JAN, F_REGDTE)"
+                + " select @p0, @p0, '03', '2', '1', 0, 0, '2020-01-02' where not exists (select 1 from N_COMPANY where F_BRAN_CD = @p0);"
+                + " insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) select @p0, @p0, '1234', N'시험', '1'"
+                + " where not exists (select 1 from N_RECV where F_RECV_ID = @p0); select 1", code);
+            foreach (string branch in linked)
+            {
+                Ui.Query("insert into N_COMPANY_DP (F_BRAN_DPCD, F_BRAN_BDCD) select @p0, @p1"
+                    + " where not exists (select 1 from N_COMPANY_DP where F_BRAN_DPCD = @p0 and F_BRAN_BDCD = @p1); select 1", code, branch);
+            }
+        }
+
+        [Fact]
+        public void SmsPurchaseChecksTheBranchSelectedAtSave()
+        {
+            Branch("T4SWAP", 5000);
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmCompSms sms = OpenSms("00002");
+
+                Ui.Click(sms, "button4");
+                Ui.Find<ComboBox>(sms, "s_company").SelectedValue = "T4SWAP";
+                Ui.Click(sms, "btnSave");
+
+                Assert.Equal(new[] { "회사현잔고가 부족합니다" }, Ui.Messages);
+                Assert.Equal(5000, Deposit("T4SWAP"));
+                Assert.Empty(Ui.Query("select F_SEQ from N_COMPANY_SMSM where F_BRAN_CD = 'T4SWAP'").Rows);
+            });
+        }
+
+        [Fact]
+        public void SmsBranchListOfABranchOfficeLeavesOutDeletedLinkedBranches()
+        {
+            Branch("T4LIVE", 0);
+            Branch("T4GONE", 0);
+            Ui.Query("update N_COMPANY set F_BRAN_DELYN = '2' where F_BRAN_CD = 'T4GONE'; select 1");
+            Office("T4OFFICE", "T4LIVE", "T4GONE");
+            Ui.Run(() =>
+            {
+                Ui.Login("T4OFFICE");
+                FrmCompSms sms = new FrmCompSms();
+                sms.Show();
+                Ui.Pump();
+
+                ComboBox company = Ui.Find<ComboBox>(sms, "s_company");
+                Assert.Equal(new[] { "T4LIVE", "T4OFFICE" }, company.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().Select(i => i.Key).OrderBy(k => k));
+            });
+        }
+
         [Fact]
         public void SmsHistoryRangeFollowsTheMonthComboAndCalendarPresets()
         {
@@ -184,6 +236,37 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void BandGenerationRefusesAnEmptyBaseKmOrPercent()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmDistancefare fares = OpenFares("T4DTSE");
+
+                Type(fares, "txtkm", "", "txtskm", "5", "txtekm", "20", "txtakm", "5", "txtamt", "10000", "txtamt1", "1000", "textBox1", "10");
+                Ui.Click(fares, "button60");
+                Type(fares, "txtkm", "0", "textBox1", "");
+                Ui.Click(fares, "button60");
+
+                Assert.Equal(new[] { "기준km를 입력하세요", "퍼센트를 입력하세요" }, Ui.Messages);
+                Assert.Empty(Ui.Query("select seq from N_BRAN_dts where F_BRAN_CD = 'T4DTSE'").Rows);
+            });
+        }
+
+        [Fact]
+        public void FaresOpenForABranchOfficeWithNoLinkedBranches()
+        {
+            Office("T4ALONE");
+            Ui.Run(() =>
+            {
+                FrmDistancefare fares = FrmCompanyTests.Open<FrmDistancefare>("T4ALONE");
+
+                Assert.Equal("T4ALONE", Ui.Find<ComboBox>(fares, "s_company").SelectedValue);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void SurchargesAndTheDistanceFareSwitchAreStoredPerBranch()
         {
             Ui.Run(() =>
@@ -279,6 +362,54 @@ namespace ObnoRia.Tests
                 Assert.Equal("홍길동", Ui.Find<TextBox>(pay, "t_nm").Text);
                 Assert.Equal("11000", Ui.Find<TextBox>(pay, "t_amt1").Text);
                 Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void CardCancelWithNoPaymentRowsDoesNothing()
+        {
+            string order = Ui.Query("insert into N_ORDER (f_bran_cd, f_customer_seq, f_cust_compnm) values ('00001', @p0, N'카드상사'); select max(f_seq) from N_ORDER where f_customer_seq = @p0",
+                DateTime.Now.ToString("HHmmssfff")).Rows[0][0].ToString();
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmCardpay pay = new FrmCardpay();
+                pay.p_seq = order;
+                pay.Show();
+                Ui.Pump();
+
+                pay.button3.PerformClick();
+                pay.button8.PerformClick();
+                Ui.Click(pay, "button5");
+
+                Assert.True(Ui.Find<Button>(pay, "button5").Enabled);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void DeclinedCardPaymentAfterAnEarlierSuccessCreditsNothing()
+        {
+            Branch("T4CARD", 0);
+            string customer = DateTime.Now.ToString("HHmmssfff");
+            string order = Ui.Query("insert into N_ORDER (f_bran_cd, f_customer_seq, f_cust_compnm) values ('T4CARD', @p0, N'카드상사'); select max(f_seq) from N_ORDER where f_customer_seq = @p0", customer).Rows[0][0].ToString();
+            Ui.Query("insert into N_CARDPAY (f_seq, f_customer_seq, f_gbn, resultCd, transactionDate, authCd, trackId, amount, f_regdte)"
+                + " values (@p1, @p0, 'P', '0000', '20261201101010', 'A200', 'TR200', 11000, '20261201');"
+                + " insert into N_CARDPAY (f_seq, f_customer_seq, f_gbn, resultCd, transactionDate, authCd, trackId, amount, f_regdte)"
+                + " values (@p1, @p0, 'P', '9999', '20261202101010', '', 'TR201', 11000, '20261202'); select 1", customer, order);
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmCardpay pay = new FrmCardpay();
+                pay.p_seq = order;
+                pay.Show();
+                Ui.Pump();
+
+                Ui.Find<TextBox>(pay, "t_amt").Text = "11,000";
+                typeof(FrmCardpay).GetMethod("pay_after", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(pay, null);
+
+                Assert.Equal(0, Deposit("T4CARD"));
+                Assert.Empty(Ui.Query("select F_AMT from N_ALLOWANCE where F_SEQ = 'T4CARD'").Rows);
             });
         }
     }
