@@ -491,7 +491,7 @@ namespace ObnoRia
 
                                 if (T_CUST_ADDRDONGNM1.Text.Replace(" ", "").IndexOf("/") > 0)
                                 {
-                                    T_CUST_ADDRDONGNM1.Text = pop2.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
+                                    T_CUST_ADDRDONGNM1.Text = pop2.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
                                 }
                                 else
                                 {
@@ -518,7 +518,7 @@ namespace ObnoRia
 
                                 T_KISA_FEE.Text = T_ORDER_FEE.Text;
                                 T_ORDER_RATE.Text = Convert.ToString(Convert.ToDouble(T_ORDER_FEE.Text.Replace(",", "")) * (Convert.ToDouble(frmlogin.global.v_order_fee) * (0.01)));
-                                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(T_ORDER_RATE.Text));
+                                T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToInt32(Convert.ToDouble(T_ORDER_RATE.Text)));
 
                                 if (frmlogin.global.v_ORDERGBN == "1")
                                 {
@@ -799,7 +799,7 @@ namespace ObnoRia
                                 T_CUST_ADDRDONG.Text = pop2.p_Dong;
                                 if (T_CUST_ADDRDONGNM.Text.Replace(" ", "").IndexOf("/") > 0)
                                 {
-                                    T_CUST_ADDRDONGNM.Text = pop2.p_Dongnm.Trim() + T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM.Text.IndexOf("/"));
+                                    T_CUST_ADDRDONGNM.Text = pop2.p_Dongnm.Trim() + T_CUST_ADDRDONGNM.Text.Substring(T_CUST_ADDRDONGNM.Text.IndexOf("/"), T_CUST_ADDRDONGNM.Text.Length - T_CUST_ADDRDONGNM.Text.IndexOf("/"));
                                 }
                                 else
                                 {
