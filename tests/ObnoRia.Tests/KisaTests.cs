@@ -841,5 +841,64 @@ namespace ObnoRia.Tests
                 Assert.Equal("1,234,567", amount.Text);
             });
         }
+
+        [Fact]
+        public void ReleasingTheLastListedBadDriverEmptiesTheBadList()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("해제");
+                string seq = NewDriver("00001", name);
+                Ui.Exec("update N_KISA set F_KISA_BADYN = 'Y' where F_SEQ = @p0", int.Parse(seq));
+                FrmKisa form = Open();
+                Tab(form, "tabPage2");
+                Find<TextBox>(form, "B_KISA_NM").Text = name;
+                Ui.Click(form, "cmdInq1");
+                DataGridView bad = Find<DataGridView>(form, "dataGridView2");
+                bad.Rows[0].Cells[0].Value = true;
+                Ui.Click(form, "cmdGood");
+
+                Assert.Equal(0, bad.RowCount);
+            });
+        }
+
+        [Fact]
+        public void ATaxedDriverCannotWithdrawHisWholeBalanceAsTheFeeAndVatComeOnTop()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("전액");
+                string seq = NewDriver("00061", name, 10000, "Y");
+                FrmKisa form = Open("kisa6");
+                Search(form, name);
+                Ui.Click(form, "button7");
+                Find<TextBox>(form, "T_AMT1").Text = "-10000";
+                Ui.Click(form, "button10");
+
+                Assert.Equal(new[] { "기사 적립금잔액이 부족합니다 0원 이상 가능합니다" }, Ui.Messages);
+                Assert.Equal("10000", Value("select F_KISA_AMT from N_KISA where F_SEQ = @p0", int.Parse(seq)));
+            });
+        }
+
+        [Fact]
+        public void TheLedgerOnAllBranchesListsTheMovesOfEveryBranch()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("전체원장");
+                string today = DateTime.Now.ToString("yyyyMMdd");
+                foreach (string bran in new[] { "00001", "00061" })
+                {
+                    Ui.Exec("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', @p0, 1000, '입금', @p1)", NewDriver(bran, name), today);
+                }
+                FrmKisa form = Open();
+                Tab(form, "tabPage5");
+                Find<ComboBox>(form, "s_company4").SelectedIndex = 0;
+                Find<TextBox>(form, "S_KISA_NM2").Text = name;
+                Ui.Click(form, "button15");
+
+                Assert.Equal("2", Find<TextBox>(form, "txttotcnt1").Text);
+            });
+        }
     }
 }
