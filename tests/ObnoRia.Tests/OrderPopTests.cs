@@ -461,5 +461,73 @@ namespace ObnoRia.Tests
                 Assert.Empty(Ui.Query("select F_SEQ from N_ORDER where F_ORDER_BIGO = @p0", memo).Rows);
             });
         }
+
+        [Fact]
+        public void ANewCustomerSavedWithoutAnAmountFillsTheOrder()
+        {
+            Ui.Run(() =>
+            {
+                string name = "새고객" + DateTime.Now.Ticks.ToString().Substring(10, 6);
+                try
+                {
+                    FrmOrderPop pop = NewOrderPop();
+                    Ui.Find<TextBox>(pop, "s_comp_nm").Text = name;
+                    OnDialog<FrmCustPop>(d => { OnDialog<FrmCustInfo>(c => Ui.Click(c, "cmdSave")); Ui.Click(d, "cmdNew"); });
+                    Enter(Ui.Find<TextBox>(pop, "s_comp_nm"));
+
+                    Assert.Equal(name, Text(pop, "T_CUST_COMPNM"));
+                    Assert.Equal(name, Text(pop, "T_CUST_COMPNM1"));
+                    Assert.Equal("", Text(pop, "txt_amt"));
+                }
+                finally
+                {
+                    Ui.Exec("delete from N_CUSTOMER where F_CUST_COMPNM = @p0", name);
+                }
+            });
+        }
+
+        [Fact]
+        public void AnOfficeCutWithCentsIsRoundedWhenTheAddressIsLookedUp()
+        {
+            Ui.Run(() =>
+            {
+                string was = Ui.Query("select isnull(F_ORDER_FEE,0) from N_COMPANY where F_BRAN_CD = '00001'").Rows[0][0].ToString();
+                Ui.Exec("update N_COMPANY set F_ORDER_FEE = 20 where F_BRAN_CD = '00001'");
+                try
+                {
+                    FrmOrderPop pop = NewOrderPop();
+                    PickCustomer(pop);
+                    Ui.Find<TextBox>(pop, "T_ORDER_FEE").Text = "1,234";
+                    LookUp(pop, "잠실");
+
+                    // 1,234 x 20% = 246.8.
+                    Assert.Equal("잠실동", Text(pop, "T_CUST_ADDRDONGNM1"));
+                    Assert.Equal("247", Text(pop, "T_ORDER_RATE"));
+                }
+                finally
+                {
+                    Ui.Exec("update N_COMPANY set F_ORDER_FEE = @p0 where F_BRAN_CD = '00001'", decimal.Parse(was));
+                }
+            });
+        }
+
+        [Fact]
+        public void TheNoteAfterASlashIsKeptWhenTheAddressIsPicked()
+        {
+            Ui.Run(() =>
+            {
+                FrmOrderPop pop = NewOrderPop();
+                PickCustomer(pop);
+                OnDialog<FrmPost>(d =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(d, "dataGridView1");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_dong_name"].Value.ToString() == "잠실동").Cells["f_dong_name"];
+                    Raise(grid, "OnDoubleClick", EventArgs.Empty);
+                });
+                LookUp(pop, "동/3층 정문 앞");
+
+                Assert.Equal("잠실동/3층 정문 앞", Text(pop, "T_CUST_ADDRDONGNM1"));
+            });
+        }
     }
 }
