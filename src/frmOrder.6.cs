@@ -734,6 +734,7 @@ namespace ObnoRia
                         dataGridView1.Rows[row].Cells["F_STATUS"].Value = "08";
                         timer1.Enabled = true;
                     }
+                    timer1.Enabled = true;
                 }
             }
             
