@@ -535,26 +535,26 @@ namespace ObnoRia
             
 
 
-            s_sql = " select top 1 a.f_bran_cd,b.f_bran_compnm from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_2nbun.Text.Replace("'", "''") + "'";
-            s_sql = s_sql + " union all select top 1 a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_2nbun1.Text.Replace("'", "''") + "'";
-            s_sql = s_sql + " union all select top 1 a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_2nbun2.Text.Replace("'", "''") + "'"; ;
+            s_sql = " select top 1 0 as f_idx,a.f_bran_cd,b.f_bran_compnm from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_2nbun.Text.Replace("'", "''") + "'";
+            s_sql = s_sql + " union all select top 1 1 as f_idx,a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_2nbun1.Text.Replace("'", "''") + "'";
+            s_sql = s_sql + " union all select top 1 2 as f_idx,a.f_bran_cd,b.f_bran_compnm  from N_LG_CALL a with(nolock) join N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd where a.f_kuk_bun = '" + f_2nbun2.Text.Replace("'", "''") + "'"; ;
 
             DataSet DS = DBCN.GetDataSet(s_sql);
             if (DS.Tables[0].Rows.Count > 0)
             {
                 for (int iq = 0; iq < DS.Tables[0].Rows.Count; iq++)
                 {
-                    if (iq == 0)
+                    if (DS.Tables[0].Rows[iq]["f_idx"].ToString() == "0")
                     {
                         s_bun_brancd = DS.Tables[0].Rows[iq]["f_bran_cd"].ToString();
                         s_bun_brancdnm = DS.Tables[0].Rows[iq]["f_bran_compnm"].ToString();
                     }
-                    if (iq == 1)
+                    if (DS.Tables[0].Rows[iq]["f_idx"].ToString() == "1")
                     {
                         s_bun1_brancd = DS.Tables[0].Rows[iq]["f_bran_cd"].ToString();
                         s_bun1_brancdnm = DS.Tables[0].Rows[iq]["f_bran_compnm"].ToString();
                     }
-                    if (iq == 2)
+                    if (DS.Tables[0].Rows[iq]["f_idx"].ToString() == "2")
                     {
                         s_bun2_brancd = DS.Tables[0].Rows[iq]["f_bran_cd"].ToString();
                         s_bun2_brancdnm = DS.Tables[0].Rows[iq]["f_bran_compnm"].ToString();
