@@ -38,6 +38,108 @@ namespace ObnoRia.Tests
             return Ui.WaitFor(() => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == compnm), 10000);
         }
 
+        // The order list's auto-refresh timer.
+        static System.Windows.Forms.Timer Refresh(frmOrder order)
+        {
+            return (System.Windows.Forms.Timer)typeof(frmOrder).GetField("timer1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(order);
+        }
+
+        // The driver picker of each direct dispatch (menu, driver column, F5), closed without a driver.
+        [Fact]
+        public void DriverPickerClosedWithoutADriverLeavesTheAutoRefreshOn()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            NewOrder(name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                DataGridViewRow row = Inquire(order, name);
+                Action[] ways =
+                {
+                    () => Menu(order, row, "직권배차"),
+                    () => typeof(frmOrder).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(order, new object[] { order.dataGridView1, new DataGridViewCellEventArgs(21, row.Index) }),
+                    () => typeof(frmOrder).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(order, new object[] { new Message(), Keys.F5 }),
+                };
+                for (int k = 0; k < ways.Length; k++)
+                {
+                    order.dataGridView1.CurrentCell = row.Cells[21];
+                    Refresh(order).Enabled = true;
+                    When<FrmKisapop>(p => p.Close());
+                    ways[k]();
+                    Assert.True(Refresh(order).Enabled, "way " + k);
+                }
+            });
+        }
+
+        // 전체 in the branch combo: the store's credit is still checked.
+        [Fact]
+        public void StoreWithTooLittleCreditKeepsItsStatusWithAllBranchesShown()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string cust = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_AMT1, R_SALE_METHOD, M_AMT_YN) values ('00001', @p0, 5000, '1', '0')"
+                + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", name).Rows[0]["F_SEQ"].ToString();
+            string seq = NewOrder(name);
+            Ui.Query("update N_ORDER set F_CUSTOMER_SEQ = @p0 where F_SEQ = @p1 select 1 as x", cust, Convert.ToInt32(seq));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.s_company.SelectedIndex = 0;
+                Menu(order, Inquire(order, name), "접수");
+
+                Assert.Contains("상점적립금이 부족합니다", Ui.Messages);
+                Assert.Equal("00", Status(seq));
+            });
+        }
+
+        [Fact]
+        public void F5OnAnEmptyListOpensNothing()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.dataGridView1.Rows.Clear();
+                typeof(frmOrder).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { new Message(), Keys.F5 });
+                Assert.Empty(Application.OpenForms.OfType<FrmKisapop>());
+            });
+        }
+
+        // The customer side list open and empty: its menu does nothing, and 다건접수 opens with no customer.
+        static frmOrder OpenEmptyCustomerList()
+        {
+            frmOrder order = OpenOrders();
+            Ui.Click(order, "cmdComp");
+            Ui.Find<TextBox>(order, "s_compnm").Text = "없는상점" + DateTime.Now.Ticks;
+            typeof(frmOrder).GetMethod("dataview2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(order, null);
+            Assert.Equal(0, order.dataGridView2.Rows.Count);
+            return order;
+        }
+
+        [Fact]
+        public void SideListMenuOnAnEmptyListOpensNothing()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenEmptyCustomerList();
+                order.dataGridView2.ContextMenu.MenuItems.Cast<MenuItem>().First(m => m.Text == "상점접수하기").PerformClick();
+                Assert.Empty(Application.OpenForms.OfType<FrmOrderPops>());
+            });
+        }
+
+        [Fact]
+        public void MultiOrderButtonWithAnEmptySideListOpensWithNoCustomer()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenEmptyCustomerList();
+                Ui.Click(order, "button41");
+                FrmOrderPops many = Application.OpenForms.OfType<FrmOrderPops>().Single();
+                Assert.Equal("", many.p_seq);
+            });
+        }
+
         [Fact]
         public void InquiryListsTodaysOrderOfTheBranch()
         {
