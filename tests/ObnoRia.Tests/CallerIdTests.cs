@@ -27,6 +27,42 @@ namespace ObnoRia.Tests
             Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(order, "txtMessage").Text.Contains("Closed"), 5000));
         }
 
+        // A read of the telephony server's stream shorter than a message's four-letter head.
+        [Fact]
+        public void ShortTelephonyReadIsShownAndNotActedOn()
+        {
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                TextBox log = Ui.Find<TextBox>(order, "txtMessage");
+                order.UpdateTextFunc(log, "ok");
+                Assert.Equal("ok", log.Text);
+            });
+        }
+
+        // An "ldkp" call while the call list has no current row (a ring has just cleared it).
+        [Fact]
+        public void LineCallWithAnEmptyCallListIsStillRecordedAndPopsUp()
+        {
+            string hpno = NewCaller("빈목록고객" + DateTime.Now.Ticks);
+            string uniqueid = "6" + hpno.Substring(3);
+            Ui.Query("exec pr_cid_insert_brumi @p0, '00001', @p1, '' select 1 as ok", hpno, uniqueid);
+            Ui.Run(() =>
+            {
+                frmOrder order = OrderTests.OpenOrders();
+                Ui.Find<TextBox>(order, "f_nbun").Text = "1002";
+                Ui.Find<CheckBox>(order, "checkBox1").Checked = true;
+                Ui.Pump(500);
+                order.dataGridView3.Rows.Clear();
+                order.UpdateTextFunc(Ui.Find<TextBox>(order, "txtMessage"), "ldkp:" + uniqueid + ":1002:02155555:00001\n");
+
+                Assert.NotNull(Ui.WaitFor(() => Application.OpenForms.OfType<FrmOrderPop>().FirstOrDefault(f => f.Visible)));
+                DataTable call = Ui.Query("select f_nbun, f_recv_seq from N_CID where UNIQUEID = @p0", uniqueid);
+                Assert.Equal("0215", call.Rows[0]["f_nbun"].ToString());
+                Assert.Equal("1", call.Rows[0]["f_recv_seq"].ToString());
+            });
+        }
+
         [Fact]
         public void TelephonyServerCallPopsUpTheCustomersOrderAndListsTheCall()
         {
