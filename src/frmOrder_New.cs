@@ -778,8 +778,8 @@ namespace ObnoRia
             DataSet ds = conn.GetDataSet(strSQL);
 
             index = 0;
-            // With no rows, bellgbnseq, the counters, the t_ text boxes and button34 all keep the
-            // values from the previous refresh. Only the grid is left empty.
+            // With no rows, bellgbnseq and the counters keep the values from the previous refresh;
+            // the t_ text boxes and button34 are cleared.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 bellgbnseq = ds.Tables[0].Rows.Count.ToString();
@@ -1279,6 +1279,16 @@ namespace ObnoRia
                 amtxt = amtxt + "  /합계:" + string.Format("{0:#,###}", Convert.ToInt32(v_cnt3.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(v_amt3.ToString())) + " 원";
                 button34.Text = amtxt;
         }
+            else
+            {
+                t_cnt1.Text = "";
+                t_cnt2.Text = "";
+                t_cnt3.Text = "";
+                t_amt1.Text = "";
+                t_amt2.Text = "";
+                t_amt3.Text = "";
+                button34.Text = "";
+            }
             // Because the test is > 0, row 0 is never reselected. An out-of-range current_col, or
             // any other failure, is swallowed and leaves the grid's default selection.
             if (current_row > 0 && current_row < dataGridView1.RowCount)
