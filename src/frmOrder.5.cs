@@ -54,8 +54,7 @@ namespace ObnoRia
 
 
                 // With no loaded rows, the summary text, surcharge text and colour pass are all
-                // skipped. button34 keeps its previous text, and dsmaingrid is not disposed on
-                // this path.
+                // skipped. button34 is cleared, and dsmaingrid is not disposed on this path.
                 if (dsmaingrid.Tables[0].Rows.Count > 0)
                 {
                     // This stores the loaded row count taken before the checkBox3 filter, not the
@@ -772,6 +771,10 @@ namespace ObnoRia
                     // dsmaingrid is disposed only after all its rows have been copied into the
                     // grid and written back.
                     dsmaingrid.Dispose();
+                }
+                else
+                {
+                    button34.Text = "";
                 }
 
                 //동영역스크롤
