@@ -950,5 +950,88 @@ namespace ObnoRia.Tests
                 Assert.Equal(new DateTime(year, 2, DateTime.DaysInMonth(year, 2)), order.T_REGDTE1.Value.Date);
             });
         }
+
+        // The list queries and the summary fields of the order screen.
+
+        // A head-office list for its own branch with 수주구분 일반 leaves out another branch's orders.
+        [Fact]
+        public void OrderKindFilterKeepsTheListToTheChosenBranch()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string bran = "9" + (DateTime.Now.Ticks % 10000).ToString("0000");
+            Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", bran, "타점" + bran);
+            Ui.Exec("insert into N_COMPANY_BRANFEE (F_BRAN_CD) values (@p0)", bran);
+            NewOrder(name);
+            Ui.Exec("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, Convert.ToInt32(NewOrder("타점" + name)));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                order.s_company.SelectedValue = "00001";
+                typeof(frmOrder).GetMethod("s_company_TextChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(order, new object[] { order.s_company, EventArgs.Empty });
+                Ui.Find<ComboBox>(order, "S_ORDERGB").SelectedValue = "1";
+
+                Assert.NotNull(Inquire(order, name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == "타점" + name);
+            });
+        }
+
+        // A delivery branch's list filtered by payment leaves out a call passed to it that is paid otherwise.
+        [Fact]
+        public void PaymentFilterAlsoNarrowsTheCallsPassedToADeliveryBranch()
+        {
+            string name = "상점" + DateTime.Now.Ticks;
+            string bran = "8" + (DateTime.Now.Ticks % 10000).ToString("0000");
+            Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) values (@p0, @p1, '04', '2', '1', 0)", bran, "배달" + bran);
+            Ui.Exec("insert into N_COMPANY_BRANFEE (F_BRAN_CD) values (@p0)", bran);
+            Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) values (@p0, @p1, '1234', '배달', '1')", bran, "id" + bran);
+            Ui.Exec("update N_ORDER set F_BRAN_CD = @p0, F_ETC4 = '1' where F_SEQ = @p1", bran, Convert.ToInt32(NewOrder("현금" + name)));
+            Ui.Exec("update N_ORDER set O_BRAN_CD = @p0 where F_SEQ = @p1", bran, Convert.ToInt32(NewOrder(name)));
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders("id" + bran, "1234");
+                Ui.Find<ComboBox>(order, "s_etc4").SelectedValue = "1";
+
+                Assert.NotNull(Inquire(order, "현금" + name));
+                Assert.DoesNotContain(order.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == name);
+            });
+        }
+
+        // A customer with no order in the range, clicked after one with an order, leaves no totals of the first.
+        [Fact]
+        public void CustomerWithoutOrdersClearsTheTotalsOfThePreviousCustomer()
+        {
+            string name = "고객" + DateTime.Now.Ticks;
+            foreach (string customer in new[] { name, "어제" + name })
+            {
+                string cust = Ui.Query("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_AMT) values ('00001', @p0, 0)"
+                    + " select max(F_SEQ) as F_SEQ from N_CUSTOMER", customer).Rows[0]["F_SEQ"].ToString();
+                Ui.Exec("update N_ORDER set F_CUSTOMER_SEQ = @p0 where F_SEQ = @p1", cust, Convert.ToInt32(NewOrder(customer)));
+            }
+            Ui.Exec("update N_ORDER set F_ORDER_DTE = @p0 where F_CUST_COMPNM = @p1", DateTime.Now.AddDays(-1).ToString("yyyyMMdd"), "어제" + name);
+            Ui.Run(() =>
+            {
+                frmOrder order = OpenOrders();
+                DateTimePicker from = Ui.Find<DateTimePicker>(order, "T_REGDTE");
+                from.Value = DateTime.Today.AddDays(-1);
+                Ui.Click(order, "cmdComp");
+                Action<string> pick = customer =>
+                {
+                    order.dataGridView2.CurrentCell = order.dataGridView2.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["F_CUSTCOMPNM"].Value) == customer).Cells["F_CUSTCOMPNM"];
+                    typeof(frmOrder).GetMethod("dataGridView2_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(order, new object[] { order.dataGridView2, EventArgs.Empty });
+                };
+                pick(name);
+                Assert.Equal("1", Ui.Find<TextBox>(order, "t_cnt3").Text);
+
+                // Today only: yesterday's customer has no order in the range.
+                from.Value = DateTime.Today;
+                pick("어제" + name);
+
+                Assert.Equal(0, order.dataGridView1.Rows.Count);
+                Assert.Equal("", Ui.Find<TextBox>(order, "t_cnt3").Text);
+                Assert.Equal("", Ui.Find<Button>(order, "button34").Text);
+            });
+        }
     }
 }
