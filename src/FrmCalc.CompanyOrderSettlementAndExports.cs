@@ -224,7 +224,7 @@ namespace ObnoRia
         }
 
 
-        private void ds(object sender, DataGridViewCellEventArgs e)
+        private void dataGridView3_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
