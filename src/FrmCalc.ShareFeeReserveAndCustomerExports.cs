@@ -433,7 +433,7 @@ namespace ObnoRia
                 try
                 {
                     application = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid("00024500-0000-0000-C000-000000000046")));
-                    workbook = application.Workbooks.Add((object)System.Reflection.Missing.Value);
+                    workbook = application.Workbooks.Add(System.Reflection.Missing.Value);
                     sheets = workbook.Worksheets;
                     worksheet = (Microsoft.Office.Interop.Excel._Worksheet)sheets.get_Item(1);
                     if (captions)

@@ -191,7 +191,7 @@ namespace ObnoRia
 				for (int i = 0;i < s_company10.Items.Count;i++)
 				{
 					string str1 = s_company10.Items[i].ToString();
-					string str2 = s_company10.Text.ToString();
+					string str2 = s_company10.Text;
 
 					if (str1.IndexOf(str2) != -1)
 					{
@@ -248,7 +248,7 @@ namespace ObnoRia
 				for (int i = 0;i < s_company11.Items.Count;i++)
 				{
 					string str1 = s_company11.Items[i].ToString();
-					string str2 = s_company11.Text.ToString();
+					string str2 = s_company11.Text;
 
 					if (str1.IndexOf(str2) != -1)
 					{
@@ -275,7 +275,7 @@ namespace ObnoRia
 				for (int i = 0;i < s_company12.Items.Count;i++)
 				{
 					string str1 = s_company12.Items[i].ToString();
-					string str2 = s_company12.Text.ToString();
+					string str2 = s_company12.Text;
 
 					if (str1.IndexOf(str2) != -1)
 					{

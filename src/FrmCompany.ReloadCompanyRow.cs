@@ -24,8 +24,8 @@ namespace ObnoRia
             int cr = 0;
             int cc = 0;
 
-                cr = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingColumnIndex.ToString());
-                cc = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingRowIndex.ToString());
+                cr = dataGridView1.FirstDisplayedScrollingColumnIndex;
+                cc = dataGridView1.FirstDisplayedScrollingRowIndex;
 
 
             string strSQL = " Select F_BRAN_GB ";

@@ -254,8 +254,8 @@ namespace ObnoRia
 			string v_recvnm;
 			v_seq = dataGridView4.CurrentRow.Cells["SEQ"].Value.ToString().Replace("'", "''");
 			v_bigo = t_bigo11.Text.Replace("'", "''");
-			v_recvseq = System.Convert.ToString((object)frmlogin.global.v_recv_seq).Replace("'", "''");
-			v_recvnm = System.Convert.ToString((object)frmlogin.global.v_recv_nm).Replace("'", "''");
+			v_recvseq = frmlogin.global.v_recv_seq.Replace("'", "''");
+			v_recvnm = frmlogin.global.v_recv_nm.Replace("'", "''");
 
 			string msQuery;
 			msQuery = "";

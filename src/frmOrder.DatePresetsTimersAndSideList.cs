@@ -221,8 +221,8 @@ namespace ObnoRia
             DB.Open();
 
             //화면에 보이는 row위치 기억
-            int vindex = System.Convert.ToInt32(dataGridView2.FirstDisplayedScrollingColumnIndex.ToString());
-            int vindex2 = System.Convert.ToInt32(dataGridView2.FirstDisplayedScrollingRowIndex.ToString());
+            int vindex = dataGridView2.FirstDisplayedScrollingColumnIndex;
+            int vindex2 = dataGridView2.FirstDisplayedScrollingRowIndex;
             // -1 means no row is shown; it is clamped so the grid indexer gets a valid row.
             if (vindex2 < 0) vindex2 = 0;
             //화면에 보이는 row위치 기억

@@ -754,8 +754,8 @@ namespace ObnoRia
             
             bellgbnseq = "";
 
-            int v_ScrollIndex_x = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingColumnIndex.ToString());
-            int v_ScrollIndex_y = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingRowIndex.ToString());
+            int v_ScrollIndex_x = dataGridView1.FirstDisplayedScrollingColumnIndex;
+            int v_ScrollIndex_y = dataGridView1.FirstDisplayedScrollingRowIndex;
 
             if (!worker5.IsBusy)
             {
