@@ -252,28 +252,27 @@ namespace ObnoRia
 				if (s_comp_nm.Text != "")
 				{
 					text2 = s_gbn.Text;
-					string text6 = text2;
-					if (text6 != null)
+					if (text2 != null)
 					{
-						if (!(text6 == "고객상점명/담당자/기사"))
+						if (!(text2 == "고객상점명/담당자/기사"))
 						{
-							if (!(text6 == "부서명"))
+							if (!(text2 == "부서명"))
 							{
-								if (!(text6 == "담당자"))
+								if (!(text2 == "담당자"))
 								{
-									if (!(text6 == "전화번호"))
+									if (!(text2 == "전화번호"))
 									{
-										if (!(text6 == "핸드폰"))
+										if (!(text2 == "핸드폰"))
 										{
-											if (!(text6 == "출발동"))
+											if (!(text2 == "출발동"))
 											{
-												if (!(text6 == "도착동"))
+												if (!(text2 == "도착동"))
 												{
-													if (!(text6 == "기사번호"))
+													if (!(text2 == "기사번호"))
 													{
-														if (!(text6 == "기사이름"))
+														if (!(text2 == "기사이름"))
 														{
-															if (text6 == "접수자")
+															if (text2 == "접수자")
 															{
 																// f is n_recv joined on F_RECV_SEQ1, so this matches
 																// f_recv_nm of that row. Orders with no n_recv row
@@ -352,28 +351,27 @@ namespace ObnoRia
 				if (s_comp_nm1.Text != "")
 				{
 					text2 = s_gbn1.Text;
-					string text7 = text2;
-					if (text7 != null)
+					if (text2 != null)
 					{
-						if (!(text7 == "고객상점명"))
+						if (!(text2 == "고객상점명"))
 						{
-							if (!(text7 == "부서명"))
+							if (!(text2 == "부서명"))
 							{
-								if (!(text7 == "담당자"))
+								if (!(text2 == "담당자"))
 								{
-									if (!(text7 == "전화번호"))
+									if (!(text2 == "전화번호"))
 									{
-										if (!(text7 == "핸드폰"))
+										if (!(text2 == "핸드폰"))
 										{
-											if (!(text7 == "출발동"))
+											if (!(text2 == "출발동"))
 											{
-												if (!(text7 == "도착동"))
+												if (!(text2 == "도착동"))
 												{
-													if (!(text7 == "기사번호"))
+													if (!(text2 == "기사번호"))
 													{
-														if (!(text7 == "기사이름"))
+														if (!(text2 == "기사이름"))
 														{
-															if (text7 == "접수자")
+															if (text2 == "접수자")
 															{
 																text5 = text5 + " and f.f_recv_nm like '%' + '" + keyword1 + "' + '%'";
 															}
@@ -435,28 +433,27 @@ namespace ObnoRia
 				if (s_comp_nm2.Text != "")
 				{
 					text2 = s_gbn2.Text;
-					string text8 = text2;
-					if (text8 != null)
+					if (text2 != null)
 					{
-						if (!(text8 == "고객상점명"))
+						if (!(text2 == "고객상점명"))
 						{
-							if (!(text8 == "부서명"))
+							if (!(text2 == "부서명"))
 							{
-								if (!(text8 == "담당자"))
+								if (!(text2 == "담당자"))
 								{
-									if (!(text8 == "전화번호"))
+									if (!(text2 == "전화번호"))
 									{
-										if (!(text8 == "핸드폰"))
+										if (!(text2 == "핸드폰"))
 										{
-											if (!(text8 == "출발동"))
+											if (!(text2 == "출발동"))
 											{
-												if (!(text8 == "도착동"))
+												if (!(text2 == "도착동"))
 												{
-													if (!(text8 == "기사번호"))
+													if (!(text2 == "기사번호"))
 													{
-														if (!(text8 == "기사이름"))
+														if (!(text2 == "기사이름"))
 														{
-															if (text8 == "접수자")
+															if (text2 == "접수자")
 															{
 																text5 = text5 + " and f.f_recv_nm like '%' + '" + keyword2 + "' + '%'";
 															}
@@ -856,28 +853,27 @@ namespace ObnoRia
 				if (s_comp_nm.Text != "")
 				{
 					text2 = s_gbn.Text;
-					string text9 = text2;
-					if (text9 != null)
+					if (text2 != null)
 					{
-						if (!(text9 == "고객상점명/담당자/기사"))
+						if (!(text2 == "고객상점명/담당자/기사"))
 						{
-							if (!(text9 == "부서명"))
+							if (!(text2 == "부서명"))
 							{
-								if (!(text9 == "담당자"))
+								if (!(text2 == "담당자"))
 								{
-									if (!(text9 == "전화번호"))
+									if (!(text2 == "전화번호"))
 									{
-										if (!(text9 == "핸드폰"))
+										if (!(text2 == "핸드폰"))
 										{
-											if (!(text9 == "출발동"))
+											if (!(text2 == "출발동"))
 											{
-												if (!(text9 == "도착동"))
+												if (!(text2 == "도착동"))
 												{
-													if (!(text9 == "기사번호"))
+													if (!(text2 == "기사번호"))
 													{
-														if (!(text9 == "기사이름"))
+														if (!(text2 == "기사이름"))
 														{
-															if (text9 == "접수자")
+															if (text2 == "접수자")
 															{
 																text5 = text5 + " and f.f_recv_nm like '%' + '" + keyword + "' + '%'";
 															}
@@ -949,28 +945,27 @@ namespace ObnoRia
 				if (s_comp_nm1.Text != "")
 				{
 					text2 = s_gbn1.Text;
-					string text10 = text2;
-					if (text10 != null)
+					if (text2 != null)
 					{
-						if (!(text10 == "고객상점명"))
+						if (!(text2 == "고객상점명"))
 						{
-							if (!(text10 == "부서명"))
+							if (!(text2 == "부서명"))
 							{
-								if (!(text10 == "담당자"))
+								if (!(text2 == "담당자"))
 								{
-									if (!(text10 == "전화번호"))
+									if (!(text2 == "전화번호"))
 									{
-										if (!(text10 == "핸드폰"))
+										if (!(text2 == "핸드폰"))
 										{
-											if (!(text10 == "출발동"))
+											if (!(text2 == "출발동"))
 											{
-												if (!(text10 == "도착동"))
+												if (!(text2 == "도착동"))
 												{
-													if (!(text10 == "기사번호"))
+													if (!(text2 == "기사번호"))
 													{
-														if (!(text10 == "기사이름"))
+														if (!(text2 == "기사이름"))
 														{
-															if (text10 == "접수자")
+															if (text2 == "접수자")
 															{
 																text5 = text5 + " and f.f_recv_nm like '%' + '" + keyword1 + "' + '%'";
 															}
@@ -1032,28 +1027,27 @@ namespace ObnoRia
 				if (s_comp_nm2.Text != "")
 				{
 					text2 = s_gbn2.Text;
-					string text11 = text2;
-					if (text11 != null)
+					if (text2 != null)
 					{
-						if (!(text11 == "고객상점명"))
+						if (!(text2 == "고객상점명"))
 						{
-							if (!(text11 == "부서명"))
+							if (!(text2 == "부서명"))
 							{
-								if (!(text11 == "담당자"))
+								if (!(text2 == "담당자"))
 								{
-									if (!(text11 == "전화번호"))
+									if (!(text2 == "전화번호"))
 									{
-										if (!(text11 == "핸드폰"))
+										if (!(text2 == "핸드폰"))
 										{
-											if (!(text11 == "출발동"))
+											if (!(text2 == "출발동"))
 											{
-												if (!(text11 == "도착동"))
+												if (!(text2 == "도착동"))
 												{
-													if (!(text11 == "기사번호"))
+													if (!(text2 == "기사번호"))
 													{
-														if (!(text11 == "기사이름"))
+														if (!(text2 == "기사이름"))
 														{
-															if (text11 == "접수자")
+															if (text2 == "접수자")
 															{
 																text5 = text5 + " and f.f_recv_nm like '%' + '" + keyword2 + "' + '%'";
 															}
