@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace ObnoRia
 {
-    // Members frmOrder's code uses that no file of the first commit declares.
+    // The load counter, the caller-ID port's data bits, the workers' progress handlers and the order bell.
     public partial class frmOrder : System.Windows.Forms.Form
     {
         // Above 0 once Load has filled the combos: opens the branch-change refresh and the call list.
