@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Web;
