@@ -41,10 +41,7 @@ namespace ObnoRia.Tests
             DataGridViewRow row = Ui.WaitFor(() => order.dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["f_seq"].Value) == seq), 3000);
             if (row == null)
             {
-                order.dataGridView1.Rows.Clear();
-                Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 0;
-                Ui.Click(order, "cmdInq");
-                row = Ui.WaitFor(() => order.dataGridView1.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["f_seq"].Value) == seq), 10000);
+                row = OrderTests.Inquire(order, seq, "f_seq");
             }
             order.dataGridView1.CurrentCell = row.Cells["F_CUST_COMPNM"];
             typeof(frmOrder).GetMethod("dataGridView1_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)

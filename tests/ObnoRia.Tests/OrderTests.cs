@@ -28,14 +28,18 @@ namespace ObnoRia.Tests
             return main.MdiChildren.OfType<frmOrder>().First();
         }
 
-        internal static DataGridViewRow Inquire(frmOrder order, string compnm)
+        internal static DataGridViewRow Inquire(frmOrder order, string value, string column = "F_CUST_COMPNM")
         {
             DataGridView grid = order.dataGridView1;
+            // 조회 starts no search while the list's last refresh still runs: that one ends first.
+            Ui.PumpUntil(() => !new[] { "worker4", "worker5" }.Any(w => ((System.ComponentModel.BackgroundWorker)typeof(frmOrder)
+                .GetField(w, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(order)).IsBusy), 60000);
             grid.Rows.Clear();
-            // All of the day's orders, not the first 100: other tests add orders too.
+            // All of the day's orders, not the first 100: other tests add orders too. Each row
+            // looks its code names up, so late in a run the list takes a while.
             Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 0;
             Ui.Click(order, "cmdInq");
-            return Ui.WaitFor(() => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["F_CUST_COMPNM"].Value) == compnm), 10000);
+            return Ui.WaitFor(() => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == value), 60000);
         }
 
         // The order list's auto-refresh timer.
@@ -391,7 +395,7 @@ namespace ObnoRia.Tests
                 Ui.Find<ComboBox>(order, "S_ORDER_CNT").SelectedIndex = 1;
                 order.dataGridView1.Rows.Clear();
                 Ui.Click(order, "cmdInq");
-                Ui.PumpUntil(() => order.dataGridView1.Rows.Count > 0, 5000);
+                Ui.PumpUntil(() => order.dataGridView1.Rows.Count > 0, 60000);
                 Assert.Equal(100, order.dataGridView1.Rows.Count);
             });
         }
