@@ -80,7 +80,7 @@ namespace ObnoRia
             strSql = strSql + "  ,'' as  F_ORDER_GBN ";
             // gbn 4 rows are withdrawal requests and only ever reduce the balance through outamt.
             strSql = strSql + "  from N_KISAAMT_OUT a with(nolock) ";
-            strSql = strSql + "  where  a.f_reg_dte between  '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
+            strSql = strSql + "  where  convert(varchar,a.f_reg_dte,112) between  '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and  '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
             strSql = strSql + "    and a.F_SEQ = '" + seq + "' ";
 
             strSql = strSql + " union all ";

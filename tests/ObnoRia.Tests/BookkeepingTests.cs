@@ -542,6 +542,25 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AmtDriverLedgerTakesAWithdrawalMadeDuringItsLastDay()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "출금원장기사" + branch, 9000);
+                Ui.Exec("insert into N_KISAAMT_OUT (F_SEQ, F_REG_DTE, F_AMT) values (@p0, @p1, 3000)", Convert.ToInt32(driver), DateTime.Today.AddHours(10));
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Click(form, "cmdInq1");
+                ClickRow(form, "dataGridView5", 0, "dataGridView5_Click");
+                Assert.Equal(new[] { "4" }, Column(form, "dataGridView2", "gbn").Select(v => v.ToString()).ToArray());
+                Assert.Equal("3,000", Text(form, "txtamt4"));
+            });
+        }
+
+        [Fact]
         public void AmtBranchSettlementListsAndAnEmptySearchResetsItsOwnTotals()
         {
             Ui.Run(() =>
