@@ -30,8 +30,11 @@ namespace ObnoRia {
             string k_seq = dataGridView5.CurrentRow.Cells["s1_kisa_seq"].Value.ToString();
             DataSet dataSet;
 
-            // The grid is cleared before querying so repeated searches never append to old rows.
+            // The grid and its totals are cleared before querying so repeated searches never
+            // append to old rows, and a driver without orders shows "0".
             dataGridView2.Rows.Clear();
+            txttotamt1.Text = "0";
+            txtfee1.Text = "0";
 
 
             sqlCmd = " Select  ";
@@ -199,8 +202,8 @@ namespace ObnoRia {
                     totalFee = totalFee + Convert.ToInt32(dataSet.Tables[0].Rows[i]["s_ORDER_RATE"].ToString());
 
                 }
-                // Totals are written only when rows come back. With no rows, the boxes keep
-                // whatever they held before, which is "0" after cmdInq2_Click resets them.
+                // Totals are written only when rows come back. With no rows, the boxes keep the
+                // "0" set above.
                 txttotamt1.Text = string.Format("{0:#,###}", totalAmt);
                 txtfee1.Text = string.Format("{0:#,###}", totalFee);
                 // Column 0 is left editable and every other column is made read-only.

@@ -223,15 +223,15 @@ namespace ObnoRia
                         last_amt = Convert.ToDouble(dataGridView2.Rows[i].Cells["addamt"].Value.ToString());
                     }
                 }
-
-                // The #,### format shows an empty string for 0, not "0".
-                txtamt1.Text = string.Format("{0:#,###}", fee);
-                txtamt2.Text = string.Format("{0:#,###}", oamt);
-                txtamt3.Text = string.Format("{0:#,###}", y_amt);
-                txtamt4.Text = string.Format("{0:#,###}", m_amt);
-                txtamt5.Text = string.Format("{0:#,###}", tot);
-                txtamt6.Text = string.Format("{0:#,###}", last_amt);
             }
+
+            // The #,### format shows an empty string for 0, not "0".
+            txtamt1.Text = string.Format("{0:#,###}", fee);
+            txtamt2.Text = string.Format("{0:#,###}", oamt);
+            txtamt3.Text = string.Format("{0:#,###}", y_amt);
+            txtamt4.Text = string.Format("{0:#,###}", m_amt);
+            txtamt5.Text = string.Format("{0:#,###}", tot);
+            txtamt6.Text = string.Format("{0:#,###}", last_amt);
             nn.Close();
 
         }

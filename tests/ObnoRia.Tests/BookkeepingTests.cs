@@ -433,6 +433,33 @@ namespace ObnoRia.Tests
             });
         }
 
+        [Fact]
+        public void AccDriverWithoutOrdersAfterAnotherShowsNoTotals()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "합계기사" + branch);
+                string idle = NewDriver(branch, "무오더기사" + branch);
+                string customer = NewCustomer(branch, "합계고객" + branch);
+                Ui.Exec("insert into N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE) values ('00001', 'A1')");
+                Ui.Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 7200, 8000)", Today, Convert.ToInt32(driver));
+                Ui.Exec("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_AMT, F_ORDER_AMT) values (@p0, @p1, 1000, 0)", Today, Convert.ToInt32(idle));
+                NewOrder(branch, customer, "합계고객" + branch, driver, 8000, 800);
+
+                FrmAcc form = Open<FrmAcc>();
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Click(form, "cmdInq1");
+                object[] drivers = Column(form, "dataGridView5", "s1_kisa_seq");
+                ClickRow(form, "dataGridView5", Array.IndexOf(drivers, driver), "dataGridView5_Click");
+                Assert.Equal("8,000", Text(form, "txttotamt1"));
+                ClickRow(form, "dataGridView5", Array.IndexOf(drivers, idle), "dataGridView5_Click");
+                Assert.Empty(Column(form, "dataGridView2", "v_seq"));
+                Assert.Equal(new[] { "0", "0" }, new[] { Text(form, "txttotamt1"), Text(form, "txtfee1") });
+            });
+        }
+
         // ---------------------------------------------------------------- FrmAmt 적립금관리
 
         [Fact]
@@ -557,6 +584,30 @@ namespace ObnoRia.Tests
                 ClickRow(form, "dataGridView5", 0, "dataGridView5_Click");
                 Assert.Equal(new[] { "4" }, Column(form, "dataGridView2", "gbn").Select(v => v.ToString()).ToArray());
                 Assert.Equal("3,000", Text(form, "txtamt4"));
+            });
+        }
+
+        [Fact]
+        public void AmtDriverLedgerWithoutRowsAfterAnotherShowsNoTotals()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string driver = NewDriver(branch, "합계원장기사" + branch, 9000);
+                string idle = NewDriver(branch, "빈원장기사" + branch, 4000);
+                string customer = NewCustomer(branch, "합계원장고객" + branch);
+                NewOrder(branch, customer, "합계원장고객" + branch, driver, 5000, 1000);
+
+                FrmAmt form = Open<FrmAmt>();
+                Tab(form, "tabPage3");
+                form.s_company1.SelectedValue = branch;
+                Ui.Click(form, "cmdInq1");
+                object[] drivers = Column(form, "dataGridView5", "s1_kisa_seq");
+                ClickRow(form, "dataGridView5", Array.IndexOf(drivers, driver), "dataGridView5_Click");
+                Assert.Equal("5,000", Text(form, "txtamt1"));
+                ClickRow(form, "dataGridView5", Array.IndexOf(drivers, idle), "dataGridView5_Click");
+                Assert.Empty(Column(form, "dataGridView2", "gbn"));
+                Assert.Equal(new[] { "", "", "", "", "", "" }, new[] { "txtamt1", "txtamt2", "txtamt3", "txtamt4", "txtamt5", "txtamt6" }.Select(b => Text(form, b)).ToArray());
             });
         }
 
