@@ -43,7 +43,7 @@ namespace ObnoRia
                 // Excel Captions과 Geometry letters 만들기 
                 for (int jj = 1; jj < 20; jj++)
                 {
-                    Captions[jj] = dataGridView2.Rows[0].Cells[jj].OwningColumn.HeaderText.ToString();
+                    Captions[jj] = dataGridView2.Columns[jj].HeaderText.ToString();
                     x = jj + 65;
                     Letters[jj] = Convert.ToString((char)x);
                 }
@@ -138,7 +138,7 @@ namespace ObnoRia
                 // Excel Captions과 Geometry letters 만들기 
                 for (int jj = 0; jj < 11; jj++)
                 {
-                    Captions[jj] = dataGridView3.Rows[0].Cells[jj].OwningColumn.HeaderText.ToString();
+                    Captions[jj] = dataGridView3.Columns[jj].HeaderText.ToString();
                     x = jj + 65;
                     Letters[jj] = Convert.ToString((char)x);
                 }

@@ -26,7 +26,7 @@ namespace ObnoRia
 
                 for (int aa = 1; aa < 11; aa++)
                 {
-                    headers[aa] = dataGridView7.Rows[0].Cells[aa].OwningColumn.HeaderText.ToString();
+                    headers[aa] = dataGridView7.Columns[aa].HeaderText.ToString();
                     a = aa + 65;
                     columnsNumbersReferences[aa] = Convert.ToString((char)a);
                 }
@@ -224,7 +224,7 @@ namespace ObnoRia
 
                 for (int aa = 0; aa < 9; aa++)
                 {
-                    headers[aa] = dataGridView9.Rows[0].Cells[aa].OwningColumn.HeaderText.ToString();
+                    headers[aa] = dataGridView9.Columns[aa].HeaderText.ToString();
                     a = aa + 65;
                     columnsNumbersReferences[aa] = Convert.ToString((char)a);
                 }

@@ -381,9 +381,9 @@ namespace ObnoRia {
                 // column 0 is never exported, and a single letter only reaches up to 'Z', i.e.
                 // grid column 25.
                 for (int i = 1; i < 20; i++) {
-                    // Headers are read through row 0, so the grid must hold at least one row and
-                    // at least 20 columns before export.
-                    colNames[i] = dataGridView4.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    // Headers are read from the columns, so the grid must have at least 20
+                    // columns before export; it may have no rows.
+                    colNames[i] = dataGridView4.Columns[i].HeaderText.ToString();
                     m = i + 65;
 
                     letter[i] = Convert.ToString((char)m);

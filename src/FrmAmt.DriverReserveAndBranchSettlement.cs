@@ -465,7 +465,7 @@ namespace ObnoRia
 
         /// <summary>
         /// This is the same export as ExportExcel but reads from dataGridView2, the driver ledger
-        /// grid. It covers columns 1..19 and needs at least 20 columns and one row.
+        /// grid. It covers columns 1..19 and needs at least 20 columns.
         /// </summary>
         private void ExportExcel1(bool captions)
         {
@@ -488,7 +488,7 @@ namespace ObnoRia
                 string[] columnChar = new string[dataGridView2.ColumnCount];
                 for (int i = 1; i < 20; i++)
                 {
-                    columnName[i] = dataGridView2.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    columnName[i] = dataGridView2.Columns[i].HeaderText.ToString();
                     intstr = i + 65;
                     columnChar[i] = Convert.ToString((char)intstr);
                 }

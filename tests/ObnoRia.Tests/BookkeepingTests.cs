@@ -460,6 +460,26 @@ namespace ObnoRia.Tests
             });
         }
 
+        [Fact]
+        public void AccExportsOfEmptyGridsWriteTheirHeaders()
+        {
+            Ui.Run(() =>
+            {
+                FrmAcc form = Open<FrmAcc>();
+                string file = Path.Combine(Path.GetTempPath(), "empty-" + DateTime.Now.Ticks + "-");
+                foreach (string[] export in new[] { new[] { "tabPage1", "button8" }, new[] { "tabPage3", "button1" }, new[] { "tabPage2", "button3" }, new[] { "tabPage5", "button11" }, new[] { "tabPage6", "button13" } })
+                {
+                    Tab(form, export[0]);
+                    using (SaveAs(form, file + export[1] + ".xls"))
+                    {
+                        Ui.Click(form, export[1]);
+                    }
+                    Assert.Single(File.ReadAllLines(file + export[1] + ".xls"));
+                }
+                Assert.Equal(Enumerable.Repeat("엑셀로 전환되었습니다.", 5), Ui.Messages);
+            });
+        }
+
         // ---------------------------------------------------------------- FrmAmt 적립금관리
 
         [Fact]
@@ -588,7 +608,7 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
-        public void AmtDriverLedgerWithoutRowsAfterAnotherShowsNoTotals()
+        public void AmtDriverLedgerWithoutRowsAfterAnotherShowsNoTotalsAndExportsEmpty()
         {
             Ui.Run(() =>
             {
@@ -608,6 +628,14 @@ namespace ObnoRia.Tests
                 ClickRow(form, "dataGridView5", Array.IndexOf(drivers, idle), "dataGridView5_Click");
                 Assert.Empty(Column(form, "dataGridView2", "gbn"));
                 Assert.Equal(new[] { "", "", "", "", "", "" }, new[] { "txtamt1", "txtamt2", "txtamt3", "txtamt4", "txtamt5", "txtamt6" }.Select(b => Text(form, b)).ToArray());
+
+                string file = Path.Combine(Path.GetTempPath(), "ledger-" + branch + ".xls");
+                using (SaveAs(form, file))
+                {
+                    Call(form, "ExportExcel1", true);
+                }
+                Assert.Equal(new[] { "엑셀로 전환되었습니다." }, Ui.Messages);
+                Assert.Single(File.ReadAllLines(file));
             });
         }
 
