@@ -6,6 +6,7 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 using System.Management;
 
@@ -32,7 +33,7 @@ namespace ObnoRia
                 object missing = System.Type.Missing;
 
                 // Excel 개체 생성 
-                Microsoft.Office.Interop.Excel.Application excelApp;
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 Microsoft.Office.Interop.Excel._Workbook workbook;
                 Microsoft.Office.Interop.Excel.Sheets sheets;
                 Microsoft.Office.Interop.Excel._Worksheet worksheet;
@@ -101,6 +102,16 @@ namespace ObnoRia
                 {
                     MessageBox.Show("Error: " + exc.Message + " Line: " + exc.Source, "Error");
                 }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
+                }
             }
 
         }
@@ -127,7 +138,7 @@ namespace ObnoRia
                 object missing = System.Type.Missing;
 
                 // Excel 개체 생성 
-                Microsoft.Office.Interop.Excel.Application excelApp;
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 Microsoft.Office.Interop.Excel._Workbook workbook;
                 Microsoft.Office.Interop.Excel.Sheets sheets;
                 Microsoft.Office.Interop.Excel._Worksheet worksheet;
@@ -195,6 +206,16 @@ namespace ObnoRia
                 catch (Exception exc)
                 {
                     MessageBox.Show("Error: " + exc.Message + " Line: " + exc.Source, "Error");
+                }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
 

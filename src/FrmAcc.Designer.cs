@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Management;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace ObnoRia
@@ -30,9 +31,10 @@ namespace ObnoRia
                     a = aa + 65;
                     columnsNumbersReferences[aa] = Convert.ToString((char)a);
                 }
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 try
                 {
-                    Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook wBook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
 
                     Microsoft.Office.Interop.Excel.Sheets workSheets = wBook.Worksheets;
@@ -70,6 +72,16 @@ namespace ObnoRia
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+                }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
         }
@@ -229,9 +241,10 @@ namespace ObnoRia
                     columnsNumbersReferences[aa] = Convert.ToString((char)a);
                 }
 
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 try
                 {
-                    Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+                    excelApp = new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook wBook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
 
                     Microsoft.Office.Interop.Excel.Sheets workSheets = wBook.Worksheets;
@@ -269,6 +282,16 @@ namespace ObnoRia
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+                }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
         }

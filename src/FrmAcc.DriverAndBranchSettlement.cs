@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Runtime.InteropServices;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace ObnoRia {
@@ -389,9 +390,10 @@ namespace ObnoRia {
                     letter[i] = Convert.ToString((char)m);
 
                 }
+                Microsoft.Office.Interop.Excel.Application app = null;
                 try {
                     // Open a new instance of excel.
-                    var app = new Microsoft.Office.Interop.Excel.Application();
+                    app = new Microsoft.Office.Interop.Excel.Application();
 
                     var workBook = app.Workbooks.Add(System.Reflection.Missing.Value);
                     var sheets = workBook.Worksheets;
@@ -442,6 +444,15 @@ namespace ObnoRia {
                     // locked, is shown to the user and the export is dropped. ex.Source gives the
                     // failing component's name, not a line number.
                     MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+                } finally {
+                    // Excel is quit and released whether the export worked or not, so no hidden
+                    // Excel process is left behind.
+                    if (app != null) {
+                        app.DisplayAlerts = false;
+                        app.Quit();
+                        if (Marshal.IsComObject(app))
+                            Marshal.ReleaseComObject(app);
+                    }
                 }
 
             }
