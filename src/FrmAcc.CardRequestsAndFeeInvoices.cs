@@ -279,7 +279,7 @@ namespace ObnoRia
                 SQL += "  join n_company b with(nolock) on a.F_BRAN_CD = b.F_BRAN_CD ";
                 if (frmlogin.global.o_bran_cd == "24704")
                 {
-                    SQL += "  and (b.F_BRAN_CARDGB = '4' or b.F_BRAN_CARDGB = '5' or b.F_BRAN_CARDGB = '6' or (b.F_IDLOGIN = 'Y' and b.F_BRAN_CARDGB != '7' ) or (b.F_IDLOGIN = 'Y' and b.F_BRAN_CARDGB != '8' )) ";
+                    SQL += "  and (b.F_BRAN_CARDGB = '4' or b.F_BRAN_CARDGB = '5' or b.F_BRAN_CARDGB = '6' or (b.F_IDLOGIN = 'Y' and b.F_BRAN_CARDGB != '7' and b.F_BRAN_CARDGB != '8' )) ";
                     SQL += "  where (b.F_BRAN_COMPGB = '4' or F_BRAN_COMPGB = '1')";
                 }
                 if (frmlogin.global.o_bran_cd == "26091")

@@ -303,6 +303,34 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AccCardRequestsOfBranch24704LeaveOutTheOtherBrandsIdLoginCompanies()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Exec("insert into N_COMPANY (F_BRAN_CD, F_BRAN_COMPNM, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_DELYN, F_BRAN_AMT) select '24704', N'카드본사', '03', '2', '1', 0 where not exists (select 1 from N_COMPANY where F_BRAN_CD = '24704')");
+                Ui.Exec("insert into N_RECV (F_BRAN_CD, F_RECV_ID, F_RECV_PWD, F_RECV_NM, F_JOBTYPE) select '24704', 'card24704', '1234', N'카드접수', '1' where not exists (select 1 from N_RECV where F_RECV_ID = 'card24704')");
+                string own = NewBranch();
+                string other = NewBranch();
+                Ui.Exec("update N_COMPANY set F_BRAN_COMPGB = '4', F_IDLOGIN = 'Y', F_BRAN_CARDGB = @p1 where F_BRAN_CD = @p0", own, "4");
+                Ui.Exec("update N_COMPANY set F_BRAN_COMPGB = '4', F_IDLOGIN = 'Y', F_BRAN_CARDGB = @p1 where F_BRAN_CD = @p0", other, "7");
+                string name = "아이디상점" + own;
+                foreach (string customer in new[] { NewCustomer(own, name + "가"), NewCustomer(other, name + "다") })
+                {
+                    Ui.Exec("update N_CUSTOMER set F_REQYN = '0', F_REQYNDTE = @p1, F_TID = '' where F_SEQ = @p0", Convert.ToInt32(customer), Today);
+                }
+
+                Ui.Login("card24704", "1234");
+                FrmAcc form = new FrmAcc();
+                form.Show();
+                Ui.Pump();
+                Tab(form, "tabPage4");
+                Ui.Find<TextBox>(form, "textBox1").Text = name;
+                Ui.Click(form, "button4");
+                Assert.Equal(new object[] { name + "가" }, Column(form, "dataGridView6", "F_CUST_COMPNMc"));
+            });
+        }
+
+        [Fact]
         public void AccCommissionStatementWithholdsIncomeAndLocalTax()
         {
             Ui.Run(() =>
