@@ -463,6 +463,10 @@ namespace ObnoRia
 
         private void button5_Click(object sender, EventArgs e)
         {
+            if (dataGridView6.Rows.Count == 0)
+            {
+                return;
+            }
 
 
             DBCONN DB = new DBCONN();

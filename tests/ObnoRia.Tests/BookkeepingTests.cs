@@ -242,6 +242,8 @@ namespace ObnoRia.Tests
 
                 FrmAcc form = Open<FrmAcc>();
                 Tab(form, "tabPage4");
+                // 저장 before any request is listed saves nothing
+                Ui.Click(form, "button5");
                 form.s_company3.SelectedValue = branch;
                 Ui.Find<DateTimePicker>(form, "dateTimePicker2").Value = DateTime.Today.AddDays(-3);
                 Ui.Click(form, "button4");
