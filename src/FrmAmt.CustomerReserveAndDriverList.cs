@@ -516,6 +516,7 @@ namespace ObnoRia
             string sqlDoc;
             string k1 = dataGridView1.CurrentRow.Cells["f_custseq"].Value.ToString();
             dataGridView4.Rows.Clear();
+            txttotamt.Text = "0";
             sqlDoc = " Select  ";
             sqlDoc += "  ''  as f_gbn  ";
             sqlDoc += "  ,a.f_seq  as f_seq  ";

@@ -542,6 +542,30 @@ namespace ObnoRia.Tests
         }
 
         [Fact]
+        public void AmtCustomerWithoutMileageOrdersAfterAnotherShowsNoTotal()
+        {
+            Ui.Run(() =>
+            {
+                string branch = NewBranch();
+                string name = "합계적립" + branch;
+                string customer = NewCustomer(branch, name + "가", 5000);
+                string idle = NewCustomer(branch, name + "나", 3000);
+                NewOrder(branch, customer, name + "가", null, 10000, 1000, mileage: 300);
+
+                FrmAmt form = Open<FrmAmt>();
+                form.s_company.SelectedValue = branch;
+                Ui.Find<TextBox>(form, "s_comp_nm").Text = name;
+                Ui.Click(form, "cmdInq");
+                object[] customers = Column(form, "dataGridView1", "f_custseq");
+                ClickRow(form, "dataGridView1", Array.IndexOf(customers, customer), "dataGridView1_Click");
+                Assert.Equal("300", Text(form, "txttotamt"));
+                ClickRow(form, "dataGridView1", Array.IndexOf(customers, idle), "dataGridView1_Click");
+                Assert.Empty(Column(form, "dataGridView4", "f_amt"));
+                Assert.Equal("0", Text(form, "txttotamt"));
+            });
+        }
+
+        [Fact]
         public void AmtExcelExportWritesTheGridAsShown()
         {
             Ui.Run(() =>
