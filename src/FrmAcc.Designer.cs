@@ -103,6 +103,14 @@ namespace ObnoRia
         private void dataview888()
         {
             dataGridView9.Rows.Clear();
+            t1.Text = "0";
+            t2.Text = "0";
+            t3.Text = "0";
+            t4.Text = "0";
+            t5.Text = "0";
+            t6.Text = "0";
+            t7.Text = "0";
+            t8.Text = "0";
 
             DBCONN dbcon = new DBCONN();
             dbcon.Open();

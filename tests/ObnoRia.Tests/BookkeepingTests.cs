@@ -398,6 +398,13 @@ namespace ObnoRia.Tests
                     Ui.Click(form, "button13");
                 }
                 Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd") + "\t3\t2\t1\t16,000\t5,000\t7,000\t\t", File.ReadAllLines(file)[1]);
+
+                // a day without orders shows no rows and zero totals
+                Ui.Find<DateTimePicker>(form, "T_REGDTEWD").Value = new DateTime(2020, 1, 1);
+                Ui.Find<DateTimePicker>(form, "T_REGDTEWD1").Value = new DateTime(2020, 1, 1);
+                Ui.Click(form, "button14");
+                Assert.Empty(Column(form, "dataGridView9", "a1"));
+                Assert.Equal(new[] { "0", "0" }, new[] { Text(form, "t1"), Text(form, "t4") });
             });
         }
 
