@@ -92,7 +92,7 @@ namespace ObnoRia
             s += "  ,[dbo].[FN_CODENM]('008',a.F_ETC4) as F_ETC411 ";
             s += "  ,[dbo].[FN_CODENM]('024',a.F_ETC2) as F_ETC211 ";
             s += "  ,[dbo].[FN_CODENM]('023',a.F_ETC1) as F_ETC111 ";
-            s += "  ,a.f_bigo+case when (a.R_SALE_METHOD = '2' and (a.f_etc4 = '2' or a.f_etc4 = '4' or a.f_etc4 = '6' )) or  ( a.R_SALE_METHOD = '1' and a.f_etc4 != '5')  then '오더수수료 출금 취소' else '오더수수료 입금 취소' end as  bigo111 ";
+            s += "  ,a.f_bigo+case when (a.R_SALE_METHOD = '2' and (a.f_etc4 = '2' or a.f_etc4 = '4' or a.f_etc4 = '6' )) or  ( a.R_SALE_METHOD = '1' and a.f_etc4 != '5')  then '오더수수료 입금 취소' else '오더수수료 출금 취소' end as  bigo111 ";
             s += "  ,[dbo].[FN_BRANNM](a.F_BRAN_CD) AS F_BRAN_CDNM111 ";
             s += "  ,[dbo].[FN_BRANNM](b.F_BRAN_CD) AS K_BRAN_CDNM111 ";
             s += "  ,[dbo].[FN_CODENM]('009',a.F_ORDER_GBN) as F_ORDER_GBN111 ";

@@ -608,6 +608,50 @@ namespace ObnoRia.Tests
             });
         }
     
+        // A code-19 cancellation whose fee is taken back from the deposit column is remarked 입금 취소,
+        // on each order settlement tab and on the driver's ledger.
+        [Fact]
+        public void Code19CancellationIsRemarkedByTheColumnItIsIn()
+        {
+            Ui.Run(() =>
+            {
+                string name = "취소기사" + Guid.NewGuid().ToString("N").Substring(0, 4);
+                string kisa = Driver(name, 0);
+                string bran = Branch("취소회원사" + name);
+                string order = OrderOf(CustomerWithOrder("취소상점" + name, 14000, 2500));
+                Ui.Exec("update N_ORDER set F_BRAN_CD = @p0 where F_SEQ = @p1", bran, order);
+                FeeRow(order, "C", "19", 14000, 2500);
+                Ui.Exec("update N_ORDER1 set F_KISA_SEQ = @p0 where F_SEQ = @p1", kisa, order);
+                FrmCalc calc = Open();
+
+                Tab(calc, "tabPage12");
+                Ui.Find<TextBox>(calc, "textBox3").Text = "취소상점" + name;
+                Ui.Click(calc, "button34");
+                Handle(calc, "dataGridView18_CellClick", new DataGridViewCellEventArgs(0, 0));
+                Tab(calc, "tabPage13");
+                Ui.Find<TextBox>(calc, "s_kisa_nm11").Text = name;
+                Ui.Click(calc, "button38");
+                Handle(calc, "dataGridView19_CellClick", new DataGridViewCellEventArgs(0, 0));
+                Tab(calc, "tabPage14");
+                DataGridView companies = Ui.Find<DataGridView>(calc, "dataGridView20");
+                Ui.Click(calc, "button42");
+                int row = companies.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_BRAN_CDcc"].Value.ToString() == bran).Index;
+                companies.CurrentCell = companies.Rows[row].Cells["F_BRAN_CDcc"];
+                Handle(calc, "dataGridView20_CellClick", new DataGridViewCellEventArgs(0, row));
+                Tab(calc, "tabPage2");
+                Ui.Find<TextBox>(calc, "s_kisa_nm").Text = name;
+                Ui.Click(calc, "cmdInq1");
+                Handle(calc, "dataGridView5_Click");
+
+                foreach (string[] grid in new[] { new[] { "dataGridView21", "inamt111", "bigo111" }, new[] { "dataGridView22", "inamtb", "bigob" }, new[] { "dataGridView23", "inamtc", "bigoc" }, new[] { "dataGridView2", "inamt", "bigo" } })
+                {
+                    DataGridViewRow fee = Ui.Find<DataGridView>(calc, grid[0]).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[grid[2]].Value).StartsWith("오더수수료"));
+                    Assert.Equal("-11500", fee.Cells[grid[1]].Value.ToString());
+                    Assert.Equal("오더수수료 입금 취소", fee.Cells[grid[2]].Value.ToString());
+                }
+            });
+        }
+
         // The tab's own branch, dates and name; what is left on the 접수사정산 tab does not count.
         [Fact]
         public void IncomeReserveRunsTheBranchsDepositsByItsOwnTabsInputs()
