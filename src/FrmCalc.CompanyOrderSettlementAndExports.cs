@@ -278,11 +278,11 @@ namespace ObnoRia
                 string[] ColumnIndex = new string[dataGridView22.ColumnCount];
 
 
-                // Header text is read through Rows[0], outside the try block. An empty grid
-                // therefore throws here instead of showing the error box.
+                // Header text is read from the columns, so an empty grid still gets its header
+                // row.
                 for (int i = 1; i < 15; i++)
                 {
-                    overlayColumn[i] = dataGridView22.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    overlayColumn[i] = dataGridView22.Columns[i].HeaderText;
                     // 65 is 'A', so grid column 1 lands in Excel column B and column A stays
                     // empty. Example: i = 14 gives 79, 'O'. Single-letter addresses only reach
                     // 'Z', which is i = 25.

@@ -358,7 +358,7 @@ namespace ObnoRia
 
                 for (int i = 1; i < dataGridView7.ColumnCount; i++)
                 {
-                    str[i] = dataGridView7.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    str[i] = dataGridView7.Columns[i].HeaderText;
                     t = i + 65;
                     str2[i] = Convert.ToString((char)t);
                 }
@@ -440,7 +440,7 @@ namespace ObnoRia
 
                 for (int i = 1; i < 11; i++)
                 {
-                    str[i] = dataGridView6.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    str[i] = dataGridView6.Columns[i].HeaderText;
                     t = i + 65;
                     str2[i] = Convert.ToString((char)t);
                 }

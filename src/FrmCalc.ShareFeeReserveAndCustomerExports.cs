@@ -424,9 +424,9 @@ namespace ObnoRia
                 string[] columnLetters = new string[this.dataGridView14.ColumnCount];
                 for (int i = 0; i < this.dataGridView14.ColumnCount; i++)
                 {
-                    // Header text is read through row 0, so the grid must contain at least one row
-                    // or this line throws.
-                    headerTexts[i] = this.dataGridView14.Rows[0].Cells[i].OwningColumn.HeaderText.ToString();
+                    // Header text is read from the columns, so an empty grid still gets its
+                    // header row.
+                    headerTexts[i] = this.dataGridView14.Columns[i].HeaderText;
                     charCode = i + 65;
                     columnLetters[i] = System.Convert.ToString((char)charCode);
                 }
