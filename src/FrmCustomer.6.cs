@@ -622,9 +622,10 @@ namespace ObnoRia
             {
                 T_AMT.Text = "0";
             }
-            // Convert.ToInt32 throws on any text that is not a whole number after commas are
-            // removed, such as a lone "-". On success 1234567 shows as "1,234,567".
-            int val = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            // Text that is not a whole number after commas are removed, such as a lone "-", reads
+            // as 0. Otherwise 1234567 shows as "1,234,567".
+            int val;
+            if (!int.TryParse(T_AMT.Text.Replace(",", ""), out val)) val = 0;
             this.T_AMT.Text = String.Format("{0:#,##0}", val);
         }
 

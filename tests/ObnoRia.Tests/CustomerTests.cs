@@ -273,6 +273,27 @@ namespace ObnoRia.Tests
             });
         }
 
+        // A number box left holding only a minus reads as zero: the amount box shows 0.
+        [Fact]
+        public void NumberBoxesLeftWithOnlyAMinusReadAsZero()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                Search(form, "가나상");
+                Ui.Click(form, "button3");
+                string[] boxes = { "T_AMT" };
+                foreach (string box in boxes)
+                {
+                    Ui.Find<TextBox>(form, box).Focus();
+                    Ui.Find<TextBox>(form, box).Text = "-";
+                    Ui.Find<TextBox>(form, "T_BIGO").Focus();
+                }
+
+                Assert.Equal(new[] { "0" }, boxes.Select(b => Ui.Find<TextBox>(form, b).Text));
+            });
+        }
+
         // Answers each save dialog the screen opens with the next of the given paths.
         private static Timer AnswerSaveDialogs(params string[] paths)
         {
