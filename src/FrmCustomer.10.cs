@@ -781,8 +781,11 @@ namespace ObnoRia
             if (T_CUST_COUPON_STD.Text != "")
             {
                 string str = T_CUST_COUPON_STD.Text.Replace(",", "");
-                // Convert.ToDecimal throws on text it cannot parse. A decimal value is rounded for display.
-                T_CUST_COUPON_STD.Text = String.Format("{0:#,###}", Convert.ToDecimal(str));
+                // Text that is no number, such as a lone ".", reads as 0 and so blanks the field. A
+                // decimal value is rounded for display.
+                decimal value;
+                decimal.TryParse(str, out value);
+                T_CUST_COUPON_STD.Text = String.Format("{0:#,###}", value);
 
                 T_CUST_COUPON_STD.SelectionLength = 0;
                 T_CUST_COUPON_STD.Text = T_CUST_COUPON_STD.Text;
@@ -820,7 +823,9 @@ namespace ObnoRia
             if (T_CUST_COUPON.Text != "")
             {
                 string str = T_CUST_COUPON.Text.Replace(",", "");
-                T_CUST_COUPON.Text = String.Format("{0:#,###}", Convert.ToDecimal(str));
+                decimal value;
+                decimal.TryParse(str, out value);
+                T_CUST_COUPON.Text = String.Format("{0:#,###}", value);
 
                 T_CUST_COUPON.SelectionLength = 0;
                 T_CUST_COUPON.Text = T_CUST_COUPON.Text;

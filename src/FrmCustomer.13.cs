@@ -660,7 +660,9 @@ namespace ObnoRia
             if (this.T_AMT1.Text != "")
             {
                 string amount = this.T_AMT1.Text.Replace(",", "");
-                this.T_AMT1.Text = string.Format("{0:#,###}", Convert.ToInt32(amount));
+                int value;
+                int.TryParse(amount, out value);
+                this.T_AMT1.Text = string.Format("{0:#,###}", value);
                 this.T_AMT1.SelectionLength = 0;
             }
         }
@@ -680,7 +682,9 @@ namespace ObnoRia
             if (this.T_AMT2.Text != "")
             {
                 string amount = this.T_AMT2.Text.Replace(",", "");
-                this.T_AMT2.Text = string.Format("{0:#,###}", Convert.ToInt32(amount));
+                int value;
+                int.TryParse(amount, out value);
+                this.T_AMT2.Text = string.Format("{0:#,###}", value);
                 this.T_AMT2.SelectionLength = 0;
             }
         }

@@ -355,6 +355,21 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The deposit amount box left holding a lone minus reads as none, as an empty one does.
+        [Fact]
+        public void StoreDepositAmountLeftWithALoneMinusReadsAsNone()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = OpenStore(Unique("부호상점"));
+                Ui.Find<TextBox>(form, "T_AMT2").Focus();
+                Type(form, "T_AMT2", "-");
+                Ui.Find<TextBox>(form, "T_BIGO2").Focus();
+
+                Assert.Equal("", Ui.Find<TextBox>(form, "T_AMT2").Text);
+            });
+        }
+
         // A class-4 store with VAT pays VAT (amount - amount/1.1) and a 300-won fee; without VAT only
         // the amount goes in; a withdrawal pays neither.
         [Fact]

@@ -273,7 +273,7 @@ namespace ObnoRia.Tests
             });
         }
 
-        // A number box left holding only a minus reads as zero: the amount box shows 0.
+        // A number box left holding only a minus reads as zero: the amount box shows 0, the others blank.
         [Fact]
         public void NumberBoxesLeftWithOnlyAMinusReadAsZero()
         {
@@ -282,7 +282,7 @@ namespace ObnoRia.Tests
                 FrmCustomer form = Open();
                 Search(form, "가나상");
                 Ui.Click(form, "button3");
-                string[] boxes = { "T_AMT" };
+                string[] boxes = { "T_AMT", "T_AMT1", "T_CUST_COUPON_STD", "T_CUST_COUPON" };
                 foreach (string box in boxes)
                 {
                     Ui.Find<TextBox>(form, box).Focus();
@@ -290,7 +290,7 @@ namespace ObnoRia.Tests
                     Ui.Find<TextBox>(form, "T_BIGO").Focus();
                 }
 
-                Assert.Equal(new[] { "0" }, boxes.Select(b => Ui.Find<TextBox>(form, b).Text));
+                Assert.Equal(new[] { "0", "", "", "" }, boxes.Select(b => Ui.Find<TextBox>(form, b).Text));
             });
         }
 
