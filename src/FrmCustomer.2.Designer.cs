@@ -211,7 +211,7 @@ namespace ObnoRia
 					dataGridView2.Rows[newRow].Cells["F_CUST_DEPNO11"].Value = Source.Tables[0].Rows[i]["F_CUST_DEPNO1"].ToString();
 					dataGridView2.Rows[newRow].Cells["F_CUST_DEPNO_NAME11"].Value = Source.Tables[0].Rows[i]["F_CUST_DEPNO_NAME1"].ToString();
 					dataGridView2.Rows[newRow].Cells["F_CUST_AMT1"].Value = string.Format("{0:#,###}", Convert.ToInt32(Source.Tables[0].Rows[i]["F_CUST_AMT"].ToString()));
-					dataGridView2.Rows[newRow].Cells["F_CUST_ADDRDONGNM11"].Value = Source.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
+					dataGridView2.Rows[newRow].Cells["F_CUST_ADDRDONGNM111"].Value = Source.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
 					dataGridView2.Rows[newRow].Cells["F_CUST_ADDR_DETAIL1"].Value = Source.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
 					dataGridView2.Rows[newRow].Cells["F_CUST_OUTREQ1"].Value = Source.Tables[0].Rows[i]["F_CUST_OUTREQ"].ToString();
 

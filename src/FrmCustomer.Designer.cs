@@ -1751,6 +1751,7 @@ namespace ObnoRia {
             this.F_CUST_AUTH1,
             this.F_CUST_ADDRDONG1,
             this.F_CUST_ADDRDONGNM11,
+            new System.Windows.Forms.DataGridViewTextBoxColumn { HeaderText = "법정동", Name = "F_CUST_ADDRDONGNM111" },
             this.F_CUST_POSTNO1,
             this.F_CUST_ADDR1,
             this.F_CUST_ADDR_DETAIL1,

@@ -99,6 +99,24 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The tax-invoice list shows the customer's dong name and its legal dong, each under its own header.
+        [Fact]
+        public void TaxInvoiceCustomersShowTheirDongAndLegalDong()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("세금동명");
+                Ui.Exec("update N_CUSTOMER set F_CUST_ADDRDONGNM = N'역삼동', F_CUST_ADDRDONGNM1 = N'역삼1동' where F_SEQ = @p0", Customer(name, tax: "Y"));
+                FrmCustomer form = Open("tabPage2");
+                Type(form, "s_comp_nm1", name);
+                Ui.Click(form, "cmdInq1");
+
+                DataGridViewRow row = Grid(form, "dataGridView2").Rows[0];
+                Assert.Equal(new[] { "동명:역삼동", "법정동:역삼1동" }, row.Cells.Cast<DataGridViewCell>()
+                    .Where(c => c.OwningColumn.HeaderText == "동명" || c.OwningColumn.HeaderText == "법정동").Select(c => c.OwningColumn.HeaderText + ":" + c.Value));
+            });
+        }
+
         [Fact]
         public void RegionTreeListsTheDongsAndTheCustomersOfADong()
         {
