@@ -313,7 +313,7 @@ namespace ObnoRia
 					// F_CUST_AMT must fit in Int32 or this throws. The "#,###" format renders 0 as
 					// an empty cell, so hidden amounts show blank; 1234567 shows as "1,234,567".
 					dataGridView3.Rows[n].Cells["s_CUST_AMT1"].Value = string.Format("{0:#,###}", System.Convert.ToInt32(DS.Tables[0].Rows[i]["F_CUST_AMT"].ToString()));
-					dataGridView3.Rows[n].Cells["s_CUST_ADDRDONGNM11"].Value = DS.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
+					dataGridView3.Rows[n].Cells["s_CUST_ADDRDONGNM111"].Value = DS.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
 					dataGridView3.Rows[n].Cells["s_CUST_ADDR_DETAIL1"].Value = DS.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
 					dataGridView3.Rows[n].Cells["s_CUST_OUTREQ1"].Value = DS.Tables[0].Rows[i]["F_CUST_OUTREQ"].ToString();
 				}

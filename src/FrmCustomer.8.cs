@@ -242,7 +242,7 @@ namespace ObnoRia
                     dataGridView5.Rows[rowindex].Cells["b_CUST_DEPNO11"].Value = ds.Tables[0].Rows[i]["F_CUST_DEPNO1"].ToString();
                     dataGridView5.Rows[rowindex].Cells["b_CUST_DEPNO_NAME11"].Value = ds.Tables[0].Rows[i]["F_CUST_DEPNO_NAME1"].ToString();
                     dataGridView5.Rows[rowindex].Cells["b_CUST_AMT1"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["F_CUST_AMT"].ToString()));
-                    dataGridView5.Rows[rowindex].Cells["b_CUST_ADDRDONGNM11"].Value = ds.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
+                    dataGridView5.Rows[rowindex].Cells["b_CUST_ADDRDONGNM111"].Value = ds.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
                     dataGridView5.Rows[rowindex].Cells["b_CUST_ADDR_DETAIL1"].Value = ds.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
                     dataGridView5.Rows[rowindex].Cells["b_CUST_OUTREQ1"].Value = ds.Tables[0].Rows[i]["F_CUST_OUTREQ"].ToString();
 

@@ -138,6 +138,28 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The region and best-customer lists show the customer's dong name and its legal dong, each in its own column.
+        [Fact]
+        public void RegionAndBestListsShowTheDongAndTheLegalDong()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("동명둘");
+                Ui.Exec("update N_CUSTOMER set F_CUST_ADDRDONGNM = N'역삼동', F_CUST_ADDRDONGNM1 = N'역삼1동' where F_SEQ = @p0", Customer(name, gb: "2", dong: "1168010100100010000"));
+                FrmCustomer form = Open("tabPage3");
+                Type(form, "s_comp_nm2", name);
+                Ui.Click(form, "cmdInq2");
+                Tab(form, "tabPage5");
+                Type(form, "s_comp_nm4", name);
+                Ui.Click(form, "cmdInq4");
+
+                foreach (string grid in new[] { "dataGridView3", "dataGridView5" })
+                {
+                    Assert.Equal(new[] { "역삼동", "역삼1동" }, Grid(form, grid).Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).Where(v => v.StartsWith("역삼")));
+                }
+            });
+        }
+
         // The region and best-customer searches read their own tab's name box.
         [Fact]
         public void RegionAndBestSearchesFilterByTheirOwnNameBox()
