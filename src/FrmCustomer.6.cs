@@ -770,7 +770,7 @@ namespace ObnoRia
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                Microsoft.Office.Interop.Excel.Application excelApp;
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 Microsoft.Office.Interop.Excel._Workbook workbook;
 
                 Microsoft.Office.Interop.Excel.Sheets sheets;
@@ -826,7 +826,7 @@ namespace ObnoRia
                     workbook.SaveAs(saveFileDialog1.FileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
                     missingType, missingType, missingType, missingType, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange,
                     missingType, missingType, missingType, missingType, missingType);
-                    // The workbook is closed, but excelApp itself is never quit here.
+                    // The workbook is closed here; excelApp is quit below, after a failure as well.
                     workbook.Close(false, missingType, missingType);
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show("엑셀로 전환되었습니다.");
@@ -834,6 +834,16 @@ namespace ObnoRia
                 catch (System.Exception e)
                 {
                     MessageBox.Show("Error: " + e.Message + " Line: " + e.Source, "Error");
+                }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
         }
