@@ -634,7 +634,7 @@ namespace ObnoRia
 
                 int intloop = 0;
                 object oMissing = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Excel.Application excelApp; // Excel Application 선언 
+                Microsoft.Office.Interop.Excel.Application excelApp = null; // Excel Application 선언 
 
                 Microsoft.Office.Interop.Excel._Workbook oWorkbook; // Excel Workbook 선언 
                 Microsoft.Office.Interop.Excel.Sheets oSheets; // Excel Worksheet 선언 
@@ -697,6 +697,16 @@ namespace ObnoRia
                     // ex.Source is the name of the failing assembly or object, not a line number.
                     System.Windows.Forms.MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
                 }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
+                }
             }
         }
         private void button86_Click(object sender, EventArgs e)
@@ -718,7 +728,7 @@ namespace ObnoRia
 
                 int intloop = 0;
                 object oMissing = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Excel.Application excelApp; // Excel Application 선언 
+                Microsoft.Office.Interop.Excel.Application excelApp = null; // Excel Application 선언 
 
                 Microsoft.Office.Interop.Excel._Workbook oWorkbook; // Excel Workbook 선언 
                 Microsoft.Office.Interop.Excel.Sheets oSheets; // Excel Worksheet 선언 
@@ -776,6 +786,16 @@ namespace ObnoRia
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+                }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
         }

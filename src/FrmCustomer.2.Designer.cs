@@ -422,7 +422,7 @@ namespace ObnoRia
 			{
 				int cChar = 0;
 				object missValue = System.Type.Missing;
-				Excel.Application excel; //Excel COM object.
+				Excel.Application excel = null; //Excel COM object.
 				Excel._Workbook xlWorkBook;
 				Excel.Sheets xlWorkSheets;
 				Excel._Worksheet xlWorkSheet;
@@ -475,6 +475,16 @@ namespace ObnoRia
 				catch (Exception ex)
 				{
 					MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+				}
+				finally
+				{
+					if (excel != null)
+					{
+						excel.DisplayAlerts = false;
+						excel.Quit();
+						if (System.Runtime.InteropServices.Marshal.IsComObject(excel))
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+					}
 				}
 			}
 		}

@@ -345,7 +345,7 @@ namespace ObnoRia
 			{
 				Int32 ascii = 0;
 				object Missing = System.Type.Missing;
-				Excel.Application oXL;
+				Excel.Application oXL = null;
 				Excel._Workbook oWB;
 				Excel.Sheets oSheetsColl;
 				Excel._Worksheet oSheet;
@@ -412,6 +412,16 @@ namespace ObnoRia
 				catch (Exception ex)
 				{
 					MessageBox.Show("Error: " + ex.Message + " Line: " + ex.Source, "Error");
+				}
+				finally
+				{
+					if (oXL != null)
+					{
+						oXL.DisplayAlerts = false;
+						oXL.Quit();
+						if (System.Runtime.InteropServices.Marshal.IsComObject(oXL))
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+					}
 				}
 			}
 		}
