@@ -761,6 +761,11 @@ namespace ObnoRia
 
         private void ExportExcel(bool captions)
         {
+            // An empty list has nothing to export; the export stops before the save dialog opens.
+            if (dataGridView1.Rows.Count == 0)
+            {
+                return;
+            }
             int columnCode = 0;
 
             saveFileDialog1.FileName = "TempName";
@@ -780,7 +785,7 @@ namespace ObnoRia
                 string[] headers = new string[dataGridView1.ColumnCount];
                 string[] columnLetters = new string[dataGridView1.ColumnCount];
                 // Columns 1 through 41 are exported and column 0 is skipped. The grid needs at
-                // least 42 columns and one row, or indexing throws.
+                // least 42 columns, or indexing throws.
                 for (int x = 1; x < 42; x++)
                 {
                     headers[x] = dataGridView1.Rows[0].Cells[x].OwningColumn.HeaderText.ToString();

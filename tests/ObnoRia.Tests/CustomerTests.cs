@@ -332,6 +332,23 @@ namespace ObnoRia.Tests
             });
         }
 
+        // 엑셀 before any search has no list to write: only the query's file is written.
+        [Fact]
+        public void ExcelExportOfTheEmptyListWritesTheQueryOnly()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string query = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("query") + ".xls");
+                using (AnswerSaveDialogs(query))
+                {
+                    Ui.Click(form, "button8");
+                }
+
+                Assert.Equal(new[] { query + " 엑셀로 전환되었습니다." }, Ui.Messages);
+            });
+        }
+
         [Fact]
         public void VirtualAccountIsGivenFromThePoolToTheShownCustomer()
         {
