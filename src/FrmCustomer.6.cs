@@ -622,9 +622,10 @@ namespace ObnoRia
             {
                 T_AMT.Text = "0";
             }
-            // Convert.ToInt32 throws on any text that is not a whole number after commas are
-            // removed, such as a lone "-". On success 1234567 shows as "1,234,567".
-            int val = Convert.ToInt32(T_AMT.Text.Replace(",", ""));
+            // Text that is not a whole number after commas are removed, such as a lone "-", reads
+            // as 0. Otherwise 1234567 shows as "1,234,567".
+            int val;
+            if (!int.TryParse(T_AMT.Text.Replace(",", ""), out val)) val = 0;
             this.T_AMT.Text = String.Format("{0:#,##0}", val);
         }
 
@@ -760,6 +761,11 @@ namespace ObnoRia
 
         private void ExportExcel(bool captions)
         {
+            // An empty list has nothing to export; the export stops before the save dialog opens.
+            if (dataGridView1.Rows.Count == 0)
+            {
+                return;
+            }
             int columnCode = 0;
 
             saveFileDialog1.FileName = "TempName";
@@ -769,7 +775,7 @@ namespace ObnoRia
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                Microsoft.Office.Interop.Excel.Application excelApp;
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
                 Microsoft.Office.Interop.Excel._Workbook workbook;
 
                 Microsoft.Office.Interop.Excel.Sheets sheets;
@@ -779,7 +785,7 @@ namespace ObnoRia
                 string[] headers = new string[dataGridView1.ColumnCount];
                 string[] columnLetters = new string[dataGridView1.ColumnCount];
                 // Columns 1 through 41 are exported and column 0 is skipped. The grid needs at
-                // least 42 columns and one row, or indexing throws.
+                // least 42 columns, or indexing throws.
                 for (int x = 1; x < 42; x++)
                 {
                     headers[x] = dataGridView1.Rows[0].Cells[x].OwningColumn.HeaderText.ToString();
@@ -825,7 +831,7 @@ namespace ObnoRia
                     workbook.SaveAs(saveFileDialog1.FileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
                     missingType, missingType, missingType, missingType, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange,
                     missingType, missingType, missingType, missingType, missingType);
-                    // The workbook is closed, but excelApp itself is never quit here.
+                    // The workbook is closed here; excelApp is quit below, after a failure as well.
                     workbook.Close(false, missingType, missingType);
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show("엑셀로 전환되었습니다.");
@@ -833,6 +839,16 @@ namespace ObnoRia
                 catch (System.Exception e)
                 {
                     MessageBox.Show("Error: " + e.Message + " Line: " + e.Source, "Error");
+                }
+                finally
+                {
+                    if (excelApp != null)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                        if (Marshal.IsComObject(excelApp))
+                            Marshal.ReleaseComObject(excelApp);
+                    }
                 }
             }
         }

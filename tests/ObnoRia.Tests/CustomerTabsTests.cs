@@ -99,6 +99,24 @@ namespace ObnoRia.Tests
             });
         }
 
+        // The tax-invoice list shows the customer's dong name and its legal dong, each under its own header.
+        [Fact]
+        public void TaxInvoiceCustomersShowTheirDongAndLegalDong()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("세금동명");
+                Ui.Exec("update N_CUSTOMER set F_CUST_ADDRDONGNM = N'역삼동', F_CUST_ADDRDONGNM1 = N'역삼1동' where F_SEQ = @p0", Customer(name, tax: "Y"));
+                FrmCustomer form = Open("tabPage2");
+                Type(form, "s_comp_nm1", name);
+                Ui.Click(form, "cmdInq1");
+
+                DataGridViewRow row = Grid(form, "dataGridView2").Rows[0];
+                Assert.Equal(new[] { "동명:역삼동", "법정동:역삼1동" }, row.Cells.Cast<DataGridViewCell>()
+                    .Where(c => c.OwningColumn.HeaderText == "동명" || c.OwningColumn.HeaderText == "법정동").Select(c => c.OwningColumn.HeaderText + ":" + c.Value));
+            });
+        }
+
         [Fact]
         public void RegionTreeListsTheDongsAndTheCustomersOfADong()
         {
@@ -117,6 +135,28 @@ namespace ObnoRia.Tests
 
                 Assert.Contains(name, Column(Grid(form, "dataGridView3"), "s_CUST_COMPNM1"));
                 Assert.Contains(name, Exported(form, "button4"));
+            });
+        }
+
+        // The region and best-customer lists show the customer's dong name and its legal dong, each in its own column.
+        [Fact]
+        public void RegionAndBestListsShowTheDongAndTheLegalDong()
+        {
+            Ui.Run(() =>
+            {
+                string name = Unique("동명둘");
+                Ui.Exec("update N_CUSTOMER set F_CUST_ADDRDONGNM = N'역삼동', F_CUST_ADDRDONGNM1 = N'역삼1동' where F_SEQ = @p0", Customer(name, gb: "2", dong: "1168010100100010000"));
+                FrmCustomer form = Open("tabPage3");
+                Type(form, "s_comp_nm2", name);
+                Ui.Click(form, "cmdInq2");
+                Tab(form, "tabPage5");
+                Type(form, "s_comp_nm4", name);
+                Ui.Click(form, "cmdInq4");
+
+                foreach (string grid in new[] { "dataGridView3", "dataGridView5" })
+                {
+                    Assert.Equal(new[] { "역삼동", "역삼1동" }, Grid(form, grid).Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).Where(v => v.StartsWith("역삼")));
+                }
             });
         }
 
@@ -352,6 +392,21 @@ namespace ObnoRia.Tests
                 Assert.Equal("메모수정", Ui.Query("select F_BIGO from N_ALLOWANCE where F_GBN = '2' and F_SEQ = @p0", seq).Rows[0][0]);
                 Assert.Equal("메모수정", history.Rows[0].Cells["f_bigo1"].Value);
                 Assert.Contains("메모수정", Exported(form, "button50"));
+            });
+        }
+
+        // The deposit amount box left holding a lone minus reads as none, as an empty one does.
+        [Fact]
+        public void StoreDepositAmountLeftWithALoneMinusReadsAsNone()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = OpenStore(Unique("부호상점"));
+                Ui.Find<TextBox>(form, "T_AMT2").Focus();
+                Type(form, "T_AMT2", "-");
+                Ui.Find<TextBox>(form, "T_BIGO2").Focus();
+
+                Assert.Equal("", Ui.Find<TextBox>(form, "T_AMT2").Text);
             });
         }
 

@@ -273,6 +273,27 @@ namespace ObnoRia.Tests
             });
         }
 
+        // A number box left holding only a minus reads as zero: the amount box shows 0, the others blank.
+        [Fact]
+        public void NumberBoxesLeftWithOnlyAMinusReadAsZero()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                Search(form, "가나상");
+                Ui.Click(form, "button3");
+                string[] boxes = { "T_AMT", "T_AMT1", "T_CUST_COUPON_STD", "T_CUST_COUPON" };
+                foreach (string box in boxes)
+                {
+                    Ui.Find<TextBox>(form, box).Focus();
+                    Ui.Find<TextBox>(form, box).Text = "-";
+                    Ui.Find<TextBox>(form, "T_BIGO").Focus();
+                }
+
+                Assert.Equal(new[] { "0", "", "", "" }, boxes.Select(b => Ui.Find<TextBox>(form, b).Text));
+            });
+        }
+
         // Answers each save dialog the screen opens with the next of the given paths.
         private static Timer AnswerSaveDialogs(params string[] paths)
         {
@@ -308,6 +329,23 @@ namespace ObnoRia.Tests
                 string[] gridLines = System.IO.File.ReadAllLines(grid);
                 Assert.Contains("상호", gridLines[0]);
                 Assert.Contains("다라치킨", gridLines[1]);
+            });
+        }
+
+        // 엑셀 before any search has no list to write: only the query's file is written.
+        [Fact]
+        public void ExcelExportOfTheEmptyListWritesTheQueryOnly()
+        {
+            Ui.Run(() =>
+            {
+                FrmCustomer form = Open();
+                string query = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("query") + ".xls");
+                using (AnswerSaveDialogs(query))
+                {
+                    Ui.Click(form, "button8");
+                }
+
+                Assert.Equal(new[] { query + " 엑셀로 전환되었습니다." }, Ui.Messages);
             });
         }
 
