@@ -124,8 +124,9 @@ namespace ObnoRia
 				s_companye.DataSource = new BindingSource(dictionary, null);
 				s_companye.DisplayMember = "Value";
 				s_companye.ValueMember = "Key";
-				// Index 1 needs at least two entries in the dictionary, or this throws.
-				s_companye.SelectedIndex = 1;
+				// Index 1 when there are two entries or more; a login that lists only its own
+				// branch (04/05 with call setting 2) has that one entry, index 0.
+				s_companye.SelectedIndex = dictionary.Count > 1 ? 1 : 0;
 				// For these codes, entry 0 is the '전체' row added above, so index 1 is the first
 				// actual company.
 				if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")

@@ -125,6 +125,12 @@ namespace ObnoRia.Tests
                 Assert.Contains("05004", shared);
                 Assert.Contains("05005", shared);
                 Assert.DoesNotContain("05003", shared);
+                form.Close();
+
+                // A member (05, call setting 2): itself alone, in both company boxes.
+                form = Open<FrmCompany>("comp_gana");
+                Assert.Equal("05003", Ui.Find<ComboBox>(form, "s_companye").SelectedValue);
+                Assert.Equal(new[] { "05003" }, Codes(Search(form, "", "05003")));
             });
         }
 
