@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace ObnoRia
 {
     /// <summary>
-    /// Lets a branch (p_Brancd) pick its sales-area addresses. Saving replaces every N_COMPANY_AREA
-    /// row of that branch with the rows ticked in the grid.
+    /// Lets a branch (p_Brancd) pick its sales-area addresses. Saving replaces the branch's
+    /// N_COMPANY_AREA rows of the addresses in the grid with the rows ticked there.
     /// </summary>
     public class FrmArea : Form
     {
@@ -246,13 +246,14 @@ namespace ObnoRia
                 DBCONN fdb = new DBCONN();
                 fdb.Open();
 
-                // The delete and all inserts go out as one batch. Assigned addresses missing from
-                // the grid, such as those outside the current filter, are not reinserted. If
-                // nothing is ticked, only the delete runs and the branch's area becomes empty.
-                fsql = " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "'";
+                // The deletes and all inserts go out as one batch. Each address in the grid is
+                // deleted and reinserted if ticked; assigned addresses missing from the grid, such
+                // as those outside the current filter, are kept.
+                fsql = "";
 
                 foreach (DataGridViewRow rows in dataGridView1.Rows)
                 {
+                    fsql += " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(this.p_Brancd) + "' and f_addr_code = '" + SqlText(this.dataGridView1.Rows[rows.Index].Cells["f_addr_code"].Value.ToString()) + "'";
                     // Convert.ToBoolean accepts both the bool set by dataview and the int 1/0 set
                     // by cmdall/cmddel. A null cell counts as unticked.
                     if (Convert.ToBoolean(dataGridView1.Rows[rows.Index].Cells[0].Value) == true)
@@ -267,7 +268,10 @@ namespace ObnoRia
                     }
                 }
 
-                fdb.ExecuteSQL(fsql);
+                if (fsql != "")
+                {
+                    fdb.ExecuteSQL(fsql);
+                }
 
                 fdb.Close();
 

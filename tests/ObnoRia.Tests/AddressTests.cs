@@ -184,5 +184,31 @@ namespace ObnoRia.Tests
                 Assert.Equal("1114010300100020000", saved.Rows.Cast<DataRow>().Single()["f_addr_code"]);
             });
         }
+
+        [Fact]
+        public void SalesAreaSavedUnderANumberFilterKeepsTheAreasOutsideIt()
+        {
+            Ui.Exec("delete from N_COMPANY_AREA where f_bran_cd = '00003'");
+            Ui.Exec("insert into N_COMPANY_AREA (f_bran_cd, f_addr_code, f_dong_name) values ('00003', '1114010300100020000', '세종대로 124')");
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmArea Frm = new FrmArea();
+                Frm.p_Brancd = "00003";
+                WhenOpen<FrmArea>(area =>
+                {
+                    Ui.Find<TextBox>(area, "t_dong").Text = "세종대로";
+                    Ui.Find<TextBox>(area, "txtbun").Text = "110";
+                    Ui.Click(area, "cmdInq");
+                    Ui.Find<DataGridView>(area, "dataGridView1").Rows.Cast<DataGridViewRow>().Single().Cells["v_chk"].Value = true;
+                    Ui.Click(area, "button1");
+                    area.Close();
+                });
+                Frm.ShowDialog();
+
+                DataTable saved = Ui.Query("select f_addr_code from N_COMPANY_AREA where f_bran_cd = '00003' order by f_addr_code");
+                Assert.Equal(new object[] { "1114010300100010000", "1114010300100020000" }, saved.Rows.Cast<DataRow>().Select(r => r[0]));
+            });
+        }
     }
 }
