@@ -617,33 +617,31 @@ namespace ObnoRia
 
             String cmdquery;
             Double wl_AMT = Convert.ToDouble(wl_FEE_AMT);
-            cmdquery = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
+            cmdquery = " set xact_abort on begin tran";
+            cmdquery = cmdquery + " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
             cmdquery = cmdquery + " ('" + SqlText(wl_BRAN_CD) + "',getdate()," + wl_AMT + ",'" + wl_BIGO + "','N')";
 
             //적립금 마이너스
             cmdquery = cmdquery + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - " + wl_AMT;
             cmdquery = cmdquery + " where F_BRAN_CD = '" + SqlText(wl_BRAN_CD) + "'";
 
-            Dbcon.ExecuteSQL(cmdquery);
-
             //출금요청 테이블에 추가
-            cmdquery = " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
+            cmdquery = cmdquery + " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
             cmdquery = cmdquery + " ('" + SqlText(wl_BRAN_CD) + "','" + wl_AMT + "','C')  ";
             
-            
-            Dbcon.ExecuteSQL(cmdquery);
 
 
             wl_AMT = 500;
             wl_BIGO = "출금수수료";
             //수수료차감
-            cmdquery = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
+            cmdquery = cmdquery + " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
             
             cmdquery = cmdquery + " ('" + SqlText(wl_BRAN_CD) + "',getdate()," + wl_AMT + ",'" + wl_BIGO + "','N')";
 
             //적립금 마이너스
             cmdquery = cmdquery + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - " + wl_AMT;
             cmdquery = cmdquery + " where F_BRAN_CD = '" + SqlText(wl_BRAN_CD) + "'";
+            cmdquery = cmdquery + " commit tran";
 
             Dbcon.ExecuteSQL(cmdquery);
 
