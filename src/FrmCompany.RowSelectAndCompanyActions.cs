@@ -705,22 +705,22 @@ namespace ObnoRia
             f.Open();
 
 
-            string r_str = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
+            string r_str = " set xact_abort on begin tran";
+            r_str = r_str + " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
             r_str = r_str + " ('" + cd01 + "',getdate(),'" + amt01 + "','" + memo + "','N')";
             r_str = r_str + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + amt01 + "'";
             r_str = r_str + " where F_BRAN_CD = '" + cd01 + "'";
-            f.ExecuteSQL(r_str);
 
-            r_str = " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
+            r_str = r_str + " insert into N_KISAAMT_OUT_W (F_SEQ,F_AMT,F_GBN) values ";
             r_str = r_str + " ('" + cd01 + "','" + amt01 + "','C')  ";
-            f.ExecuteSQL(r_str);
 
             amt01 = "500";
             memo = "출금수수료";
-            r_str = " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
+            r_str = r_str + " insert into N_COMPANYAMT_OUT (F_BRAN_CD,F_REG_DTE,F_AMT,F_BIGO,F_YN) values";
             r_str = r_str + " ('" + cd01 + "',getdate(),'" + amt01 + "','" + memo + "','N')";
             r_str = r_str + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + amt01 + "'";
             r_str = r_str + " where F_BRAN_CD = '" + cd01 + "'";
+            r_str = r_str + " commit tran";
             f.ExecuteSQL(r_str);
 
 
