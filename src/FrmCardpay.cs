@@ -26,6 +26,7 @@ namespace ObnoRia
         private string c_seq = "";
         private string c_cust_compnm = "";
         private bool payPending = false;
+        private bool refundPending = false;
 
         public FrmCardpay()
         {
@@ -238,6 +239,7 @@ namespace ObnoRia
            
             if (f_amt == "" || f_amt == "0") { MessageBox.Show("금액을 입력하세요"); button5.Enabled = true; return; }
 
+            refundPending = true;
             webBrowser2.Navigate("https://payments.example/admin/agent/REFUND", "",
                     System.Text.Encoding.UTF8.GetBytes("authCd=" + rootAuthCd + "&rootTrackId=" + rootTrackId 
                         +"&f_amt=" + f_amt + "&rootTrxDay=" + rootTrxDay + "&f_seq="+ p_seq), "Content-Type: application/x-www-form-urlencoded");
@@ -285,6 +287,11 @@ namespace ObnoRia
         {
             button3_Click(null, null);
 
+            if (!refundPending || e.Url != webBrowser2.Url) return;
+            refundPending = false;
+
+            System.Threading.Thread.Sleep(5000);
+
             DBCONN conn = new DBCONN();
             conn.Open();
             string  rfn = "" ;
@@ -301,19 +308,23 @@ namespace ObnoRia
 
             f_vatamt = Convert.ToString(Math.Round(Convert.ToDouble(amt1) - Convert.ToDouble(f_vat)));
 
-            //우리
-            rfn = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
-            rfn = rfn + " ('3','" + SqlText(brancd) + "','" + Convert.ToDouble(f_vatamt) * (-1) + "','카드결제취소' + '" + SqlText(c_cust_compnm) + "',convert(varchar,getdate(),112))";
-            rfn = rfn + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + f_vatamt + "'";
-            rfn = rfn + " where F_BRAN_CD = '" + SqlText(brancd) + "'";
-            conn.ExecuteSQL(rfn);
+            DataSet ds = conn.GetDataSet(" select top 1 a.resultCd from N_CARDPAY a with(nolock) where a.f_seq = @p0 and f_gbn = 'C' order by a.transactionDate desc", p_seq);
+            if (ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["resultCd"].ToString() == "0000")
+            {
+                //우리
+                rfn = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
+                rfn = rfn + " ('3','" + SqlText(brancd) + "','" + Convert.ToDouble(f_vatamt) * (-1) + "','카드결제취소' + '" + SqlText(c_cust_compnm) + "',convert(varchar,getdate(),112))";
+                rfn = rfn + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + f_vatamt + "'";
+                rfn = rfn + " where F_BRAN_CD = '" + SqlText(brancd) + "'";
+                conn.ExecuteSQL(rfn);
 
-            //수수료
-            rfn = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
-            rfn = rfn + " ('3','62728','" + Convert.ToDouble(f_vat) * (-1) + "','카드결제 수수료취소 ' + '" + SqlText(c_cust_compnm) + "',convert(varchar,getdate(),112))";
-            rfn = rfn + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + f_vat + "'";
-            rfn = rfn + " where F_BRAN_CD = '62728'";
-            conn.ExecuteSQL(rfn);
+                //수수료
+                rfn = " insert into N_ALLOWANCE (F_GBN,F_SEQ,F_AMT,F_BIGO,F_REGDTE) values";
+                rfn = rfn + " ('3','62728','" + Convert.ToDouble(f_vat) * (-1) + "','카드결제 수수료취소 ' + '" + SqlText(c_cust_compnm) + "',convert(varchar,getdate(),112))";
+                rfn = rfn + " update N_COMPANY set F_BRAN_AMT = isnull(F_BRAN_AMT,0) - '" + f_vat + "'";
+                rfn = rfn + " where F_BRAN_CD = '62728'";
+                conn.ExecuteSQL(rfn);
+            }
 
 
             conn.Close();

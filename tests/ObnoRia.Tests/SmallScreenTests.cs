@@ -412,5 +412,47 @@ namespace ObnoRia.Tests
                 Assert.Empty(Ui.Query("select F_AMT from N_ALLOWANCE where F_SEQ = 'T4CARD'").Rows);
             });
         }
+
+        // The refund page loads, and loads once more: a declined refund deducts nothing, an approved one once.
+        [Fact]
+        public void CardRefundDeductsOnceAndOnlyWhenApproved()
+        {
+            string customer = DateTime.Now.ToString("HHmmssfff"), branch = "R" + customer;
+            Branch(branch, 0);
+            string order = Ui.Query("insert into N_ORDER (f_bran_cd, f_customer_seq, f_cust_compnm) values (@p1, @p0, N'카드상사'); select max(f_seq) from N_ORDER where f_customer_seq = @p0", customer, branch).Rows[0][0].ToString();
+            string refund = "insert into N_CARDPAY (f_seq, f_customer_seq, f_gbn, resultCd, transactionDate, authCd, trackId, amount, f_regdte) values (@p1, @p0, @p2, @p3, @p4, 'A300', 'TR300', 11000, '20261201'); select 1";
+            Ui.Query(refund, customer, order, "P", "0000", "20261201101010");
+            Ui.Run(() =>
+            {
+                Ui.Login();
+                FrmCardpay pay = new FrmCardpay();
+                pay.p_seq = order;
+                pay.Show();
+                Ui.Pump();
+                WebBrowser page = Ui.Find<WebBrowser>(pay, "webBrowser2");
+                Action refundTwice = () =>
+                {
+                    pay.button3.PerformClick();
+                    DataGridView grid = Ui.Find<DataGridView>(pay, "dataGridView1");
+                    grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["trackId"];
+                    Raise(pay, "dataGridView1_CellClick", new DataGridViewCellEventArgs(1, grid.Rows.Count - 1));
+                    pay.button8.PerformClick();
+                    Ui.Click(pay, "button5");
+                    Raise(pay, "webBrowser2_DocumentCompleted", new WebBrowserDocumentCompletedEventArgs(page.Url));
+                    Raise(pay, "webBrowser2_DocumentCompleted", new WebBrowserDocumentCompletedEventArgs(page.Url));
+                };
+
+                Ui.Query(refund, customer, order, "C", "9999", "20261202101010");
+                refundTwice();
+                Assert.Equal(0, Deposit(branch));
+                Assert.Empty(Ui.Query("select F_AMT from N_ALLOWANCE where F_SEQ = @p0", branch).Rows);
+                Assert.True(Ui.Find<Button>(pay, "button5").Enabled);
+
+                Ui.Query(refund, customer, order, "C", "0000", "20261203101010");
+                refundTwice();
+                Assert.Equal(-9650, Deposit(branch));
+                Assert.Single(Ui.Query("select F_AMT from N_ALLOWANCE where F_SEQ = @p0", branch).Rows);
+            });
+        }
     }
 }
