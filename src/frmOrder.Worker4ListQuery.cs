@@ -1375,8 +1375,9 @@ namespace ObnoRia
 
                 dsmaingrid = conninq.GetDataSet(stsql); stsql = null; stsql1 = null; GC.Collect();
             }
-            catch
+            catch (Exception ex)
             {
+                e.Result = ex; // shown by worker_RunWorkerCompleted4 instead of the last list
             }
 
 

@@ -33,6 +33,7 @@ namespace ObnoRia
                     // There was an error during the operation.
                     return;
                 }
+                if (e.Result is Exception) throw (Exception)e.Result; // the list query failed
                 // The grid is cleared and index reset before refilling, so rows never pile up
                 // across refreshes.
                 dataGridView1.Rows.Clear();

@@ -1671,7 +1671,8 @@ namespace ObnoRia {
                 ss3 = null;
                 GC.Collect();
             }
-            catch {
+            catch (Exception ex) {
+                e.Result = ex; // shown by worker_RunWorkerCompleted5 instead of the last list
             }
             //상태별 건수
             try {
