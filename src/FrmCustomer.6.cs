@@ -625,7 +625,7 @@ namespace ObnoRia
             // Text that is not a whole number after commas are removed, such as a lone "-", reads
             // as 0. Otherwise 1234567 shows as "1,234,567".
             int val;
-            if (!int.TryParse(T_AMT.Text.Replace(",", ""), out val)) val = 0;
+            int.TryParse(T_AMT.Text.Replace(",", ""), out val);
             this.T_AMT.Text = String.Format("{0:#,##0}", val);
         }
 
